@@ -1,0 +1,121 @@
+namespace LanvoNix.Main
+{
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+
+    using LanvoNix.Modbus;
+    using LanvoNix.Util;
+
+    /// <summary>
+    /// The shared root name means the serialized XML looks alike across models; the extension tells
+    /// the files apart.
+    /// </summary>
+    [XmlRoot("SettingData")]
+    public class SettingDataA2300
+    {
+        public bool AutoRefresh { get; set; }
+
+        public bool MenuCollapsed { get; set; }
+
+        public bool AddrCollapsed { get; set; }
+
+        public bool PortCollapsed { get; set; }
+
+        public bool UseSaveAlways { get; set; }
+
+        public List<uint> DeviceAddressList { get; set; }
+
+        public List<uint> ViewList { get; set; }
+
+        public List<uint> ViewListCollapsed { get; set; }
+
+        public List<uint> ViewListInvisible { get; set; }
+
+        public List<PortEntry> ConnectionList { get; set; }
+
+        public List<byte> Range { get; set; }
+
+        public bool Append { get; set; }
+
+        /// <summary>
+        /// A new object each time, with empty lists. Range is not set and stays null.
+        /// </summary>
+        public static SettingDataA2300 GetDefaultSetting()
+        {
+            var s = new SettingDataA2300
+                        {
+                            AutoRefresh = true,
+                            MenuCollapsed = false,
+                            AddrCollapsed = false,
+                            PortCollapsed = false,
+                            UseSaveAlways = false,
+                            DeviceAddressList = new List<uint>(),
+                            ViewList = new List<uint> { (uint)Menu.MenuTypeA2300.LayerEntryMain },
+                            ViewListCollapsed = new List<uint>(),
+                            ViewListInvisible = new List<uint>(),
+                            ConnectionList = new List<PortEntry>(),
+                            Append = false
+                        };
+            return s;
+        }
+    }
+
+    public class SettingsA2300
+    {
+        public static string SettingFileExtension { get; set; } = ".A2300.xml";
+
+        private static SettingDataA2300 _data;
+
+        /// <summary>
+        /// The first read triggers a load from disk. Later reads return the cached instance.
+        /// </summary>
+        public static SettingDataA2300 Data
+        {
+            get
+            {
+                if (_data == null)
+                {
+                    LoadSettings();
+                }
+
+                return _data;
+            }
+        }
+
+        public static void LoadSettings()
+        {
+            var appData = UserFileSystemAccess.GetApplicationData(SettingFileExtension);
+            // If the file is unreadable or the result is null, defaults replace it so callers can
+            // rely on a non-null Data.
+            if (XmlSerializer<SettingDataA2300>.TryLoadData(appData, out _data) && _data != null)
+            {
+                return;
+            }
+
+            _data = SettingDataA2300.GetDefaultSetting();
+        }
+
+        public static void SaveSettings()
+        {
+            var appData = UserFileSystemAccess.GetApplicationData(SettingFileExtension);
+            // Writes the cached instance. It is null unless Data or LoadSettings ran first.
+            XmlSerializer<SettingDataA2300>.TrySaveData(appData, _data);
+        }
+
+        /// <summary>
+        /// A failed delete is silent. The memory copy keeps its values until it is loaded again.
+        /// </summary>
+        public static void RemoveSettings()
+        {
+            var appData = UserFileSystemAccess.GetApplicationData(SettingFileExtension);
+            try
+            {
+                System.IO.File.Delete(appData);
+            }
+            catch
+            {
+                /*do nothing */
+            }
+        }
+    }
+}

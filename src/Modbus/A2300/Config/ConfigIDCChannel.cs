@@ -1,0 +1,56 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace LanvoNix.Modbus.A2300.Config
+{
+    /// <summary>
+    /// Settings for a DC current input channel; the identifying fields are read-only in the grid.
+    /// </summary>
+    public class ConfigIDCChannel
+    {
+        [XmlIgnore]
+        [View.Handler.WatchableNoWrite]
+        public string IPAddress { get; set; }
+
+        [XmlAttribute, DisplayName("ID"), View.Handler.WatchableNoWrite]
+        public ushort SubunitID { get; set; }
+
+        [XmlAttribute, DisplayName("Chnl"), View.Handler.WatchableNoWrite]
+        public ushort ChannelID { get; set; }
+
+        [XmlAttribute, DisplayName("Sign-off")]
+        public AbsoluteValueType UseAbsoluteValue { get; set; }
+
+        [XmlAttribute, DisplayName("Range Type [mA]")]
+        public CurrentRangeType CurrentRange { get; set; }
+
+        [XmlAttribute, DisplayName("Averaging Time [msec]")]
+        public ushort EvaluationInterval { get; set; }
+
+        /// <summary>
+        /// The low and high conversion points give the value reported at each end of the selected
+        /// current range.
+        /// </summary>
+        [XmlAttribute, DisplayName("Low-point Conversion Value")]
+        public float ConversionLow { get; set; }
+
+        [XmlAttribute, DisplayName("High-point Conversion Value")]
+        public float ConversionHigh { get; set; }
+
+        [XmlAttribute, DisplayName("Threshold [A]")]
+        public float Threshold { get; set; }
+
+        [XmlAttribute, DisplayName("Hysteresis [A]")]
+        public float Hysteresis { get; set; }
+
+        /// <summary>
+        /// Minimum measured value as a percentage of full scale.
+        /// </summary>
+        [XmlAttribute, DisplayName("Minimum Measurement Ratio [% FS]")]
+        public float MinMeasuredRatio { get; set; }
+
+        [XmlAttribute, DisplayName("Event Type")]
+        public EventEdgeType EventEdge { get; set; }
+    }
+}

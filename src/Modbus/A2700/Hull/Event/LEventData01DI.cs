@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+
+namespace LanvoNix.Modbus.A2700.Hull.Event
+{
+    /// <summary>
+    /// Type=0x01 (DI).
+    /// <para>2-Byte * 10.</para>
+    /// <para>R_A2700_UM_V0.18.pdf, 页66(Appendix/Event Log Type, Content)</para>
+    /// </summary>
+    public sealed class LEventData01DI : LEventData
+    {
+        public LEventDIState State { get; set; }
+        public ushort ModuleID { get; set; }
+        public ushort ChannelID { get; set; }
+
+        public override LEventType EventType { get { return LEventType.DI; } }
+
+        /// <summary>
+        /// 구체적인 데이터 리턴.
+        /// </summary>
+        public override IEnumerable<string> GetDetails()
+        {
+            // ModuleID 0 means the LM itself; any other ID is an IO module.
+            if (ModuleID == 0)
+                yield return "Module Type = A2750LM";
+            else
+                yield return string.Format("Module Type, ID = A2750IO, {0}", ModuleID);
+
+            yield return string.Format("DI Channel = {0}", ChannelID);
+            yield return "DI State = " + State.ToDisplayString();
+        }
+    }
+
+    /// <summary>
+    /// <see cref="LEventDIState"/>에 대한 확장 클래스.
+    /// </summary>
+    public static class LEventDIStateEx
+    {
+        /// <summary>
+        /// UI표시에 적합한 문자열 표현.
+        /// </summary>
+        public static string ToDisplayString(this LEventDIState it)
+        {
+            switch (it)
+            {
+                case LEventDIState.Energized: return "Energized";
+                case LEventDIState.Deenergized: return "De-energized";
+            }
+            // Unknown states are shown in hex, for example 10 becomes "Invalid (0xA)".
+            return string.Format("Invalid (0x{0:X})", it);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace LanvoNix.Modbus.A2700.Main
+{
+    /// <summary>
+    /// Months start at 1, so zero is not a named month; the value matches DateTime.Month.
+    /// </summary>
+    public enum SummerTimeMonth : ushort
+    {
+        January = 1,
+        February = 2,
+        March = 3,
+        April = 4,
+        May = 5,
+        June = 6,
+        July = 7,
+        August = 8,
+        September = 9,
+        October = 10,
+        November = 11,
+        December = 12,
+    }
+}

@@ -1,0 +1,11 @@
+namespace LanvoNix.Modbus.A2700.Unit
+{
+    /// <summary>
+    /// Phase is zero.
+    /// </summary>
+    public enum CurrentCalculation : ushort
+    {
+        Phase = 0,
+        ZeroSequence = 1,
+    }
+}

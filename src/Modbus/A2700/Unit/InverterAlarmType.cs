@@ -1,0 +1,11 @@
+namespace LanvoNix.Modbus.A2700.Unit
+{
+    /// <summary>
+    /// Disable is zero.
+    /// </summary>
+    public enum InverterAlarmType : ushort
+    {
+        Disable = 0,
+        Alarm = 1,
+    }
+}

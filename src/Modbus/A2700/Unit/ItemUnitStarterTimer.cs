@@ -1,0 +1,17 @@
+namespace LanvoNix.Modbus.A2700.Unit
+{
+    public class ItemUnitStarterTimer
+    {
+        /// <summary>
+        /// Upper bound on Order for a starter timer item.
+        /// </summary>
+        public const int MAX_ORDER = 10;
+
+        public ushort SubunitID { get; set; }
+        public ushort Order { get; set; }
+        public ushort Max { get; set; }
+        public ushort Min { get; set; }
+        public ushort Value { get; set; }
+        public string ValueName { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace LanvoNix.Modbus.A2700.Unit
+{
+    /// <summary>
+    /// A2750P is zero.
+    /// </summary>
+    public enum ModuleTypeP : ushort
+    {
+        A2750P = 0,
+        A2750PC = 1,
+        A2750PH = 2,
+        A2750PC_ACB = 3
+    }
+}

@@ -1,0 +1,11 @@
+namespace LanvoNix.Modbus.A2700.Unit
+{
+    /// <summary>
+    /// Disable is zero.
+    /// </summary>
+    public enum StartupBlockingType : ushort
+    {
+        Disable = 0,
+        Enable = 1,
+    }
+}

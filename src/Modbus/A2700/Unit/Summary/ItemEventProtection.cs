@@ -1,0 +1,35 @@
+using System;
+
+namespace LanvoNix.Modbus.A2700.Unit.Summary {
+    /// <summary> 측정항목을 처리하기 위한 정보 클래스이다. </summary>
+    public class ItemEventProtection {
+
+        #region 생성자 
+        ///<summary> 생성자 </summary>
+        public ItemEventProtection() {
+        }
+
+        #endregion 생성자 
+        #region 시스템항목 (사용자 선택불가)
+
+        /// <summary> 알람 기능여부(기능,차단) </summary>
+        public AlarmEnableType AlarmFunction { get; set; }
+
+        /// <summary> 알람 발생여부(Occur,Clear) </summary>
+        public bool AlarmOccurrence { get; set; }
+
+        /// <summary> 알람 발생횟수 </summary>
+        public UInt16 AlarmCount { get; set; }
+
+        /// <summary> 고장 기능여부(기능,차단) </summary>
+        public FaultEnableType FaultFunction { get; set; }
+
+        /// <summary> 고장 발생여부(Occur,Clear) </summary>
+        public bool FaultOccurrence { get; set; }
+
+        /// <summary> 고장 발생횟수 </summary>
+        public UInt16 FaultCount { get; set; }
+
+        #endregion 시스템항목 (사용자 선택불가)
+    }
+}

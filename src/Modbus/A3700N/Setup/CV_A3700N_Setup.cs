@@ -1,0 +1,2 @@
+namespace LanvoNix.Modbus.A3700N.Setup {
+}

@@ -1,0 +1,17 @@
+namespace LanvoNix.Util
+{
+    public static class UserConstants
+    {
+        public static bool Logless { get; set; }
+        public static ushort PortNumber { get; set; }        
+
+        /// <summary>
+        /// Defaults: logging off and port 502.
+        /// </summary>
+        static UserConstants()
+        {
+            Logless = true;
+            PortNumber = 502;
+        }
+    }
+}

@@ -1,0 +1,115 @@
+namespace LanvoNix.View.A2300.Popups
+{
+    partial class PopupGroupEnableType
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.usEnabled2CT = new LanvoNix.Presentation.UserButton();
+            this.usEnabled = new LanvoNix.Presentation.UserButton();
+            this.usDisabled = new LanvoNix.Presentation.UserButton();
+            this.usTitle = new LanvoNix.Presentation.UserShape();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.SystemColors.Window;
+            this.panel1.Controls.Add(this.usEnabled2CT);
+            this.panel1.Controls.Add(this.usEnabled);
+            this.panel1.Controls.Add(this.usDisabled);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(1, 16);
+            this.panel1.Name = "panel1";
+            this.panel1.Padding = new System.Windows.Forms.Padding(4);
+            this.panel1.Size = new System.Drawing.Size(136, 89);
+            this.panel1.TabIndex = 0;
+            // 
+            // usEnabled2CT
+            // 
+            this.usEnabled2CT.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.usEnabled2CT.BorderColor = System.Drawing.SystemColors.ButtonFace;
+            this.usEnabled2CT.Location = new System.Drawing.Point(6, 60);
+            this.usEnabled2CT.Margin = new System.Windows.Forms.Padding(2);
+            this.usEnabled2CT.Name = "usEnabled2CT";
+            this.usEnabled2CT.Size = new System.Drawing.Size(124, 23);
+            this.usEnabled2CT.TabIndex = 2;
+            this.usEnabled2CT.Text = "Enable (2CT)";
+            this.usEnabled2CT.UseMnemonic = false;
+            this.usEnabled2CT.Click += new System.EventHandler(this.ubDefault_Click);
+            // 
+            // usEnabled
+            // 
+            this.usEnabled.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.usEnabled.BorderColor = System.Drawing.SystemColors.ButtonFace;
+            this.usEnabled.Location = new System.Drawing.Point(6, 33);
+            this.usEnabled.Margin = new System.Windows.Forms.Padding(2);
+            this.usEnabled.Name = "usEnabled";
+            this.usEnabled.Size = new System.Drawing.Size(124, 23);
+            this.usEnabled.TabIndex = 1;
+            this.usEnabled.Text = "Enable (3CT)";
+            this.usEnabled.UseMnemonic = false;
+            this.usEnabled.Click += new System.EventHandler(this.ubDefault_Click);
+            // 
+            // usDisabled
+            // 
+            this.usDisabled.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.usDisabled.BorderColor = System.Drawing.SystemColors.ButtonFace;
+            this.usDisabled.Location = new System.Drawing.Point(6, 6);
+            this.usDisabled.Margin = new System.Windows.Forms.Padding(2);
+            this.usDisabled.Name = "usDisabled";
+            this.usDisabled.Size = new System.Drawing.Size(124, 23);
+            this.usDisabled.TabIndex = 0;
+            this.usDisabled.Text = "Disable";
+            this.usDisabled.UseMnemonic = false;
+            this.usDisabled.Click += new System.EventHandler(this.ubDefault_Click);
+            // 
+            // usTitle
+            // 
+            this.usTitle.AllowNarrowSetWidth = true;
+            this.usTitle.BorderCorner = 0;
+            this.usTitle.CustomObject = null;
+            this.usTitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usTitle.ForeColor = System.Drawing.SystemColors.Window;
+            this.usTitle.Location = new System.Drawing.Point(1, 1);
+            this.usTitle.Name = "usTitle";
+            this.usTitle.Shape = LanvoNix.Presentation.UserShape.ShapeType.Label;
+            this.usTitle.Size = new System.Drawing.Size(136, 15);
+            this.usTitle.TabIndex = 3;
+            this.usTitle.Text = "Group Enabled Type";
+            // 
+            // PopupGroupEnableType
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.AppWorkspace;
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.usTitle);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.Name = "PopupGroupEnableType";
+            this.Padding = new System.Windows.Forms.Padding(1);
+            this.Size = new System.Drawing.Size(138, 106);
+            this.panel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel panel1;
+        private LanvoNix.Presentation.UserButton usEnabled;
+        private LanvoNix.Presentation.UserButton usDisabled;
+        private LanvoNix.Presentation.UserShape usTitle;
+        private LanvoNix.Presentation.UserButton usEnabled2CT;
+    }
+}

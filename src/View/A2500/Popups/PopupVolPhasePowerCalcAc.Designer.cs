@@ -1,0 +1,116 @@
+using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.Presentation;
+using System.Windows.Forms;
+
+namespace LanvoNix.View.A2500.Popups
+{
+    [System.ComponentModel.ToolboxItem(false)]
+    partial class PopupVolPhasePowerCalcAc
+    {
+        /// <summary>
+        /// Designer variable used to keep track of non-visual components.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Disposes resources used by the control.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.usFundamental = new LanvoNix.Presentation.UserButton();
+            this.usHarmonics = new LanvoNix.Presentation.UserButton();
+            this.usTitle = new LanvoNix.Presentation.UserShape();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.SystemColors.Window;
+            this.panel1.Controls.Add(this.usFundamental);
+            this.panel1.Controls.Add(this.usHarmonics);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(1, 16);
+            this.panel1.Name = "panel1";
+            this.panel1.Padding = new System.Windows.Forms.Padding(4);
+            this.panel1.Size = new System.Drawing.Size(123, 62);
+            this.panel1.TabIndex = 1;
+            // 
+            // usFundamental
+            // 
+            this.usFundamental.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.usFundamental.BorderColor = System.Drawing.SystemColors.ButtonFace;
+            this.usFundamental.Location = new System.Drawing.Point(6, 6);
+            this.usFundamental.Margin = new System.Windows.Forms.Padding(2);
+            this.usFundamental.Name = "usInt16";
+            this.usFundamental.Size = new System.Drawing.Size(111, 23);
+            this.usFundamental.TabIndex = 0;
+            this.usFundamental.Text = "Fundamental";
+            this.usFundamental.UseMnemonic = false;
+            this.usFundamental.Click += new System.EventHandler(this.UbDefault_Click);
+            // 
+            // usHarmonics
+            // 
+            this.usHarmonics.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.usHarmonics.BorderColor = System.Drawing.SystemColors.ButtonFace;
+            this.usHarmonics.Location = new System.Drawing.Point(6, 33);
+            this.usHarmonics.Margin = new System.Windows.Forms.Padding(2);
+            this.usHarmonics.Name = "usUInt16";
+            this.usHarmonics.Size = new System.Drawing.Size(111, 23);
+            this.usHarmonics.TabIndex = 1;
+            this.usHarmonics.Text = "RMS";
+            this.usHarmonics.UseMnemonic = false;
+            this.usHarmonics.Click += new System.EventHandler(this.UbDefault_Click);
+            // 
+            // usTitle
+            // 
+            this.usTitle.AllowNarrowSetWidth = true;
+            this.usTitle.BorderCorner = 0;
+            this.usTitle.CustomObject = null;
+            this.usTitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usTitle.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usTitle.ForeColor = System.Drawing.SystemColors.Window;
+            this.usTitle.Location = new System.Drawing.Point(1, 1);
+            this.usTitle.Name = "usTitle";
+            this.usTitle.Shape = LanvoNix.Presentation.UserShape.ShapeType.Label;
+            this.usTitle.Size = new System.Drawing.Size(123, 15);
+            this.usTitle.TabIndex = 0;
+            this.usTitle.Text = "Phase Power Calc.";
+            this.usTitle.UseGraphicPath = true;
+            // 
+            // PopupVolPhasePowerCalcAc
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.AppWorkspace;
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.usTitle);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(41)))), ((int)(((byte)(59)))));
+            this.Name = "PopupVolPhasePowerCalcAc";
+            this.Padding = new System.Windows.Forms.Padding(1);
+            this.Size = new System.Drawing.Size(125, 79);
+            this.panel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        // ========================= variables =========================
+        private System.Windows.Forms.Panel panel1;
+        private UserShape usTitle;
+        private UserButton usHarmonics;
+        private UserButton usFundamental;
+    }
+}

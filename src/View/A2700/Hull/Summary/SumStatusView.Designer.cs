@@ -1,0 +1,342 @@
+namespace LanvoNix.View.A2700.Hull.Summary
+{
+    partial class SumStatusView
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.pBody = new System.Windows.Forms.Panel();
+            this.pSubunits = new global::LanvoNix.Presentation.A2700.UserPanel();
+            this.flpSubunits = new System.Windows.Forms.FlowLayoutPanel();
+            this.flpMinimized = new System.Windows.Forms.FlowLayoutPanel();
+            this.flpPage = new System.Windows.Forms.FlowLayoutPanel();
+            this.usPageHeader = new global::LanvoNix.Presentation.UserShape();
+            this.timUpdate = new System.Windows.Forms.Timer(this.components);
+            this.flpController = new System.Windows.Forms.FlowLayoutPanel();
+            this.usTitleDI = new global::LanvoNix.Presentation.UserGroupLabel();
+            this.usCurrIPAddr = new global::LanvoNix.Presentation.UserTextBox();
+            this.ubClose = new global::LanvoNix.Presentation.UserButtonExit();
+            this.usRight = new global::LanvoNix.Presentation.UserSideDock();
+            this.usLeft = new global::LanvoNix.Presentation.UserSideDock();
+            this.uCurrIPAddr = new global::LanvoNix.Presentation.UserShape();
+            this.usTop = new global::LanvoNix.Presentation.UserMenuTitle();
+            this.pBottom = new global::LanvoNix.Presentation.A2700.PanelTrail();
+            this.pAuto = new System.Windows.Forms.Panel();
+            this.usReset = new global::LanvoNix.Presentation.UserButtonTrail();
+            this.cbAutoRefresh = new System.Windows.Forms.CheckBox();
+            this.usBottom = new global::LanvoNix.Presentation.UserShape();
+            this.pBody.SuspendLayout();
+            this.pSubunits.SuspendLayout();
+            this.flpPage.SuspendLayout();
+            this.pBottom.SuspendLayout();
+            this.pAuto.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pBody
+            // 
+            this.pBody.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Right)));
+            this.pBody.Controls.Add(this.pSubunits);
+            this.pBody.Controls.Add(this.flpMinimized);
+            this.pBody.Location = new System.Drawing.Point(152, 59);
+            this.pBody.Margin = new System.Windows.Forms.Padding(0, 6, 6, 6);
+            this.pBody.Name = "pBody";
+            this.pBody.Size = new System.Drawing.Size(533, 484);
+            this.pBody.TabIndex = 11;
+            // 
+            // pSubunits
+            // 
+            this.pSubunits.AutoScroll = true;
+            this.pSubunits.Controls.Add(this.flpSubunits);
+            this.pSubunits.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pSubunits.Location = new System.Drawing.Point(0, 0);
+            this.pSubunits.Name = "pSubunits";
+            this.pSubunits.Size = new System.Drawing.Size(533, 484);
+            this.pSubunits.TabIndex = 1;
+            // 
+            // flpSubunits
+            // 
+            this.flpSubunits.AutoSize = true;
+            this.flpSubunits.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpSubunits.Location = new System.Drawing.Point(0, 0);
+            this.flpSubunits.Name = "flpSubunits";
+            this.flpSubunits.Size = new System.Drawing.Size(533, 0);
+            this.flpSubunits.TabIndex = 0;
+            // 
+            // flpMinimized
+            // 
+            this.flpMinimized.AutoSize = true;
+            this.flpMinimized.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpMinimized.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.flpMinimized.Location = new System.Drawing.Point(0, 0);
+            this.flpMinimized.Name = "flpMinimized";
+            this.flpMinimized.Size = new System.Drawing.Size(533, 0);
+            this.flpMinimized.TabIndex = 0;
+            // 
+            // flpPage
+            // 
+            this.flpPage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.flpPage.Controls.Add(this.usPageHeader);
+            this.flpPage.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
+            this.flpPage.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.flpPage.Location = new System.Drawing.Point(365, 33);
+            this.flpPage.Name = "flpPage";
+            this.flpPage.Padding = new System.Windows.Forms.Padding(0, 0, 18, 0);
+            this.flpPage.Size = new System.Drawing.Size(320, 20);
+            this.flpPage.TabIndex = 5;
+            this.flpPage.Visible = false;
+            // 
+            // usPageHeader
+            // 
+            this.usPageHeader.AllowNarrowSetWidth = true;
+            this.usPageHeader.BorderCorner = 0;
+            this.usPageHeader.CustomObject = null;
+            this.usPageHeader.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.usPageHeader.Location = new System.Drawing.Point(256, 1);
+            this.usPageHeader.Margin = new System.Windows.Forms.Padding(1);
+            this.usPageHeader.Name = "usPageHeader";
+            this.usPageHeader.Shape = global::LanvoNix.Presentation.UserShape.ShapeType.Label;
+            this.usPageHeader.Size = new System.Drawing.Size(45, 18);
+            this.usPageHeader.TabIndex = 0;
+            this.usPageHeader.Text = "Pages";
+            // 
+            // timUpdate
+            // 
+            this.timUpdate.Interval = 1000;
+            this.timUpdate.Tick += new System.EventHandler(this.TimUpdate_Tick);
+            // 
+            // flpController
+            // 
+            this.flpController.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
+            this.flpController.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(240)))), ((int)(((byte)(247)))));
+            this.flpController.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.flpController.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(41)))), ((int)(((byte)(59)))));
+            this.flpController.Location = new System.Drawing.Point(12, 91);
+            this.flpController.Margin = new System.Windows.Forms.Padding(6, 0, 6, 6);
+            this.flpController.Name = "flpController";
+            this.flpController.Size = new System.Drawing.Size(130, 452);
+            this.flpController.TabIndex = 10;
+            // 
+            // usTitleDI
+            // 
+            this.usTitleDI.Alignment = System.Drawing.StringAlignment.Near;
+            this.usTitleDI.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usTitleDI.LineAlignment = System.Drawing.StringAlignment.Near;
+            this.usTitleDI.Location = new System.Drawing.Point(12, 59);
+            this.usTitleDI.Margin = new System.Windows.Forms.Padding(6, 6, 6, 0);
+            this.usTitleDI.Name = "usTitleDI";
+            this.usTitleDI.Padding = new System.Windows.Forms.Padding(9, 7, 5, 0);
+            this.usTitleDI.Size = new System.Drawing.Size(130, 32);
+            this.usTitleDI.TabIndex = 7;
+            this.usTitleDI.Text = "Units";
+            // 
+            // usCurrIPAddr
+            // 
+            this.usCurrIPAddr.BackColor = System.Drawing.SystemColors.Window;
+            this.usCurrIPAddr.DefaultText = "";
+            this.usCurrIPAddr.EditingTextBoxOffset = new System.Drawing.Point(0, 1);
+            this.usCurrIPAddr.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(98)))), ((int)(((byte)(107)))), ((int)(((byte)(122)))));
+            this.usCurrIPAddr.Location = new System.Drawing.Point(94, 30);
+            this.usCurrIPAddr.Name = "usCurrIPAddr";
+            this.usCurrIPAddr.ReadOnly = true;
+            this.usCurrIPAddr.Shape = global::LanvoNix.Presentation.UserTextBox.ShapeType.Solid;
+            this.usCurrIPAddr.Size = new System.Drawing.Size(110, 23);
+            this.usCurrIPAddr.TabIndex = 4;
+            // 
+            // ubClose
+            // 
+            this.ubClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ubClose.Font = new System.Drawing.Font("Segoe UI", 8F, System.Drawing.FontStyle.Bold);
+            this.ubClose.IsContents = true;
+            this.ubClose.Location = new System.Drawing.Point(678, 4);
+            this.ubClose.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.ubClose.Name = "ubClose";
+            this.ubClose.Size = new System.Drawing.Size(16, 16);
+            this.ubClose.TabIndex = 1;
+            this.ubClose.TabStop = false;
+            this.ubClose.Visible = false;
+            this.ubClose.Click += new System.EventHandler(this.UbClose_Click);
+            // 
+            // usRight
+            // 
+            this.usRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.usRight.Font = new System.Drawing.Font("Segoe UI", 15F, System.Drawing.FontStyle.Bold);
+            this.usRight.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(42)))), ((int)(((byte)(52)))), ((int)(((byte)(61)))));
+            this.usRight.Location = new System.Drawing.Point(687, 24);
+            this.usRight.Margin = new System.Windows.Forms.Padding(0);
+            this.usRight.Name = "usRight";
+            this.usRight.Size = new System.Drawing.Size(10, 528);
+            this.usRight.TabIndex = 6;
+            // 
+            // usLeft
+            // 
+            this.usLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.usLeft.Font = new System.Drawing.Font("Segoe UI", 15F, System.Drawing.FontStyle.Bold);
+            this.usLeft.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(42)))), ((int)(((byte)(52)))), ((int)(((byte)(61)))));
+            this.usLeft.Location = new System.Drawing.Point(0, 24);
+            this.usLeft.Margin = new System.Windows.Forms.Padding(0);
+            this.usLeft.Name = "usLeft";
+            this.usLeft.Size = new System.Drawing.Size(10, 528);
+            this.usLeft.TabIndex = 2;
+            // 
+            // uCurrIPAddr
+            // 
+            this.uCurrIPAddr.Alignment = System.Drawing.StringAlignment.Near;
+            this.uCurrIPAddr.AllowNarrowSetWidth = true;
+            this.uCurrIPAddr.CustomObject = null;
+            this.uCurrIPAddr.Location = new System.Drawing.Point(13, 30);
+            this.uCurrIPAddr.Name = "uCurrIPAddr";
+            this.uCurrIPAddr.Offset = new System.Drawing.Point(1, 0);
+            this.uCurrIPAddr.Shape = global::LanvoNix.Presentation.UserShape.ShapeType.LabelEmptyBackColor;
+            this.uCurrIPAddr.Size = new System.Drawing.Size(75, 23);
+            this.uCurrIPAddr.TabIndex = 3;
+            this.uCurrIPAddr.Text = "IP Address";
+            // 
+            // usTop
+            // 
+            this.usTop.Alignment = System.Drawing.StringAlignment.Near;
+            this.usTop.BackColor = System.Drawing.Color.White;
+            this.usTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usTop.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold);
+            this.usTop.Location = new System.Drawing.Point(0, 0);
+            this.usTop.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.usTop.MaximumRatio = 0.95F;
+            this.usTop.Name = "usTop";
+            this.usTop.Offset = new System.Drawing.Point(12, 0);
+            this.usTop.Size = new System.Drawing.Size(697, 24);
+            this.usTop.TabIndex = 0;
+            this.usTop.Text = "Local Control Information — Summary";
+            // 
+            // pBottom
+            // 
+            this.pBottom.Controls.Add(this.pAuto);
+            this.pBottom.Controls.Add(this.cbAutoRefresh);
+            this.pBottom.Controls.Add(this.usBottom);
+            this.pBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pBottom.Location = new System.Drawing.Point(0, 552);
+            this.pBottom.Name = "pBottom";
+            this.pBottom.Padding = new System.Windows.Forms.Padding(12, 1, 12, 1);
+            this.pBottom.Size = new System.Drawing.Size(697, 48);
+            this.pBottom.TabIndex = 12;
+            // 
+            // pAuto
+            // 
+            this.pAuto.Controls.Add(this.usReset);
+            this.pAuto.Dock = System.Windows.Forms.DockStyle.Right;
+            this.pAuto.Location = new System.Drawing.Point(620, 1);
+            this.pAuto.Name = "pAuto";
+            this.pAuto.Size = new System.Drawing.Size(65, 31);
+            this.pAuto.TabIndex = 2;
+            // 
+            // usReset
+            // 
+            this.usReset.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.usReset.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usReset.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.usReset.Image = null;
+            this.usReset.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.usReset.Location = new System.Drawing.Point(0, 6);
+            this.usReset.Name = "usReset";
+            this.usReset.Size = new System.Drawing.Size(65, 22);
+            this.usReset.TabIndex = 0;
+            this.usReset.Text = "Refresh";
+            this.usReset.Click += new System.EventHandler(this.UsReset_Click);
+            // 
+            // cbAutoRefresh
+            // 
+            this.cbAutoRefresh.Checked = true;
+            this.cbAutoRefresh.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbAutoRefresh.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.cbAutoRefresh.ForeColor = System.Drawing.Color.White;
+            this.cbAutoRefresh.Location = new System.Drawing.Point(12, 7);
+            this.cbAutoRefresh.Name = "cbAutoRefresh";
+            this.cbAutoRefresh.Size = new System.Drawing.Size(150, 23);
+            this.cbAutoRefresh.TabIndex = 1;
+            this.cbAutoRefresh.Text = "Auto Polling ( 1000 msec )";
+            this.cbAutoRefresh.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+            this.cbAutoRefresh.UseCompatibleTextRendering = true;
+            this.cbAutoRefresh.CheckedChanged += new System.EventHandler(this.CbAutoRefresh_CheckedChanged);
+            // 
+            // usBottom
+            // 
+            this.usBottom.Alignment = System.Drawing.StringAlignment.Far;
+            this.usBottom.AllowNarrowSetWidth = true;
+            this.usBottom.BorderCorner = 0;
+            this.usBottom.CustomObject = null;
+            this.usBottom.DefaultText = "";
+            this.usBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.usBottom.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.usBottom.ForeColor = System.Drawing.Color.White;
+            this.usBottom.Location = new System.Drawing.Point(12, 32);
+            this.usBottom.Margin = new System.Windows.Forms.Padding(0);
+            this.usBottom.Name = "usBottom";
+            this.usBottom.Offset = new System.Drawing.Point(-1, 1);
+            this.usBottom.Shape = global::LanvoNix.Presentation.UserShape.ShapeType.Label;
+            this.usBottom.Size = new System.Drawing.Size(673, 15);
+            this.usBottom.TabIndex = 3;
+            // 
+            // SumStatusView
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.Window;
+            this.Controls.Add(this.flpController);
+            this.Controls.Add(this.usTitleDI);
+            this.Controls.Add(this.flpPage);
+            this.Controls.Add(this.usCurrIPAddr);
+            this.Controls.Add(this.pBody);
+            this.Controls.Add(this.ubClose);
+            this.Controls.Add(this.usRight);
+            this.Controls.Add(this.usLeft);
+            this.Controls.Add(this.uCurrIPAddr);
+            this.Controls.Add(this.usTop);
+            this.Controls.Add(this.pBottom);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.Name = "SumStatusView";
+            this.Size = new System.Drawing.Size(697, 600);
+            this.pBody.ResumeLayout(false);
+            this.pBody.PerformLayout();
+            this.pSubunits.ResumeLayout(false);
+            this.pSubunits.PerformLayout();
+            this.flpPage.ResumeLayout(false);
+            this.pBottom.ResumeLayout(false);
+            this.pAuto.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private global::LanvoNix.Presentation.UserSideDock usLeft;
+        private global::LanvoNix.Presentation.UserSideDock usRight;
+        private global::LanvoNix.Presentation.UserButtonExit ubClose;
+        private global::LanvoNix.Presentation.A2700.UserPanel pSubunits;
+        private System.Windows.Forms.FlowLayoutPanel flpSubunits;
+        private System.Windows.Forms.Panel pBody;
+        private System.Windows.Forms.FlowLayoutPanel flpMinimized;
+        private global::LanvoNix.Presentation.UserShape uCurrIPAddr;
+        private global::LanvoNix.Presentation.UserTextBox usCurrIPAddr;
+        private global::LanvoNix.Presentation.UserMenuTitle usTop;
+        private global::LanvoNix.Presentation.A2700.PanelTrail pBottom;
+        private global::LanvoNix.Presentation.UserShape usBottom;
+        private System.Windows.Forms.FlowLayoutPanel flpPage;
+        private global::LanvoNix.Presentation.UserShape usPageHeader;
+        private System.Windows.Forms.CheckBox cbAutoRefresh;
+        private System.Windows.Forms.Panel pAuto;
+        private global::LanvoNix.Presentation.UserButtonTrail usReset;
+        private System.Windows.Forms.Timer timUpdate;
+        private System.Windows.Forms.FlowLayoutPanel flpController;
+        private global::LanvoNix.Presentation.UserGroupLabel usTitleDI;
+    }
+}

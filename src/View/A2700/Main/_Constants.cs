@@ -1,0 +1,87 @@
+using LanvoNix.Presentation;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Linq.Expressions;
+
+namespace LanvoNix.View.A2700.Main
+{
+    public static class _Constants
+    {
+        public static readonly Color ColorEnabled = Color.FromArgb(34, 41, 59);
+        public static readonly Color ColorDisabled = Color.FromArgb(162, 172, 184);
+
+        public static readonly string TEXT_UNUSED = "Unused"; 
+        public static readonly string TEXT_MANY = "(Multi-valued Name)";
+
+        /// <summary>
+        /// The lists are public, static and mutable, so one change is seen by every form that binds
+        /// through them. Text is the only pair here with both isSet and isGet true.
+        /// </summary>
+        public static List<ExpressionPair<UserTextBox>> ExprUtb = new List<ExpressionPair<UserTextBox>>
+        {
+            new ExpressionPair<UserTextBox>
+            (
+                c => c.Text,
+                i => i.Parameter,
+                isSet: true,
+                isGet: true
+            ),
+            new ExpressionPair<UserTextBox>
+            (
+                c => c.BackColor,
+                i => i.BackColor,
+                isSet: false,
+                isGet: false
+            )
+        };
+
+        /// <summary>
+        /// The ComboBox binds SelectedValue with isSet true but isGet false, unlike the text box's
+        /// Text pair.
+        /// </summary>
+        public static List<ExpressionPair<ComboBox>> ExprCbo = new List<ExpressionPair<ComboBox>>
+        {
+            new ExpressionPair<ComboBox>
+            (
+                c => c.SelectedValue,
+                i => i.Parameter,
+                isSet: true,
+                isGet: false
+            ),
+            new ExpressionPair<ComboBox>
+            (
+                c => c.BackColor,
+                i => i.BackColor,
+                isSet: false,
+                isGet: false
+            )
+        };
+
+        public static List<ExpressionPair<UserLabel>> ExprLabel = new List<ExpressionPair<UserLabel>>
+        {
+            new ExpressionPair<UserLabel>
+            (
+                c => c.BackColor,
+                i => i.BackColor,
+                isSet: false,
+                isGet: false
+            )
+        };
+
+        /// <summary>
+        /// ForeColor is bound to Parameter, not to a colour member. ColorEnabled and ColorDisabled
+        /// above are the shared values for these states.
+        /// </summary>
+        public static List<ExpressionPair<Control>> ExprForeColor = new List<ExpressionPair<Control>>
+        {
+            new ExpressionPair<Control>
+            (
+                c => c.ForeColor,
+                i => i.Parameter,
+                isSet: true,
+                isGet: false
+            )
+        };
+    }
+}

@@ -1,0 +1,287 @@
+namespace LanvoNix.View.A2700.Unit.Setup
+{
+    partial class UnitSerialViewPD
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.pBody = new System.Windows.Forms.Panel();
+            this.pSubunits = new LanvoNix.Presentation.A2700.UserPanel();
+            this.flpSubunits = new System.Windows.Forms.FlowLayoutPanel();
+            this.flpMinimized = new System.Windows.Forms.FlowLayoutPanel();
+            this.pBottom = new LanvoNix.Presentation.A2700.PanelTrail();
+            this.usApply = new LanvoNix.Presentation.UserButtonTrail();
+            this.userLoading = new LanvoNix.Presentation.UserLoading();
+            this.ubCompare = new LanvoNix.Presentation.UserButtonTrail();
+            this.usReset = new LanvoNix.Presentation.UserButtonTrail();
+            this.usBottom = new LanvoNix.Presentation.UserShape();
+            this.usCurrIPAddr = new LanvoNix.Presentation.UserTextBox();
+            this.ubClose = new LanvoNix.Presentation.UserButtonExit();
+            this.usRight = new LanvoNix.Presentation.UserSideDock();
+            this.usLeft = new LanvoNix.Presentation.UserSideDock();
+            this.userShape3 = new LanvoNix.Presentation.UserShape();
+            this.usTop = new LanvoNix.Presentation.UserMenuTitle();
+            this.pBody.SuspendLayout();
+            this.pSubunits.SuspendLayout();
+            this.pBottom.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pBody
+            // 
+            this.pBody.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.pBody.Controls.Add(this.pSubunits);
+            this.pBody.Controls.Add(this.flpMinimized);
+            this.pBody.Location = new System.Drawing.Point(11, 59);
+            this.pBody.Margin = new System.Windows.Forms.Padding(6);
+            this.pBody.Name = "pBody";
+            this.pBody.Size = new System.Drawing.Size(568, 484);
+            this.pBody.TabIndex = 9;
+            // 
+            // pSubunits
+            // 
+            this.pSubunits.AutoScroll = true;
+            this.pSubunits.Controls.Add(this.flpSubunits);
+            this.pSubunits.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pSubunits.Location = new System.Drawing.Point(0, 0);
+            this.pSubunits.Name = "pSubunits";
+            this.pSubunits.Size = new System.Drawing.Size(568, 484);
+            this.pSubunits.TabIndex = 1;
+            // 
+            // flpSubunits
+            // 
+            this.flpSubunits.AutoSize = true;
+            this.flpSubunits.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpSubunits.Location = new System.Drawing.Point(0, 0);
+            this.flpSubunits.Name = "flpSubunits";
+            this.flpSubunits.Size = new System.Drawing.Size(568, 0);
+            this.flpSubunits.TabIndex = 1;
+            // 
+            // flpMinimized
+            // 
+            this.flpMinimized.AutoSize = true;
+            this.flpMinimized.Dock = System.Windows.Forms.DockStyle.Top;
+            this.flpMinimized.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.flpMinimized.Location = new System.Drawing.Point(0, 0);
+            this.flpMinimized.Name = "flpMinimized";
+            this.flpMinimized.Size = new System.Drawing.Size(568, 0);
+            this.flpMinimized.TabIndex = 0;
+            // 
+            // pBottom
+            // 
+            this.pBottom.Controls.Add(this.usApply);
+            this.pBottom.Controls.Add(this.userLoading);
+            this.pBottom.Controls.Add(this.ubCompare);
+            this.pBottom.Controls.Add(this.usReset);
+            this.pBottom.Controls.Add(this.usBottom);
+            this.pBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pBottom.Location = new System.Drawing.Point(0, 552);
+            this.pBottom.Name = "pBottom";
+            this.pBottom.Padding = new System.Windows.Forms.Padding(12, 1, 12, 1);
+            this.pBottom.Size = new System.Drawing.Size(590, 48);
+            this.pBottom.TabIndex = 10;
+            // 
+            // usApply
+            // 
+            this.usApply.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.usApply.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usApply.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.usApply.Image = null;
+            this.usApply.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.usApply.Location = new System.Drawing.Point(442, 7);
+            this.usApply.Name = "usApply";
+            this.usApply.Size = new System.Drawing.Size(65, 22);
+            this.usApply.TabIndex = 3;
+            this.usApply.Text = "Apply";
+            this.usApply.Click += new System.EventHandler(this.UsApply_Click);
+            // 
+            // userLoading
+            // 
+            this.userLoading.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.userLoading.ForeColor = System.Drawing.Color.White;
+            this.userLoading.IsActive = true;
+            this.userLoading.Location = new System.Drawing.Point(414, 7);
+            this.userLoading.Margin = new System.Windows.Forms.Padding(3, 3, 0, 3);
+            this.userLoading.Name = "userLoading";
+            this.userLoading.RadiusInner = 6;
+            this.userLoading.RadiusOuter = 8;
+            this.userLoading.Size = new System.Drawing.Size(25, 22);
+            this.userLoading.SpokeCount = 11;
+            this.userLoading.SpokeThickness = 3;
+            this.userLoading.TabIndex = 2;
+            this.userLoading.Text = "loadingCircle1";
+            this.userLoading.Visible = false;
+            // 
+            // ubCompare
+            // 
+            this.ubCompare.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.ubCompare.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.ubCompare.Image = null;
+            this.ubCompare.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.ubCompare.Location = new System.Drawing.Point(12, 7);
+            this.ubCompare.Name = "ubCompare";
+            this.ubCompare.Size = new System.Drawing.Size(65, 22);
+            this.ubCompare.TabIndex = 0;
+            this.ubCompare.Text = "Compare";
+            this.ubCompare.Click += new System.EventHandler(this.UbCompare_Click);
+            // 
+            // usReset
+            // 
+            this.usReset.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.usReset.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usReset.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.usReset.Image = null;
+            this.usReset.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.usReset.Location = new System.Drawing.Point(513, 7);
+            this.usReset.Name = "usReset";
+            this.usReset.Size = new System.Drawing.Size(65, 22);
+            this.usReset.TabIndex = 4;
+            this.usReset.Text = "Refresh";
+            this.usReset.Click += new System.EventHandler(this.UsReset_Click);
+            // 
+            // usBottom
+            // 
+            this.usBottom.Alignment = System.Drawing.StringAlignment.Far;
+            this.usBottom.AllowNarrowSetWidth = true;
+            this.usBottom.BorderCorner = 0;
+            this.usBottom.CustomObject = null;
+            this.usBottom.DefaultText = "";
+            this.usBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.usBottom.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.usBottom.ForeColor = System.Drawing.Color.White;
+            this.usBottom.Location = new System.Drawing.Point(12, 32);
+            this.usBottom.Margin = new System.Windows.Forms.Padding(0);
+            this.usBottom.Name = "usBottom";
+            this.usBottom.Offset = new System.Drawing.Point(-1, 1);
+            this.usBottom.Shape = LanvoNix.Presentation.UserShape.ShapeType.Label;
+            this.usBottom.Size = new System.Drawing.Size(566, 15);
+            this.usBottom.TabIndex = 5;
+            // 
+            // usCurrIPAddr
+            // 
+            this.usCurrIPAddr.BackColor = System.Drawing.SystemColors.Window;
+            this.usCurrIPAddr.DefaultText = "";
+            this.usCurrIPAddr.EditingTextBoxOffset = new System.Drawing.Point(0, 1);
+            this.usCurrIPAddr.ForeColor = System.Drawing.Color.FromArgb(98, 107, 122);
+            this.usCurrIPAddr.Location = new System.Drawing.Point(94, 30);
+            this.usCurrIPAddr.Name = "usCurrIPAddr";
+            this.usCurrIPAddr.ReadOnly = true;
+            this.usCurrIPAddr.Shape = LanvoNix.Presentation.UserTextBox.ShapeType.Solid;
+            this.usCurrIPAddr.Size = new System.Drawing.Size(110, 23);
+            this.usCurrIPAddr.TabIndex = 4;
+            this.usCurrIPAddr.TabStop = false;
+            // 
+            // ubClose
+            // 
+            this.ubClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ubClose.Font = new System.Drawing.Font("Segoe UI", 8F, System.Drawing.FontStyle.Bold);
+            this.ubClose.IsContents = true;
+            this.ubClose.Location = new System.Drawing.Point(571, 4);
+            this.ubClose.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.ubClose.Name = "ubClose";
+            this.ubClose.Size = new System.Drawing.Size(16, 16);
+            this.ubClose.TabIndex = 1;
+            this.ubClose.TabStop = false;
+            this.ubClose.Visible = false;
+            this.ubClose.Click += new System.EventHandler(this.UbClose_Click);
+            // 
+            // usRight
+            // 
+            this.usRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.usRight.ForeColor = System.Drawing.Color.FromArgb(42, 52, 61);
+            this.usRight.Location = new System.Drawing.Point(580, 24);
+            this.usRight.Margin = new System.Windows.Forms.Padding(0);
+            this.usRight.Name = "usRight";
+            this.usRight.Size = new System.Drawing.Size(10, 528);
+            this.usRight.TabIndex = 8;
+            // 
+            // usLeft
+            // 
+            this.usLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.usLeft.ForeColor = System.Drawing.Color.FromArgb(42, 52, 61);
+            this.usLeft.Location = new System.Drawing.Point(0, 24);
+            this.usLeft.Margin = new System.Windows.Forms.Padding(0);
+            this.usLeft.Name = "usLeft";
+            this.usLeft.Size = new System.Drawing.Size(10, 528);
+            this.usLeft.TabIndex = 2;
+            // 
+            // userShape3
+            // 
+            this.userShape3.Alignment = System.Drawing.StringAlignment.Near;
+            this.userShape3.AllowNarrowSetWidth = true;
+            this.userShape3.CustomObject = null;
+            this.userShape3.Location = new System.Drawing.Point(13, 30);
+            this.userShape3.Name = "userShape3";
+            this.userShape3.Offset = new System.Drawing.Point(1, 0);
+            this.userShape3.Shape = LanvoNix.Presentation.UserShape.ShapeType.LabelEmptyBackColor;
+            this.userShape3.Size = new System.Drawing.Size(75, 23);
+            this.userShape3.TabIndex = 3;
+            this.userShape3.Text = "IP Address";
+            // 
+            // usTop
+            // 
+            this.usTop.Alignment = System.Drawing.StringAlignment.Near;
+            this.usTop.BackColor = System.Drawing.Color.White;
+            this.usTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usTop.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold);
+            this.usTop.Location = new System.Drawing.Point(0, 0);
+            this.usTop.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.usTop.MaximumRatio = 0.95F;
+            this.usTop.Name = "usTop";
+            this.usTop.Offset = new System.Drawing.Point(12, 0);
+            this.usTop.Size = new System.Drawing.Size(590, 24);
+            this.usTop.TabIndex = 0;
+            this.usTop.Text = "Accura 2750PC/ 2750DC Serial Number Setup — Motor Unit";
+            // 
+            // UnitSerialViewPD
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.Window;
+            this.Controls.Add(this.usCurrIPAddr);
+            this.Controls.Add(this.pBody);
+            this.Controls.Add(this.ubClose);
+            this.Controls.Add(this.usRight);
+            this.Controls.Add(this.usLeft);
+            this.Controls.Add(this.userShape3);
+            this.Controls.Add(this.usTop);
+            this.Controls.Add(this.pBottom);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.Name = "UnitSerialViewPD";
+            this.Size = new System.Drawing.Size(590, 600);
+            this.pBody.ResumeLayout(false);
+            this.pBody.PerformLayout();
+            this.pSubunits.ResumeLayout(false);
+            this.pSubunits.PerformLayout();
+            this.pBottom.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private LanvoNix.Presentation.UserSideDock usLeft;
+        private LanvoNix.Presentation.UserSideDock usRight;
+        private LanvoNix.Presentation.UserButtonExit ubClose;
+        private LanvoNix.Presentation.A2700.UserPanel pSubunits;
+        private System.Windows.Forms.FlowLayoutPanel flpSubunits;
+        private System.Windows.Forms.Panel pBody;
+        private System.Windows.Forms.FlowLayoutPanel flpMinimized;
+        private LanvoNix.Presentation.UserShape userShape3;
+        private LanvoNix.Presentation.UserTextBox usCurrIPAddr;
+        private LanvoNix.Presentation.UserMenuTitle usTop;
+        private LanvoNix.Presentation.A2700.PanelTrail pBottom;
+        private LanvoNix.Presentation.UserButtonTrail usApply;
+        private LanvoNix.Presentation.UserLoading userLoading;
+        private LanvoNix.Presentation.UserButtonTrail ubCompare;
+        private LanvoNix.Presentation.UserButtonTrail usReset;
+        private LanvoNix.Presentation.UserShape usBottom;
+    }
+}

@@ -1,0 +1,118 @@
+using LanvoNix.Presentation;
+
+namespace LanvoNix.View.A2750LM.Popups
+{
+    partial class PopupPolarity
+    {
+        /// <summary> 
+        /// 設計工具所需的變數。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清除任何使用中的資源。
+        /// </summary>
+        /// <param name="disposing">如果應該處置受控資源則為 true，否則為 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 元件設計工具產生的程式碼
+
+        /// <summary> 
+        /// 此為設計工具支援所需的方法 - 請勿使用程式碼編輯器修改
+        /// 這個方法的內容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.usReverse = new LanvoNix.Presentation.UserButton();
+            this.usNormal = new LanvoNix.Presentation.UserButton();
+            this.usTitle = new LanvoNix.Presentation.UserShape();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.BackColor = System.Drawing.SystemColors.Window;
+            this.panel1.Controls.Add(this.usReverse);
+            this.panel1.Controls.Add(this.usNormal);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(1, 16);
+            this.panel1.Name = "panel1";
+            this.panel1.Padding = new System.Windows.Forms.Padding(4);
+            this.panel1.Size = new System.Drawing.Size(136, 64);
+            this.panel1.TabIndex = 1;
+            // 
+            // usReverse
+            // 
+            this.usReverse.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.usReverse.BorderColor = System.Drawing.SystemColors.ButtonFace;
+            this.usReverse.Location = new System.Drawing.Point(6, 33);
+            this.usReverse.Margin = new System.Windows.Forms.Padding(2);
+            this.usReverse.Name = "usReverse";
+            this.usReverse.Size = new System.Drawing.Size(124, 23);
+            this.usReverse.TabIndex = 2;
+            this.usReverse.Text = "Reverse";
+            this.usReverse.UseFocusCues = true;
+            this.usReverse.UseMnemonic = false;
+            this.usReverse.Click += new System.EventHandler(this.UbDefault_Click);
+            // 
+            // usNormal
+            // 
+            this.usNormal.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.usNormal.BorderColor = System.Drawing.SystemColors.ButtonFace;
+            this.usNormal.Location = new System.Drawing.Point(6, 6);
+            this.usNormal.Margin = new System.Windows.Forms.Padding(2);
+            this.usNormal.Name = "usNormal";
+            this.usNormal.Size = new System.Drawing.Size(124, 23);
+            this.usNormal.TabIndex = 0;
+            this.usNormal.Text = "Normal";
+            this.usNormal.UseFocusCues = true;
+            this.usNormal.UseMnemonic = false;
+            this.usNormal.Click += new System.EventHandler(this.UbDefault_Click);
+            // 
+            // usTitle
+            // 
+            this.usTitle.AllowNarrowSetWidth = true;
+            this.usTitle.BorderCorner = 0;
+            this.usTitle.CustomObject = null;
+            this.usTitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usTitle.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usTitle.ForeColor = System.Drawing.SystemColors.Window;
+            this.usTitle.Location = new System.Drawing.Point(1, 1);
+            this.usTitle.Name = "usTitle";
+            this.usTitle.Shape = LanvoNix.Presentation.UserShape.ShapeType.Label;
+            this.usTitle.Size = new System.Drawing.Size(136, 15);
+            this.usTitle.TabIndex = 0;
+            this.usTitle.Text = "Polarity";
+            this.usTitle.UseGraphicPath = true;
+            // 
+            // PopupPolarity
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.AppWorkspace;
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.usTitle);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.Name = "PopupPolarity";
+            this.Padding = new System.Windows.Forms.Padding(1);
+            this.Size = new System.Drawing.Size(138, 81);
+            this.panel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel panel1;
+        private UserShape usTitle;
+        private UserButton usReverse;
+        private UserButton usNormal;
+    }
+}

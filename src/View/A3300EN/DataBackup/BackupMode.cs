@@ -1,0 +1,10 @@
+namespace LanvoNix.View.A3300EN.DataBackup
+{
+    /// <summary>
+    /// Backup is 0 and therefore the default value.
+    /// </summary>
+    public enum BackupMode
+    {
+        Backup, Restore
+    }
+}

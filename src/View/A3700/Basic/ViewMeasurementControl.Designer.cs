@@ -1,0 +1,320 @@
+namespace LanvoNix.View.A3700.Basic
+{
+    partial class ViewMeasurementControl
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose( bool disposing )
+        {
+            if( disposing && ( components != null ) )
+            {
+                components.Dispose( );
+            }
+            base.Dispose( disposing );
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent( )
+        {
+            this.ubClose = new LanvoNix.Presentation.UserButtonExit();
+            this.usTop = new LanvoNix.Presentation.UserMenuTitle();
+            this.usRight = new LanvoNix.Presentation.UserSideDock();
+            this.usLeft = new LanvoNix.Presentation.UserSideDock();
+            this.usBottom = new LanvoNix.Presentation.UserLabelUnderline();
+            this.userLoading = new LanvoNix.Presentation.UserLoading();
+            this.usReset = new LanvoNix.Presentation.UserButtonTrail();
+            this.checkBox4 = new System.Windows.Forms.CheckBox();
+            this.checkBox3 = new System.Windows.Forms.CheckBox();
+            this.checkBox2 = new System.Windows.Forms.CheckBox();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.usApply = new LanvoNix.Presentation.UserButtonTrail();
+            this.ubCompare = new LanvoNix.Presentation.UserButtonTrail();
+            this.userShape1 = new LanvoNix.Presentation.UserLabelUnderline();
+            this.userShape2 = new LanvoNix.Presentation.UserLabelUnderline();
+            this.userTextBoxSplit2 = new LanvoNix.Presentation.UserTextBoxSplit();
+            this.pBottom = new LanvoNix.Presentation.UserPanelTrail();
+            this.pBottom.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // ubClose
+            // 
+            this.ubClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ubClose.BackColor = System.Drawing.Color.White;
+            this.ubClose.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.ubClose.IsContents = true;
+            this.ubClose.Location = new System.Drawing.Point(251, 5);
+            this.ubClose.Margin = new System.Windows.Forms.Padding(3, 1, 1, 1);
+            this.ubClose.Name = "ubClose";
+            this.ubClose.Size = new System.Drawing.Size(16, 16);
+            this.ubClose.TabIndex = 1;
+            this.ubClose.TabStop = false;
+            this.ubClose.Visible = false;
+            this.ubClose.Click += new System.EventHandler(this.ubClose_Click);
+            // 
+            // usTop
+            // 
+            this.usTop.Alignment = System.Drawing.StringAlignment.Near;
+            this.usTop.BackColor = System.Drawing.Color.White;
+            this.usTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usTop.Font = new System.Drawing.Font("Segoe UI", 11F, System.Drawing.FontStyle.Bold);
+            this.usTop.Location = new System.Drawing.Point(0, 0);
+            this.usTop.Margin = new System.Windows.Forms.Padding(0, 0, 0, 7);
+            this.usTop.Name = "usTop";
+            this.usTop.Offset = new System.Drawing.Point(8, 0);
+            this.usTop.Size = new System.Drawing.Size(270, 24);
+            this.usTop.TabIndex = 0;
+            this.usTop.Text = "Measurement Control";
+            // 
+            // usRight
+            // 
+            this.usRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.usRight.Font = new System.Drawing.Font("Segoe UI", 15F, System.Drawing.FontStyle.Bold);
+            this.usRight.Location = new System.Drawing.Point(260, 24);
+            this.usRight.Margin = new System.Windows.Forms.Padding(0);
+            this.usRight.Name = "usRight";
+            this.usRight.Size = new System.Drawing.Size(10, 146);
+            this.usRight.TabIndex = 3;
+            // 
+            // usLeft
+            // 
+            this.usLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.usLeft.Font = new System.Drawing.Font("Segoe UI", 15F, System.Drawing.FontStyle.Bold);
+            this.usLeft.Location = new System.Drawing.Point(0, 24);
+            this.usLeft.Margin = new System.Windows.Forms.Padding(0);
+            this.usLeft.Name = "usLeft";
+            this.usLeft.Size = new System.Drawing.Size(10, 146);
+            this.usLeft.TabIndex = 2;
+            // 
+            // usBottom
+            // 
+            this.usBottom.Alignment = System.Drawing.StringAlignment.Far;
+            this.usBottom.AllowNarrowSetWidth = true;
+            this.usBottom.BackColorAlternative = System.Drawing.Color.FromArgb(88, 115, 144);
+            this.usBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.usBottom.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.usBottom.ForeColor = System.Drawing.Color.White;
+            this.usBottom.Location = new System.Drawing.Point(12, 32);
+            this.usBottom.Margin = new System.Windows.Forms.Padding(0);
+            this.usBottom.Name = "usBottom";
+            this.usBottom.Offset = new System.Drawing.Point(-1, 1);
+            this.usBottom.Size = new System.Drawing.Size(246, 15);
+            this.usBottom.TabIndex = 4;
+            // 
+            // userLoading
+            // 
+            this.userLoading.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.userLoading.ForeColor = System.Drawing.Color.White;
+            this.userLoading.IsActive = true;
+            this.userLoading.Location = new System.Drawing.Point(93, 7);
+            this.userLoading.Margin = new System.Windows.Forms.Padding(3, 3, 0, 3);
+            this.userLoading.Name = "userLoading";
+            this.userLoading.RadiusInner = 6;
+            this.userLoading.RadiusOuter = 8;
+            this.userLoading.Size = new System.Drawing.Size(25, 22);
+            this.userLoading.SpokeCount = 11;
+            this.userLoading.SpokeThickness = 3;
+            this.userLoading.TabIndex = 1;
+            this.userLoading.Text = "loadingCircle1";
+            this.userLoading.Visible = false;
+            // 
+            // usReset
+            // 
+            this.usReset.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.usReset.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usReset.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.usReset.Image = null;
+            this.usReset.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.usReset.Location = new System.Drawing.Point(192, 7);
+            this.usReset.Name = "usReset";
+            this.usReset.Size = new System.Drawing.Size(65, 22);
+            this.usReset.TabIndex = 2;
+            this.usReset.Text = "Refresh";
+            this.usReset.Click += new System.EventHandler(this.usReset_Click);
+            // 
+            // checkBox4
+            // 
+            this.checkBox4.Location = new System.Drawing.Point(13, 143);
+            this.checkBox4.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.checkBox4.Name = "checkBox4";
+            this.checkBox4.Size = new System.Drawing.Size(244, 19);
+            this.checkBox4.TabIndex = 11;
+            this.checkBox4.Text = "Energy Reset";
+            this.checkBox4.UseVisualStyleBackColor = true;
+            // 
+            // checkBox3
+            // 
+            this.checkBox3.Location = new System.Drawing.Point(13, 122);
+            this.checkBox3.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.checkBox3.Name = "checkBox3";
+            this.checkBox3.Size = new System.Drawing.Size(244, 19);
+            this.checkBox3.TabIndex = 10;
+            this.checkBox3.Text = "Maximum/ Minimum Reset ";
+            this.checkBox3.UseVisualStyleBackColor = true;
+            // 
+            // checkBox2
+            // 
+            this.checkBox2.Location = new System.Drawing.Point(13, 101);
+            this.checkBox2.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.checkBox2.Name = "checkBox2";
+            this.checkBox2.Size = new System.Drawing.Size(244, 19);
+            this.checkBox2.TabIndex = 9;
+            this.checkBox2.Text = "Demand Reset";
+            this.checkBox2.UseVisualStyleBackColor = true;
+            // 
+            // checkBox1
+            // 
+            this.checkBox1.Location = new System.Drawing.Point(13, 80);
+            this.checkBox1.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.Size = new System.Drawing.Size(244, 19);
+            this.checkBox1.TabIndex = 8;
+            this.checkBox1.Text = "Subdemand Synchronization";
+            this.checkBox1.UseVisualStyleBackColor = true;
+            // 
+            // comboBox1
+            // 
+            this.comboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox1.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.comboBox1.FormattingEnabled = true;
+            this.comboBox1.ItemHeight = 17;
+            this.comboBox1.Location = new System.Drawing.Point(141, 30);
+            this.comboBox1.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.comboBox1.Name = "comboBox1";
+            this.comboBox1.Size = new System.Drawing.Size(116, 23);
+            this.comboBox1.TabIndex = 5;
+            // 
+            // usApply
+            // 
+            this.usApply.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.usApply.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usApply.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.usApply.Image = null;
+            this.usApply.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.usApply.Location = new System.Drawing.Point(121, 7);
+            this.usApply.Name = "usApply";
+            this.usApply.Size = new System.Drawing.Size(65, 22);
+            this.usApply.TabIndex = 3;
+            this.usApply.Text = "Apply";
+            this.usApply.Click += new System.EventHandler(this.usApply_Click);
+            // 
+            // ubCompare
+            // 
+            this.ubCompare.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.ubCompare.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.ubCompare.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.ubCompare.Image = null;
+            this.ubCompare.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.ubCompare.Location = new System.Drawing.Point(12, 7);
+            this.ubCompare.Name = "ubCompare";
+            this.ubCompare.Size = new System.Drawing.Size(25, 22);
+            this.ubCompare.TabIndex = 0;
+            this.ubCompare.Text = "...";
+            this.ubCompare.Click += new System.EventHandler(this.ubCompare_Click);
+            // 
+            // userShape1
+            // 
+            this.userShape1.Alignment = System.Drawing.StringAlignment.Near;
+            this.userShape1.AllowNarrowSetWidth = true;
+            this.userShape1.BackColorAlternative = System.Drawing.SystemColors.Window;
+            this.userShape1.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.userShape1.Location = new System.Drawing.Point(13, 30);
+            this.userShape1.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.userShape1.MaximumRatio = 0.9F;
+            this.userShape1.Name = "userShape1";
+            this.userShape1.Offset = new System.Drawing.Point(1, 0);
+            this.userShape1.Size = new System.Drawing.Size(122, 23);
+            this.userShape1.TabIndex = 4;
+            this.userShape1.Text = "Demo Mode";
+            this.userShape1.Click += new System.EventHandler(this.userShape1_Click);
+            // 
+            // userShape2
+            // 
+            this.userShape2.Alignment = System.Drawing.StringAlignment.Near;
+            this.userShape2.AllowNarrowSetWidth = true;
+            this.userShape2.BackColorAlternative = System.Drawing.SystemColors.Window;
+            this.userShape2.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.userShape2.Location = new System.Drawing.Point(13, 55);
+            this.userShape2.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.userShape2.MaximumRatio = 0.9F;
+            this.userShape2.Name = "userShape2";
+            this.userShape2.Offset = new System.Drawing.Point(1, 0);
+            this.userShape2.Size = new System.Drawing.Size(122, 23);
+            this.userShape2.TabIndex = 6;
+            this.userShape2.Text = "Demo Mode Timeout";
+            // 
+            // userTextBoxSplit2
+            // 
+            this.userTextBoxSplit2.DefaultText = "";
+            this.userTextBoxSplit2.Description = "[min]";
+            this.userTextBoxSplit2.Location = new System.Drawing.Point(141, 55);
+            this.userTextBoxSplit2.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.userTextBoxSplit2.Name = "userTextBoxSplit2";
+            this.userTextBoxSplit2.ReadOnly = false;
+            this.userTextBoxSplit2.Shape = LanvoNix.Presentation.UserTextBoxSplit.ShapeType.InnerShadow;
+            this.userTextBoxSplit2.Size = new System.Drawing.Size(116, 23);
+            this.userTextBoxSplit2.TabIndex = 7;
+            // 
+            // pBottom
+            // 
+            this.pBottom.Controls.Add(this.usBottom);
+            this.pBottom.Controls.Add(this.ubCompare);
+            this.pBottom.Controls.Add(this.usReset);
+            this.pBottom.Controls.Add(this.userLoading);
+            this.pBottom.Controls.Add(this.usApply);
+            this.pBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pBottom.Location = new System.Drawing.Point(0, 170);
+            this.pBottom.Margin = new System.Windows.Forms.Padding(3, 7, 3, 3);
+            this.pBottom.Name = "pBottom";
+            this.pBottom.Padding = new System.Windows.Forms.Padding(12, 4, 12, 1);
+            this.pBottom.Size = new System.Drawing.Size(270, 48);
+            this.pBottom.TabIndex = 12;
+            // 
+            // ViewMeasurementControl
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.Window;
+            this.Controls.Add(this.userTextBoxSplit2);
+            this.Controls.Add(this.userShape2);
+            this.Controls.Add(this.checkBox4);
+            this.Controls.Add(this.checkBox3);
+            this.Controls.Add(this.checkBox2);
+            this.Controls.Add(this.checkBox1);
+            this.Controls.Add(this.comboBox1);
+            this.Controls.Add(this.userShape1);
+            this.Controls.Add(this.usRight);
+            this.Controls.Add(this.usLeft);
+            this.Controls.Add(this.ubClose);
+            this.Controls.Add(this.usTop);
+            this.Controls.Add(this.pBottom);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Name = "ViewMeasurementControl";
+            this.Size = new System.Drawing.Size(270, 218);
+            this.pBottom.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private LanvoNix.Presentation.UserButtonExit ubClose;
+        private LanvoNix.Presentation.UserMenuTitle usTop;
+        private LanvoNix.Presentation.UserSideDock usRight;
+        private LanvoNix.Presentation.UserSideDock usLeft;
+        private LanvoNix.Presentation.UserLabelUnderline usBottom;
+        private LanvoNix.Presentation.UserLoading userLoading;
+        private LanvoNix.Presentation.UserButtonTrail usReset;
+        private System.Windows.Forms.CheckBox checkBox4;
+        private System.Windows.Forms.CheckBox checkBox3;
+        private System.Windows.Forms.CheckBox checkBox2;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.ComboBox comboBox1;
+        private LanvoNix.Presentation.UserButtonTrail usApply;
+        private LanvoNix.Presentation.UserButtonTrail ubCompare;
+        private LanvoNix.Presentation.UserLabelUnderline userShape1;
+        private LanvoNix.Presentation.UserLabelUnderline userShape2;
+        private LanvoNix.Presentation.UserTextBoxSplit userTextBoxSplit2;
+        private LanvoNix.Presentation.UserPanelTrail pBottom;
+    }
+}

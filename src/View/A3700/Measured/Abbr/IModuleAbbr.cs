@@ -1,0 +1,29 @@
+using LanvoNix.Modbus.A3700.Measured;
+using LanvoNix.Modbus.A3700.Measured.Abbr;
+
+namespace LanvoNix.View.A3700.Measured.Abbr
+{
+    public interface IModuleAbbr
+    {
+        /// <summary>
+        /// 모듈 멤버 속성.
+        /// </summary>
+        ModuleTypeInfo ModuleType { get; }
+
+        /// <summary>
+        /// ModuleID is settable, so a view can be rebound to another module slot.
+        /// </summary>
+        ushort ModuleID { get; set; }
+
+        /// <summary>
+        /// 하부 모듈 업데이트될 때 밀어넣기용.
+        /// </summary>
+        /// <param name="data"></param>
+        void RefreshData(AbbrDataModule data);
+
+        /// <summary>
+        /// Binds the view to the device at the given IP address.
+        /// </summary>
+        void Assign(string ipAddress);
+    }
+}

@@ -1,0 +1,189 @@
+namespace LanvoNix.View.A3700.Measured.Peak
+{
+    partial class ViewSubPeakA4D2
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.usTop = new LanvoNix.Presentation.UserMenuTitle();
+            this.ubClose = new LanvoNix.Presentation.UserButtonSide();
+            this.uqValueMin = new LanvoNix.Presentation.UserLabelQuintupleMulti();
+            this.uqValueMax = new LanvoNix.Presentation.UserLabelQuintupleMulti();
+            this.userLabelQuintuple1 = new LanvoNix.Presentation.UserLabelQuintuple();
+            this.SuspendLayout();
+            // 
+            // usTop
+            // 
+            this.usTop.Alignment = System.Drawing.StringAlignment.Near;
+            this.usTop.BackColor = System.Drawing.Color.White;
+            this.usTop.BorderColor = System.Drawing.Color.White;
+            this.usTop.BorderColorAlternative = System.Drawing.Color.White;
+            this.usTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usTop.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold);
+            this.usTop.ForeColor = System.Drawing.Color.FromArgb(2, 101, 180);
+            this.usTop.Location = new System.Drawing.Point(1, 1);
+            this.usTop.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.usTop.Name = "usTop";
+            this.usTop.Offset = new System.Drawing.Point(4, 0);
+            this.usTop.Size = new System.Drawing.Size(968, 20);
+            this.usTop.TabIndex = 0;
+            this.usTop.Text = "A4D2 Module Max/Min [ab]";
+            // 
+            // ubClose
+            // 
+            this.ubClose.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.ubClose.BorderCorner = 0;
+            this.ubClose.BorderWidth = 0;
+            this.ubClose.Font = new System.Drawing.Font("Marlett", 9F);
+            this.ubClose.ForeColor = System.Drawing.Color.FromArgb(197, 210, 229);
+            this.ubClose.Location = new System.Drawing.Point(950, 4);
+            this.ubClose.Name = "ubClose";
+            this.ubClose.Offset = new System.Drawing.Point(1, 0);
+            this.ubClose.Shape = LanvoNix.Presentation.UserButtonSide.ShapeType.ButtonExtra;
+            this.ubClose.Size = new System.Drawing.Size(16, 16);
+            this.ubClose.TabIndex = 1;
+            this.ubClose.TabStop = false;
+            this.ubClose.Text = "r";
+            this.ubClose.Click += new System.EventHandler(this.ubClose_Click);
+            // 
+            // uqValueMin
+            // 
+            this.uqValueMin.Alignment = System.Drawing.StringAlignment.Far;
+            this.uqValueMin.AllowNarrowSetWidth = true;
+            this.uqValueMin.BackColor = System.Drawing.Color.FromArgb(235, 240, 247);
+            this.uqValueMin.BackColor1 = System.Drawing.Color.Empty;
+            this.uqValueMin.BackColor2 = System.Drawing.Color.Empty;
+            this.uqValueMin.BackColor3 = System.Drawing.Color.Empty;
+            this.uqValueMin.BackColor4 = System.Drawing.Color.Empty;
+            this.uqValueMin.BackColor5 = System.Drawing.SystemColors.Window;
+            this.uqValueMin.BackColorAlternative = System.Drawing.SystemColors.Window;
+            this.uqValueMin.ColCount = 4;
+            this.uqValueMin.ColHeaderWidth = 109;
+            this.uqValueMin.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.uqValueMin.FontSubUnder = new System.Drawing.Font("Segoe UI", 8F, System.Drawing.FontStyle.Italic);
+            this.uqValueMin.ForeColor1 = System.Drawing.Color.Empty;
+            this.uqValueMin.ForeColor2 = System.Drawing.Color.Empty;
+            this.uqValueMin.ForeColor3 = System.Drawing.Color.Empty;
+            this.uqValueMin.ForeColor4 = System.Drawing.Color.Empty;
+            this.uqValueMin.ForeColor5 = System.Drawing.Color.Empty;
+            this.uqValueMin.Location = new System.Drawing.Point(11, 74);
+            this.uqValueMin.Margin = new System.Windows.Forms.Padding(0, 7, 0, 0);
+            this.uqValueMin.MaxRatio = 0.9F;
+            this.uqValueMin.Name = "uqValueMin";
+            this.uqValueMin.PortionDistance = 0F;
+            this.uqValueMin.Size = new System.Drawing.Size(310, 30);
+            this.uqValueMin.TabIndex = 4;
+            this.uqValueMin.Text = "Value Min";
+            this.uqValueMin.Text1 = "";
+            this.uqValueMin.Text2 = "";
+            this.uqValueMin.Text3 = "";
+            this.uqValueMin.Text4 = "";
+            this.uqValueMin.Text5 = null;
+            this.uqValueMin.TextUnder1 = null;
+            this.uqValueMin.TextUnder2 = null;
+            this.uqValueMin.TextUnder3 = null;
+            this.uqValueMin.TextUnder4 = null;
+            this.uqValueMin.TextUnder5 = null;
+            // 
+            // uqValueMax
+            // 
+            this.uqValueMax.Alignment = System.Drawing.StringAlignment.Far;
+            this.uqValueMax.AllowNarrowSetWidth = true;
+            this.uqValueMax.BackColor = System.Drawing.Color.FromArgb(216, 225, 238);
+            this.uqValueMax.BackColor1 = System.Drawing.Color.Empty;
+            this.uqValueMax.BackColor2 = System.Drawing.Color.Empty;
+            this.uqValueMax.BackColor3 = System.Drawing.Color.Empty;
+            this.uqValueMax.BackColor4 = System.Drawing.Color.Empty;
+            this.uqValueMax.BackColor5 = System.Drawing.SystemColors.Window;
+            this.uqValueMax.BackColorAlternative = System.Drawing.SystemColors.Window;
+            this.uqValueMax.ColCount = 4;
+            this.uqValueMax.ColHeaderWidth = 109;
+            this.uqValueMax.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.uqValueMax.FontSubUnder = new System.Drawing.Font("Segoe UI", 8F, System.Drawing.FontStyle.Italic);
+            this.uqValueMax.ForeColor1 = System.Drawing.Color.Empty;
+            this.uqValueMax.ForeColor2 = System.Drawing.Color.Empty;
+            this.uqValueMax.ForeColor3 = System.Drawing.Color.Empty;
+            this.uqValueMax.ForeColor4 = System.Drawing.Color.Empty;
+            this.uqValueMax.ForeColor5 = System.Drawing.Color.Empty;
+            this.uqValueMax.Location = new System.Drawing.Point(11, 41);
+            this.uqValueMax.Margin = new System.Windows.Forms.Padding(0, 7, 0, 0);
+            this.uqValueMax.MaxRatio = 0.9F;
+            this.uqValueMax.Name = "uqValueMax";
+            this.uqValueMax.PortionDistance = 0F;
+            this.uqValueMax.Size = new System.Drawing.Size(310, 30);
+            this.uqValueMax.TabIndex = 3;
+            this.uqValueMax.Text = "Value Max";
+            this.uqValueMax.Text1 = "";
+            this.uqValueMax.Text2 = "";
+            this.uqValueMax.Text3 = "";
+            this.uqValueMax.Text4 = "";
+            this.uqValueMax.Text5 = null;
+            this.uqValueMax.TextUnder1 = null;
+            this.uqValueMax.TextUnder2 = null;
+            this.uqValueMax.TextUnder3 = null;
+            this.uqValueMax.TextUnder4 = null;
+            this.uqValueMax.TextUnder5 = null;
+            // 
+            // userLabelQuintuple1
+            // 
+            this.userLabelQuintuple1.AllowNarrowSetWidth = true;
+            this.userLabelQuintuple1.BackColor1 = System.Drawing.Color.Empty;
+            this.userLabelQuintuple1.BackColor2 = System.Drawing.Color.Empty;
+            this.userLabelQuintuple1.BackColor3 = System.Drawing.SystemColors.Window;
+            this.userLabelQuintuple1.BackColor4 = System.Drawing.SystemColors.Window;
+            this.userLabelQuintuple1.BackColor5 = System.Drawing.SystemColors.Window;
+            this.userLabelQuintuple1.BackColorAlternative = System.Drawing.SystemColors.Window;
+            this.userLabelQuintuple1.ColCount = 4;
+            this.userLabelQuintuple1.ColHeaderWidth = 109;
+            this.userLabelQuintuple1.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.userLabelQuintuple1.ForeColor1 = System.Drawing.Color.Empty;
+            this.userLabelQuintuple1.ForeColor2 = System.Drawing.Color.Empty;
+            this.userLabelQuintuple1.ForeColor3 = System.Drawing.Color.Empty;
+            this.userLabelQuintuple1.ForeColor4 = System.Drawing.Color.Empty;
+            this.userLabelQuintuple1.ForeColor5 = System.Drawing.Color.White;
+            this.userLabelQuintuple1.Location = new System.Drawing.Point(11, 30);
+            this.userLabelQuintuple1.Margin = new System.Windows.Forms.Padding(10, 6, 0, 1);
+            this.userLabelQuintuple1.Name = "userLabelQuintuple1";
+            this.userLabelQuintuple1.PaddingTextAlter = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.userLabelQuintuple1.Size = new System.Drawing.Size(310, 11);
+            this.userLabelQuintuple1.TabIndex = 2;
+            this.userLabelQuintuple1.Text1 = "AO 1";
+            this.userLabelQuintuple1.Text2 = "AO 2";
+            this.userLabelQuintuple1.Text3 = "AO 3";
+            this.userLabelQuintuple1.Text4 = "AO 4";
+            this.userLabelQuintuple1.Text5 = "";
+            // 
+            // ViewSubPeakA4D2
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.Window;
+            this.Controls.Add(this.uqValueMin);
+            this.Controls.Add(this.uqValueMax);
+            this.Controls.Add(this.userLabelQuintuple1);
+            this.Controls.Add(this.ubClose);
+            this.Controls.Add(this.usTop);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.Margin = new System.Windows.Forms.Padding(0, 0, 0, 1);
+            this.Name = "ViewSubPeakA4D2";
+            this.Padding = new System.Windows.Forms.Padding(1, 1, 1, 3);
+            this.Size = new System.Drawing.Size(970, 115);
+            this.ResumeLayout(false);
+        }
+
+        private LanvoNix.Presentation.UserMenuTitle usTop;
+        private LanvoNix.Presentation.UserButtonSide ubClose;
+        private LanvoNix.Presentation.UserLabelQuintupleMulti uqValueMin;
+        private LanvoNix.Presentation.UserLabelQuintupleMulti uqValueMax;
+        private LanvoNix.Presentation.UserLabelQuintuple userLabelQuintuple1;
+    }
+}

@@ -1,0 +1,353 @@
+using System.Drawing;
+using System.Windows.Forms;
+using LanvoNix.Presentation;
+
+namespace LanvoNix.View.A3700N.Measure.Abbr
+{
+    public partial class MeasModuleAISubviewAbbr
+    {
+        /// <summary>	Required designer variable. </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>	Releases the unmanaged resources used by the control and optionally
+        /// 			releases the managed resources. </summary>
+        /// <param name="disposing">	true to release both managed and unmanaged resources; false to
+        /// 							release only unmanaged resources. </param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+        /// <summary>	Required method for Designer support - do not modify the contents of this method with the
+        /// 			code editor. </summary>
+        private void InitializeComponent()
+        {
+            this.pMain = new System.Windows.Forms.Panel();
+            this.ubClose = new LanvoNix.Presentation.UserButtonSide();
+            this.ubMinimize = new LanvoNix.Presentation.UserButtonSide();
+            this.usTopMax = new LanvoNix.Presentation.UserMenuTitle();
+            this.usTitleCurrent = new LanvoNix.Presentation.UserGroupPanel();
+            this.ulInput2 = new LanvoNix.Presentation.UserLabelQuintuple();
+            this.ulHeader2 = new LanvoNix.Presentation.UserLabelQuintuple();
+            this.ulHeader1 = new LanvoNix.Presentation.UserLabelQuintuple();
+            this.ulInput1 = new LanvoNix.Presentation.UserLabelQuintuple();
+            this.pSummary = new System.Windows.Forms.Panel();
+            this.ubCloseAlter = new LanvoNix.Presentation.UserButtonSide();
+            this.ubMaximize = new LanvoNix.Presentation.UserButtonSide();
+            this.usTopMin = new LanvoNix.Presentation.UserMenuTitle();
+            this.pMain.SuspendLayout();
+            this.usTitleCurrent.SuspendLayout();
+            this.pSummary.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pMain
+            // 
+            this.pMain.BackColor = System.Drawing.Color.White;
+            this.pMain.Controls.Add(this.ubClose);
+            this.pMain.Controls.Add(this.ubMinimize);
+            this.pMain.Controls.Add(this.usTopMax);
+            this.pMain.Controls.Add(this.usTitleCurrent);
+            this.pMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pMain.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(41)))), ((int)(((byte)(59)))));
+            this.pMain.Location = new System.Drawing.Point(1, 41);
+            this.pMain.Name = "pMain";
+            this.pMain.Padding = new System.Windows.Forms.Padding(5);
+            this.pMain.Size = new System.Drawing.Size(896, 113);
+            this.pMain.TabIndex = 1;
+            // 
+            // ubClose
+            // 
+            this.ubClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ubClose.BorderCorner = 0;
+            this.ubClose.BorderWidth = 0;
+            this.ubClose.Font = new System.Drawing.Font("Marlett", 9F);
+            this.ubClose.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(210)))), ((int)(((byte)(229)))));
+            this.ubClose.Location = new System.Drawing.Point(874, 6);
+            this.ubClose.Name = "ubClose";
+            this.ubClose.Offset = new System.Drawing.Point(1, 0);
+            this.ubClose.Shape = LanvoNix.Presentation.UserButtonSide.ShapeType.ButtonExtra;
+            this.ubClose.Size = new System.Drawing.Size(16, 16);
+            this.ubClose.TabIndex = 2;
+            this.ubClose.TabStop = false;
+            this.ubClose.Text = "r";
+            this.ubClose.Click += new System.EventHandler(this.ubClose_Click);
+            // 
+            // ubMinimize
+            // 
+            this.ubMinimize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ubMinimize.BorderCorner = 0;
+            this.ubMinimize.BorderWidth = 0;
+            this.ubMinimize.Font = new System.Drawing.Font("Marlett", 9F);
+            this.ubMinimize.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(210)))), ((int)(((byte)(229)))));
+            this.ubMinimize.Location = new System.Drawing.Point(857, 6);
+            this.ubMinimize.Name = "ubMinimize";
+            this.ubMinimize.Offset = new System.Drawing.Point(1, 0);
+            this.ubMinimize.Shape = LanvoNix.Presentation.UserButtonSide.ShapeType.ButtonExtra;
+            this.ubMinimize.Size = new System.Drawing.Size(16, 16);
+            this.ubMinimize.TabIndex = 1;
+            this.ubMinimize.TabStop = false;
+            this.ubMinimize.Text = "5";
+            this.ubMinimize.Click += new System.EventHandler(this.ubMinimize_Click);
+            // 
+            // usTopMax
+            // 
+            this.usTopMax.Alignment = System.Drawing.StringAlignment.Near;
+            this.usTopMax.BackColor = System.Drawing.Color.White;
+            this.usTopMax.BorderColor = System.Drawing.Color.White;
+            this.usTopMax.BorderColorAlternative = System.Drawing.Color.White;
+            this.usTopMax.Dock = System.Windows.Forms.DockStyle.Top;
+            this.usTopMax.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold);
+            this.usTopMax.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(2)))), ((int)(((byte)(101)))), ((int)(((byte)(180)))));
+            this.usTopMax.Location = new System.Drawing.Point(5, 5);
+            this.usTopMax.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.usTopMax.Name = "usTopMax";
+            this.usTopMax.Offset = new System.Drawing.Point(13, 0);
+            this.usTopMax.Size = new System.Drawing.Size(886, 17);
+            this.usTopMax.TabIndex = 0;
+            this.usTopMax.Text = "[00] Accura 3700-AI";
+            this.usTopMax.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.usTopMax_MouseDoubleClick);
+            // 
+            // usTitleCurrent
+            // 
+            this.usTitleCurrent.Alignment = System.Drawing.StringAlignment.Near;
+            this.usTitleCurrent.Controls.Add(this.ulInput2);
+            this.usTitleCurrent.Controls.Add(this.ulHeader2);
+            this.usTitleCurrent.Controls.Add(this.ulHeader1);
+            this.usTitleCurrent.Controls.Add(this.ulInput1);
+            this.usTitleCurrent.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.usTitleCurrent.LineAlignment = System.Drawing.StringAlignment.Near;
+            this.usTitleCurrent.Location = new System.Drawing.Point(10, 30);
+            this.usTitleCurrent.Margin = new System.Windows.Forms.Padding(5);
+            this.usTitleCurrent.Name = "usTitleCurrent";
+            this.usTitleCurrent.Padding = new System.Windows.Forms.Padding(9, 7, 5, 0);
+            this.usTitleCurrent.Size = new System.Drawing.Size(480, 73);
+            this.usTitleCurrent.TabIndex = 3;
+            this.usTitleCurrent.Title = "AI Channel";
+            // 
+            // ulInput2
+            // 
+            this.ulInput2.Alignment = System.Drawing.StringAlignment.Far;
+            this.ulInput2.AllowNarrowSetWidth = true;
+            this.ulInput2.BackColor = System.Drawing.Color.White;
+            this.ulInput2.BackColor1 = System.Drawing.Color.Empty;
+            this.ulInput2.BackColor2 = System.Drawing.Color.Empty;
+            this.ulInput2.BackColor3 = System.Drawing.Color.Empty;
+            this.ulInput2.BackColor4 = System.Drawing.Color.Empty;
+            this.ulInput2.BackColor5 = System.Drawing.Color.Empty;
+            this.ulInput2.BackColorAlternative = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(240)))), ((int)(((byte)(247)))));
+            this.ulInput2.ColCount = 2;
+            this.ulInput2.ColHeaderWidth = 0;
+            this.ulInput2.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.ulInput2.ForeColor1 = System.Drawing.Color.Empty;
+            this.ulInput2.ForeColor2 = System.Drawing.Color.Empty;
+            this.ulInput2.ForeColor3 = System.Drawing.Color.Empty;
+            this.ulInput2.ForeColor4 = System.Drawing.Color.Empty;
+            this.ulInput2.ForeColor5 = System.Drawing.Color.Empty;
+            this.ulInput2.Location = new System.Drawing.Point(361, 44);
+            this.ulInput2.Margin = new System.Windows.Forms.Padding(0);
+            this.ulInput2.MaxRatio = 0.9F;
+            this.ulInput2.Name = "ulInput2";
+            this.ulInput2.Size = new System.Drawing.Size(110, 20);
+            this.ulInput2.TabIndex = 3;
+            this.ulInput2.Text = "Duality Error";
+            this.ulInput2.Text1 = "";
+            this.ulInput2.Text2 = "";
+            this.ulInput2.Text3 = "";
+            this.ulInput2.Text4 = "";
+            this.ulInput2.Text5 = null;
+            // 
+            // ulHeader2
+            // 
+            this.ulHeader2.AllowNarrowSetWidth = true;
+            this.ulHeader2.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(238)))));
+            this.ulHeader2.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(238)))));
+            this.ulHeader2.BackColor3 = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(238)))));
+            this.ulHeader2.BackColor4 = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(238)))));
+            this.ulHeader2.BackColor5 = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(238)))));
+            this.ulHeader2.BackColorAlternative = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(240)))), ((int)(((byte)(247)))));
+            this.ulHeader2.ColCount = 2;
+            this.ulHeader2.ColHeaderWidth = 0;
+            this.ulHeader2.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.ulHeader2.ForeColor1 = System.Drawing.Color.Empty;
+            this.ulHeader2.ForeColor2 = System.Drawing.Color.Empty;
+            this.ulHeader2.ForeColor3 = System.Drawing.Color.Empty;
+            this.ulHeader2.ForeColor4 = System.Drawing.Color.Empty;
+            this.ulHeader2.ForeColor5 = System.Drawing.Color.Empty;
+            this.ulHeader2.Location = new System.Drawing.Point(361, 33);
+            this.ulHeader2.Margin = new System.Windows.Forms.Padding(10, 4, 0, 1);
+            this.ulHeader2.Name = "ulHeader2";
+            this.ulHeader2.PaddingText = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.ulHeader2.PaddingTextAlter = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.ulHeader2.Size = new System.Drawing.Size(110, 11);
+            this.ulHeader2.TabIndex = 1;
+            this.ulHeader2.Text1 = "AI 5";
+            this.ulHeader2.Text2 = "AI 6";
+            this.ulHeader2.Text3 = "";
+            this.ulHeader2.Text4 = "";
+            this.ulHeader2.Text5 = "";
+            // 
+            // ulHeader1
+            // 
+            this.ulHeader1.AllowNarrowSetWidth = true;
+            this.ulHeader1.BackColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(238)))));
+            this.ulHeader1.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(238)))));
+            this.ulHeader1.BackColor3 = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(238)))));
+            this.ulHeader1.BackColor4 = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(238)))));
+            this.ulHeader1.BackColor5 = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(225)))), ((int)(((byte)(238)))));
+            this.ulHeader1.BackColorAlternative = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(240)))), ((int)(((byte)(247)))));
+            this.ulHeader1.ColCount = 4;
+            this.ulHeader1.ColHeaderWidth = 119;
+            this.ulHeader1.Font = new System.Drawing.Font("Segoe UI", 8F);
+            this.ulHeader1.ForeColor1 = System.Drawing.Color.Empty;
+            this.ulHeader1.ForeColor2 = System.Drawing.Color.Empty;
+            this.ulHeader1.ForeColor3 = System.Drawing.Color.Empty;
+            this.ulHeader1.ForeColor4 = System.Drawing.Color.Empty;
+            this.ulHeader1.ForeColor5 = System.Drawing.Color.Empty;
+            this.ulHeader1.Location = new System.Drawing.Point(9, 33);
+            this.ulHeader1.Margin = new System.Windows.Forms.Padding(10, 4, 0, 1);
+            this.ulHeader1.Name = "ulHeader1";
+            this.ulHeader1.PaddingText = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.ulHeader1.PaddingTextAlter = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.ulHeader1.Size = new System.Drawing.Size(342, 11);
+            this.ulHeader1.TabIndex = 0;
+            this.ulHeader1.Text1 = "AI 1";
+            this.ulHeader1.Text2 = "AI 2";
+            this.ulHeader1.Text3 = "AI 3";
+            this.ulHeader1.Text4 = "AI 4";
+            this.ulHeader1.Text5 = "";
+            // 
+            // ulInput1
+            // 
+            this.ulInput1.Alignment = System.Drawing.StringAlignment.Far;
+            this.ulInput1.AllowNarrowSetWidth = true;
+            this.ulInput1.BackColor = System.Drawing.Color.White;
+            this.ulInput1.BackColor1 = System.Drawing.Color.Empty;
+            this.ulInput1.BackColor2 = System.Drawing.Color.Empty;
+            this.ulInput1.BackColor3 = System.Drawing.Color.Empty;
+            this.ulInput1.BackColor4 = System.Drawing.Color.Empty;
+            this.ulInput1.BackColor5 = System.Drawing.Color.Empty;
+            this.ulInput1.BackColorAlternative = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(240)))), ((int)(((byte)(247)))));
+            this.ulInput1.ColCount = 4;
+            this.ulInput1.ColHeaderWidth = 119;
+            this.ulInput1.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.ulInput1.ForeColor1 = System.Drawing.Color.Empty;
+            this.ulInput1.ForeColor2 = System.Drawing.Color.Empty;
+            this.ulInput1.ForeColor3 = System.Drawing.Color.Empty;
+            this.ulInput1.ForeColor4 = System.Drawing.Color.Empty;
+            this.ulInput1.ForeColor5 = System.Drawing.Color.Empty;
+            this.ulInput1.Location = new System.Drawing.Point(9, 44);
+            this.ulInput1.Margin = new System.Windows.Forms.Padding(0);
+            this.ulInput1.MaxRatio = 0.9F;
+            this.ulInput1.Name = "ulInput1";
+            this.ulInput1.Size = new System.Drawing.Size(342, 20);
+            this.ulInput1.TabIndex = 2;
+            this.ulInput1.Text = "User Scaled Value";
+            this.ulInput1.Text1 = "";
+            this.ulInput1.Text2 = "";
+            this.ulInput1.Text3 = "";
+            this.ulInput1.Text4 = "";
+            this.ulInput1.Text5 = null;
+            // 
+            // pSummary
+            // 
+            this.pSummary.Controls.Add(this.ubCloseAlter);
+            this.pSummary.Controls.Add(this.ubMaximize);
+            this.pSummary.Controls.Add(this.usTopMin);
+            this.pSummary.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pSummary.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(34)))), ((int)(((byte)(41)))), ((int)(((byte)(59)))));
+            this.pSummary.Location = new System.Drawing.Point(1, 1);
+            this.pSummary.Name = "pSummary";
+            this.pSummary.Padding = new System.Windows.Forms.Padding(5);
+            this.pSummary.Size = new System.Drawing.Size(896, 40);
+            this.pSummary.TabIndex = 0;
+            this.pSummary.Visible = false;
+            // 
+            // ubCloseAlter
+            // 
+            this.ubCloseAlter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ubCloseAlter.BorderCorner = 0;
+            this.ubCloseAlter.BorderWidth = 0;
+            this.ubCloseAlter.Font = new System.Drawing.Font("Marlett", 9F);
+            this.ubCloseAlter.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(210)))), ((int)(((byte)(229)))));
+            this.ubCloseAlter.Location = new System.Drawing.Point(874, 6);
+            this.ubCloseAlter.Name = "ubCloseAlter";
+            this.ubCloseAlter.Offset = new System.Drawing.Point(1, 0);
+            this.ubCloseAlter.Shape = LanvoNix.Presentation.UserButtonSide.ShapeType.ButtonExtra;
+            this.ubCloseAlter.Size = new System.Drawing.Size(16, 16);
+            this.ubCloseAlter.TabIndex = 2;
+            this.ubCloseAlter.TabStop = false;
+            this.ubCloseAlter.Text = "r";
+            this.ubCloseAlter.Click += new System.EventHandler(this.ubCloseAlter_Click);
+            // 
+            // ubMaximize
+            // 
+            this.ubMaximize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ubMaximize.BorderCorner = 0;
+            this.ubMaximize.BorderWidth = 0;
+            this.ubMaximize.Font = new System.Drawing.Font("Marlett", 9F);
+            this.ubMaximize.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(210)))), ((int)(((byte)(229)))));
+            this.ubMaximize.Location = new System.Drawing.Point(857, 6);
+            this.ubMaximize.Name = "ubMaximize";
+            this.ubMaximize.Offset = new System.Drawing.Point(1, 0);
+            this.ubMaximize.Shape = LanvoNix.Presentation.UserButtonSide.ShapeType.ButtonExtra;
+            this.ubMaximize.Size = new System.Drawing.Size(16, 16);
+            this.ubMaximize.TabIndex = 1;
+            this.ubMaximize.TabStop = false;
+            this.ubMaximize.Text = "6";
+            this.ubMaximize.Click += new System.EventHandler(this.ubMaximize_Click);
+            // 
+            // usTopMin
+            // 
+            this.usTopMin.Alignment = System.Drawing.StringAlignment.Near;
+            this.usTopMin.BorderColor = System.Drawing.Color.White;
+            this.usTopMin.BorderColorAlternative = System.Drawing.Color.White;
+            this.usTopMin.Font = new System.Drawing.Font("Segoe UI", 10F, System.Drawing.FontStyle.Bold);
+            this.usTopMin.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(2)))), ((int)(((byte)(101)))), ((int)(((byte)(180)))));
+            this.usTopMin.Location = new System.Drawing.Point(5, 5);
+            this.usTopMin.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.usTopMin.Name = "usTopMin";
+            this.usTopMin.Offset = new System.Drawing.Point(13, 0);
+            this.usTopMin.Size = new System.Drawing.Size(288, 17);
+            this.usTopMin.TabIndex = 0;
+            this.usTopMin.Text = "[00] Accura 3700-AI";
+            this.usTopMin.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.usTopMin_MouseDoubleClick);
+            // 
+            // MeasModuleAISubviewAbbr
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.White;
+            this.Controls.Add(this.pMain);
+            this.Controls.Add(this.pSummary);
+            this.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.Margin = new System.Windows.Forms.Padding(0, 0, 0, 10);
+            this.Name = "MeasModuleAISubviewAbbr";
+            this.Padding = new System.Windows.Forms.Padding(1);
+            this.Size = new System.Drawing.Size(898, 155);
+            this.pMain.ResumeLayout(false);
+            this.usTitleCurrent.ResumeLayout(false);
+            this.pSummary.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private Panel pMain;
+        private UserMenuTitle usTopMax;
+        private Panel pSummary;
+        private UserMenuTitle usTopMin;
+        private UserButtonSide ubMaximize;
+        private UserButtonSide ubMinimize;
+        private UserButtonSide ubClose;
+        private UserButtonSide ubCloseAlter;
+        private UserGroupPanel usTitleCurrent;
+        private UserLabelQuintuple ulHeader1;
+        private UserLabelQuintuple ulInput1;
+        private UserLabelQuintuple ulInput2;
+        private UserLabelQuintuple ulHeader2;
+    }
+}

@@ -1,0 +1,10 @@
+namespace LanvoNix.View
+{
+    public interface ITransform
+    {
+        /// <summary>
+        /// Rebuilds the view layout from the current settings.
+        /// </summary>
+        void Transform();
+    }
+}

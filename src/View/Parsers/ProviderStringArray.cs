@@ -1,0 +1,30 @@
+using System;
+using System.Linq;
+
+namespace LanvoNix.View.Parsers
+{
+    /// <summary>
+    /// Joins each array element, formatted through TextFormat, with Seperator.
+    /// </summary>
+    public class ProviderStringArray : IParseProvider
+    {
+        public string TextFormat { get; set; }
+        public string Seperator { get; set; }
+
+        public ProviderStringArray(string format, string seperator)
+        {
+            TextFormat = format;
+            Seperator = seperator;
+        }
+
+        public object ParseHandler(object value) { return value; }
+
+        public object FormatHandler(object value)
+        {
+            var fvalue = value as string[];
+            // Aggregate with no seed throws on an empty array; a one-element array returns only
+            // that element.
+            return (fvalue != null) ? fvalue.Select(f => string.Format(TextFormat, f)).Aggregate((f, g) => f + Seperator + g) : (object)DBNull.Value;
+        }
+    }
+}
