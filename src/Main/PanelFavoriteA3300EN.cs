@@ -1,6 +1,4 @@
 using System;using System.Collections.Generic;using System.ComponentModel;using System.Data;using System.Drawing;using System.Linq;using System.Text;using System.Windows.Forms;using System.Windows.Forms.VisualStyles;
-using VPControls;
-using AccuraSetup.Language;
 using LanvoNix.Menu;
 using LanvoNix.Presentation;
 using LanvoNix.Util;

@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using LanvoNix.Forms;
 using LanvoNix.Presentation;
+using LanvoNix.View.A2500.ModuleChain;
 
-using SX;
 
 namespace LanvoNix.Main
 {

@@ -1,4 +1,3 @@
-using AccuraSetup.Language;
 using LanvoNix.View.A2300.Basic;
 using LanvoNix.View.A2300.Measured;
 using LanvoNix.View.A2300.Measured.Graph;

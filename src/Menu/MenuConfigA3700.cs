@@ -2,7 +2,6 @@ using LanvoNix.View.A3700.Basic;
 using LanvoNix.View.A3700.Measured.Abbr;
 using LanvoNix.View.A3700.Measured.Graph;
 using LanvoNix.View.A3700.Measured.Peak;
-using LanvoNix.View.A3700.Measured.Rms;
 using LanvoNix.View.A3700.Measured.Recorder;
 using LanvoNix.View.A3700.Module.Ctrl;
 using LanvoNix.View.A3700.Module.Setup;
@@ -11,6 +10,7 @@ using LanvoNix.View.A3700.Wide;
 using LanvoNix.View.A3700.Measured;
 using System;
 using System.Collections.Generic;
+using LanvoNix.View.A2500.Measure.Recorder;
 
 namespace LanvoNix.Menu
 {

@@ -1,5 +1,4 @@
 using LanvoNix.Modbus;
-using AccuraSetup.Network;
 using LanvoNix.Util;
 using System;
 using System.IO;

@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using LanvoNix.Presentation;
-using LanvoNix.Types;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View

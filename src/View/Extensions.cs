@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using LanvoNix.Presentation;
-using LanvoNix.Model;
-using LanvoNix.Data;
-using LanvoNix.View.Modal;
 
 namespace LanvoNix.View
 {

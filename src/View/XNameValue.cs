@@ -1,5 +1,4 @@
 using System;
-using LanvoNix.Base;
 
 namespace LanvoNix.View
 {

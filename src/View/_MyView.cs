@@ -1,13 +1,8 @@
-using LanvoNix.Data;
 using LanvoNix.Presentation;
 using System.IO.Ports;
 using System.Media;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using Daldadex.Library.Common;
-using LanvoNix.Model;
-using LanvoNix.External;
-using LanvoNix.Enum;
 
 
 namespace LanvoNix.View

@@ -1,5 +1,5 @@
-using LanvoNix.Modbus.A2700.Main.UserMap;
 using SmartXLS;
+using LanvoNix.Modbus.A2700.Main.UserMap;
 
 namespace LanvoNix.Excel.A2700
 {

@@ -1,10 +1,11 @@
+using SmartXLS;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700.Hull.Event;
-using SmartXLS;
+using LanvoNix.Modbus.A2750LM.Event;
 
 namespace LanvoNix.Excel.A2700
 {

@@ -1,3 +1,4 @@
+using SmartXLS;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -6,7 +7,6 @@ using System.Threading;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700.Event;
 using LanvoNix.View.A2700.Common.Measure;
-using SmartXLS;
 
 namespace LanvoNix.Excel.A2700
 {

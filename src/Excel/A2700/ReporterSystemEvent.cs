@@ -1,9 +1,9 @@
+using SmartXLS;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700.Event;
-using SmartXLS;
 
 namespace LanvoNix.Excel.A2700
 {

@@ -4,7 +4,6 @@ namespace LanvoNix.Excel.A3700 {
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;
     using LanvoNix.Util;
-    using LanvoNix.Excel.Other;
     using LanvoNix.Modbus.A3700.Measured.Rms;
     using LanvoNix.Modbus.A3700.Waveform;
 

@@ -8,7 +8,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using LanvoNix.Modbus;
-using LanvoNix.Main.Presentation;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using System.Runtime.CompilerServices;

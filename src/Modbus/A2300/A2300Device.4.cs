@@ -1,17 +1,13 @@
-using GTLib.Interface.Modbus;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using LanvoNix.Util;
 using System.Net.NetworkInformation;
-using SX;
-using AccuraSetup.Legacy.ItemType;
 using LanvoNix.Modbus.A2300.Measured;
-using SS = SX.NamedValue<int>;
 using SS2 = System.Collections.Generic.IList<SX.NamedValue<int>>;
 using LanvoNix.Modbus.A2300.Measured.Peak;
-using LanvoNix.Main.Setting;
 using LanvoNix.Main;
+using LanvoNix.Modbus.A2500;
 
 namespace LanvoNix.Modbus.A2300
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Win32;
-using MsgType = AccuraSetup.MessageService.MessageServiceMessageType;
 using System.Linq;
 using LanvoNix.Util;
-using AccuraSetup.MessageService;
 using LanvoNix.Modbus.A2300.Measured;
 namespace LanvoNix.Modbus.A2300
 {

@@ -1,17 +1,7 @@
 using System;
-using SX.WinForms;
-using SX.WPF;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.A2300.Configuration;
 using LanvoNix.Modbus.A2300.Measured.Peak;
 using LanvoNix.Modbus.A2300.Measured;
-using SX.Devices;
-using AT.Modbus.IO;
-using LanvoNix.Modbus.A2300.Tests;
-using AccuraSetup.Interface;
-using AT.Modbus.Forms;
-using AT.Modbus.Communication;
-using AccuraSetup.Forms;
 
 namespace LanvoNix.Modbus.A2300
 {

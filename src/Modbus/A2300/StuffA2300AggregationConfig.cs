@@ -1,3 +1,4 @@
+using LanvoNix.Modbus.A3700;
 namespace LanvoNix.Modbus.A2300
 {
     /// <summary>

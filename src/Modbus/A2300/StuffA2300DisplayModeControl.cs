@@ -1,3 +1,4 @@
+using LanvoNix.Modbus.A3500E;
 namespace LanvoNix.Modbus.A2300
 {
     /// <summary>

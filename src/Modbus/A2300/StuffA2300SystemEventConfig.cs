@@ -1,3 +1,4 @@
+using LanvoNix.Modbus.A2500.Event;
 namespace LanvoNix.Modbus.A2300 {
   public static class SystemLogTypeEx {
     /// <summary>

@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Modbus.A2700.Unit.Backup;
-using LanvoNix.Modbus.A2750LM.Basic;
 using System.Linq;
 
 namespace LanvoNix.Modbus.A2700

@@ -1,7 +1,5 @@
 using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Modbus.A2700.Unit;
-using LanvoNix.Modbus.A2750LM.Basic;
-using LanvoNix.Modbus.MS3213;
 
 namespace LanvoNix.Modbus.A2700
 {

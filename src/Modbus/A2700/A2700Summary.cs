@@ -1,5 +1,3 @@
-using LanvoNix.Buffer;
-using LanvoNix.Device;
 using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Modbus.A2700.Main.Summary;
 using LanvoNix.Modbus.A2700.Unit;

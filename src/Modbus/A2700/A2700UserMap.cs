@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using LanvoNix.Modbus.A2700.Main.UserMap;
-using LanvoNix.Modbus.A2750LM.Analog;
 using LanvoNix.Modbus.A2750LM.Event;
 
 namespace LanvoNix.Modbus.A2700

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using LanvoNix.Modbus.A2750LM;
-using LanvoNix.Modbus.A2750LM.Info;
 using LanvoNix.Modbus.A2750LM.Setup;
 using LanvoNix.Modbus.A2750LM.Common.Chain;
 using LanvoNix.Modbus.A2750LM.Measure;
@@ -11,6 +10,11 @@ using LanvoNix.Modbus.Serial;
 using LanvoNix.Modbus.A2750LM.Setup.IO;
 using System.Threading;
 using System.Linq;
+using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.Modbus.A2500.Measure;
+using LanvoNix.Modbus.A2700.Hull.Info;
+using LanvoNix.Modbus.A2700.Hull.Setup;
+using LanvoNix.Modbus.A2700.Hull.Unit.Chain;
 
 namespace LanvoNix.Modbus.A2750LM
 {

@@ -1,6 +1,4 @@
-using AccuraSetup.basic;
 using LanvoNix.Modbus.A2750LM.Common.Chain;
-using LanvoNix.Modbus.A2750LM.Digital;
 using LanvoNix.Modbus.A2750LM.Event;
 using LanvoNix.Modbus.A2750LM.Measure;
 using LanvoNix.Modbus.A2750LM.Setup;

@@ -1,4 +1,3 @@
-using AccuraSetup.basic;
 
 
 namespace LanvoNix.Modbus.A3000F

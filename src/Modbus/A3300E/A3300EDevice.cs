@@ -1,4 +1,3 @@
-using MeterRegisterA3300E;
 using System;
 
 namespace LanvoNix.Modbus.A3300E

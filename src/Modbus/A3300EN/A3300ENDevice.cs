@@ -1,4 +1,5 @@
 using LanvoNix.Modbus.Serial;
+using LanvoNix.Modbus.Common;
 
 namespace LanvoNix.Modbus.A3300EN
 {

@@ -9,6 +9,7 @@ using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.View.A3500E.Module;
 
 using A3500E = LanvoNix.Modbus.A3500E.Module;
+using LanvoNix.Modbus.A3700N.Module;
 
 namespace LanvoNix.Modbus.A3500E
 {

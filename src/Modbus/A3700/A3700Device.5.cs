@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management;
 using System.Text;
-using AccuraSetup.Controls;
 using LanvoNix.Modbus.A3700.Calib;
 using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Modbus.A3700.Module.Ctrl;
 using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.View.A3700.Wide;
-using SX;
 namespace LanvoNix.Modbus.A3700
 {
     public partial class A3700Device : IDevice

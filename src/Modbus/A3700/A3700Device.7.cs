@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AccuraSetup.Helper;
 using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Modbus.A3700.Module.Setup;
 

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using LanvoNix.Modbus.A3700N.Main;
-using LanvoNix.Modbus.ConcreteDevices;
 using LanvoNix.Modbus.Common;
+using LanvoNix.Modbus.A2500.Main;
 
 namespace LanvoNix.Modbus.A3700N
 {

@@ -1,6 +1,4 @@
 using System;
-using SX.Generic;
-using SX.Bit;
 
 namespace LanvoNix.Modbus.A3700N
 {

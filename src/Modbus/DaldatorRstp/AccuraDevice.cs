@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.Interface;
 using System;
 using System.Linq;
 using System.Text;

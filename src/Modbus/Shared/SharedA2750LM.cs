@@ -7,7 +7,6 @@ using LanvoNix.Modbus.A2750LM;
 using LanvoNix.Modbus.A3300E;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Util;
-using LanvoNix.View.APP;
 using LanvoNix.View.Handler;
 
 namespace LanvoNix.Modbus.Shared {

@@ -5,7 +5,6 @@ using System.Linq;
 using LanvoNix.Modbus.A3300E;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Util;
-using LanvoNix.View.APP;
 using LanvoNix.View.Handler;
 
 namespace LanvoNix.Modbus.Shared {

@@ -3,6 +3,9 @@ using LanvoNix.Util;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using LanvoNix.Modbus.A2500;
+using LanvoNix.Modbus.A3700;
+using LanvoNix.Modbus.A3700N.Main;
 
 namespace LanvoNix.Modbus.Shared
 {

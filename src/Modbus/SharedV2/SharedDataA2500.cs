@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Main;
 using System;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.Modbus.SharedV2
 {

@@ -1,4 +1,5 @@
 using LanvoNix.Modbus.A2300;
+using LanvoNix.Modbus.A2500;
 
 namespace LanvoNix.View.A2300
 {

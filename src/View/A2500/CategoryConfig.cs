@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.Core;
 
 namespace LanvoNix.View.A2500
 {

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2500.Unit;
-using LanvoNix.Modbus.Core;
 using LanvoNix.Presentation;
 using static LanvoNix.Modbus.A2500.Module.StuffUnitIO;
 using static System.Drawing.Color;

@@ -1,10 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
-using SX.WinForms;
 using LanvoNix.Presentation;
-using LanvoNix.View.Support.UserToolTip;
-using AccuraSetup.ViewModels;
-using static LanvoNix.Library.Methods;
 
 namespace LanvoNix.View.A2750LM
 {

@@ -1,11 +1,9 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Presentation;
-using SX.WinForms;
 using System.Linq;
 using System.Collections.Generic;
 using System.Reflection;
-using LanvoNix.Modbus.Common.Item;
 
 namespace LanvoNix.View.A2750LM
 {

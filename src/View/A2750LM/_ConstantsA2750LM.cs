@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using LanvoNix.View.Support.Graph;
-using AccuraSetup.ViewModels;
 using LanvoNix.Presentation.A2700;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
-using static LanvoNix.Library.Methods;
 using static LanvoNix.Properties.ResourceAccessor;
 
 namespace LanvoNix.View.A2750LM

@@ -1,3 +1,4 @@
+using LanvoNix.View.A2500.Main;
 namespace LanvoNix.View.A3000F
 {
     partial class MainControlSetupView

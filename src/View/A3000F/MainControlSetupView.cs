@@ -1,7 +1,6 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3000F;
 using LanvoNix.Modbus.Shared;
-using LanvoNix.Modbus.Watchable;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
@@ -14,6 +13,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.View.A2500.Main;
 
 namespace LanvoNix.View.A3000F
 {

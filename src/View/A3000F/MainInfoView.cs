@@ -6,10 +6,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3000F;
-using LanvoNix.Modbus.StringParse;
 using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
-using LanvoNix.View.Model;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A3000F

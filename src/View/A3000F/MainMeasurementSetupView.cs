@@ -3,7 +3,6 @@ using LanvoNix.Modbus.A3000F;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
-using LanvoNix.View.A3000;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;

@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A3000F;
-using SX.WinControls.DevExpress;
 
 namespace LanvoNix.View.A3000F
 {

@@ -1,7 +1,5 @@
 using LanvoNix.Modbus.A3000F;
-using LanvoNix.Modbus.A3000M;
 using LanvoNix.Presentation;
-using LanvoNix.View.Binding;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
@@ -12,9 +10,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using LanvoNix.Util;
-using LanvoNix.View.Filters;
-using LanvoNix.View.Routines;
-using DaldadexType = LanvoNix.Modbus.DaldadexType;
 
 namespace LanvoNix.View.A3000F
 {

@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A3000F;
-using AccuraSetup.SState.A3000F;
 
 namespace LanvoNix.View.A3000F
 {

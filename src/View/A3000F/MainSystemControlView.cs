@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using XLibrary.Package;
 
 namespace LanvoNix.View.A3000F
 {

@@ -1,3 +1,4 @@
+using LanvoNix.View.A2500.Measure;
 namespace LanvoNix.View.A3000F {
   using System;
   using System.Collections.Generic;
@@ -9,7 +10,6 @@ namespace LanvoNix.View.A3000F {
   using LanvoNix.View.Parsers;
   using LanvoNix.View.Handler;
   using LanvoNix.Modbus.A3000F;
-  using LanvoNix.Converting.Number;
   using LanvoNix.Modbus.Shared;
   using LanvoNix.Modbus;
   using LanvoNix.Util;

@@ -1,14 +1,8 @@
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.Rmt;
 using LanvoNix.Presentation;
 using LanvoNix.View.A3300E.DataBackup;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
-using SX;
-using SX.Json;
-using SX.Json.Linq;
-using SX.Media;
-using SX.ModBus;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +10,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using StringAlignment = System.Drawing.StringAlignment;
-using _MyExtensions = LanvoNix.View.Settings.Monitoring._MyExtensions;
 
 namespace LanvoNix.View.A3300E
 {

@@ -5,7 +5,6 @@ using LanvoNix.Menu;
 using LanvoNix.Modbus;
 using LanvoNix.Presentation;
 using LanvoNix.View.Common;
-using LanvoNix.View.Menu;
 using GDI = System.Drawing;
 using WPF = System.Windows.Media;
 

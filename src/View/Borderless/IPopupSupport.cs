@@ -1,5 +1,4 @@
 using LanvoNix.Modbus;
-using LanvoNix.View.Controls.Docks;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using System.Windows.Forms;

@@ -8,10 +8,12 @@ using System.Threading.Tasks;
 using System.Timers;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.DaldadexTools;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using PS = LanvoNix.Presentation;
+using LanvoNix.Modbus.A2500;
+using LanvoNix.Modbus.AccuraTools;
+using LanvoNix.View.AccuraTools;
 
 namespace LanvoNix.View.DaldadexTools
 {

@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DradaNix.View.Controls.Presentation;
 using LanvoNix.Presentation;
-using _MyExtensions = SX.Base.Helpers.WinForm.Extensions;
 
 namespace LanvoNix.View.Handler
 {

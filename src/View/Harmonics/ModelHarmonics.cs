@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using LanvoNix.View.Common;
 using LanvoNix.View.Parsers;
 
-using SX.Dockable;
-using SX.Helper;
 
 namespace LanvoNix.View.Harmonics {
     /// <summary>

@@ -1,4 +1,3 @@
-using AccuraSetup.Common;
 using LanvoNix.View.Handler;
 using System;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using LanvoNix.Packet;
 
 namespace LanvoNix.Modbus.A2300.Config
 {

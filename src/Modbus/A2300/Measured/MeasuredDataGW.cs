@@ -1,4 +1,3 @@
-using A2300.Device.Devices.IX;
 using System;
 
 namespace LanvoNix.Modbus.A2300.Measured

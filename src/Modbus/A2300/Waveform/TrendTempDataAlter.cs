@@ -1,3 +1,4 @@
+using LanvoNix.Modbus.A2500;
 namespace LanvoNix.Modbus.A2300.Waveform
 {
     /// <summary>

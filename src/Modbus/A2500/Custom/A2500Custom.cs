@@ -7,6 +7,8 @@ using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.A2500.Measure;
 using System.Threading;
 using LanvoNix.Modbus.A2500.Module;
+using LanvoNix.Modbus.A2750LM;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.Modbus.A2500.Custom
 {

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ZENLEVIO.A2500.Factory;
-using ZENLEVIO.A2500.Modbus;
-using ZENLEVIO.A2500.Protocol;
-using SX;
+using LanvoNix.Modbus.A3700N.Event;
 
 namespace LanvoNix.Modbus.A2500.Event
 {

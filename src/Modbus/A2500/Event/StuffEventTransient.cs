@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using ZENLEVIO.A2500.Factory;
-using ZENLEVIO.A2500.Modbus;
-using ZENLEVIO.A2500.Protocol;
+using LanvoNix.Modbus.A3700N.Event;
 
 namespace LanvoNix.Modbus.A2500.Event
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using LanvoNix.Modbus.A2500.Event;
-using ZENLEVIO.A2500.Factory;
-using ZENLEVIO.A2500.Modbus;
-using ZENLEVIO.A2500.Protocol;
+using LanvoNix.Modbus.A3700N.Event;
 
 namespace LanvoNix.Modbus.A2500.Event
 {

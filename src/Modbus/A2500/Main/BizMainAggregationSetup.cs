@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using LanvoNix.Modbus.A2500.Properties;
 using LanvoNix.Modbus.Common;
 
 namespace LanvoNix.Modbus.A2500.Main

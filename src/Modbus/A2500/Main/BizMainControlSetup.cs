@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using LanvoNix.Modbus.A2500.Properties;
 using LanvoNix.Modbus.Common;
 
 namespace LanvoNix.Modbus.A2500.Main

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using LanvoNix;
-using LanvoNix.Modbus.A2500.Calibration;
 using LanvoNix.Modbus.A2500.Module;
-using LanvoNix.Modbus.A2500.Properties;
 using LanvoNix.Modbus.Common;
-using SX.WinControls;
 
 namespace LanvoNix.Modbus.A2500.Main
 {

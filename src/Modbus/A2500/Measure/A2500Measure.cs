@@ -7,6 +7,8 @@ using LanvoNix.Modbus.A2500.Measure.Abbr;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Modbus.A2500.Measure.Develop;
 using System.Threading;
+using LanvoNix.Modbus.A3500E;
+using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2500.Measure
 {

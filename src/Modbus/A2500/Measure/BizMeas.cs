@@ -1,10 +1,8 @@
-using AccuraLibrary;
-using AccuraLibrary.Modbus;
 using LanvoNix.Modbus.Common;
-using Module.STAL.Lib;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using LanvoNix.Modbus.A3700N;
 
 
 namespace LanvoNix.Modbus.A2500.Measure

@@ -1,4 +1,3 @@
-using LanvoNix.Main.Com;
 using LanvoNix.Modbus.Common;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Repost;
 using LanvoNix.Main.Meas;
 
 namespace LanvoNix.Modbus.A2500.Measure

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A2500.Setting;
 
 namespace LanvoNix.Modbus.A2500.Measure {
     public static class StuffMeasDcmEx {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AccuraSetup.Common;
 using LanvoNix.Main.Meas;
 
 namespace LanvoNix.Modbus.A2500.Measure

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using AccuraSetup.Common;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.Main.Meas;
 using LanvoNix.Modbus.A2500.Main;

@@ -1,4 +1,3 @@
-using AccuraSetup.Common;
 using System.Collections.Generic;
 
 

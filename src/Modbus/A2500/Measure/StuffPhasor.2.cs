@@ -1,4 +1,3 @@
-using LanvoNix.Main.Com;
 using LanvoNix.Main.Meas;
 
 namespace LanvoNix.Modbus.A2500.Measure

@@ -1,5 +1,4 @@
 using System;
-using AccuraSetup.Common;
 
 namespace LanvoNix.Modbus.A2500.Measure
 {

@@ -1,4 +1,3 @@
-using LanvoNix.Main.Com;
 using System.Diagnostics;
 
 namespace LanvoNix.Modbus.A2500.Measure

@@ -1,4 +1,3 @@
-using AccuraSetup.Common;
 using LanvoNix.Modbus.A2500.Module;
 
 namespace LanvoNix.Modbus.A2500.Measure

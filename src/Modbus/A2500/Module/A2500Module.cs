@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2500.Module._Develop;
 using LanvoNix.Modbus.A2500.Module.IO;
 using LanvoNix.Modbus.Common;
-using SX;
-using K = LanvoNix.Modbus.A2500._MyConstants;
+using LanvoNix.Modbus.A3500E;
+using LanvoNix.Modbus.A3700N;
 namespace LanvoNix.Modbus.A2500.Module
 {
     public class A2500Module

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using LanvoNix.Modbus.Common;
+using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2500.Module
 {

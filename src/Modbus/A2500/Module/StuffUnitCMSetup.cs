@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
-using SX.WinForms;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.Common;
+using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2500.Module
 {

@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.A2500.Module.Local;
 using LanvoNix.Modbus.Common;
 using System;
 using System.Collections.Generic;

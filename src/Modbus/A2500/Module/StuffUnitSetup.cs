@@ -1,4 +1,3 @@
-using SX.WinForms;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.Common;
 

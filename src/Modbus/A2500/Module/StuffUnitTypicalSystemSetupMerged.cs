@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using SX.Model;
 
 namespace LanvoNix.Modbus.A2500.Module
 {

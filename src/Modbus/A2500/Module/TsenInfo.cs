@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Collections.Generic;
+using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2500.Module
 {

@@ -4,6 +4,7 @@ using LanvoNix.Modbus.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.Modbus.A2500.ModuleChain
 {

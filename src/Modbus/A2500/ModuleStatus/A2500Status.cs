@@ -4,6 +4,7 @@ using System.Linq;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.ModuleChain;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.Modbus.A2500.ModuleStatus
 {

@@ -4,11 +4,11 @@ using LanvoNix.Modbus.A2700.Hull.Setup;
 using LanvoNix.Modbus.A2700.Hull.Summary;
 using LanvoNix.Modbus.A2700.Hull.Unit.Chain;
 using LanvoNix.Modbus.A2700.Main;
-using LanvoNix.Modbus.A2700.TCP;
 using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Threading;
+using LanvoNix.Modbus.A2750LM.Event;
 
 
 namespace LanvoNix.Modbus.A2700.Hull

@@ -1,4 +1,3 @@
-using Device.SS3.Property;
 
 namespace LanvoNix.Modbus.A2700.Unit
 {

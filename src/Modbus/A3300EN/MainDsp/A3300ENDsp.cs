@@ -1,11 +1,9 @@
-using LanvoNix.Modbus.A3300EN.MainDsp.Manager;
-using LanvoNix.Modbus.A3300EN.Measured.Bizs;
 using LanvoNix.Modbus.Serial;
-using LanvoNix.View.Converter;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
+using LanvoNix.Modbus.Common;
 
 namespace LanvoNix.Modbus.A3300EN.MainDsp
 {

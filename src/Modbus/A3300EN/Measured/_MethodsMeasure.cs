@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.Serial;
 using LanvoNix.View;
-using LanvoNix.View.Converter;
 using System;
 using System.Diagnostics.CodeAnalysis;
 

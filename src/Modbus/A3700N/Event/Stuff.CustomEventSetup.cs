@@ -1,5 +1,6 @@
 using System;
 using LanvoNix.Modbus.Common;
+using LanvoNix.Modbus.A2500.Custom;
 
 
 namespace LanvoNix.Modbus.A3700N.Event

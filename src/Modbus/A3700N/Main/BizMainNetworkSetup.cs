@@ -2,6 +2,8 @@ using LanvoNix.Modbus.Common;
 using System.Collections.Generic;
 using System.Linq;
 using static LanvoNix.Modbus.A3700N.IDeviceEx;
+using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.Modbus.A3700N.Main
 {

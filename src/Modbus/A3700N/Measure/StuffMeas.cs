@@ -3,7 +3,6 @@ using System.Linq;
 using LanvoNix.Modbus.A3700N.Event;
 using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A3700N.AlarmSetpoint;
 
 namespace LanvoNix.Modbus.A3700N.Measure {
 	public abstract class StuffMeas : IStuff {

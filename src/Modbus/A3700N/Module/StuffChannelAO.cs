@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.Modbus.A3700N.Module {
     /// <summary>

@@ -11,6 +11,9 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A3700.Module.Setup;
+using LanvoNix.Modbus.A3700N;
+using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2300.Basic
 {

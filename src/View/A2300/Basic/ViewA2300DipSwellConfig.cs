@@ -11,7 +11,6 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.Util;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Foundation;
 
 namespace LanvoNix.View.A2300.Basic {
     [ToolboxItem(false)]

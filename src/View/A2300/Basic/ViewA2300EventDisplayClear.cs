@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using SX.Winform;
 
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
@@ -14,11 +13,7 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
-using SX.Base;
-using SX.Data;
-using SX.WPF;
 using System.Windows.Media;
-using AccuraSetup.Resource;
 
 namespace LanvoNix.View.A2300.Basic {
     /// <summary>

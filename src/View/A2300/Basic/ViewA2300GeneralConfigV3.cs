@@ -9,12 +9,9 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
-using AccuraSetup.TypedBinding;
-using AccuraSetup.TypedBinding.Watchable;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Resources;
 using LanvoNix.Util;
 
 namespace LanvoNix.View.A2300.Basic

@@ -13,6 +13,10 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A2500;
+using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.Modbus.A3700;
+using LanvoNix.Modbus.A3700N.Main;
 
 namespace LanvoNix.View.A2300.Basic
 {

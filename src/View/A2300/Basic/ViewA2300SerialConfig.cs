@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using AccuraSetup.Exception;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Presentation;
@@ -13,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A2300.Basic
 {

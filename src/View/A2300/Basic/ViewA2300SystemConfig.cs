@@ -12,7 +12,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using SX.WinControls;
 
 namespace LanvoNix.View.A2300.Basic
 {

@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A2300.Basic
 {

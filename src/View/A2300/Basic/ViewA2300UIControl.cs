@@ -11,6 +11,8 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Borderless;
+using LanvoNix.Modbus.A3500E;
+using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2300.Basic
 {

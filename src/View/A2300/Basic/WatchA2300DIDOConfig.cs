@@ -1,6 +1,7 @@
 using System;
 using System.Linq.Expressions;
 using LanvoNix.Modbus.A2300;
+using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.View.A2300.Basic
 {

@@ -1,11 +1,5 @@
-using SX;
-using SX.Completer;
-using SX.Completer.Completers;
-using SX.Completer.Styles;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
-using LanvoNix.Modbus.A2300.System;
-using LanvoNix.Modbus.A2300.SystemEvent;
 using LanvoNix.View.A2300;
 namespace LanvoNix.View.A2300.Basic {
     /// <summary>

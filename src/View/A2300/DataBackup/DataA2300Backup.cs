@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A2300;
-using LanvoNix.Modbus.A2300.Backup;
 
 namespace LanvoNix.View.A2300.DataBackup
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using LanvoNix.Utility;
 using LanvoNix.Modbus.A2300.Measured;
 
 namespace LanvoNix.View.A2300.Measured {

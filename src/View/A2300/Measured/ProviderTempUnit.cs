@@ -1,5 +1,6 @@
 using LanvoNix.Modbus.A2300;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A2500;
 
 namespace LanvoNix.View.A2300.Measured
 {

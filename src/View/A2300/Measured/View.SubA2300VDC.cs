@@ -1,3 +1,4 @@
+using LanvoNix.View.A2700;
 namespace LanvoNix.View.A2300.Measured
 {
 	using System;
@@ -5,9 +6,6 @@ namespace LanvoNix.View.A2300.Measured
 	using System.Drawing.Drawing2D;
 	using System.Windows.Forms;
 
-	using SX.Drawing;
-	using SX.Extensions;
-	using SX.Windows.Forms;
 
 	using LanvoNix.Modbus.A2300.Measured;
 	using LanvoNix.Presentation;

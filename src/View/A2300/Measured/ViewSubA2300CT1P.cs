@@ -6,7 +6,6 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using SmartSolution.Forms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,6 +13,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using LanvoNix.Modbus.A2500;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

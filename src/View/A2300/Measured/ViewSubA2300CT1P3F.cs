@@ -11,8 +11,8 @@ using LanvoNix.Util;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.Handler;
-using LanvoNix.View.A2300.Config;
-using Dependable;
+using LanvoNix.Modbus.A2500;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

@@ -13,6 +13,9 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A2500;
+using LanvoNix.Modbus.A2700;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

@@ -3,10 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using LanvoNix.BizCommon;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A2300.Measured;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using SX = LanvoNix.Business;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured {
 	[ToolboxItem(false)]

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq.Expressions;
 using System.Windows.Forms;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

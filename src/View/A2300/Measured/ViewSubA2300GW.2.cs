@@ -1,6 +1,5 @@
 namespace LanvoNix.View.A2300.Measured {
 	using LanvoNix.Presentation;
-	using LanvoNix.View.A2300.Common;
 	using LanvoNix.View.Parsers;
 	using Modbus.A2300;
 	using Modbus.A2300.Measured;

@@ -1,7 +1,5 @@
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Modbus.A2300.Measured;
-using IQ.Platform.Framework.Utils;
-using IQ.Platform.NET.Common.Instrument.Control;
 using System;
 using System.Windows.Forms;
 

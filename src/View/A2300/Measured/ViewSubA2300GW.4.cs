@@ -7,7 +7,6 @@ namespace LanvoNix.View.A2300.Measured
   using System.Drawing.Imaging;
   using System.Windows.Forms;
 
-  using AccuraSetup.Base;
   using LanvoNix.Presentation;
 
   [ToolboxItem(false)]

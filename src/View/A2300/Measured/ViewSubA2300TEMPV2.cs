@@ -1,6 +1,7 @@
 using System;
 using System.Linq.Expressions;
 using System.Windows.Forms;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2300.Info;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Presentation;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
-using LanvoNix.Modbus.A2300.Config.Base;
 using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A2300.Popups

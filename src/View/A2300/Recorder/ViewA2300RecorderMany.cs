@@ -16,8 +16,6 @@ using LanvoNix.Util;
 using LanvoNix.View;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Pollable;
-using LanvoNix.View.ViewForm;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
 

@@ -11,14 +11,12 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
-using LanvoNix.Modbus.A2300.Prop;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using SX.Linq;
 
 #endregion
 

@@ -1,3 +1,5 @@
+using LanvoNix.Modbus.A3700.Module.Setup;
+using LanvoNix.Modbus.A3700N;
 namespace LanvoNix.View.A2300.Wide
 {
     using System;

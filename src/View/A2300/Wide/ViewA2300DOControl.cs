@@ -16,7 +16,6 @@ using LanvoNix.Util;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.A2300.Wide;
 using LanvoNix.View.Borderless;
-using LanvoNix.View.Controls;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 

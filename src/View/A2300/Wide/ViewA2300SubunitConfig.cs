@@ -13,13 +13,10 @@ using System.Windows.Threading;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Presentation;
-using LanvoNix.SX;
 using LanvoNix.Util;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
-using SX;
-using SX.Util;
 
 namespace LanvoNix.View.A2300.Wide
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using SX.WinControl;
 using LanvoNix.Presentation;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;

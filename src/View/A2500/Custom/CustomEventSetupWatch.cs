@@ -1,10 +1,7 @@
 namespace LanvoNix.View.A2500.Custom
 {
 	using System;
-	using Daldadex;
 	using LanvoNix.Modbus.A2500.Custom;
-	using LanvoNix.UserMessage;
-	using LanvoNix.View.NoiseAnalyze;
 	using LanvoNix.View.Parsers;
 	using System.Windows;
 	using System.Dynamic;

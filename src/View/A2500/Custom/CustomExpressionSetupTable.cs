@@ -5,11 +5,10 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Custom
 {
-    using IO;
-    using Kit;
     using Modbus;
     using Modbus.A2500;
     using Modbus.A2500.Custom;

@@ -1,7 +1,6 @@
 using System;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500.Custom;
-using LanvoNix.Modbus.A2500.DynamicData;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2500.Custom

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
 
-using LanvoNix.Misc;
 using LanvoNix.Modbus.A2500.Custom;
 
 using XP = LanvoNix.View.A2500.Popups.IMenuDataEx;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using LanvoNix.Modbus.A2500.Custom;
-using LanvoNix.Modbus.A2500.DynamicData;
 
 namespace LanvoNix.View.A2500.Custom
 {

@@ -1,3 +1,6 @@
+using LanvoNix.View.A3000F;
+using LanvoNix.View.A3300EN.Main;
+using LanvoNix.View.A3500E.Main;
 namespace LanvoNix.View.A2500.DataBackup
 {
     using LanvoNix.Modbus;

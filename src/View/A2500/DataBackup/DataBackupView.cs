@@ -15,6 +15,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.View.A3000F.DataBackup;
 
 namespace LanvoNix.View.A2500.DataBackup
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Drawing;
-using AccuraSetup.ViewModel.Event;
 
 namespace LanvoNix.View.A2500.Event
 {

@@ -11,13 +11,14 @@ using System.Windows.Forms.DataVisualization.Charting;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Event;
-using LanvoNix.Modbus.A2500.Event.Constant;
 using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
+using LanvoNix.Modbus.A3500E;
+using LanvoNix.View.A2300.Measured.Other;
 
 namespace LanvoNix.View.A2500.Event
 {

@@ -1,4 +1,3 @@
-using LanvoNix.Interface2;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Event;
 using System.Linq;

@@ -6,22 +6,12 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Threading.Tasks;
 using LanvoNix.Modbus;
-using LanvoNix.View.Controller;
-using LanvoNix.View.Indicator.Controller;
-using LanvoNix.View.Model;
-using LanvoNix.View.Misc;
-using LanvoNix.View.A2500.Remote;
-using LanvoNix.View.A2500.Command;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.View.Handler;
-using LanvoNix.Modbus.A2500.Remote;
-using LanvoNix.Modbus.A2500.Command;
 using LanvoNix.View.Borderless;
-using AccuraSetup.Model;
-using LanvoNix.View.Controller.Element;
-using LanvoNix.View.Controller.Event;
 using LanvoNix.Presentation;
 using LanvoNix.Modbus.A2500.Fault;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Fault
 {

@@ -1,7 +1,6 @@
-using SX;
-using SX.WPF.Controls;
 
 using LanvoNix.View.A2500;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Main
 {

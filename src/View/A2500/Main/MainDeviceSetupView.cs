@@ -17,6 +17,7 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Presentation;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Main
 {

@@ -1,4 +1,5 @@
 using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Main
 {

@@ -1,8 +1,8 @@
 using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.View.Parsers;
-using SX;
 using System;
 using System.ComponentModel;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Main
 {

@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A2500.Main.Measure;
-using LanvoNix.Modbus.Basic;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Main
 {

@@ -14,6 +14,7 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Main
 {

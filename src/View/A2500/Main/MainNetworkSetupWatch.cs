@@ -1,5 +1,6 @@
 using LanvoNix.View.A2500.Main;
 using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Main
 {

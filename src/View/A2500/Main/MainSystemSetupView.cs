@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A2500.NetworkIO;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
@@ -17,6 +16,7 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Main {
     [ToolboxItem(false)]

@@ -1,4 +1,5 @@
 using System;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Main
 {

@@ -10,14 +10,12 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A2500.VoltageUnbalance;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Borderless;
-using LanvoNix.View.Dock.Custom;
 using LanvoNix.View.Parsers;
 using LanvoNix.Util;
 using LanvoNix.Presentation;
-using LanvoNix.Presentation.Supporting;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Main
 {

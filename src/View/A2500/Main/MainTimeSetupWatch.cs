@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.A2500.Main;
 using System;
 using System.Linq.Expressions;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Main
 {

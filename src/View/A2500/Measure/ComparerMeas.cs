@@ -1,9 +1,6 @@
-using LanvoNix.Av.Codus;
-using LanvoNix.Model.Codus;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.Modbus.A2500.Measure;
-using LanvoNix.Modbus.A2500.Protection;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ namespace LanvoNix.View.A2500.Measure
     using LanvoNix.Modbus.A2500;
     using LanvoNix.Modbus.A2500.Measure;
     using LanvoNix.Presentation;
-    using AccuraSetup.Serialize;
     using LanvoNix.View.Parsers;
 
     [ToolboxItem(false)]

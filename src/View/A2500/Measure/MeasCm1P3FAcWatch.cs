@@ -1,13 +1,6 @@
-using LanvoNix.Error;
 using LanvoNix.Modbus.A2500.Measure;
-using LanvoNix.View.Forms;
 using LanvoNix.Properties;
-using LanvoNix.Modbus.Register;
-using LanvoNix.View.Frame.Widget.Watch;
 
-using LanvoNix.View.Frame.Widget.Chart;
-using LanvoNix.View.Frame.Widget.Datagrid;
-using LanvoNix.View.Frame.Widget.Watch.Grouping;
 
 
 namespace LanvoNix.View.A2500.Measure {

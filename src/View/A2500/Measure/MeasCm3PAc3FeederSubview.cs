@@ -2,7 +2,6 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using ContextUtils;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using AccuraLibrary;
 using LanvoNix.View;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;

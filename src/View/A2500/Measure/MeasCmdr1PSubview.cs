@@ -4,9 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
-using LanvoNix.Modbus.Exceptions;
 using LanvoNix.Presentation;
-using SX.Windows.Forms;
 
 namespace LanvoNix.View.A2500.Measure
 {

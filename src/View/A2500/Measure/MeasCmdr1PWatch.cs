@@ -3,11 +3,8 @@ using System;
 using uint16 = System.UInt16;
 using uint32 = System.UInt32;
 
-using AccuraSetup.Forms;
-using AccuraSetup.GUI;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500.Measure;
-using AccuraSetup.Utils;
 using LanvoNix.View.Parsers;
 
 using static LanvoNix.View._MethodsUtil;
@@ -18,12 +15,9 @@ using static LanvoNix.View.Parsers._MethodsParser;
 using static LanvoNix.View.Parsers._MethodsFilter2;
 using static LanvoNix.View.A2500._MethodsStuff;
 using static LanvoNix.View.A2500.Measure._ConstantsMeas;
-using static LanvoNix.View.A25xx._MethodsDocument;
 using static LanvoNix.View.A2500.Measure._MethodsMeas;
 using static LanvoNix.View.Parsers._ConstantsFilter;
 using static LanvoNix.View.Parsers._ConstantsDocument;
-using static LanvoNix.Utils._ConstantsCommon;
-using static LanvoNix.Utils._MethodsCommon;
 
 using uint8 = System.Byte;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Xml.Serialization;
 using LanvoNix;
-using LanvoNix.Controller;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;

@@ -1,6 +1,4 @@
 using LanvoNix.Modbus.A2500.Measure;
-using LanvoNix.Modbus.MVC_Base;
-using LanvoNix.View.Control;
 
 namespace LanvoNix.View.A2500.Measure
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
-using SX.Culture;
 using UserMenuTitle = LanvoNix.Presentation.UserMenuTitle;
 
 namespace LanvoNix.View.A2500.Measure

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using LanvoNix.Control;
 using LanvoNix.View;
 
 using LanvoNix.Modbus.A2500.Measure;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
-using LanvoNix.View.A2500.Measure._Private;
 
 namespace LanvoNix.View.A2500.Measure
 {

@@ -6,27 +6,13 @@ using System.Drawing.Drawing2D;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 
-using SX.Base.Helper;
-using SX.Base.Library;
-using SX.Base.Networking;
-using SX.Base.Networking.Modbus;
-using SX.Base.SQL;
-using SX.Btrieve;
-using SX.Data;
-using SX.Data.Configuration;
-using SX.TransceiverLibrary;
-using SX.WinForms.Controls;
-using SX.WinForms.Framework;
 
-using AccuraSetup._Properties;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 
-using ClassDataBiz;
-using ClassDataBiz.Biz;
 #endregion
 namespace LanvoNix.View.A2500.Measure {
 	[ToolboxItem(false)]

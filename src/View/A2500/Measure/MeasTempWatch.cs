@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using LanvoNix.Modbus.A2500;
-using LanvoNix.Modbus.A2500.Comm;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.View;
 using LanvoNix.View.A2500.Measure;

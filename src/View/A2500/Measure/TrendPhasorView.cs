@@ -18,8 +18,8 @@ using LanvoNix.Modbus.SharedV2;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.Parsers.Early;
-using LanvoNix.View.SameAs;
 using LanvoNix.Presentation;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Measure
 {

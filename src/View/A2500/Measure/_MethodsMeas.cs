@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A2500.Measure;
-using LanvoNix.Modbus.A2500.Protection;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
 using LanvoNix.View.Parsers;
@@ -14,6 +13,7 @@ using static LanvoNix.Presentation.RectangleFEx;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Main;
 using static LanvoNix.Modbus.A2500.PhaseType;
+using LanvoNix.View.A2500.ModuleChain;
 
 namespace LanvoNix.View.A2500.Measure
 {

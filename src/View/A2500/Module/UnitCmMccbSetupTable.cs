@@ -17,6 +17,7 @@ using LanvoNix.View.Parsers;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using System.Threading;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Module
 {

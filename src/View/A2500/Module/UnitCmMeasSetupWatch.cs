@@ -12,6 +12,7 @@ using LanvoNix.Modbus.A2500.Module._Prev;
 
 using LanvoNix.View.Common;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Module
 {

@@ -1,11 +1,9 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Module;
-using LanvoNix.Modbus.Format;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A2500;
-using LanvoNix.View.A2500.Datagrid;
 using LanvoNix.View.A2500.Module;
 using LanvoNix.View.A2500.Popups;
 using LanvoNix.View.Borderless;
@@ -20,7 +18,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using XBatchResult = LanvoNix.View.Handler.BatchResult<System.Collections.Generic.List<LanvoNix.Modbus.A2500.Module.StuffUnitDcmEventSetup>>;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Module
 {

@@ -1,3 +1,4 @@
+using LanvoNix.View.Handler;
 namespace LanvoNix.View.A2500.Module
 {
     using LanvoNix.Modbus;

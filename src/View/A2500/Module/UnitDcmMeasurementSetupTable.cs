@@ -1,3 +1,4 @@
+using LanvoNix.Modbus.A3500E;
 namespace LanvoNix.View.A2500.Module
 {
 	using System;

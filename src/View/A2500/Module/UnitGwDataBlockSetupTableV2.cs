@@ -15,6 +15,8 @@ using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
+using LanvoNix.Modbus.A2750LM;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Module
 {

@@ -1,11 +1,8 @@
 using LanvoNix.View.Parsers;
-using SX.WPF;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using SX.Base;
 using LanvoNix.Modbus.A2500.Module;
-using LanvoNix.View.Parsers.EX;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 

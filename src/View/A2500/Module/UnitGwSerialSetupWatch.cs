@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.View.Parsers;
 using System.ComponentModel;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Module
 {

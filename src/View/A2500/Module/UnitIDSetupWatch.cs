@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Module;
-using LanvoNix.View.A1200;
 using LanvoNix.View.Common;
 using LanvoNix.View.Parsers;
 

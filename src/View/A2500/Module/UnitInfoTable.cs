@@ -1,3 +1,5 @@
+using LanvoNix.Modbus.A2750LM;
+using LanvoNix.Modbus.A3500E;
 namespace LanvoNix.View.A2500.Module
 {
     using LanvoNix.Modbus;
@@ -6,7 +8,6 @@ namespace LanvoNix.View.A2500.Module
     using LanvoNix.Presentation;
     using LanvoNix.Util;
     using LanvoNix.View.Handler;
-    using LanvoNix.View.Localization;
     using LanvoNix.View.Parsers;
     using System;
     using System.Collections.Generic;

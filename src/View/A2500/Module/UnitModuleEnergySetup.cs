@@ -2,8 +2,8 @@ using System;
 using System.ComponentModel;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.Modbus.A2500;
-using LanvoNix.Modbus.HighLevel;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Module
 {

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.Handler;
 
 
 namespace LanvoNix.View.A2500.Module

@@ -1,4 +1,5 @@
 using System; using System.Collections.Generic; using System.Drawing; using System.Linq; using System.Text; using System.Threading; using System.Threading.Tasks; using System.Windows.Forms; using System.ComponentModel; using LanvoNix.Presentation; using LanvoNix.View.Handler; using LanvoNix.Modbus; using LanvoNix.Modbus.Common; using LanvoNix.Modbus.A2500; using LanvoNix.View.A2500.Popups; using LanvoNix.Modbus.A2500.Module; using LanvoNix.View.Borderless; using LanvoNix.Util;
+using LanvoNix.Modbus.A3500E;
 namespace LanvoNix.View.A2500.Module {
     [ToolboxItem(false)] public class UnitTempDigitalIOSetupTable : UserControl, IPollableAlias, IPollable {
         /// <summary>

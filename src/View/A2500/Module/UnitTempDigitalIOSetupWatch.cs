@@ -1,3 +1,4 @@
+using LanvoNix.View.Handler;
 namespace LanvoNix.View.A2500.Module
 {
     using System;
@@ -7,9 +8,7 @@ namespace LanvoNix.View.A2500.Module
     using LanvoNix.Modbus.A2500.Module;
     using LanvoNix.View;
     using LanvoNix.View.Parsers;
-    using LanvoNix.View.Views.Program;
 
-    using SX.WPF;
 
 
     // ---------------------------

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Module;
-using LanvoNix.View.Control;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.A2500.Module;
 

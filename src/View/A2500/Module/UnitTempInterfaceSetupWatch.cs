@@ -3,6 +3,7 @@ using System.ComponentModel;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Module
 {

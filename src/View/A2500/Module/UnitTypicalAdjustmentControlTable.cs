@@ -16,6 +16,7 @@ using LanvoNix.View.A2500.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Module {
 

@@ -3,7 +3,6 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
-using LanvoNix.View.A2500.Module.Manual;
 using LanvoNix.View.A2500.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
@@ -17,6 +16,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Module
 {

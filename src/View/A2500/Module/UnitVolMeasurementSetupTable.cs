@@ -14,9 +14,9 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A2500.Popups;
 using LanvoNix.View.Borderless;
-using LanvoNix.View.Conversion;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Module {
     [ToolboxItem(false)]

@@ -4,9 +4,9 @@ using System.ComponentModel;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.Modbus.A2500.Module;
-using LanvoNix.View.A1200;
 using LanvoNix.View.Common;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Module
 {

@@ -11,6 +11,7 @@ using LanvoNix.Modbus.A2500.ModuleChain;
 using LanvoNix.Presentation;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.ModuleChain
 {

@@ -16,7 +16,6 @@ using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.Presentation;
-using LanvoNix.Presentation.Extensions;
 using LanvoNix.Util;
 using LanvoNix.View.A2500.Custom;
 using LanvoNix.View.A2500.Popups;
@@ -28,6 +27,7 @@ using static LanvoNix.Modbus.A2500.Module.StuffUnitGwDataBlockSetupEx;
 using static LanvoNix.Modbus.A2500.Module.StuffUnitGwSerialSetupEx;
 using static LanvoNix.Modbus.A2500.ModuleTypeEx;
 using static LanvoNix.View.A2500.ModuleSpecial._ExtensionsSpecial;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.ModuleSpecial
 {

@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using LanvoNix.Modbus.A2500.Custom;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.View.A2500.Custom;
-using SX.WinForms.Controls;
 
 namespace LanvoNix.View.A2500.ModuleSpecial
 {

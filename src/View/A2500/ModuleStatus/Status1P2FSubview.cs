@@ -7,8 +7,6 @@ using LanvoNix.Modbus.A2500.ModuleStatus;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using IMSIL.tool;
-using IMSIL.tool.communication;
 
 namespace LanvoNix.View.A2500.ModuleStatus
 {

@@ -1,7 +1,6 @@
 namespace LanvoNix.View.A2500.ModuleStatus 
 {
     using LanvoNix.Modbus.A2500.ModuleStatus;
-    using LanvoNix.View.General;
 
     /// <summary>
     /// Live status of a two-feeder leakage module, one XObject per reading, paired by feeder suffix

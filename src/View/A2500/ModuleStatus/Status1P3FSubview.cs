@@ -5,7 +5,6 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.ModuleStatus;
 using LanvoNix.Presentation;
-using AccuraSetup.Stuff;
 
 namespace LanvoNix.View.A2500.ModuleStatus
 {

@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A2500.ModuleStatus;
-using TweakUI;
 
 namespace LanvoNix.View.A2500.ModuleStatus
 {

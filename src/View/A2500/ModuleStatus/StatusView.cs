@@ -9,6 +9,7 @@ using LanvoNix.Util;
 using System.Windows.Forms;
 using LanvoNix.View.Handler;
 using System.Timers;
+using LanvoNix.Modbus.A3500E;
 
 
 // ReSharper disable LocalizableElement

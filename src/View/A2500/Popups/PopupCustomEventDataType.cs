@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using LanvoNix.Presentation;
-using AccuraSetup.Communication;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Custom;
 

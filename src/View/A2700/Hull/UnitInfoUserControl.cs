@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Linq.Expressions;
 using LanvoNix.Presentation.A2700;
 using LanvoNix.Modbus.A2700.Hull;
-using LanvoNix.Modbus.A2700.Hull.Config;
 using LanvoNix.Modbus.A2700.Hull.Info;
 using LanvoNix.Presentation;
 

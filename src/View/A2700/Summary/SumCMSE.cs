@@ -2,7 +2,6 @@ namespace LanvoNix.View.A2700.Summary
 {
     using LanvoNix.Modbus.A2700.Main.Summary;
     using LanvoNix.Modbus.A2700.Unit.Summary;
-    using LanvoNix.Modbus.Device;
     
     /// <summary>
     /// Watched protection-event fields for the main unit. Every field starts null and is only set

@@ -8,13 +8,6 @@ using System.Linq.Expressions;
 
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using AccuraSetup.Model;
-using AccuraSetup.Model.Files.Events;
-using AccuraSetup.ViewModel.A2700;
-using BizAccuraSetup.Classes;
-using BizAccuraSetup.Values;
-using AccuraSetup.ViewModel;
-using LanvoNix.Presentation.Event;
 
 namespace LanvoNix.View.A2700.Summary {
     [ToolboxItem(false)]

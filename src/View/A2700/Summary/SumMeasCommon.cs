@@ -3,9 +3,7 @@ namespace LanvoNix.View.A2700.Summary
     using LanvoNix.Modbus.A2700.Main.Summary;
     using LanvoNix.Modbus.A2700.Unit;
     using LanvoNix.Modbus.A2700.Unit.Summary;
-    using LanvoNix.Modbus.Device;
     using LanvoNix.View.Parsers;
-    using LanvoNix.View.Settings;
     using System.Drawing;
 
     /// <summary>

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2700.Unit.Summary;
-using LanvoNix.Modbus.A2700.Unit.Summary.Basis;
-using static SX.WinForms.Extensions;
 using static LanvoNix.Modbus.A2700.Unit.Summary.StuffUnitSummaryMotor;
 
 namespace LanvoNix.View.A2700.Summary

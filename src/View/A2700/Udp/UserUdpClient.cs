@@ -1,4 +1,3 @@
-using DaldadexGlobalModule.Model;
 using System;
 using System.Linq;
 using System.Net;

@@ -1,6 +1,6 @@
+using SmartXLS;
 using LanvoNix.Modbus.A2750LM.Event;
 using LanvoNix.Util;
-using SmartXLS;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -7,11 +7,11 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2750LM;
-using LanvoNix.Modbus.A2750LM.Info;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A2700.Hull.Info;
 
 namespace LanvoNix.View.A2750LM.Info
 {

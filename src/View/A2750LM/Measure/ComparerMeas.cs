@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LanvoNix.Modbus.A2750LM.Module;
-using AccuraSetup.Core;
 
 namespace LanvoNix.View.A2750LM.Measure
 {

@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.A2750LM;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2750LM.Measure;
+using LanvoNix.Modbus.A2500.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure
 {

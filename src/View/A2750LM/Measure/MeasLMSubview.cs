@@ -1,3 +1,4 @@
+using LanvoNix.Modbus.A2500.Measure;
  using System;
  using System.ComponentModel;
  using System.Windows.Forms;

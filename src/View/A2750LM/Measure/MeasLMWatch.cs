@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2750LM.Core;
 using LanvoNix.Modbus.A2750LM.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure

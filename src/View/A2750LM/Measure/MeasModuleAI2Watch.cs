@@ -1,15 +1,6 @@
 using System.Runtime.CompilerServices;
-using AccuraSetup.Fundamental;
-using LanvoNix.Modbus.A2750LM.Data.Constants;
 using LanvoNix.Modbus.A2750LM.Measure;
-using LanvoNix.Modbus.A2750LM.Measure.Cnstants;
 using LanvoNix.Properties;
-using SM;
-using SX;
-using SX.WPF;
-using SX.WPF.Library;
-using _Language = SM.Language;
-using _Text = SX.Text;
 
 namespace LanvoNix.View.A2750LM.Measure
 {

@@ -1,5 +1,3 @@
-using AccuraSetup.Bases;
-using AccuraSetup.Controller.A2750LM;
 using LanvoNix.Modbus.A2750LM.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure

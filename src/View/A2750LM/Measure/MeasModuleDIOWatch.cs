@@ -1,6 +1,4 @@
 using LanvoNix.Modbus.A2750LM.Measure;
-using AccurBoxCommonLibCS82._1.Units.Digital;
-using AccurBoxCommonLibSvrCS82;
 
 namespace LanvoNix.View.A2750LM.Measure
 {

@@ -1,11 +1,11 @@
 using LanvoNix.Modbus.A2750LM;
 using LanvoNix.Modbus.A2750LM.Measure;
 using LanvoNix.Presentation;
-using LanvoNix.View.A2750LM.Config;
 using LanvoNix.View.Parsers;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A2500.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure
 {

@@ -2,10 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using AccuraSetup.Actions;
 using LanvoNix.Modbus.A2750LM;
 using LanvoNix.Modbus.A2750LM.Measure;
 using LanvoNix.Presentation;
+using LanvoNix.Modbus.A2500.Measure;
+using LanvoNix.View.A3700N.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure
 {

@@ -1,3 +1,4 @@
+using LanvoNix.Modbus.A2500.Measure;
 #pragma warning disable 1591
 
 namespace LanvoNix.View.A2750LM.Measure

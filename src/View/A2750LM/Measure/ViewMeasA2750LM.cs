@@ -1,9 +1,8 @@
-using LanvoNix.Measure;
 using LanvoNix.Modbus.A2750LM.Measure;
-using LanvoNix.Modbus.Cip.Stuffs;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows;
+using LanvoNix.Modbus.A3700N.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure
 {

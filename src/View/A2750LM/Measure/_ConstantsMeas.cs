@@ -1,7 +1,6 @@
 using LanvoNix.Modbus.A2750LM;
 using LanvoNix.View.Common;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Product;
 using System;
 using System.Drawing;
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2750LM;
-using LanvoNix.Modbus.Controller;
 using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A2750LM.Popups

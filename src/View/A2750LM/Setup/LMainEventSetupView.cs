@@ -3,7 +3,6 @@ using LanvoNix.Modbus.A2750LM.Setup;
 using LanvoNix.Presentation;
 using LanvoNix.Presentation.A2700;
 using LanvoNix.Util;
-using LanvoNix.View.A2750LM.Monitoring;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
@@ -14,6 +13,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A2700.Hull.Setup;
 
 // ReSharper disable ArrangeObjectCreationWhenTypeEvident
 

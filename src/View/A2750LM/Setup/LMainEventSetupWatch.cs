@@ -1,4 +1,5 @@
 using LanvoNix.Modbus.A2750LM.Setup;
+using LanvoNix.Modbus.A2700.Hull.Setup;
 
 namespace LanvoNix.View.A2750LM.Setup
 {

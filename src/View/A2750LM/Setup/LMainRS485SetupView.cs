@@ -11,7 +11,6 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A2700;
 using LanvoNix.View.Borderless;
-using LanvoNix.View.Bridge;
 using LanvoNix.View.Handler;
 using LanvoNix.Modbus.A2750LM;
 using LanvoNix.Modbus.A2750LM.Setup;

@@ -5,19 +5,16 @@ using LanvoNix.Modbus.Common;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View;
-using LanvoNix.View.A2700.Setup;
-using LanvoNix.View.A2750LM.Status;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
-using LanvoNix.View.Common.Status;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using SX.WinForms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A2700.Hull.Setup;
 
 namespace LanvoNix.View.A2750LM.Setup
 {

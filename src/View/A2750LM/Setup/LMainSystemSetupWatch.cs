@@ -1,8 +1,7 @@
 using System;
-using SX.Base.Property;
 using System.Threading;
-using SX.WinControl.Bizbinding;
 using LanvoNix.Modbus.A2750LM.Setup;
+using LanvoNix.Modbus.A2700.Hull.Setup;
 
 namespace LanvoNix.View.A2750LM.Setup
 {

@@ -2,8 +2,6 @@ using System;
 using LanvoNix.Modbus.A2750LM.Setup;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2750LM;
-using LanvoNix.View.Stuff;
-using LanvoNix.ICP_DAS;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2750LM.Setup

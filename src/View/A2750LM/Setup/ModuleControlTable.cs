@@ -1,4 +1,3 @@
-using AccuraSetup.Interface;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2750LM;
 using LanvoNix.Modbus.A2750LM.Setup.IO;
@@ -16,6 +15,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A3700N.Module;
 namespace LanvoNix.View.A2750LM.Setup
 {
 	[ToolboxItem(false)]

@@ -8,7 +8,6 @@ namespace LanvoNix.View.A2750LM.Setup
     using System.Threading.Tasks;
     using System.Windows.Forms;
 
-    using LanvoNix.Core.Model;
     using LanvoNix.Modbus;
     using LanvoNix.Modbus.A2750LM;
     using LanvoNix.Modbus.A2750LM.Setup.IO;

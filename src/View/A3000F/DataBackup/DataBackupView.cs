@@ -1,20 +1,10 @@
 using LanvoNix.Modbus.A3000F.DataBackup;
-using LanvoNix.Modbus.A3000FErrorCodes;
-using LanvoNix.Modbus.A3000FWMSAlarm;
-using LanvoNix.Modbus.A3000FWmsMeasurement;
-using LanvoNix.Modbus.Scan;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A3000F.DataBackup;
-using LanvoNix.View.A3000FErrorCode;
-using LanvoNix.View.A3000FUserInterface;
-using LanvoNix.View.A3000FWMSAlarm;
-using LanvoNix.View.A3000FMeasurement;
 using LanvoNix.View.Borderless;
-using LanvoNix.View.EtherRtu;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using SX.WPF.Controls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -22,20 +12,11 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3000F.EnergyLevel;
 using LanvoNix.Modbus.A3000F;
-using LanvoNix.View.A3000FEnergyLevel;
-using LanvoNix.View.A3000FNetwork;
-using LanvoNix.Modbus.A3000F.Network;
 using LanvoNix.Modbus.Common;
 using System.IO;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.A3000F.Measurement;
-using LanvoNix.Modbus.A3000F.NetworkAlarm;
-using LanvoNix.Modbus.A3000F.UserInterface;
-using LanvoNix.Modbus.A3000F.WmsAlarm;
-using LanvoNix.Modbus.A3000F.WmsMeasurement;
-using LanvoNix.View.A3000FNetworkAlarm;
+using LanvoNix.View.A3300EN.Main;
 
 namespace LanvoNix.View.A3000F.DataBackup
 {

@@ -1,10 +1,7 @@
-using LanvoNix.Extensions.Modbus.A3300E;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300E;
 using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
-using LanvoNix.View.Libs;
-using SX.Common.Specialized;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

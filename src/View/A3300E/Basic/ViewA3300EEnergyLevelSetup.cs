@@ -8,10 +8,8 @@ using System.Drawing;
 
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300E;
-using LanvoNix.Modbus.Stuff;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
-using LanvoNix.View.Binding;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;

@@ -9,13 +9,8 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Parsers;
 using System;
-using LanvoNix.Modbus.Base;
-using LanvoNix.Modbus.Module;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
-using SX.WPF;
-using SX.Base.Exchange;
-using SX.WPF.Controls;
 
 namespace LanvoNix.View.A3300E.Basic
 {

@@ -8,7 +8,6 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300E;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
-using LanvoNix.View.A3700F.Parsers;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;

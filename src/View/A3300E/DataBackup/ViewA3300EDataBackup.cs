@@ -11,7 +11,6 @@ using LanvoNix.View.A3300E.Basic;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Persistence;
 
 namespace LanvoNix.View.A3300E.DataBackup
 {

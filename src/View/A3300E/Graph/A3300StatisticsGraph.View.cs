@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using LanvoNix.View.Controlling;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.UI;
-using SX.UX;
 
 namespace LanvoNix.View.A3300E.Graph
 {

@@ -10,12 +10,11 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A3300EN;
 using LanvoNix.Modbus.A3300EN.DataBackup;
 using LanvoNix.Modbus.A3300EN.Main;
-using LanvoNix.Presentation.Extension;
-using LanvoNix.Resources;
 using LanvoNix.Util;
 using LanvoNix.View.A3300EN.Main;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
+using LanvoNix.View.A3000F.DataBackup;
 
 namespace LanvoNix.View.A3300EN.DataBackup
 {

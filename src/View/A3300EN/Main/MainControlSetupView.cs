@@ -17,8 +17,6 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Style;
-using SX;
 
 namespace LanvoNix.View.A3300EN.Main
 {

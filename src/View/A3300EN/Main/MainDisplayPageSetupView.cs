@@ -1,6 +1,5 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300EN;
-using LanvoNix.Modbus.Variables;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;

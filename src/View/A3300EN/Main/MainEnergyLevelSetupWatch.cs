@@ -1,11 +1,6 @@
 using System.Windows.Forms;
-using AccuraSetup.Model;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.A3300EN.DataBlockStuff.ExceptionHandling;
 using LanvoNix.Modbus.A3300EN.Main;
-using LanvoNix.Modbus.Concrete.DataBlockStuff.StuffIO;
-using LanvoNix.Modbus.Concrete.Stuffing;
-using AccuraSetup.Concrete;
 
 namespace LanvoNix.View.A3300EN.Main
 {

@@ -11,11 +11,8 @@ using LanvoNix.Modbus.A3300EN.Main;
 using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Progress;
-using LanvoNix.View.Progress.Strategy;
-using LanvoNix.View.Progress.With;
-using LanvoNix.View.RTU;
 using LanvoNix.Util;
+using LanvoNix.View.A3000F;
 
 namespace LanvoNix.View.A3300EN.Main
 {

@@ -11,7 +11,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using LanvoNix.View.Utilities;
 
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300EN;

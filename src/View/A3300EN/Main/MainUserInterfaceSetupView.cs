@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.View.A3000F;
+using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A3300EN.Main
 {

@@ -1,16 +1,7 @@
-using AccuraSetup.BaseForm;
-using AccuraSetup.Misc;
 using LanvoNix.Modbus.A3300EN;
-using LanvoNix.Modbus.Base;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using Fenlato.OS.CommandBase;
-using Fenlato.OS.Loggers;
-using Fenlato.OS.Parsers;
-using Fenlato.OS.Windows.Forms;
-using SX;
-using SX.WinForms;
 using System;
 using System.Windows.Forms;
 namespace LanvoNix.View.A3300EN.Measure

@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A3300E;
 using LanvoNix.Modbus.A3300EN.Measured;
-using LanvoNix.View.A3300EN.Parsing;
 using LanvoNix.View.Parsers;
 using System;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using LanvoNix.Presentation;
-using SX.Util.Binding;
 
 namespace LanvoNix.View.A3300EN.Measure
 {

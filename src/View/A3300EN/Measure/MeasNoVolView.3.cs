@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300E;
 using LanvoNix.Modbus.A3300EN.Measured;
-using LanvoNix.View.A3300E.Measure;
 
 namespace LanvoNix.View.A3300EN.Measure
 {

@@ -5,16 +5,12 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using AccuraSetup.Harmonics;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300EN.Measured;
-using LanvoNix.Modbus.A3500.Measured;
-using LanvoNix.Modbus.Interface;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.RenderObjects;
 using Timer = System.Timers.Timer;
 
 namespace LanvoNix.View.A3300EN.Measure

@@ -1,3 +1,5 @@
+using LanvoNix.Modbus.A2500.DataBackup;
+using LanvoNix.Modbus.A2700.Main;
 namespace LanvoNix.View.A3500E.DataBackup
 {
     using LanvoNix.Modbus;

@@ -11,7 +11,6 @@ using LanvoNix.Modbus.A3500E;
 using LanvoNix.Modbus.A3500E.Main;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.SharedV2;
-using LanvoNix.View.A3500E.Channel;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;

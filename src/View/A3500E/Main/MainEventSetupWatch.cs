@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.A3500E.Main;
 using LanvoNix.View.A3700N;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A3500E.Main
 {

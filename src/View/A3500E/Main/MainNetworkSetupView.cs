@@ -8,7 +8,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Xras;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,6 +15,8 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A3500E.Main
 {

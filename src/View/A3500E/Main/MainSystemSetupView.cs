@@ -20,6 +20,7 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using EnumsEx = LanvoNix.Modbus.A3700N.EnumsEx;
+using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A3500E.Main
 {

@@ -1,5 +1,6 @@
 using LanvoNix.Modbus.A3500E.Main;
 using LanvoNix.View.A3700N;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A3500E.Main
 {

@@ -20,6 +20,7 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3500E.Main
 {

@@ -2,6 +2,7 @@ using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A3500E.Main;
 using LanvoNix.View.A3700N;
 using System;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A3500E.Main
 {

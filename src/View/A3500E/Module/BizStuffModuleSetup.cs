@@ -6,6 +6,8 @@ using LanvoNix.Modbus.A3500E;
 using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.Common;
+using LanvoNix.Modbus.A3700.Module.Setup;
+using LanvoNix.Modbus.A3700N.Module;
 
 namespace LanvoNix.View.A3500E.Module
 {

@@ -16,6 +16,8 @@ using LanvoNix.Presentation;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.Modbus.A3500E.Module;
 using _3700N = LanvoNix.Modbus.A3700N;
+using LanvoNix.Modbus.A3700N.Module;
+using LanvoNix.View.A2700;
 
 #endregion Using Directives
 

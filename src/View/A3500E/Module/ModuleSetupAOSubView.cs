@@ -14,6 +14,9 @@ using LanvoNix.View.A3700N;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A3700.Module.Setup;
+using LanvoNix.Modbus.A3700N.Module;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3500E.Module
 {

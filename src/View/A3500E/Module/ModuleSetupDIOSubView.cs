@@ -9,7 +9,6 @@ using LanvoNix.View.A3500E.Popups;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Handler.Specialized;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -18,6 +17,7 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.View.Common;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3500E.Module
 {

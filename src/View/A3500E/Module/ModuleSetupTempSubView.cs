@@ -8,6 +8,7 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
+using LanvoNix.Modbus.A3700N.Module;
 
 namespace LanvoNix.View.A3500E.Module
 {

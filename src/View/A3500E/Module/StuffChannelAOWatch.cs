@@ -3,6 +3,8 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.View.Parsers;
 using System.Collections.Generic;
 using System.ComponentModel;
+using LanvoNix.Modbus.A3700.Module.Setup;
+using LanvoNix.Modbus.A3700N.Module;
 
 namespace LanvoNix.View.A3500E.Module
 {

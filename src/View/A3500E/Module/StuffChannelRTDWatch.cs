@@ -6,7 +6,6 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.View.Parsers;
-using SX;
 
 namespace LanvoNix.View.A3500E.Module
 {

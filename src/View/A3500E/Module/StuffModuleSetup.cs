@@ -1,9 +1,5 @@
 using System;
 using System.ComponentModel;
-using SX;
-using AST=LanvoNix.Type;
-using ACM = LanvoNix.Common.Module;
-using LanvoNix.Utilities;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A3700N;
 

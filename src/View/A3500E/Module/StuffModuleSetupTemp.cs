@@ -1,5 +1,6 @@
 using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.Modbus.A3700N;
+using LanvoNix.Modbus.A3700N.Module;
 
 namespace LanvoNix.View.A3500E.Module {
 	/// <summary>

@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using SX.Bases;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A3500E.Module;
+using LanvoNix.Modbus.A3700N.Module;
 
 namespace LanvoNix.View.A3500E.Module
 {

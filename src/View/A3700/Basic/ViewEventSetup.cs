@@ -4,7 +4,6 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
-using SX.Classes.Model;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

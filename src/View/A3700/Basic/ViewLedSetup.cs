@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using AccuraSetup.Base;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700;
 using LanvoNix.Util;

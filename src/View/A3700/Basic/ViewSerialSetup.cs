@@ -11,10 +11,6 @@ using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Renderer2013;
-using LanvoNix.RenleNia.Biz;
-using LanvoNix.RenleNia.Biz.WatchableBiz;
-using LanvoNix.Utils;
 using LanvoNix.Util;
 
 namespace LanvoNix.View.A3700.Basic

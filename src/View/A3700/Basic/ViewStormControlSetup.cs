@@ -8,7 +8,6 @@ using LanvoNix.Util;
 using LanvoNix.Modbus;
 using System.Collections.Concurrent;
 using LanvoNix.Modbus.A3700;
-using LanvoNix.Interface;
 using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;

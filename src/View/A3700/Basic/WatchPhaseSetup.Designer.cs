@@ -7,7 +7,6 @@ namespace LanvoNix.View.A3700.Basic
 
 	using LanvoNix.Modbus;
 	using LanvoNix.Modbus.A3700;
-	using LanvoNix.Modbus.A3700.Common;
 	using LanvoNix.Presentation;
 	using LanvoNix.View.Parsers;
 

@@ -1,6 +1,5 @@
 using System.Drawing;
 
-using SX.Xml;
 
 namespace LanvoNix.View.A3700.Basic
 {

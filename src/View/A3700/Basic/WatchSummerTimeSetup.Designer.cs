@@ -2,7 +2,6 @@ namespace LanvoNix.View.A3700.Basic
 {
 	using LanvoNix.Presentation;
 	using LanvoNix.Modbus.A3700;
-	using LanvoNix.Modbus.A3700.Common;
 	using LanvoNix.View.Parsers;
 
 	/// <summary>

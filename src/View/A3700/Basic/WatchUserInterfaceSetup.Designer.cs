@@ -7,7 +7,6 @@ namespace LanvoNix.View.A3700.Basic
 
 	using LanvoNix.Presentation;
 	using LanvoNix.Modbus.A3700;
-	using LanvoNix.Modbus.A3700.Common;
 
 	/// <summary>
 	/// UI 구성 화면.

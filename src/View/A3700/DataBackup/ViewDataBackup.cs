@@ -12,8 +12,6 @@ using LanvoNix.View.Borderless;
 using LanvoNix.Presentation;
 using LanvoNix.View.A3700;
 using LanvoNix.View.A3700.Basic;
-using LanvoNix.View.A3700.Calc;
-using LanvoNix.View.A3700.Event;
 using LanvoNix.View.A3700.Module.Setup;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus;

@@ -1,6 +1,3 @@
-using LanvoNix.Application;
-using LanvoNix.DataAccess;
-using LanvoNix.Library;
 using LanvoNix.Presentation;
 using System;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SX;
 using System.IO;
 using LanvoNix.View.A3700.Comtrade;
 

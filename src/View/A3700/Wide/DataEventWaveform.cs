@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SX;
 using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.Modbus.A3700.Event;
 namespace LanvoNix.View.A3700.Wide

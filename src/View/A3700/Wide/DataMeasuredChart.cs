@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SX;
 using LanvoNix.Modbus.A3700;
 using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.Modbus.A3700.Measured.Rms;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SX;
 using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A3700.Wide

@@ -1,11 +1,8 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700;
-using LanvoNix.Modbus.A3700.EventData;
-using LanvoNix.Modbus.A3700.Measured.Power;
 using LanvoNix.Modbus.A3700.Measured.Rms;
 using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.Modbus.Shared;
-using SX.WinControl;
 using System;
 using System.Drawing;
 using System.Linq;

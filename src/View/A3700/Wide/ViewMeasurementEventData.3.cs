@@ -1,16 +1,14 @@
-using AccuraSetup.Forms;
 using LanvoNix.Modbus.A3700.Event;
-using LanvoNix.Modbus.A3700.Header;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
 using LanvoNix.View.Common;
-using AccuraSM;
-using AccuraSX;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using LanvoNix.Modbus.A2300.Event;
+using LanvoNix.View.A2700.Common.Measure;
 
 namespace LanvoNix.View.A3700.Wide
 {

@@ -13,7 +13,8 @@ using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
 using LanvoNix.View.Common;
-using SX.WinControl;
+using LanvoNix.Modbus.A2300.Event;
+using LanvoNix.View.A2700.Common.Measure;
 
 namespace LanvoNix.View.A3700.Wide
 {

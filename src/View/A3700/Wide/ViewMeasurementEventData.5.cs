@@ -1,4 +1,3 @@
-using LanvoNix.Equipment.Protection;
 using LanvoNix.Excel.A3700;
 using LanvoNix.Modbus.A3700;
 using LanvoNix.Modbus.A3700.Event;
@@ -6,7 +5,6 @@ using LanvoNix.Modbus.A3700.Measured.Rms;
 using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
-using LanvoNix.View.A3700.Events;
 using LanvoNix.View.A3700.Comtrade;
 using LanvoNix.View.A3700.Comtrade.Configuration;
 using System;
@@ -19,10 +17,11 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using LanvoNix.View.A3700.Comtrade.Waveform;
 using Config = LanvoNix.View.A3700.Comtrade.Configuration;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
+using LanvoNix.Modbus.A2300.Event;
+using LanvoNix.View.A2700.Common.Measure;
 
 namespace LanvoNix.View.A3700.Wide
 {

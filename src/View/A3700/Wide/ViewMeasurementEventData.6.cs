@@ -3,24 +3,13 @@ using System.Management;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using LanvoNix.Comtrade.A3700;
-using LanvoNix.DataVisualization.Charting;
-using LanvoNix.Instrument.A3700;
 using LanvoNix.Modbus.A3700.Event;
-using LanvoNix.Modbus.A3700.Instrument;
-using LanvoNix.Modbus.A3700.MeasurementVoltageEnergy;
-using LanvoNix.Modbus.A3700.Report;
 using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
-using LanvoNix.Report.A3700;
-using LanvoNix.Tracking.A3700;
-using LanvoNix.View.A3700.Dialog;
-using LanvoNix.View.A3700.Event;
-using LanvoNix.View.A3700.Wide.Verifikasi;
 using LanvoNix.View.Borderless;
-using LanvoNix.View.Dialog.DialogSite.A3700;
-using LanvoNix.View.Dialog.OpenPath;
+using LanvoNix.Modbus.A2300.Event;
+using LanvoNix.View.A2700.Common.Measure;
 
 namespace LanvoNix.View.A3700.Wide
 {

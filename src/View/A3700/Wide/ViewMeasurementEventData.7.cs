@@ -4,9 +4,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Xml.Serialization;
 using LanvoNix.Modbus.A3700.Event;
 using LanvoNix.Modbus.Shared;
-using AccuraSetup.Store;
 using LanvoNix.View.Common;
-using SX.WinControl;
 
 namespace LanvoNix.View.A3700.Wide
 {

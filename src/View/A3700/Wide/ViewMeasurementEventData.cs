@@ -10,22 +10,19 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using AccuraSetup.Common.Comtrade;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.A3700.Device;
 using LanvoNix.Modbus.A3700.Event;
 using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Modbus.A3700.Measured.Rms;
 using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.Modbus.Shared;
-using LanvoNix.Modbus.ToolGeneral;
 using LanvoNix.Presentation;
 using LanvoNix.View.A3700.Filters;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
-using LanvoNix.View.Template;
 using Microsoft.Win32;
-using SX = LanvoNix.Presentation.SpreadEx;
+using LanvoNix.Modbus.A2300.Event;
+using LanvoNix.View.A2700.Common.Measure;
 namespace LanvoNix.View.A3700.Wide
 {
     [ToolboxItem(false)]

@@ -3,7 +3,6 @@ using LanvoNix.Modbus.A3700;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
-using SX;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -14,6 +14,8 @@ using LanvoNix.View.A3700N.Main;
 using LanvoNix.View.A3700N.Module;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.Modbus.A2700.Main;
 
 namespace LanvoNix.View.A3700N.DataBackup
 {

@@ -1,5 +1,5 @@
-using LanvoNix.ViewModules.ViewSmart;
 using LanvoNix.Modbus.A3700N.Main;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A3700N.Main
 {

@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A3700N.Main;
-using Lib;
-using LibSX;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A3700N.Main
 {

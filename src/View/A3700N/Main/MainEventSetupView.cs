@@ -15,12 +15,11 @@ using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.SharedV2;
-using LanvoNix.Presentation.A3700N;
 using static LanvoNix.Modbus._EnumModbus;
-using LanvoNix.Presentation.Helper;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Util;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Main
 {

@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.View.Parsers;
 using System;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A3700N.Main
 {

@@ -2,7 +2,6 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.Presentation;
-using LanvoNix.View.Dumper;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.Util;

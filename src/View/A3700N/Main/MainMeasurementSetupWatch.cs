@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel; using System.Xml;
 using LanvoNix.Modbus.A3700N.Main;
-using AccuraSetup.WinForms;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A3700N.Main
 {

@@ -15,6 +15,8 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A3700N.Main
 {

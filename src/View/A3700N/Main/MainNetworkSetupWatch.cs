@@ -1,6 +1,6 @@
 using LanvoNix.Modbus.A3700N.Main;
 using System.Windows.Forms;
-using LibCommon;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A3700N.Main
 {

@@ -1,7 +1,6 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Main;
-using LanvoNix.Modbus.NonVolatile;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A3700N.Main;

@@ -12,13 +12,14 @@ using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
-using LanvoNix.Presentation.A3700N;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.A3700N.Popups;
+using LanvoNix.Modbus.A3700;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Main
 {

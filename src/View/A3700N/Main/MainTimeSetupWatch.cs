@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Threading;
 using LanvoNix.Modbus.A3700N.Main;
-using LanvoNix.View.Ext;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A3700N.Main
 {

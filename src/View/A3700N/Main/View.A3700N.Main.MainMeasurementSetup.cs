@@ -15,6 +15,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Main
 {

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {

@@ -5,6 +5,7 @@ using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Properties;
 using LanvoNix.Modbus.A3700N;
 using System.Windows.Forms;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {

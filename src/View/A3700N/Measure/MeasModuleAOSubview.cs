@@ -1,13 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SX.Base.Extensions;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using AccuraSetup.Language;
 using LanvoNix.Modbus;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {

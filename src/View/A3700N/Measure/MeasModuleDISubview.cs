@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
+using LanvoNix.View.A2500.Measure;
 
 /// <summary>
 /// Model A3700 DI Module View

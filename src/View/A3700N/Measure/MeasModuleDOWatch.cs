@@ -1,7 +1,6 @@
-using AccuraSetup.Defines;
 using LanvoNix.Modbus.A3700N.Measure;
-using AccuraSetup.Utils;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {

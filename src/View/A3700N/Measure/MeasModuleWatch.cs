@@ -1,9 +1,9 @@
 using System;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N.Measure;
-using LanvoNix.View.ProcConnect;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.A3700N.Measure;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure {
     /// <summary>

@@ -17,6 +17,7 @@ using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using A3700N_PhaseType = LanvoNix.Modbus.A3700N.PhaseType;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {

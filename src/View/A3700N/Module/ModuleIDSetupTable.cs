@@ -1,3 +1,4 @@
+using LanvoNix.View.A2700;
 namespace LanvoNix.View.A3700N.Module
 {
     using System;
@@ -19,7 +20,6 @@ namespace LanvoNix.View.A3700N.Module
     using LanvoNix.Modbus.A3700N.Module;
     using LanvoNix.Util;
     using LanvoNix.View.Parsers;
-    using LanvoNix.View.Parsers.Misc;
 
     /// <summary>
     /// Grid of the extension modules of every registered meter, one row per module. Module IDs are

@@ -13,6 +13,7 @@ using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using Modbus = LanvoNix.Modbus;
+using LanvoNix.View.A2700;
 namespace LanvoNix.View.A3700N.Module
 {
     /// <summary> 모듈 정보 조회 화면 </summary>

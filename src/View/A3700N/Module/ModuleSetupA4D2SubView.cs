@@ -5,19 +5,18 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.A3700N;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View;
-using LanvoNix.View.A3700N.Definition;
-using LanvoNix.View.A3700N.Module.Common;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A3700.Module.Setup;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Module
 {

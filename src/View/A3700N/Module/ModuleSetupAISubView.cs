@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-using SX.WinForms;
 
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Module;
@@ -13,6 +12,7 @@ using LanvoNix.Presentation;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Module
 {

@@ -1,3 +1,4 @@
+using LanvoNix.View.A2700;
 namespace LanvoNix.View.A3700N.Module
 {
     using System;

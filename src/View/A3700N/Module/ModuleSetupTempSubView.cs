@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using CheckBox = LanvoNix.Presentation.UserCheckBox;
 using Label = LanvoNix.Presentation.UserLabel;
 using TextBox = LanvoNix.Presentation.UserTextBox;
 

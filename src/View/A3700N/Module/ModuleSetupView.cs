@@ -12,11 +12,9 @@ using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
-using LanvoNix.View.A3700N.DigitalIO;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.AIO;
 
 namespace LanvoNix.View.A3700N.Module
 {

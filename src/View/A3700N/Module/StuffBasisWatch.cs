@@ -5,6 +5,7 @@ using LanvoNix.View.A3700N;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Modbus.A3700N;
+using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.View.A3700N.Module
 {

@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A3700N.Module;
-using XControl;
 
 namespace LanvoNix.View.A3700N.Module
 {

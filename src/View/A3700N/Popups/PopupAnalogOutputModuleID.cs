@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.View.A3700N.Popups
 {

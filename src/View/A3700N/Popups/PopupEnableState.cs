@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using MyLib;
 
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;

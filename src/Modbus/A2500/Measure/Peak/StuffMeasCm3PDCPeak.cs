@@ -1,6 +1,5 @@
 namespace LanvoNix.Modbus.A2500.Measure.Peak
 {
-    using DllAccuraSM.SystemDrawing;
     using System;
     using System.Collections.Generic;
 

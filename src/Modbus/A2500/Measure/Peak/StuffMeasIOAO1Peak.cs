@@ -1,4 +1,3 @@
-using LanvoNix.Main.Com;
 using System.Collections.Generic;
 
 namespace LanvoNix.Modbus.A2500.Measure.Peak

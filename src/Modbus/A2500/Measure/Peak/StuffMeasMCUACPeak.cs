@@ -1,7 +1,6 @@
 namespace LanvoNix.Modbus.A2500.Measure.Peak
 {
     using LanvoNix.Modbus.A2500.Main;
-    using DllAccuraSM.SystemDrawing;
     using System;
     using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using SX.Model;
 
 namespace LanvoNix.Modbus.A2500.Module._Develop
 {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using LanvoNix.Modbus.Common;
 
 namespace LanvoNix.Modbus.A2500.Module._Prev
 {

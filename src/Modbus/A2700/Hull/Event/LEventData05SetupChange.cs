@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.A2700.Hull.Event;
 using System;
 using System.Collections.Generic;
+using LanvoNix.Modbus.A2750LM.Event;
 
 namespace LanvoNix.Modbus.A2700.Hull.Event
 {

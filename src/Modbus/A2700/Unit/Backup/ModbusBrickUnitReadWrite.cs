@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using LanvoNix.Model;
 
 namespace LanvoNix.Modbus.A2700.Unit.Backup
 {

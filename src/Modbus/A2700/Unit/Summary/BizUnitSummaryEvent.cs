@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using LanvoNix.Modbus.Common;
-using AccuraSetup.SX.Core;
 
 namespace LanvoNix.Modbus.A2700.Unit.Summary
 {

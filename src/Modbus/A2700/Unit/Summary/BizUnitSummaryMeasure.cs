@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LanvoNix.Modbus.A2700.Subunit.Motor;
 using LanvoNix.Modbus.Common;
 
 namespace LanvoNix.Modbus.A2700.Unit.Summary

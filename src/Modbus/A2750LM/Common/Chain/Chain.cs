@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A2750LM;
-using LanvoNix.Modbus.A2750LM.Info;
 using System.Drawing;
 
 namespace LanvoNix.Modbus.A2750LM.Common.Chain

@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.A3700.Module.Setup.Setting;
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;

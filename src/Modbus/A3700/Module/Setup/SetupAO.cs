@@ -1,7 +1,7 @@
 using LanvoNix.Modbus.A3700.Measured;
-using LanvoNix.Modbus.A3700.Module.Setup.Setting;
 using System.Collections.Generic;
 using System.ComponentModel;
+using LanvoNix.Modbus.A2700;
 
 namespace LanvoNix.Modbus.A3700.Module.Setup
 {

@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.A3700N.Measure.Common;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 

@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
-using AccuraSetup.Controller;
-using AccuraSetup.Controller.A2300.Common;
-using AccuraSetup.Controller.Helper;
-using AccuraSetup.Controller.Helper.XMLView;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300.Waveform;
-using LanvoNix.Modbus.ModbusDevice;
 
 namespace LanvoNix.View.A2300.Measured.Graph
 {

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using LanvoNix.Infra;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Measured;
@@ -19,6 +18,8 @@ using LanvoNix.View.Handler;
 using Legend = System.Windows.Forms.DataVisualization.Charting.Legend;
 using LegendCell = System.Windows.Forms.DataVisualization.Charting.LegendCell;
 using Title = System.Windows.Forms.DataVisualization.Charting.Title;
+using LanvoNix.Modbus.A3700;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Graph {
     [ToolboxItem(false)]

@@ -12,10 +12,10 @@ using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Modbus.A2300.Measured.Rms;
 using LanvoNix.Properties;
-using LanvoNix.View.A2300.Measured.Waveform;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.Util;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Graph
 {

@@ -6,7 +6,6 @@ using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using CALSANOR.CSharp.Database;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,6 +14,8 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms.DataVisualization.Charting;
+using LanvoNix.Modbus.A3700;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Graph
 {

@@ -9,10 +9,10 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Calib;
-using LanvoNix.Modbus.A2300.Calib.NewModel;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
+using LanvoNix.Modbus.A3700.Calib;
 
 namespace LanvoNix.View.A2300.Measured.Other
 {

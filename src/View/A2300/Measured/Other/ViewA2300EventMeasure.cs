@@ -17,6 +17,8 @@ using LanvoNix.Presentation;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
+using LanvoNix.View.A2300.Measured.Rms.Base;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Other;
 

@@ -1,7 +1,5 @@
 using LanvoNix.Util;
-using LanvoNix.View.A2300.Measured.Single;
 using LanvoNix.View.Borderless;
-using LanvoNix.View.MeasuredCommon;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -19,7 +17,6 @@ using LanvoNix.Modbus.Shared;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Event;
 using LanvoNix.View.Handler;
-using LanvoNix.Util.Log;
 using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A2300.Measured.Other

@@ -7,13 +7,11 @@ using System.ComponentModel;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Measured;
 
-using SX.WinControl;
 
 using LanvoNix.Properties;
 
 using LanvoNix.Main.Meas;
 
-using LanvoNix.View.Main;
 using LanvoNix.View.Parsers;
 
 

@@ -17,6 +17,7 @@ using LanvoNix.Properties;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2300.Measured.Peak
 {

@@ -3,7 +3,6 @@ using System;
 using LanvoNix.Modbus.A2300.Measured.Peak;
 using LanvoNix.Modbus.A2300.Measured;
 
-using SX.WinControl;
 using System.Windows.Forms;
 
 namespace LanvoNix.View.A2300.Measured.Peak {

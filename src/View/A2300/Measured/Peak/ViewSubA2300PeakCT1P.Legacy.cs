@@ -2,13 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using SX.WinForms;
-using SX.WinForms.ComboBoxes;
-using SX.WinForms.Controls;
 using LanvoNix.Presentation;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Modbus.A2300.Measured.Peak;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Peak
 {

@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2300.Measured.Refined;
 using LanvoNix.Presentation;
+using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Peak
 {

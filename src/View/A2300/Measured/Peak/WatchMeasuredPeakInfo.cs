@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A2300.Measured.Peak;
-using LanvoNix.Utility;
 
 namespace LanvoNix.View.A2300.Measured.Peak
 {

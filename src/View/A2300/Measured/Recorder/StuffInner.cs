@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using SX.WinControl;
 
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Main.Meas;
-using LanvoNix.View.Main;
 using LanvoNix.Properties;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A2300.Measured;

@@ -15,9 +15,6 @@ using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using SX.WinAPI.Controls;
-using SX.WinAPI.Forms;
-using SX.WinAPI.Types;
 
 namespace LanvoNix.View.A2300.Wide.GWSetup
 {

@@ -1,4 +1,3 @@
-using DaldadexSx.DataView;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

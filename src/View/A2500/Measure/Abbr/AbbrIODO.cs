@@ -1,12 +1,5 @@
 using LanvoNix.Modbus.A2500.Measure.Abbr;
-using LanvoNix.View.A2500.Measure.Results;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Properties;
-using LanvoNix.View.Resource;
-using NORNEDOR.Data.Portal.Command;
-using NORNEDOR.Data.Portal.Communicate;
-using NORNEDOR.Data.Portal.Define;
-using NORNEDOR.Local;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

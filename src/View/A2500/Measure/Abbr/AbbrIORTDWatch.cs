@@ -2,7 +2,6 @@
 
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Abbr;
-using Dongle;
 
 #endregion
 

@@ -9,7 +9,6 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure.Abbr;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.Presentation;
-using LanvoNix.View.Constants;
 
 namespace LanvoNix.View.A2500.Measure.Abbr
 {

@@ -14,6 +14,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Timers;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Measure.Abbr
 {

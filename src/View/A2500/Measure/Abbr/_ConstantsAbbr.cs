@@ -1,10 +1,10 @@
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure.Abbr;
-using LanvoNix.Modbus.Measure.Standard;
 using System;
 using System.Drawing;
 using LanvoNix.Presentation;
 using System.Drawing.Drawing2D;
+using LanvoNix.View.A2500.ModuleChain;
 
 namespace LanvoNix.View.A2500.Measure.Abbr
 {

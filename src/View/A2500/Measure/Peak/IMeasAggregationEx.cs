@@ -7,7 +7,6 @@ using ST = System.Threading;
 using SW = System.Windows;
 
 using LanvoNix.Presentation;
-using AC = AccuraSetup.Communication;
 
 namespace LanvoNix.View.A2500.Measure.Peak
 {

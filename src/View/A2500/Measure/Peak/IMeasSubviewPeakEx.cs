@@ -1,7 +1,5 @@
 namespace LanvoNix.View.A2500.Measure.Peak
 {
-    using AccuraSetup.Common.ExtensionMethod;
-    using AccuraSetup.Model;
     using LanvoNix.Modbus.A2500;
     using LanvoNix.Modbus.A2500.Measure;
     using LanvoNix.Modbus.A2500.Measure.Peak;

@@ -1,6 +1,5 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500.Measure.Peak;
-using AccuraSetup.Resources;
 using LanvoNix.Util;
 using LanvoNix.View.Parsers;
 

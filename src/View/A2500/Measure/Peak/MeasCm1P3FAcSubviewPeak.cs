@@ -5,7 +5,6 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Presentation;
-using LanvoNix.View.A2500.Measure._Subview;
 
 namespace LanvoNix.View.A2500.Measure.Peak
 {

@@ -2,8 +2,6 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Presentation;
-using AccuraSetup.Received;
-using LanvoNix.View.Comm;
 using LanvoNix.View.Parsers;
 using System;
 using System.ComponentModel;

@@ -1,11 +1,6 @@
 using System.Windows.Forms;
-using LanvoNix.Core;
-using LanvoNix.Core.Communication;
-using LanvoNix.Core.Resources;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.View.Parsers;
-using static LanvoNix.View.Meas.StaticMeasResource;
-using static LanvoNix.Core.IndexCalc;
 
 namespace LanvoNix.View.A2500.Measure.Peak
 {

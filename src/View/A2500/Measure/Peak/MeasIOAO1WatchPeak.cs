@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A2500.Measure.Peak;
-using SX361.X.Modwatch;
 
 namespace LanvoNix.View.A2500.Measure.Peak
 {

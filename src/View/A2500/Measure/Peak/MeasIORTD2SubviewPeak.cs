@@ -4,12 +4,11 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using LanvoNix.Common;
-using LanvoNix.Common.Event;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A2500;
 
 namespace LanvoNix.View.A2500.Measure.Peak
 {

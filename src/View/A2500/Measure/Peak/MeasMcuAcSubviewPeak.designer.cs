@@ -1,8 +1,6 @@
-using LanvoNix.Factories;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Peak;
-using LanvoNix.Modbus.A2500.Measure.Peak.MCU.AC;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 using System;

@@ -1,4 +1,3 @@
-using Translations;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2500.Measure.Peak

@@ -1,10 +1,6 @@
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure.Peak;
-using LanvoNix.Modbus.Core;
 using LanvoNix.View.Parsers;
-using SX.DeviceAdapters;
-using SX.QxLib.BitsParsers;
-using SX.QxStringConverter.TimestampConverters;
 using System.Dynamic;
 
 namespace LanvoNix.View.A2500.Measure.Peak

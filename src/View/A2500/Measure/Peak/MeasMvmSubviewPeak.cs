@@ -1,19 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using LanvoNix.View.A2500.Model;
-using LanvoNix.View.A2500.Maintenance;
-using LanvoNix.View.Model;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
-using AccuraSetup.OOP.Translation;
-using AccuraSetup.OOP.Translation.A2500.Subviews.Measure;
 using LanvoNix.Presentation;
-using SX.Extensions;
-using SX.WinAPI.Threading;
-using LanvoNix.View.A2500.Configure;
-using SX.WinForms.Extensions;
 
 namespace LanvoNix.View.A2500.Measure.Peak
 {

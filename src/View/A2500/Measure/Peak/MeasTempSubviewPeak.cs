@@ -9,7 +9,6 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.View.Parsers;
-using AccuraSetup.SXBiz;
 
 namespace LanvoNix.View.A2500.Measure.Peak {
     [ToolboxItem(false)]

@@ -1,7 +1,5 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
-using LanvoNix.Modbus.A2500.Events;
-using LanvoNix.Modbus.A2500.Features;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Modbus.SharedV2;
@@ -9,8 +7,6 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using SX.Extensions;
-using SX.Services;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -19,6 +15,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.View.A2500.Measure.Peak
 {

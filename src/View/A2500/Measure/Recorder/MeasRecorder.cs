@@ -12,7 +12,6 @@ using System.Timers;
 using System.Windows.Forms;
 using LanvoNix.Main;
 using LanvoNix.Main.Meas;
-using LanvoNix.Main.View;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
@@ -22,7 +21,7 @@ using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.Recorder;
-using LanvoNix.View.Util;
+using LanvoNix.View.A3700.Measured.Recorder;
 
 namespace LanvoNix.View.A2500.Measure.Recorder
 {

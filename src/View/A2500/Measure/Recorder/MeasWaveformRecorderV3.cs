@@ -16,7 +16,8 @@ using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using SX;
+using LanvoNix.Modbus.A3500E;
+using LanvoNix.View.A3700.Measured.Recorder;
 
 namespace LanvoNix.View.A2500.Measure.Recorder
 {

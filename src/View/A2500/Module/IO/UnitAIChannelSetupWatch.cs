@@ -1,10 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
-using Accura.Forms;
 using LanvoNix.Modbus.A2500.Module.IO;
 using LanvoNix.View.Parsers;
-using SX.WinForms;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Module.IO
 {

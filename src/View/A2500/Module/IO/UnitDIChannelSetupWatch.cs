@@ -3,6 +3,7 @@ using LanvoNix.Modbus.A2500.Module.IO;
 using LanvoNix.View.Parsers;
 using System;
 using System.ComponentModel;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Module.IO
 {

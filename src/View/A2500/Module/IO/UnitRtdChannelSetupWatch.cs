@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.A2500.Module.IO;
 using LanvoNix.View.Parsers;
 using System;
+using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Module.IO
 {

@@ -1,14 +1,13 @@
-using AccuraSetup.Helper;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
-using SX;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
+using LanvoNix.View.A2500.ModuleChain;
 
 namespace LanvoNix.View.A2700.Common.Chain
 {

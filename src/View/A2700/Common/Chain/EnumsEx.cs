@@ -1,4 +1,3 @@
-using LanvoNix.Common.Helpers;
 
 namespace LanvoNix.View.A2700.Common.Chain
 {

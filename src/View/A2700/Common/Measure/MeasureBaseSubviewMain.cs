@@ -1,11 +1,7 @@
-using LanvoNix.Common.Translation;
 using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Presentation;
-using LanvoNix.Presentation.Drawing;
-using LanvoNix.SK.Presentation;
 using LanvoNix.View;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Sections;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

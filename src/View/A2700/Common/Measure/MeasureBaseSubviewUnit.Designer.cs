@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using AccuraSetup.Foundation;
 using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A2700.Common.Measure

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using AccuraSetup.Foundation;
 using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Modbus.A2700.Unit;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.A2700.Common;
 using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;

@@ -1,6 +1,5 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700.Main;
-using LanvoNix.Modbus.Operation.Controller;
 
 namespace LanvoNix.View.A2700.Common.Measure
 {

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Presentation;
-using SX;
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2700.Common.Measure

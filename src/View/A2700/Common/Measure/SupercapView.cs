@@ -14,7 +14,6 @@ namespace LanvoNix.View.A2700.Common.Measure
     using Modbus.Shared;
     using Presentation;
     using Presentation.A2700;
-    using SupercapSubview;
     using Handler;
 
     /// <summary>

@@ -11,7 +11,6 @@ using LanvoNix.Modbus.A2700.Hull.Info;
 using LanvoNix.Properties;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Watchers;
 
 namespace LanvoNix.View.A2700.Hull.Info
 {

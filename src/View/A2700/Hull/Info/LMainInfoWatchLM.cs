@@ -1,9 +1,5 @@
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Hull.Info;
-using LanvoNix.Modbus.LM12N0;
-using LanvoNix.View.A2700.Hull.Info.EFI12N110;
-using SX.View.WPF.Data.XDesign.Shapes.Indicators.Label;
-using SX.WPF.Data.XDesign.Shapes.Indicators;
 using System.ComponentModel;
 using System.Windows;
 

@@ -6,7 +6,6 @@ using LanvoNix.View;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using SX.WinForms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

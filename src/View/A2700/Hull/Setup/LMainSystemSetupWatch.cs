@@ -1,8 +1,5 @@
-using LanvoNix.A2700.Module;
-using LanvoNix.A2700.Module.Hull.Setup;
 
 using LanvoNix.View;
-using LanvoNix.Modbus.A2700.System;
 using LanvoNix.Modbus.A2700.Hull.Setup;
 
 

@@ -7,8 +7,6 @@ using LanvoNix.Modbus.A2700.Hull;
 using LanvoNix.Modbus.A2700.Hull.Summary;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
-using SX.Extensions;
-using SX.WinControl;
 
 namespace LanvoNix.View.A2700.Hull.Summary
 {

@@ -10,7 +10,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using System.Threading.Tasks;
-using LanvoNix.Modbus.A2700.Info;
 using System.Drawing.Imaging;
 using System.ComponentModel;
 using LanvoNix.View.Parsers;

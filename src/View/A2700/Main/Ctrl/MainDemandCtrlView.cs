@@ -11,7 +11,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Dialog;
 
 namespace LanvoNix.View.A2700.Main.Ctrl
 {

@@ -11,7 +11,6 @@ using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Presentation.A2700;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Tooltips;
 using LanvoNix.Util;
 
 namespace LanvoNix.View.A2700.Main.Setup

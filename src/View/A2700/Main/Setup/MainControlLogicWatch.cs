@@ -1,4 +1,3 @@
-using AccuraSetup.Assets;
 using LanvoNix.Modbus.A2700.Main;
 using System;
 using System.Collections.Generic;

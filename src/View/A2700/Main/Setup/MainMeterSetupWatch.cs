@@ -1,7 +1,3 @@
-using AccuraCommon.Sets;
-using AccuraCommon;
-using AccuraCommon.Sets.Event;
-using AccuraSetup.Constants;
 using LanvoNix.Modbus.A2700.Main;
 
 namespace LanvoNix.View.A2700.Main.Setup

@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A2700.Main;
-using AccuraSetup.Watcher;
 
 namespace LanvoNix.View.A2700.Main.Setup
 {

@@ -7,7 +7,6 @@ namespace LanvoNix.View.A2700.Main.Setup
     using LanvoNix.Presentation.A2700;
     using LanvoNix.Util;
     using LanvoNix.View.Borderless;
-    using LanvoNix.View.General;
     using LanvoNix.View.Handler;
     using LanvoNix.View.Parsers;
     using System;

@@ -1,6 +1,4 @@
 using LanvoNix.Modbus.A2700.Main;
-using LanvoNix.Modbus.Abstraction;
-using LanvoNix.View.Abstraction;
 
 namespace LanvoNix.View.A2700.Main.Setup {
     /// <summary>

@@ -1,10 +1,4 @@
 using LanvoNix.Modbus.A2700.Main;
-using LanvoNix.Modbus.A2800.OV;
-using QuasaviaCommon.A2800.Protocol.Parameter.OV;
-using SP1.protocol;
-using SP1.protocol.target;
-using SP2.protocol;
-using SP2.protocol.target;
 
 namespace LanvoNix.View.A2700.Main.Setup
 {

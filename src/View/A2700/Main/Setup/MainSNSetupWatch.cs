@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2700.Main;
-using SX.WinControls;
 
 namespace LanvoNix.View.A2700.Main.Setup
 {

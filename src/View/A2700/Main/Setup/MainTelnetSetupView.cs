@@ -13,6 +13,7 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.Util;
+using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2700.Main.Setup
 {

@@ -1,6 +1,5 @@
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
-using LanvoNix.View.A2300.Measurement;
 using LanvoNix.View.Borderless;
 using System;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 namespace LanvoNix.View.A2700.Unit.Ctrl
 {
-    using AccuraSetup.Model;
     using LanvoNix.Presentation;
     using LanvoNix.View.Parsers;
 

@@ -1,4 +1,3 @@
-using AccuraSetup.Bridge;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;

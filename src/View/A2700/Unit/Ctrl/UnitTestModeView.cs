@@ -10,7 +10,6 @@ using LanvoNix.Presentation;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.Util;
-using LanvoNix.View.Interface;
 
 namespace LanvoNix.View.A2700.Unit.Ctrl
 {

@@ -1,15 +1,9 @@
+using LanvoNix.View.A2700.Main;
 namespace LanvoNix.View.A2700.Unit.Info
 {
-    using DaldadexHelper.Properties;
-    using LanvoNix.BizLogic.Modbus;
-    using LanvoNix.Modbus.A2700.Control;
     using LanvoNix.Modbus.A2700.Unit;
-    using LanvoNix.Modbus.Control;
-    using LanvoNix.Modbus.Convert;
     using LanvoNix.Presentation;
     using LanvoNix.Properties;
-    using LanvoNix.Values;
-    using LanvoNix.View.Log;
     using LanvoNix.View.Parsers;
     using System;
     using System.Collections.Generic;

@@ -4,15 +4,12 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
-using LanvoNix.Modbus.A2700.Saber;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using AccuraSetup.SaberSetup.Local;
 using LanvoNix.View;
-using LanvoNix.View._Utils;
 using LanvoNix.View.Parsers;
-using SX.WinForms.Extensions;
 using A2700_Unit = LanvoNix.Modbus.A2700.Unit;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Info
 {

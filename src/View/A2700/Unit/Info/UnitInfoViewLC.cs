@@ -11,9 +11,7 @@ using LanvoNix.Modbus.A2700.Unit;
 
 using LanvoNix.Presentation;
 using LanvoNix.Presentation.A2700;
-using AccuraSetup.ResourceMap;
 using LanvoNix.View.Handler;
-using LanvoNix.View.Layout;
 
 namespace LanvoNix.View.A2700.Unit.Info {
     [ToolboxItem(false)]

@@ -13,7 +13,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using DaldadexType = LanvoNix.Modbus.DaldadexType;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

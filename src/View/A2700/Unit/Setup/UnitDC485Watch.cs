@@ -1,6 +1,4 @@
 using System.Linq.Expressions;
-using LanvoNix.Common.Configuration;
-using LanvoNix.Common.Utility;
 using LanvoNix.Modbus.A2700.Unit;
 
 namespace LanvoNix.View.A2700.Unit.Setup

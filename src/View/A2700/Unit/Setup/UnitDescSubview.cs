@@ -4,12 +4,10 @@ using System.ComponentModel;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using LanvoNix.Common.Configuration;
-using LanvoNix.Common.Configuration.Bindable;
-using LanvoNix.Common.Utility;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.View.Parsers;
 using LanvoNix.Presentation;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

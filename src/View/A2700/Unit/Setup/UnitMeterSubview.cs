@@ -12,6 +12,7 @@ using LanvoNix.Util;
 
 using LanvoNix.View.Parsers;
 using System.ComponentModel;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -1,4 +1,3 @@
-using LanvoNix.Controller.A2700Modbus;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
@@ -6,6 +5,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -1,9 +1,6 @@
 using System.Text.RegularExpressions;
-using AccuraSetup.Common;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using AccuraSetup.Resource;
-using AccuraSetup.Resource.String;
 
 namespace LanvoNix.View.A2700.Unit.Setup {
     [System.ComponentModel.ToolboxItem(false)]

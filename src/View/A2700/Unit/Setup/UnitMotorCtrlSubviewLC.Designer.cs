@@ -1,4 +1,6 @@
 using System.Windows.Forms;
+using LanvoNix.View.A2500;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -1,8 +1,7 @@
 using System.Linq;
-using BSLib;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup {
-  using O = LanvoNix.Presentation.Res.Loc;
   using E = LanvoNix.Modbus.A2700.Unit.MotorControlMode;
   using LanvoNix.View.Parsers;
 

@@ -5,7 +5,7 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using SX;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -3,9 +3,9 @@ using LanvoNix.View;
 using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700.Unit;
-using LanvoNix.Utils;
 using LanvoNix.View.Parsers;
-using SX.WinControls;
+using LanvoNix.View.A2500;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

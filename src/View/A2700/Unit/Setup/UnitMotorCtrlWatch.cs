@@ -1,19 +1,8 @@
 using System.Windows.Forms;
 
-using AccuraSetup.AccuraSetupCore;
-using AccuraSetup.AccuraSetupCore.WinFormsUtilities;
-using AccuraSetup.AccuraSetupCore.WinFormsUtilities.ModbusWatch;
-using AccuraSetup.Lib.ModbusUtilities;
-using AccuraSetup.Licensing;
-using LanvoNix.Modbus.A2700.System;
 using LanvoNix.Modbus.A2700.Unit;
-using AccuraSetup.Data;
 
-using DeltaV.Lib.Win.DeviceCommUtilities;
-using DeltaV.ModbusMaster.IO;
-using DeltaV.ModbusMaster.Registers;
 
-using WeifenLuo.WinFormsUI.Docking;
 
 
 namespace LanvoNix.View.A2700.Unit.Setup

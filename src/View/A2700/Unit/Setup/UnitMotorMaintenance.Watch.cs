@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using LanvoNix.Modbus;
-using SX;
 using LanvoNix.Modbus.A2700.Unit;
 
 namespace LanvoNix.View.A2700.Unit.Setup {

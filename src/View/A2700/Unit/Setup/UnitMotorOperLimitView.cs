@@ -7,7 +7,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using AccuraSetup.XModbus;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

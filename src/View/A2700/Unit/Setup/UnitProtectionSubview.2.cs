@@ -1,12 +1,11 @@
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using AccuraSetup.Data;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 using LanvoNix.View.A2700;
 using LanvoNix.View.Parsers;
-using SX;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup {
   public partial class UnitProtectionSubview: UserControl, IViewGroup<StuffUnitProtectionSetup, UnitProtectionWatch> {

@@ -2,14 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using AccuraSetup.Collections.A2700.Unit;
-using AccuraSetup.Event.A2700.Unit;
-using AccuraSetup.LanguageResource;
 using LanvoNix.Modbus.A2700.Unit;
-using LanvoNix.Modbus.A2700.Unit.Internal;
 using LanvoNix.Presentation;
-using AccuraSetup.PropertyGrid.A2700.Unit.Units.Setup;
-using SX.WinControls;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using LanvoNix.Presentation.A2700.Unit;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

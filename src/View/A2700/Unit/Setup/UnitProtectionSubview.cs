@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using AccuraSetup.Accura.Modbus;
-using LanvoNix.Modbus.A2700.Subunit;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Validators;
-using CustomValidation = LanvoNix.View.Validators.CustomValidation;
 using LanvoNix.Modbus.A2700.Unit;
 
 

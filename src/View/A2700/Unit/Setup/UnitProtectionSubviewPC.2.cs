@@ -7,6 +7,7 @@ using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 using System.Linq;
 using System.Drawing;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

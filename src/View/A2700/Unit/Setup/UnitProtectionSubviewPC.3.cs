@@ -1,9 +1,6 @@
-using AccuraSetup.Design;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using RTL;
-using RTU;
 using SystemPack;
 using System;
 using System.ComponentModel;

@@ -1,15 +1,13 @@
-using AccuraSetup.Device.A2750;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Accura.Shared;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {
-    using VT_ALM2 = A2750.VIEWTYPE_ALM2;
 
     [ToolboxItem(false)]
     public partial class UnitProtectionSubviewPC : UserControl, IViewGroup<StuffUnitProtectionSetup, UnitProtectionWatch> {

@@ -4,6 +4,8 @@ using A2750_PCACB = LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2500;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.View.Parsers;
-using _Constants = LanvoNix.View.A2700.Unit.Setup._Constants;
-using MessageBox = AccuraSetup.Common.MessageBox;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using LanvoNix.View.Core;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -1,4 +1,3 @@
-using SX;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

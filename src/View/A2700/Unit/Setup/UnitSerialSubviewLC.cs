@@ -1,4 +1,3 @@
-using LanvoNix.Model;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 using System;
@@ -11,8 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.View.Parsers;
 using System.Linq.Expressions;
-using LanvoNix.View.A2700.Unit.Managers;
-using SX;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

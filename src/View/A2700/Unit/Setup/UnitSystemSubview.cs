@@ -4,14 +4,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 
-using AccuraSetup.Enums.A2700.Unit;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.View.Parsers;
-using AccuraSetup.ErrorCheck;
 using LanvoNix.Presentation;
+using LanvoNix.View.A2700.Main;
 
-using _Constants = LanvoNix.View.A2700.Unit.Setup._Constants;
-using AccuraSetup.Common;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

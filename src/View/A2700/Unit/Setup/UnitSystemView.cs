@@ -9,10 +9,8 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using LanvoNix.Resources;
 using LanvoNix.Util;
 
-using LanvoNix.View.A2700.Units;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

@@ -1,17 +1,13 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 
-using Extensions.Forms;
-using AccuraComponents;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using LanvoNix.View.A2700.Identification;
-using LanvoNix.View.A2700.Instrument.Setup;
-using LanvoNix.View.Resource;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.A2700;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

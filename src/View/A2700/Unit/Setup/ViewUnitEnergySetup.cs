@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Unit;
-using LanvoNix.View.A2700.Heater;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2750LM.Common.Chain;
 using LanvoNix.Presentation;
 using LanvoNix.Modbus.A2750LM;
+using LanvoNix.Modbus.A2700.Hull.Unit.Chain;
 
 namespace LanvoNix.View.A2750LM.Common.Chain
 {

@@ -1,6 +1,6 @@
+using LanvoNix.Modbus.A2700.Hull.Unit.Chain;
 namespace LanvoNix.View.A2750LM.Common.Chain {
     using LanvoNix.Modbus;
-    using LanvoNix.Modbus.A2750;
     using LanvoNix.Modbus.A2750LM;
     using LanvoNix.Modbus.A2750LM.Common.Chain;
     using LanvoNix.Presentation;

@@ -20,6 +20,9 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
+using LanvoNix.View.A2500;
+using LanvoNix.View.A2500.Measure.Recorder;
+using LanvoNix.View.A3700.Measured.Recorder;
 
 namespace LanvoNix.View.A3000F.Measure.Recorder
 {

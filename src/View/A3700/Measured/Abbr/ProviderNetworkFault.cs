@@ -1,11 +1,8 @@
-using AccuraSetup.Common;
 using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Modbus.A3700.Measured.Abbr;
-using LanvoNix.Modbus.Parsers;
 using LanvoNix.View.Parsers;
 using System.Windows.Forms;
 using System.Drawing;
-using LanvoNix.View.User;
 
 namespace LanvoNix.View.A3700.Measured.Abbr
 {

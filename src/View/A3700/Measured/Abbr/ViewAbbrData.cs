@@ -13,7 +13,6 @@ using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
 using LanvoNix.Presentation.A2700;
 using LanvoNix.Properties;
-using LanvoNix.View.BizLogic;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 

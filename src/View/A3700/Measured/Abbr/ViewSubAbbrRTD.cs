@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using LanvoNix.View.Items;
 using LanvoNix.View.Parsers;
 using LanvoNix.Presentation;
 using LanvoNix.Modbus.A3700.Measured;

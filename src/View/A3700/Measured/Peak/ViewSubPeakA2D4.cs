@@ -1,6 +1,5 @@
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using Mbn.Observe;
 using System;
 using System.ComponentModel;
 using System.Drawing;

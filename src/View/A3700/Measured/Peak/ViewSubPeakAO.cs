@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Modbus.A3700.Measured.Peak;
-using LanvoNix.Modbus.Primitive;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 using System;

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using System.Xml.Linq;
-using AccuraSetup.Common;
 using LanvoNix.Modbus.A3700.Measured.Peak;
-using LanvoNix.View.Converters.A3700.Measured;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.User;
 
 namespace LanvoNix.View.A3700.Measured.Peak
 {

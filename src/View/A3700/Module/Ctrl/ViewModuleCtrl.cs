@@ -13,7 +13,6 @@ using LanvoNix.Modbus.A3700.Module.Ctrl;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
 using LanvoNix.Presentation.A2700;
-using LanvoNix.Presentation.A3700;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 

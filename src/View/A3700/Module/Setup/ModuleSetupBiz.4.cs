@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using SX.WinControl;
-using AccuraSetup.Helper;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700;
 using LanvoNix.Modbus.A3700.Module.Setup;

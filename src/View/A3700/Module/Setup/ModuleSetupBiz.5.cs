@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A3700.Module;
 using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.View.A3700.Module.Setup.Models;
 using LanvoNix.View.Parsers;
 using System;
 using System.Windows.Forms;

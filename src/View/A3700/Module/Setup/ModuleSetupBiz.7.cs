@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Reflection;
 
-using LanvoNix.Control;
 using LanvoNix.Modbus.A3700.Module.Setup;
 using LanvoNix.Modbus.A3700.Measured;
 

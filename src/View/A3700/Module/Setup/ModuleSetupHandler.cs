@@ -8,7 +8,6 @@ using LanvoNix.Modbus.A3700;
 using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Modbus.A3700.Module;
 using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700.Module.Setup.DeviceIdentificationCode;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 namespace LanvoNix.View.A3700.Module.Setup

@@ -15,7 +15,6 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using SX.WinForms;
 
 namespace LanvoNix.View.A3700.Module.Setup
 {

@@ -5,14 +5,11 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 
-using SX.Win.Controls;
 
 using LanvoNix.Modbus.A3700;
 using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700.Module.Display.MeasuredDC;
 using LanvoNix.Util;
 using LanvoNix.Presentation;
-using LanvoNix.View.Common.Module.Property;
 
 namespace LanvoNix.View.A3700.Module.Setup {
 	[ToolboxItem( false )]

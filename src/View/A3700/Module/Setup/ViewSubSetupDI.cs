@@ -3,7 +3,6 @@ namespace LanvoNix.View.A3700.Module.Setup
     using LanvoNix.Modbus.A3700.Module.Setup;
     using LanvoNix.Modbus.A3700.Measured;
     using LanvoNix.Presentation;
-    using AccuraSetup.Stuff;
     using LanvoNix.Util;
     using System;
     using System.Collections.Generic;

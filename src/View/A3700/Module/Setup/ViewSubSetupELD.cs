@@ -1,4 +1,3 @@
-using LanvoNix.Biz.A3700.Module.Setup;
 using LanvoNix.Modbus.A3700.Module.Setup;
 using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Presentation;

@@ -6,12 +6,10 @@ using System.Drawing.Drawing2D;
 using System.Reflection;
 using System.Windows.Forms;
 
-using AccuraSetup.Biz.A3700.Module.Setup;
 using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Modbus.A3700.Module.Setup;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
-using LanvoNix.Util.Modbus;
 
 namespace LanvoNix.View.A3700.Module.Setup
 {

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A2500.Custom;
 
 namespace LanvoNix.View.A3700N.Event.Custom
 {
     using Modbus.A3700N.Event;
     using Popups;
     using Presentation;
-    using SX.WinForms.Extensions;
 
     [System.ComponentModel.ToolboxItem(false)]
     public class PopupCustomEventModuleSelection : UserControl, IMenuControl, IMenuData<StuffCustomModule>

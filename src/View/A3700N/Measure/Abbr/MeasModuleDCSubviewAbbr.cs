@@ -8,12 +8,10 @@ using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Abbr;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
-using AccuraSetup.Validation;
-using LanvoNix.View.Bases;
 using LanvoNix.View.Parsers;
-using SX.WinControls;
 using LanvoNix.View.A3700N.Popups;
 using DialogResult = System.Windows.Forms.DialogResult;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Abbr
 {

@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Abbr;
 using LanvoNix.View.Parsers;
-using Watching;
-using Watching.Xml;
-using Watching.Editors.Property.TypeConverters;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Abbr
 {

@@ -1,6 +1,6 @@
 using LanvoNix.Modbus.A3700N.Measure.Abbr;
-using LanvoNix.View.A3700N.Measure.Constr;
 using System;
+using LanvoNix.View.A2500.Measure;
 
 
 namespace LanvoNix.View.A3700N.Measure.Abbr

@@ -1,11 +1,9 @@
 using System;
-using LanvoNix.Modbus.A3700N.Measure.Pages;
 using LanvoNix.Modbus.A3700N.Measure.Abbr;
 
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2500.Measure;
 
-using LanvoNix.View.PathProviders;
-using LanvoNix.View.PathProviders.A3700N;
 namespace LanvoNix.View.A3700N.Measure.Abbr
 {
 	/// <summary>

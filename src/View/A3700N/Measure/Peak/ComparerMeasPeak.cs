@@ -4,7 +4,6 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
 
-using SX.Communication;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {

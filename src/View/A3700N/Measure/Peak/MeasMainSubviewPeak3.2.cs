@@ -1,11 +1,9 @@
 using System.Windows.Forms;
 
-using AccuraSetup.Facade;
-using AccuraSetup.Infrastructure;
-using AccuraSetup.Localization;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {

@@ -4,8 +4,6 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
 using LanvoNix.Presentation;
-using LanvoNix.Resource;
-using LanvoNix.View.A3700N.Measure.Monitor;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {

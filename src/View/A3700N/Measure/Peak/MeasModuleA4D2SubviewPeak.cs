@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
-using LanvoNix.Modbus.A3700N.Measure.Real;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {

@@ -1,6 +1,6 @@
 using System;
-using AccuraSetup.Common.DataType;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {

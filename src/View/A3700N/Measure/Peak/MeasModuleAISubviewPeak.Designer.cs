@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using LanvoNix.View.A3700N;
 using LanvoNix.Presentation;
 using System.Drawing;
-using DrawingSX.DrawingX.Auxiliary;
 using System.Drawing.Drawing2D;
 
 namespace LanvoNix.View.A3700N.Measure.Peak

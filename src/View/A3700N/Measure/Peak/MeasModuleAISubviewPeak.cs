@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using DrawingSX.DrawingX.Auxiliary;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {

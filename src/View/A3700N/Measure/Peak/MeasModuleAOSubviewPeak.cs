@@ -9,9 +9,9 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
-using LanvoNix.Modbus.A3700N.Query;
 using LanvoNix.Presentation;
 using LanvoNix.View;
+using LanvoNix.View.A2500.Measure;
 
 
 namespace LanvoNix.View.A3700N.Measure.Peak {

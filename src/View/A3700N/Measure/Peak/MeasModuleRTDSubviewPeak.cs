@@ -1,8 +1,8 @@
+using LanvoNix.View.A2500.Measure;
 namespace LanvoNix.View.A3700N.Measure.Peak {
     using LanvoNix.Modbus;
     using LanvoNix.Modbus.A3700N;
     using LanvoNix.Modbus.A3700N.Measure.Peak;
-    using LanvoNix.Modbus.Properties;
     using LanvoNix.Presentation;
     using LanvoNix.View.Parsers;
     using System;

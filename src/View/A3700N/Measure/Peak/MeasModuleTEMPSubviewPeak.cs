@@ -9,6 +9,8 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
+using LanvoNix.Modbus.A2700.Main;
+using LanvoNix.View.A2500.Measure;
 
 #endregion
 

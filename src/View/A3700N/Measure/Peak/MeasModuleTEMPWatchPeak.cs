@@ -1,8 +1,7 @@
 using System;
 
-using IObject = LanvoNix.Modbus.IPlainObject;
 using Device = LanvoNix.Modbus.A3700N.Measure.Peak.StuffMeasPeakTEMP;
-using XObject = LanvoNix.View.Parsers.GenericParsableObject;
+using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {

@@ -1,8 +1,6 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
-using LanvoNix.Modbus.Record;
-using LanvoNix.Modbus.Struct;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;

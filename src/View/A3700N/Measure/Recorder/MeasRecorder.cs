@@ -21,6 +21,8 @@ using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.Recorder;
+using LanvoNix.View.A2500;
+using LanvoNix.View.A3700.Measured.Recorder;
 
 namespace LanvoNix.View.A3700N.Measure.Recorder
 {

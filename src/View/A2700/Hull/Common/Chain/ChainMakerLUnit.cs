@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using LanvoNix.View.A2500.ModuleChain;
 
 namespace LanvoNix.View.A2700.Hull.Common.Chain
 {

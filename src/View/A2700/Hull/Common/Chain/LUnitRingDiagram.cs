@@ -11,6 +11,7 @@ using LanvoNix.Modbus.A2700.Hull.Unit.Chain;
 using LanvoNix.Presentation;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
+using LanvoNix.View.A2750LM.Common.Chain;
 
 namespace LanvoNix.View.A2700.Hull.Common.Chain
 {
