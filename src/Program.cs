@@ -56,6 +56,8 @@ namespace LanvoNix
 
         // # 타이틀
         internal static readonly string AccuraSM = "AccuraSM";
+        // # 타이틀 바는 이 이름 대신 로고를 그림
+        internal static readonly string DradaNix = AccuraSM;
         internal static readonly string TitleA2300 = $"{AccuraSM} 2300/2350";
         internal static readonly string TitleA2500 = $"{AccuraSM} 2500/2550";
         internal static readonly string TitleA2700 = $"{AccuraSM} 2700/2750";

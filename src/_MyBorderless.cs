@@ -331,6 +331,8 @@ namespace LanvoNix
       /// </summary>
       public static void WmWindowPosChanged(this Form it, ref Message m)
       {
+         // Mono's WinForms sends this message with no WINDOWPOS and keeps no window region.
+         if(m.LParam == IntPtr.Zero)  return;
          WINDOWPOS pos = (WINDOWPOS)Marshal.PtrToStructure(m.LParam, typeof(WINDOWPOS));
          // A maximised window extends past the monitor by the sizing-frame thickness on each side.
          // The region is inset by that amount, so an 800-wide window with a 4-pixel frame shows x

@@ -530,7 +530,7 @@ namespace LanvoNix
             // outline.
             e.Handled = true;
         }
-        public static void PaintLegend(Presentation.UserDropCheckbox ctrl, PaintEventArgs pe, Color color)
+        public static void PaintLegend(this Presentation.UserDropCheckbox ctrl, PaintEventArgs pe, Color color)
         {
             // The legend swatch is a square at the right end of the control, inset by 4 and
             // shifted 2 left, drawn as a ForeColor frame with a one-pixel inner fill of the legend

@@ -7,7 +7,7 @@ namespace LanvoNix.Main {
     /// element name and a rename of this class does not change the file format.
     /// </summary>
     [System.Xml.Serialization.XmlRoot("SettingData")]
-    public class SettingDataA2300 {
+    public partial class SettingDataA2300 {
         public bool AutoRefresh { get; set; }
         public bool MenuCollapsed { get; set; }
         public bool AddrCollapsed { get; set; }
@@ -29,11 +29,14 @@ namespace LanvoNix.Main {
                 AutoRefresh = true,
                 MenuCollapsed = false,
                 AddrCollapsed = false,
+                PortCollapsed = false,
                 UseSaveAlways = false,
+                DeviceAddressList = new List<uint>(),
+                ConnectionList = new List<LanvoNix.Modbus.PortEntry>(),
                 IPAddressList = new List<uint>(),
                 IPAddressListAlter = new List<byte[]>(),
                 IPAddressSearch = new List<byte[]>(),
-                ViewList = new List<uint>() { 120u, 140u, 160u, 190u, 610u },
+                ViewList = new List<uint>() { (uint)Menu.MenuTypeA2300.LayerEntryMain },
                 ViewListCollapsed = new List<uint>(),
                 ViewListInvisible = new List<uint>(),
                 Range = new List<byte>(),

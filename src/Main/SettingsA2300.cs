@@ -7,57 +7,16 @@ namespace LanvoNix.Main
     using LanvoNix.Util;
 
     /// <summary>
-    /// The shared root name means the serialized XML looks alike across models; the extension tells
-    /// the files apart.
+    /// The connection settings of the serial (RTU) address list, beside the members in
+    /// SettingDataA2300.cs.
     /// </summary>
-    [XmlRoot("SettingData")]
-    public class SettingDataA2300
+    public partial class SettingDataA2300
     {
-        public bool AutoRefresh { get; set; }
-
-        public bool MenuCollapsed { get; set; }
-
-        public bool AddrCollapsed { get; set; }
-
         public bool PortCollapsed { get; set; }
-
-        public bool UseSaveAlways { get; set; }
 
         public List<uint> DeviceAddressList { get; set; }
 
-        public List<uint> ViewList { get; set; }
-
-        public List<uint> ViewListCollapsed { get; set; }
-
-        public List<uint> ViewListInvisible { get; set; }
-
         public List<PortEntry> ConnectionList { get; set; }
-
-        public List<byte> Range { get; set; }
-
-        public bool Append { get; set; }
-
-        /// <summary>
-        /// A new object each time, with empty lists. Range is not set and stays null.
-        /// </summary>
-        public static SettingDataA2300 GetDefaultSetting()
-        {
-            var s = new SettingDataA2300
-                        {
-                            AutoRefresh = true,
-                            MenuCollapsed = false,
-                            AddrCollapsed = false,
-                            PortCollapsed = false,
-                            UseSaveAlways = false,
-                            DeviceAddressList = new List<uint>(),
-                            ViewList = new List<uint> { (uint)Menu.MenuTypeA2300.LayerEntryMain },
-                            ViewListCollapsed = new List<uint>(),
-                            ViewListInvisible = new List<uint>(),
-                            ConnectionList = new List<PortEntry>(),
-                            Append = false
-                        };
-            return s;
-        }
     }
 
     public class SettingsA2300

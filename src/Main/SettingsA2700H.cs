@@ -12,7 +12,7 @@ namespace LanvoNix.Main
     /// file.
     /// </summary>
     [XmlRoot("SettingData")]
-    public class SettingDataA2700
+    public class SettingDataA2700H
     {
         public bool AutoRefresh { get; set; }
 
@@ -41,9 +41,9 @@ namespace LanvoNix.Main
         /// <summary>
         /// A fresh default on each call. Range is left null.
         /// </summary>
-        public static SettingDataA2700 GetDefaultSetting()
+        public static SettingDataA2700H GetDefaultSetting()
         {
-            var s = new SettingDataA2700
+            var s = new SettingDataA2700H
             {
                 AutoRefresh = true,
                 MenuCollapsed = false,
@@ -65,12 +65,12 @@ namespace LanvoNix.Main
     {
         public static string SettingFileExtension { get; set; } = ".A2700H.xml";
 
-        private static SettingDataA2700 _data;
+        private static SettingDataA2700H _data;
 
         /// <summary>
         /// Loads once on first access. It never returns null afterwards.
         /// </summary>
-        public static SettingDataA2700 Data
+        public static SettingDataA2700H Data
         {
             get
             {
@@ -93,7 +93,7 @@ namespace LanvoNix.Main
             // load attempt entirely.
             if (File.Exists(appData))
             {
-                success = XmlSerializer<SettingDataA2700>.TryLoadData(appData, out _data);
+                success = XmlSerializer<SettingDataA2700H>.TryLoadData(appData, out _data);
             }
 
             // A failed load or a null result both fall back to defaults.
@@ -102,14 +102,14 @@ namespace LanvoNix.Main
                 return;
             }
 
-            _data = SettingDataA2700.GetDefaultSetting();
+            _data = SettingDataA2700H.GetDefaultSetting();
         }
 
         public static void SaveSettings()
         {
             var appData = UserFileSystemAccess.GetApplicationData(SettingFileExtension);
             // Persists the cached instance as it is.
-            XmlSerializer<SettingDataA2700>.TrySaveData(appData, _data);
+            XmlSerializer<SettingDataA2700H>.TrySaveData(appData, _data);
         }
 
         /// <summary>

@@ -35,18 +35,18 @@ namespace LanvoNix.Modbus
 
         public ushort[] Buffer { get; set; }
 
-        public ModbusBlockRead(uint page, uint addr, uint len)
+        public ModbusBlockRead(uint baseAddress, uint address, uint length)
         {
-            if (len > MAX_LENGTH) throw new ArgumentException();
+            if (length > MAX_LENGTH) throw new ArgumentException();
             // Address is 1-based, so the block's last register is addr + len - 1 and must not pass
             // 0x10000. Example: addr 65000 with len 537 ends at 65536 and is accepted, while len
             // 538 is rejected.
-            if (len + addr - 1 > 0x10000) throw new ArgumentException();
+            if (length + address - 1 > 0x10000) throw new ArgumentException();
 
-            this.Page = page;
-            this.Address = addr;
-            this.Length = len;
-            this.Buffer = new ushort[len];
+            this.Page = baseAddress;
+            this.Address = address;
+            this.Length = length;
+            this.Buffer = new ushort[length];
         }
 
         public byte[] GetRequestData()
@@ -141,15 +141,23 @@ namespace LanvoNix.Modbus
 
         public ushort[] Buffer { get; set; }
 
-        public ModbusBlockWrite(uint page, uint addr, uint length)
+        public ModbusBlockWrite(uint baseAddress, uint address, uint length)
         {
             if (length > MAX_LENGTH) throw new ArgumentException();
-            if (length + addr - 1 > 0x10000) throw new ArgumentException();
+            if (length + address - 1 > 0x10000) throw new ArgumentException();
 
-            this.Page = page;
-            this.Address = addr;
+            this.Page = baseAddress;
+            this.Address = address;
             this.Length = length;
             this.Buffer = new ushort[length];
+        }
+
+        /// <summary>
+        /// One register holding value, as the unlock sequences write their keys.
+        /// </summary>
+        public ModbusBlockWrite(uint baseAddress, uint address, ushort value)
+            : this(baseAddress, address, new ushort[] { value })
+        {
         }
 
         public ModbusBlockWrite(uint page, uint addr, ushort[] buffer)

@@ -27,7 +27,7 @@ namespace LanvoNix.Modbus {
         /// A single-block call on the paged multiblock transfer; the block object carries the
         /// result, so its Buffer is read only after the transfer returns.
         /// </summary>
-        public static ushort[] ReadExpanded(this IModbus it, uint page, uint address, uint length) {
+        public static ushort[] ReadExpanded(this IModbus it, uint page, uint address, uint length = 1) {
             //! バッファ                                               
             var buffer = new ModbusBlockRead(page, address, length);
             it.ReadWriteExpandedMultiblockRegisters(new[] {buffer});

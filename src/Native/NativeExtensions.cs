@@ -5,7 +5,7 @@ namespace LanvoNix.Native
 {
     public static class NativeExtensions
     {
-        public static void SetWindowRegion(IntPtr hWnd, int left, int top, int right, int bottom)
+        public static void SetWindowRegion(this IntPtr hWnd, int left, int top, int right, int bottom)
         {
             // GetWindowRgn copies into an existing region, so an empty one is made first; if the
             // window has no region, the box stays (0,0,0,0).

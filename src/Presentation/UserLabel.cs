@@ -197,7 +197,7 @@ namespace LanvoNix.Presentation
             Func<int, int> abs = f => f < 0 ? -f : f;
 
             // 中間(比較靠近中間的..)的空白 or | 均分成兩段
-            var index = text.Select((f, i) => new Dat<char, int>(f, i)).Where(f => f.Char == ' ' || f.Char == '|').OrderBy(f => abs(text.Length / 2 - f.Index + ctrl.SplitOffset)).ThenByDescending(f => f.Index).Select(f => f.Index).DefaultIfEmpty(text.Length).First();
+            var index = text.Select((f, i) => new { Char = f, Index = i }).Where(f => f.Char == ' ' || f.Char == '|').OrderBy(f => abs(text.Length / 2 - f.Index + ctrl.SplitOffset)).ThenByDescending(f => f.Index).Select(f => f.Index).DefaultIfEmpty(text.Length).First();
 
             var texts = new[] { text };
 

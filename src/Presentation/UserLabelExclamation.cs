@@ -255,7 +255,7 @@ namespace LanvoNix.Presentation
             // later index wins. For "ab cd ef", with length 8 and middle 4, the separator at index
             // 2 gives |4-2|=2 and the one at index 5 gives |4-5|=1, so the text splits at 5. With
             // no separator the index is text.Length and the text stays on one line.
-            var split = text.Select((f, i) => new de<char, int>(f, i)).Where(f => f.Char == ' ' || f.Char == '|').OrderBy(f => abs.Invoke((text.Length / 2 - f.Index) + ctrl.SplitOffset)).ThenByDescending(f => f.Index).Select(f => f.Index).DefaultIfEmpty(text.Length).First();
+            var split = text.Select((f, i) => new { Char = f, Index = i }).Where(f => f.Char == ' ' || f.Char == '|').OrderBy(f => abs.Invoke((text.Length / 2 - f.Index) + ctrl.SplitOffset)).ThenByDescending(f => f.Index).Select(f => f.Index).DefaultIfEmpty(text.Length).First();
 			var texts = new[] { text };
 
 			// The separator character itself is dropped. A separator at the very start or end

@@ -16,7 +16,14 @@ namespace LanvoNix.Presentation
       // The message number and both arguments are the literals of the constants above; the wParam
       // mask and lParam value both name the double-buffer bit, so only that extended style is
       // switched on.
-      UserPanelBuffered.InnerNativeMethods.SendMessage(this.Handle, 4396, new System.IntPtr(4), new System.IntPtr(4));
+      try
+      {
+        UserPanelBuffered.InnerNativeMethods.SendMessage(this.Handle, 4396, new System.IntPtr(4), new System.IntPtr(4));
+      }
+      catch (System.TypeLoadException)
+      {
+        // No user32 off Windows (Mono): the panel opens without the extended style.
+      }
       base.OnHandleCreated(e);
     }
 

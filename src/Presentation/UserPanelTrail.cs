@@ -11,7 +11,7 @@ namespace LanvoNix.Presentation
     /// </summary>
     [ToolboxItem(false)]
     [DesignerCategory("code")]
-    public sealed class UserPanelTrail : Panel
+    public class UserPanelTrail : Panel
     {
         [DefaultValue(typeof(Color), "42, 52, 61")]
         public override Color ForeColor

@@ -118,7 +118,7 @@ namespace LanvoNix.Presentation
         /// <param name="bottomLeft">Do we round the bottom left corner</param>
         /// <param name="bottomRight">Do we round the bottom right corner</param>
         /// <returns>GraphicsPath</returns>
-        internal static System.Drawing.Drawing2D.GraphicsPath GetRoundRectPathPartial(System.Drawing.Rectangle rect,
+        internal static System.Drawing.Drawing2D.GraphicsPath GetRoundRectPathPartial(this System.Drawing.Rectangle rect,
             int radius, bool topLeft, bool topRight, bool bottomLeft, bool bottomRight)
         {
             // The caller owns the returned path and must dispose it.

@@ -313,7 +313,7 @@ namespace LanvoNix.View
                 var outValue = (object)DBNull.Value;
                 if (listDistinct.Count() == 1)
                     outValue = values.First();
-                var state = listDistinct.Count > 1 ? XObjectState.Ambiguous : XObjectState.Default;
+                var state = listDistinct.Count > 1 ? XObjectState.Many : XObjectState.Default;
                 xo.SetValue(outValue, state);
             }
         }
@@ -577,6 +577,18 @@ namespace LanvoNix.View
                     return "Enable Y axis zoom";
             }
             return string.Empty;
+        }
+    }
+
+    internal static class Watchable  
+    {
+        /// <summary>
+        /// Needs a public parameterless constructor on the runtime type, else it fails.
+        /// </summary>
+        internal static TSrc CreateNewObject<TSrc>(TSrc obj) where TSrc : class
+        {
+            var type = obj.GetType();
+            return Activator.CreateInstance(type) as TSrc;
         }
     }
 }

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700.Hull.Event;
-using LanvoNix.Modbus.A2750LM.Event;
 
 namespace LanvoNix.Excel.A2700
 {

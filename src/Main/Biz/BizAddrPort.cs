@@ -145,7 +145,7 @@ namespace LanvoNix.Main.Biz
             // treated as the same port when the selection is restored.
             Func<PortEntry, String> getDesc = entry =>
             {
-                if (entry.PortType == PortEntry.ConnectionType.Serial)
+                if (entry.PortType == PortType.Serial)
                 {
                     return $"{entry.PortName}\r\n{entry.BaudRate}, D{entry.DataBits}, {entry.Parity.ToString()}, S{(int)entry.StopBits}";
                 }

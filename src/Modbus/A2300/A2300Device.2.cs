@@ -59,27 +59,25 @@ namespace LanvoNix.Modbus.A2300
 			};
 			measured.Info = info;
 
-			// Monitoring, Startup_5 and unknown selections return only Info, with PT and Subunits
-			// left untouched; every listed recorded selection also reads PT and the subunits.
+			// Selections without measurements return only Info, with PT and Subunits left
+			// untouched; every listed recorded selection also reads PT and the subunits.
 			switch (aggregation)
 			{
-				case AggregationSelection.Monitoring:
-				case AggregationSelection.Startup_5:
 				default:
 					break;
 
-				case AggregationSelection.Record:
-				case AggregationSelection.Backup_0:
-				case AggregationSelection.Backup_1:
-				case AggregationSelection.Backup_2:
-				case AggregationSelection.Backup_3:
-				case AggregationSelection.Backup_4:
-				case AggregationSelection.Backup_5:
-				case AggregationSelection.Startup_0:
-				case AggregationSelection.Startup_1:
-				case AggregationSelection.Startup_2:
-				case AggregationSelection.Startup_3:
-				case AggregationSelection.Startup_4:
+				case AggregationSelection.BaseAggregation:
+				case AggregationSelection.Aggregation1:
+				case AggregationSelection.Aggregation2:
+				case AggregationSelection.Aggregation3:
+				case AggregationSelection.Aggregation4:
+				case AggregationSelection.Aggregation5:
+				case AggregationSelection.Aggregation6:
+				case AggregationSelection.Aggregation11:
+				case AggregationSelection.Aggregation12:
+				case AggregationSelection.Aggregation13:
+				case AggregationSelection.Aggregation14:
+				case AggregationSelection.Aggregation15:
 				case AggregationSelection.Event:
 					{
 						var blockPT = new ModbusMultiblockPair2(11101, 56);

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Management;
 using LanvoNix.Modbus.A2300.Measured;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.Modbus.A2300
 {

@@ -4,10 +4,8 @@ using System.Linq;
 using LanvoNix.Util;
 using System.Net.NetworkInformation;
 using LanvoNix.Modbus.A2300.Measured;
-using SS2 = System.Collections.Generic.IList<SX.NamedValue<int>>;
 using LanvoNix.Modbus.A2300.Measured.Peak;
 using LanvoNix.Main;
-using LanvoNix.Modbus.A2500;
 
 namespace LanvoNix.Modbus.A2300
 {

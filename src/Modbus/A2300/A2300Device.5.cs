@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
+using LanvoNix.Modbus.A2300.Backup;
 using LanvoNix.Modbus.A2300.Calib;
 using System.Threading;
 using LanvoNix.Modbus.A2300.Config;
-using LanvoNix.Modbus.A3700.Calib;
 
 namespace LanvoNix.Modbus.A2300
 {

@@ -1,9 +1,7 @@
-using LanvoNix.Modbus.A2500.Event;
-using LanvoNix.Modbus.A3700;
-using LanvoNix.View.A3700.DataBackup;
 namespace LanvoNix.Modbus.A2300
 {
     using System;
+    using LanvoNix.Modbus.A2300.Backup;
     using System.Collections.Generic;
     using System.Linq;
 

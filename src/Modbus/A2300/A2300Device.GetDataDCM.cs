@@ -1,5 +1,3 @@
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N;
 namespace LanvoNix.Modbus.A2300
 {
     using System;

@@ -115,3 +115,11 @@ namespace LanvoNix.Modbus.A2300 {
     }
   }
 }
+
+namespace LanvoNix.Modbus.A2300 {
+  /// <summary>
+  /// Extra information attached to a subunit state entry (its CT setup, its group).
+  /// </summary>
+  public interface ISubunitOptional {
+  }
+}

@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A2300.Extensions;
 using System;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.Modbus.A2300
 {

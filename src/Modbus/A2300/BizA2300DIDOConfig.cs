@@ -1,7 +1,5 @@
 using LanvoNix.Modbus.A2300.Extensions;
 using System;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2300
 {

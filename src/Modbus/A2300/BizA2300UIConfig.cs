@@ -1,7 +1,6 @@
 using System.Linq;
 using LanvoNix.Modbus.A2300.Extensions;
 using System.Collections.Generic;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.Modbus.A2300 {
     /// <summary>

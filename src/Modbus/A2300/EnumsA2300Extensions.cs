@@ -1,11 +1,4 @@
 using System;
-using LanvoNix.Modbus.A2500;
-using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A3500E;
-using LanvoNix.Modbus.A3700;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N;
-using LanvoNix.Modbus.A3700N.Main;
 
 namespace LanvoNix.Modbus.A2300 {
   /// <summary>

@@ -1,6 +1,4 @@
 using System;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2300
 {

@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.A3500E;
 namespace LanvoNix.Modbus.A2300
 {
     /// <summary>

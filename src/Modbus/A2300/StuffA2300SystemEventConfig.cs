@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.A2500.Event;
 namespace LanvoNix.Modbus.A2300 {
   public static class SystemLogTypeEx {
     /// <summary>

@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.A3700;
 namespace LanvoNix.Modbus.A2300 {
     /// <summary>
     /// Plain holder for the meter's display, backlight and lock settings. Property order matches

@@ -14,7 +14,7 @@ namespace LanvoNix.Modbus.A2300
         /// Maps the top nibble to a product type; nibbles with no case, including 0x4, give
         /// UNKNOWN.
         /// </summary>
-        public static ManagedSubunitType GetProductType(ushort receivedType)
+        public static ManagedSubunitType GetProductType(this ushort receivedType)
         {
             switch (receivedType>>12)
             {
@@ -63,7 +63,7 @@ namespace LanvoNix.Modbus.A2300
         /// <summary>
         /// Returns amps, or 0 when the code carries no current.
         /// </summary>
-        public static int GetRatedCurrent(ushort receivedType)
+        public static int GetRatedCurrent(this ushort receivedType)
         {
             switch( receivedType & 0xF000 )
             {
@@ -100,7 +100,7 @@ namespace LanvoNix.Modbus.A2300
         /// Only DCM codes carry a voltage, in bits 0 and 1; the value 3 and every other family give
         /// 0.
         /// </summary>
-        public static int GetRatedVoltage(ushort receivedType)
+        public static int GetRatedVoltage(this ushort receivedType)
         {
             switch (receivedType & 0xF000)
             {

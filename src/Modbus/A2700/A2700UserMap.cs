@@ -248,7 +248,7 @@ namespace LanvoNix.Modbus.A2700
         /// Gives back the file access taken by GetPermission.
         /// </summary>
         void ReturnPermission()
-            => IModbusEx.WriteExpanded(_client, 0xFFFF, 199 + 40001, 0xA5A5);
+            => LanvoNix.Modbus.IModbusEx.WriteExpanded(_client, 0xFFFF, 199 + 40001, 0xA5A5);
 
         /*
         The bits of the most significant byte of the CRC is sent first. 

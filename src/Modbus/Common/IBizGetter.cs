@@ -5,16 +5,6 @@ using System.Net.NetworkInformation;
 
 namespace LanvoNix.Modbus.Common
 {
-    /// <summary>
-    /// Read-side brick: its read blocks are sent first, then MakeStuff turns the filled blocks into
-    /// a result.
-    /// </summary>
-    public interface IBizGetter<T> : IModbusBrick
-    {
-        T MakeStuff();
-    }
-
-
     public static class IBizGetterEx
     {
         /// <summary>
@@ -32,9 +22,10 @@ namespace LanvoNix.Modbus.Common
             return bizGetter.MakeStuff();
         }
 
-        public static List<T> GetData<T>(this IModbus client, Func<ushort, IBizGetter<T>> ctor, int start, int count, IModbusBlock[] listBlkRedundancy = null)
+        public static List<T> GetData<T>(this IModbus client, Func<ushort, IBizGetter<T>> ctor, int start = 0, int count = 40, IModbusBlock[] listBlkRedundancy = null)
         {
-            // Ids run from start upward; each is cast to ushort, so values above 65535 wrap.
+            // Ids run from start upward; each is cast to ushort, so values above 65535 wrap. Without
+            // a range the 40 module ids from 0 are scanned, as the module readers ask.
             var fuck = Enumerable.Range(start, count).Select(f => (ushort)f).ToList();
             return GetData(client, ctor, fuck, listBlkRedundancy);
         }

@@ -4,14 +4,6 @@ using System.Linq;
 
 namespace LanvoNix.Modbus.Common
 {
-    /// <summary>
-    /// Write-side brick: FillData loads a value into its blocks before they are written.
-    /// </summary>
-    public interface IBizSetter<T> : IModbusBrick
-    {
-        void FillData(T data);
-    }
-
     public static class IBizSetterEx
     {
         /// <summary>

@@ -4,15 +4,6 @@ using System.Linq;
 
 namespace LanvoNix.Modbus.Common
 {
-    /// <summary>
-    /// Like the plain setter, but FillData also receives the sections to apply, so only some blocks
-    /// may be written.
-    /// </summary>
-    public interface IBizSetterSmart<T> : IModbusBrick
-    {
-        void FillData(T data, List<SectionType> stff);
-    }
-
     public static class IBizSetterSmartEx
     {
         /// <summary>

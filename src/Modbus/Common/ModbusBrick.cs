@@ -16,13 +16,13 @@ namespace LanvoNix.Modbus.Common
 
         /// <summary>
         /// size counts the control register, so it must be at least 1; for example, addr 0x100 with
-        /// size 5 gives control 0x100 and data 0x101 to 0x104.
+        /// size 5 gives control 0x100 and data 0x101 to 0x104. Most callers apply with ok = 1.
         /// </summary>
         public ModbusBrickMainReadWrite(
             uint page,
             uint addr,
             uint size,
-            ushort ok)
+            ushort ok = 1)
         {
             this.BlockFetch = new ModbusBlockRead(page, addr + 0x00, 0x1);
             this.BlockRead = new ModbusBlockRead(page, addr + 0x01, size - 0x1);
@@ -71,7 +71,7 @@ namespace LanvoNix.Modbus.Common
             uint addr,
             uint size,
             ushort id,          
-            ushort ok)
+            ushort ok = 1)
         {
             this.BlockSetID = new ModbusBlockWrite(page, addr + 0x00, new ushort[] { id });
             this.BlockFetch = new ModbusBlockRead(page, addr + 0x01, 0x1);

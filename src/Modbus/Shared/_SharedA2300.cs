@@ -6,6 +6,9 @@ using System.Linq;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A3700;
 using LanvoNix.Modbus.A3700N.Main;
+using WiringMode = LanvoNix.Modbus.A2300.WiringMode;
+using EnergyUnit = LanvoNix.Modbus.A2300.EnergyUnit;
+using RefVoltageMode = LanvoNix.Modbus.A2300.RefVoltageMode;
 
 namespace LanvoNix.Modbus.Shared
 {

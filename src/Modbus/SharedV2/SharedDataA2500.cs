@@ -79,11 +79,11 @@ namespace LanvoNix.Modbus.SharedV2
             var setup = main.GetMainMeasurementSetup();
 
             // Snapshots the old values before they are overwritten.
-            var check = new cp<WiringModeAc?, RefVoltageModeAc?, uint?>(this.AcWiringMode, this.AcRefVoltageMode, this.AcRefVoltage);
+            var check = Tuple.Create(this.AcWiringMode, this.AcRefVoltageMode, this.AcRefVoltage);
             this.AcWiringMode = setup.AcWiringMode;
             this.AcRefVoltageMode = setup.AcRefVoltageMode;
             this.AcRefVoltage = setup.AcRefVoltage;
-            var now = new cp<WiringModeAc?, RefVoltageModeAc?, uint?>(this.AcWiringMode, this.AcRefVoltageMode, this.AcRefVoltage);
+            var now = Tuple.Create(this.AcWiringMode, this.AcRefVoltageMode, this.AcRefVoltage);
 
             // check and now are two separately built objects, so this reference test is true
             // whenever both are distinct instances.

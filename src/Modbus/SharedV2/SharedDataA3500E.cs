@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.A3500E;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Main;
+using TamperedModbus = LanvoNix.Modbus.A3700N.TamperedModbus;
 
 namespace LanvoNix.Modbus.SharedV2
 {

@@ -6,6 +6,7 @@ namespace LanvoNix.Presentation.A2700 {
     using System.Drawing.Drawing2D;
     using System.Linq;
     using System.Windows.Forms;
+    using LanvoNix.Native;
 
     [DefaultProperty("Text")]
     [DesignerCategory("code")]

@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A2300;
-using LanvoNix.Modbus.A2500;
 
 namespace LanvoNix.View.A2300
 {

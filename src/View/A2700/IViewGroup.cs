@@ -10,4 +10,11 @@ namespace LanvoNix.View.A2700
         /// </summary>
         void ApplyAnother(List<T> data);
     }
+
+    /// <summary>
+    /// A group view that also exposes the Watchable it edits.
+    /// </summary>
+    public interface IViewGroup<T, U> : IViewGroup<T>, IView<T, U> where T : IStuffGroup where U : Watchable<T>
+    {
+    }
 }

@@ -88,7 +88,7 @@ namespace LanvoNix.View.Borderless
             // usTitle
             // 
             this.usTitle.Alignment = System.Drawing.StringAlignment.Near;
-            this.usTitle.BorderCorner = global::LanvoNix.Presentation.UserShape.Corner.None;
+            this.usTitle.BorderCorner = 0;
             this.usTitle.CustomObject = null;
             this.usTitle.DefaultText = "";
             this.usTitle.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -19,7 +19,7 @@ namespace LanvoNix.View.Borderless
             this.SetStyleBorder(this.ubMaximize, 1, 0, 1, 1);
             this.SetStyleBorder(this.ubClose, 1, 0, 1, 0);
             this.SetStyleBorder(this.pbBorder, 0, 1, 0, 0);
-            this.Icon = Resources.LanvoNix_Icon;
+            this.Icon = Resources.Accura_Setup_Icon;
         }
 
         #region Class Property
@@ -238,10 +238,10 @@ namespace LanvoNix.View.Borderless
                           ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor |
                           ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
             this.pbWindow.Cursor = Cursors.Default;
-            this._MyBorderless.InitializeBorderCaption(this, this.pbSystem, false);
-            this._MyBorderless.InitializeBorderCtrlBox(this, this.ubMaximize, this.ubMinimize, this.ubClose);
-            this._MyBorderless.InitializeBorderTop(this, this.lBorderT, false);
-            this._MyBorderless.InitializeBorderTopless(this, this.pbBorder, false);
+            _MyBorderless.InitializeBorderCaption(this, this.pbSystem, false);
+            _MyBorderless.InitializeBorderCtrlBox(this, this.ubMaximize, this.ubMinimize, this.ubClose);
+            _MyBorderless.InitializeBorderTop(this, this.lBorderT, false);
+            _MyBorderless.InitializeBorderTopless(this, this.pbBorder, false);
         }
 
         public void SetAntiFlicker(bool enable)

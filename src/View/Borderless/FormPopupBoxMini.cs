@@ -110,7 +110,7 @@ namespace LanvoNix.View.Borderless
             this.SetStyleBorder(pbBorder, 0, 1, 1, 0);
             this.SetStyleBorder(lBorderB, 0, 1, 0, 0);
 
-            Icon = Properties.Resources.LanvoNix_Icon;
+            Icon = Properties.Resources.Accura_Setup_Icon;
         }
 
         public override string Text

@@ -20,7 +20,7 @@ namespace LanvoNix.View.Borderless
             this.SetStyleBorder(this.ubMaximize, 1, 0, 1, 1);
             this.SetStyleBorder(this.ubClose, 1, 0, 1, 0);
             this.SetStyleBorder(this.pbBorder, 0, 0, 0, 0);
-            this.Icon = Resources.LanvoNix_Icon;
+            this.Icon = Resources.Accura_Setup_Icon;
         }
 
         public Type SrcType { get; set; }
@@ -58,7 +58,7 @@ namespace LanvoNix.View.Borderless
                 catch { /* ignore */ }
 
                 UserMenuTitle ut = c.Controls.OfType<UserMenuTitle>().FirstOrDefault();
-                if(ut != null) this._MyBorderless.InitializeBorderCaption(this, ut, false);
+                if(ut != null) _MyBorderless.InitializeBorderCaption(this, ut, false);
             }
             if(c is IPopupSupport pl) pl.DoPrerequisites();
             // Grows the form by the gap between c and pbWindow so the hosted panel keeps its own
@@ -149,8 +149,8 @@ namespace LanvoNix.View.Borderless
             this.SetStyle(ControlStyles.UserPaint |
                           ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor |
                           ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
-            this._MyBorderless.InitializeBorderCtrlBox(this, this.ubMaximize, this.ubMinimize, this.ubClose);
-            this._MyBorderless.InitializeBorderWhole(this, this.pbBorder, false);
+            _MyBorderless.InitializeBorderCtrlBox(this, this.ubMaximize, this.ubMinimize, this.ubClose);
+            _MyBorderless.InitializeBorderWhole(this, this.pbBorder, false);
         }
 
         public void SetAntiFlicker(bool enable)

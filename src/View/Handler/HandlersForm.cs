@@ -114,6 +114,7 @@ namespace LanvoNix.View.Handler
     /// PropertyGridEx에서 마킹된 섹션에 대해서 Setter 실행.
     /// </summary>
     public delegate void OnSetDataSmart<T, TSection>(ModbusTcpClient client, T data, List<TSection> sections);
+    public delegate void OnSetDataSmartRtu<T, TSection>(ModbusRtuClient client, T data, List<TSection> sections);
     /// <summary>
     /// Writes typed data through the TCP client.
     /// </summary>

@@ -61,7 +61,7 @@ namespace LanvoNix.View.Handler
             // UpdateColorDataGridView sorts the same way and maps the pair at position i to column
             // i + _headersFrozen.Length, so both orderings must stay identical or colours land in
             // the wrong columns.
-            List<hq<string, XIndex>> headers = NameValuePairs.Select(f => new hq<string, XIndex>(f.Name, f.Index))
+            var headers = NameValuePairs.Select(f => new { f.Name, f.Index })
                 .Distinct()
                 .OrderBy(f => f.Index)
                 .ThenBy(f => f.Name)
@@ -108,7 +108,7 @@ namespace LanvoNix.View.Handler
             // taken, or null if the device lacks that setting. Rows are ordered by address, then
             // alias, and the first cell holds the 1-based row number as a string.
             List<Object[]> objects = NameValuePairs
-                .GroupBy(f => new hr<string, int>(f.Address, f.AddressAlias), (f, g) => new hs<string, int, IEnumerable<Object>>(f.Address, f.AddressAlias, headers.Select(h => g.Where(i => i.Index.Equals(h.Index) && i.Name == h.Name).Select(i => i.Value).FirstOrDefault())))
+                .GroupBy(f => new { f.Address, Alias = f.AddressAlias }, (f, g) => new { f.Address, f.Alias, Data = headers.Select(h => g.Where(i => i.Index.Equals(h.Index) && i.Name == h.Name).Select(i => i.Value).FirstOrDefault()) })
                 .OrderBy(f => f.Address, _comparer)
                 .ThenBy(f => f.Alias)
                 .Select((f, i) => new Object[] { (i + 1).ToString(), f.Address }.Concat(f.Data).ToArray())
@@ -135,23 +135,23 @@ namespace LanvoNix.View.Handler
             // For each setting, the non-null values are counted and ordered by count, most common
             // first. A tie keeps the first value met. The sequence number becomes the column
             // index, counted after the frozen columns.
-            List<ht<string, int, IEnumerable<hu<Object, int>>>> items = NameValuePairs
-                .GroupBy(f => new hq<string, XIndex>(f.Name, f.Index), (f, g) => new ht<string, XIndex, IEnumerable<hu<Object, int>>>(f.Name, f.Index,
+            var items = NameValuePairs
+                .GroupBy(f => new { f.Name, f.Index }, (f, g) => new { f.Name, f.Index, Items =
                     g.Select(h => h.Value)
                         .Where(h => h != null)
-                        .GroupBy(h => h, (h, i) => new hu<Object, int>(h, i.Count()))
+                        .GroupBy(h => h, (h, i) => new { Value = h, Count = i.Count() })
                         .OrderByDescending(h => h.Count)
-                        .Select(h => new hu<Object, int>(h.Value, h.Count))
-                ))
+                        .Select(h => new { h.Value, h.Count })
+                })
                 .OrderBy(f => f.Index)
                 .ThenBy(f => f.Name)
-                .Select((f, i) => new ht<string, int, IEnumerable<hu<Object, int>>>(f.Name, i + _headersFrozen.Length, f.Items))
+                .Select((f, i) => new { f.Name, Index = i + _headersFrozen.Length, f.Items })
                 .ToList();
 
             DataGridViewCellStyle black = new DataGridViewCellStyle() { ForeColor = SystemColors.WindowText, SelectionForeColor = SystemColors.WindowText };
             DataGridViewCellStyle red = new DataGridViewCellStyle() { ForeColor = Color.Red, SelectionForeColor = Color.Red };
 
-            foreach (ht<string, int, IEnumerable<hu<Object, int>>> item in items)
+            foreach (var item in items)
             {
                 if (item.Index < 0)
                     continue;
@@ -165,7 +165,7 @@ namespace LanvoNix.View.Handler
                     // both turn red. A column with one distinct value, or only nulls, stays black.
                     // An empty cell in a column with several values never equals the top value, so
                     // it turns red.
-                    hu<Object, int> dict = item.Items.FirstOrDefault();
+                    var dict = item.Items.FirstOrDefault();
                     if (dict == null)
                         cell.Style.ApplyStyle(black);
                     else if (item.Items.Count() > 1 && (dict.Count == 1 || !Object.Equals(dict.Value, cell.Value)))

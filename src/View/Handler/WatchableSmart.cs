@@ -12,7 +12,6 @@ namespace LanvoNix.View.Handler
     /// again.
     /// </summary>
     public abstract class WatchableSmart<T, TSection> : Watchable<T>
-         where T : class, IXBase<T>, IXTag<T>, ICloneable
     {
         public abstract List<TSection> GetSection(PropertyInfo propInfo);
 

@@ -43,7 +43,7 @@ namespace LanvoNix.View.Handler
             if (other == null) return 1;
             // Pairs positions up to the shorter length and takes the first mismatch, so [1,2] vs
             // [1,3] gives -1.
-            var sort = _indice.Zip(other._indice, (f, g) => new hv<int, int>(f, g)).FirstOrDefault(f => f.Left != f.Right);
+            var sort = _indice.Zip(other._indice, (f, g) => new { Left = f, Right = g }).FirstOrDefault(f => f.Left != f.Right);
             // When one index is a prefix of the other the shorter sorts first: [1] precedes [1,0].
             if (sort == null) return this._indice.Count.CompareTo(other._indice.Count);
 

@@ -143,7 +143,7 @@ namespace LanvoNix.View.Harmonics
                 await Task.Factory.StartNew(() =>
                 {
                     return dv.Rows.OfType<DataGridViewRow>()
-                        .Select(f => new RowVisibility<DataGridViewRow, bool>(f, IsRowVisible(f.Tag as ItemRawHarmonics, filterOrder)))
+                        .Select(f => new { Row = f, Visible = IsRowVisible(f.Tag as ItemRawHarmonics, filterOrder) })
                         .ToList();
                 }).ContinueWith(tt => tt.Result.ForEach(pair =>
                 {

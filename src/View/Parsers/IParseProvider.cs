@@ -40,6 +40,20 @@ namespace LanvoNix.View.Parsers
         IEnumerable<KeyValuePair<string, string>> GetParameters();
     }
 
+    /// <summary>
+    /// Enumeration providers; grids show a drop-down for them instead of a text cell.
+    /// </summary>
+    public interface IParseEnum : IParseProviderFull
+    {
+    }
+
+    /// <summary>
+    /// A provider whose formatting is left out when values are compared or listed side by side.
+    /// </summary>
+    public interface IParseSkipComparer : IParseProvider
+    {
+    }
+
     public interface IParseProviderRange : IParseProvider
     {
         /// <summary>

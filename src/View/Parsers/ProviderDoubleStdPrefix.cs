@@ -22,7 +22,7 @@ namespace LanvoNix.View.Parsers
             // gives "2.5E+12".
             if ((dvalue > 0 && dvalue >= 999999999600f) || (-dvalue > 0 && -dvalue >= 999999999600f))
                 return dvalue.ToString("0.0E+00");
-            var result = dvalue.Exchange();
+            var result = _ExtensionsParsers.Exchange(dvalue, 0);
             return string.Format("{0}{1}", result.Item1, result.Item2);
         }
     }

@@ -39,7 +39,7 @@ namespace LanvoNix.View.Parsers
                 decimal decimalOut;
                 if (decimal.TryParse(strTryParseDecimal, out decimalOut))
                 {
-                    var power = (int)Exponent.GetPower();
+                    var power = _ExtensionsParsers.GetPower(Exponent);
                     // Example: with a power of 100, typing "2.35" stores 235. The range is in
                     // scaled units.
                     return (int)_ExtensionsParsers.FitToRangeAlter(Minimum, decimalOut * power, Maximum);
@@ -56,7 +56,7 @@ namespace LanvoNix.View.Parsers
 
             // Non-int values are shown as Default, which is taken as already scaled.
             var tvalue = ((value is int) ? (int)value : Default ?? 0);
-            var power = (int)Exponent.GetPower();
+            var power = _ExtensionsParsers.GetPower(Exponent);
             // The division is done in double, and "F" + Exponent rounds it to Exponent decimals.
             var num = 1.0 * tvalue / power;
 

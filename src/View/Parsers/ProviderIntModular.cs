@@ -33,8 +33,8 @@ namespace LanvoNix.View.Parsers
                     break;
             }
 
-            var power = (int)Exponent.GetPower();
-            var modular = (int)(Modular + Exponent).GetPower();
+            var power = _ExtensionsParsers.GetPower(Exponent);
+            var modular = _ExtensionsParsers.GetPower(Modular + Exponent);
             // Example: if powers are of ten, Modular 2 and Exponent 1 turn 12345 into 45 and then
             // into "4.5". A negative value keeps its sign through %.
             var num = 1.0M * (tvalue % modular) / power;

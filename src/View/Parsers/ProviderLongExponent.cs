@@ -39,7 +39,7 @@ namespace LanvoNix.View.Parsers
                 if (decimal.TryParse(strTryParseDecimal, out decimalOut))
                 {
                     // The power is cast to int, so it must fit in int for the scaling to hold.
-                    var power = (int)Exponent.GetPower();
+                    var power = _ExtensionsParsers.GetPower(Exponent);
                     // The clamp is applied after scaling, so Minimum and Maximum are in stored
                     // (scaled) units.
                     return (long)_ExtensionsParsers.FitToRangeAlter(Minimum, decimalOut * power, Maximum);
@@ -59,7 +59,7 @@ namespace LanvoNix.View.Parsers
             // "N" adds group separators and "F" does not; Exponent also sets the number of
             // decimals shown.
             var group = UseComma ? "N" : "F";
-            var power = (int)Exponent.GetPower();
+            var power = _ExtensionsParsers.GetPower(Exponent);
             // Multiplying by Decimal.One keeps the division in decimal, so 1500 / 1000 gives 1.5
             // instead of the integer 1.
             var num = Decimal.One * tvalue / power;

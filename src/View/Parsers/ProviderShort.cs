@@ -49,8 +49,8 @@ namespace LanvoNix.View.Parsers
             // and ExpectError both fall back to Default, or to Minimum when no default is set.
             switch (ParseMode)
             {
-                case ProviderParseType.DefaultValue:
-                case ProviderParseType.ExpectError:
+                case ProviderParseType.UseDefault:
+                case ProviderParseType.Digits_UseDefault:
                     return Default ?? Minimum;
                 case ProviderParseType.Bypass:
                     return DBNull.Value;

@@ -100,7 +100,7 @@ namespace LanvoNix.View.Parsers
             }
 
             // Вычисляем параметры превращения цифр в тысячи.
-            val.MakeMetricPrefix(Factor, UseMilli, out _modifier, out _suffix);
+            _ExtensionsParsers.MakeMetricPrefix(val, Factor, UseMilli, out _modifier, out _suffix);
 
             // The prefix is chosen from this value alone, so neighbouring cells can end up with
             // different prefixes when SetFormat has not been called.
@@ -133,7 +133,7 @@ namespace LanvoNix.View.Parsers
                     }
                     else
                     {
-                        maxValue.MakeMetricPrefix(Factor, UseMilli, out _modifier, out _suffix);
+                        _ExtensionsParsers.MakeMetricPrefix(maxValue, Factor, UseMilli, out _modifier, out _suffix);
 
                         // Decimals shrink as the scaled maximum grows; for example with
                         // DecimalPlaces 3 and a scaled maximum of 250, Floor(Log10(250)) is 2,

@@ -40,8 +40,8 @@ namespace LanvoNix.View.Parsers
             // return Default, or Minimum when it is unset.
             switch (ParseMode)
             {
-                case ProviderParseType.DefaultValue:
-                case ProviderParseType.ExpectError:
+                case ProviderParseType.UseDefault:
+                case ProviderParseType.Digits_UseDefault:
                     return Default ?? Minimum;
                 case ProviderParseType.Bypass:
                     return DBNull.Value;

@@ -96,7 +96,7 @@ namespace LanvoNix.View.Parsers
             switch (this.ParseMode)
             {
                 case ProviderParseType.Digits_UseDefault:
-                case ProviderParseType.StopSignal_UseDefault:
+                case ProviderParseType.UseDefault:
                     return this.Default ?? this.Minimum;
             }
             return DBNull.Value;

@@ -47,7 +47,7 @@ namespace LanvoNix.View.Parsers {
 			// When parsing fails, the default modes return Default, or Minimum if Default is null;
 			// every other mode returns DBNull.
 			switch (ParseMode) {
-				case ProviderParseType.DefaultOnFailure:
+				case ProviderParseType.UseDefault:
 				case ProviderParseType.Digits_UseDefault:
 					return Default ?? Minimum;
 				default:

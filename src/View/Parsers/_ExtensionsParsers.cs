@@ -63,7 +63,7 @@ namespace LanvoNix.View.Parsers
         /// <summary>
         /// Throws when min is greater than max, even if src lies within either bound.
         /// </summary>
-        public static T FitToRange<T>(T min, T src, T max)
+        public static T FitToRange<T>(this T min, T src, T max)
             where T : struct, IComparable
         {
             if (min.CompareTo(max) > 0) throw new ArgumentException();

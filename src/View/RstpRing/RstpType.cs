@@ -8,7 +8,7 @@ namespace LanvoNix.View.RstpRing
         /// <summary>
         /// 연결된 대상이 Accura일 때
         /// </summary>
-        Accura=0,
+        Daldadex=0,
 
         /// <summary>
         /// 연결된 대상이 Switch일 때

@@ -88,7 +88,7 @@ namespace LanvoNix.View.RstpRing
                     // The "Loop" label sits in a 20 px strip directly above the block, aligned to
                     // its right and bottom edges.
                     Rectangle duplicatedTextBox = new Rectangle(rect.X, rect.Top - 20, rect.Width, 20);
-                    g.DrawString("Loop", font, brush, duplicatedTextBox, fmt, trim: true);
+                    g.DrawString("Loop", font, brush, duplicatedTextBox, fmt, true);
                 }
                 g.Restore(gs);
             }
@@ -143,8 +143,8 @@ namespace LanvoNix.View.RstpRing
             using (SolidBrush brush = new SolidBrush(ForeColor))
             using (StringFormat sf = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip) { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Center })
             {
-                g.DrawString(textLeft, font, brush, left, sf, trim: true);
-                g.DrawString(textRight, font, brush, right, sf, trim: true);
+                g.DrawString(textLeft, font, brush, left, sf, true);
+                g.DrawString(textRight, font, brush, right, sf, true);
 
                 // The middle is split in tenths: the name fills the band from 1/10 to 6/10 of the
                 // height and the model the band from 6/10 to 9/10, each 3 px wider on both sides
@@ -153,9 +153,9 @@ namespace LanvoNix.View.RstpRing
                 int ym = mid.Top + mid.Height * 6 / 10;
                 int y2 = mid.Bottom - mid.Height / 10;
                 Rectangle name = Rectangle.FromLTRB(mid.Left - 3, y, mid.Right + 3, ym);
-                g.DrawString(Text ?? String.Empty, font, brush, name, sf, trim: true);
+                g.DrawString(Text ?? String.Empty, font, brush, name, sf, true);
                 Rectangle info = Rectangle.FromLTRB(mid.Left - 3, ym, mid.Right + 3, y2);
-                g.DrawString(Model ?? String.Empty, font, brush, info, sf, trim: true);
+                g.DrawString(Model ?? String.Empty, font, brush, info, sf, true);
             }
 
             using (Brush brush = new SolidBrush(ForeColor))
@@ -165,7 +165,7 @@ namespace LanvoNix.View.RstpRing
                 // it can be wider than the block.
                 Rectangle subTextArea = new Rectangle(rect.X, rect.Bottom, rect.Width, 20);
                 subTextArea.Inflate(20, 0);
-                g.DrawString(TextSub, font, brush, subTextArea, sf, trim: true);
+                g.DrawString(TextSub, font, brush, subTextArea, sf, true);
             }
 
             g.Restore(gs);
@@ -193,8 +193,8 @@ namespace LanvoNix.View.RstpRing
                     g.FillRectangle(fill, rect);
                     g.DrawLine(penBorder, swlft.Left, swlft.Top, swlft.Left, swlft.Bottom);
                     g.DrawRectangle(penBorder, rect);
-                    g.DrawString(SwitchPort.ToString(), font, brush, swlft, sf, trim: true);
-                    g.DrawString(TEXT_SWITCH, font, brush, swmid, sf, trim: true);
+                    g.DrawString(SwitchPort.ToString(), font, brush, swlft, sf, true);
+                    g.DrawString(TEXT_SWITCH, font, brush, swmid, sf, true);
                 }
                 else
                 {
@@ -203,8 +203,8 @@ namespace LanvoNix.View.RstpRing
                     g.FillRectangle(fill, rect);
                     g.DrawLine(penBorder, swlft.Right, swlft.Top, swlft.Right, swlft.Bottom);
                     g.DrawRectangle(penBorder, rect);
-                    g.DrawString(SwitchPort.ToString(), font, brush, swlft, sf, trim: true);
-                    g.DrawString(TEXT_SWITCH, font, brush, swmid, sf, trim: true);
+                    g.DrawString(SwitchPort.ToString(), font, brush, swlft, sf, true);
+                    g.DrawString(TEXT_SWITCH, font, brush, swmid, sf, true);
                 }
             }
             g.Restore(gs);
@@ -222,7 +222,7 @@ namespace LanvoNix.View.RstpRing
                 g.FillRectangle(fill, rect);
                 g.DrawRectangle(penBorder, rect);
 
-                g.DrawString(TEXT_UNKNOWN, font, brush, rect, sf, trim: true);
+                g.DrawString(TEXT_UNKNOWN, font, brush, rect, sf, true);
             }
             g.Restore(gs);
         }

@@ -56,4 +56,19 @@ namespace LanvoNix.Main.Biz.Setup
 			if (r != null) r.Select(); // Select first control will pop popup
 		}
 	}
+
+	/// <summary>
+	/// A button paired with the port name it shows.
+	/// </summary>
+	internal sealed class k<TCtrl, TName>
+	{
+		public TCtrl Ctrl { get; }
+		public TName Name { get; }
+
+		public k(TCtrl ctrl, TName name)
+		{
+			Ctrl = ctrl;
+			Name = name;
+		}
+	}
 }

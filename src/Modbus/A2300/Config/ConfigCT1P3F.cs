@@ -2,9 +2,6 @@ using LanvoNix.Modbus.A2300;
 using LanvoNix.View.Handler;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using LanvoNix.Modbus.A3700;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2300.Config
 {

@@ -2,8 +2,6 @@ using LanvoNix.Modbus.A2300;
 using LanvoNix.View.Handler;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using LanvoNix.Modbus.A2700;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.Modbus.A2300.Config
 {

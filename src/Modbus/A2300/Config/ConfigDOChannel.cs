@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2300.Config
 {

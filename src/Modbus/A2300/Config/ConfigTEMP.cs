@@ -1,7 +1,6 @@
 using LanvoNix.Modbus.A2300.Measured;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using LanvoNix.Modbus.A2500;
 
 namespace LanvoNix.Modbus.A2300.Config
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using LanvoNix.Modbus.A2500;
-using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2300.Config
 {

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Collections.Generic;
-using LanvoNix.Modbus.A2500;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.Modbus.A2300.Measured
 {

@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.A2500;
 namespace LanvoNix.Modbus.A2300.Waveform
 {
     /// <summary>

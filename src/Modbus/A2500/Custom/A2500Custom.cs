@@ -7,7 +7,6 @@ using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.A2500.Measure;
 using System.Threading;
 using LanvoNix.Modbus.A2500.Module;
-using LanvoNix.Modbus.A2750LM;
 using LanvoNix.Modbus.A3500E;
 
 namespace LanvoNix.Modbus.A2500.Custom
@@ -135,7 +134,7 @@ namespace LanvoNix.Modbus.A2500.Custom
 
             var unitTypes = _client.GetData<StuffUnitInfo>(id => new BizStuffUnitInfo(id), 0, 40)
                 .OfType<StuffUnitInfo>()
-                .Where(f => f.OperState != OperState.N_A_Unit) //{Short Address}인 유닛도, SW/IO/GW 설정은 할 수 있으므로.
+                .Where(f => f.OperState != ModuleOperState.Unidentified) //{Short Address}인 유닛도, SW/IO/GW 설정은 할 수 있으므로.
                 .Where(f => f.ModuleType == ModuleType.GW || f.ModuleType == ModuleType.GWM)
                 .Select(f => new { f.ModuleID, f.ModuleType })
                 .ToList();
@@ -151,7 +150,7 @@ namespace LanvoNix.Modbus.A2500.Custom
 
             var unitTypes = _client.GetData<StuffUnitInfo>(id => new BizStuffUnitInfo(id), 0, 40)
                 .OfType<StuffUnitInfo>()
-                .Where(f => f.OperState != OperState.N_A_Unit) //{Short Address}인 유닛도, SW/IO/GW 설정은 할 수 있으므로.
+                .Where(f => f.OperState != ModuleOperState.Unidentified) //{Short Address}인 유닛도, SW/IO/GW 설정은 할 수 있으므로.
                 .Where(f => f.ModuleType == ModuleType.GW || f.ModuleType == ModuleType.GWM)
                 .Select(f => new { f.ModuleID, f.ModuleType })
                 .ToList();
@@ -164,7 +163,7 @@ namespace LanvoNix.Modbus.A2500.Custom
 
         public StuffMeasWhole GetMeasuredData_ForGW()
         {
-            return GetMeasuredData_ForGW(AggregationType.Aggregation1, null, IndexUpdateType.UpdateIndexAll, CancellationToken.None);
+            return GetMeasuredData_ForGW(AggregationType.Aggregation1, null, IndexUpdateType.Newest, CancellationToken.None);
         }
 		private StuffMeasWhole GetMeasuredData_ForGW(AggregationType aggr, uint? indexLast, IndexUpdateType updateType, CancellationToken token)
 		{
@@ -186,7 +185,7 @@ namespace LanvoNix.Modbus.A2500.Custom
 			var dataUnit = _client.GetData<StuffUnitInfo>(id => new BizStuffUnitInfo(id), 0, 40, blocks.ToArray());
 
 			var dxnryModel = dataUnit
-				.Where(f => f.OperState != OperState.N_A_Unit) //{Short Address}인 유닛도, SW/IO/GW 설정은 할 수 있으므로.
+				.Where(f => f.OperState != ModuleOperState.Unidentified) //{Short Address}인 유닛도, SW/IO/GW 설정은 할 수 있으므로.
 				.Where(f => f.ModuleType == ModuleType.GW || f.ModuleType == ModuleType.GWM)
 				.ToDictionary(f => f.ModuleID, f => new { f.Model, f.ModelShort });
 

@@ -344,7 +344,7 @@ namespace LanvoNix.Modbus.A2500.DataBackup
 
         public static LanvoNix.Modbus.Common.IBizBackup MakeBiz(this BackupBlock it, VoltageType acdc)
         {
-            var cm = it.ModuleTypeCm ?? ModuleCmType.CM1P;
+            var cm = it.ModuleTypeCm ?? ModuleCmType.CM;
             var rv = it.RatedVoltage ?? 0x05;
             var ri = it.RatedCurrent ?? 0x05;
 

@@ -195,7 +195,7 @@ namespace LanvoNix.Modbus.A2500.Event
         {
             // For type 0 with LL-to-VLN reference mode, the stored line-to-line reference is shown
             // as line-to-neutral: 400 V / sqrt(3) ≈ 230.9 V.
-            var vTemp = ((ushort)type == 0 && VoltageReferenceMode == EventRefVoltageMode.LLVLN) ? VoltageReference / (float)Math.Sqrt(3) : VoltageReference;
+            var vTemp = ((ushort)type == 0 && VoltageReferenceMode == EventRefVoltageMode.LL) ? VoltageReference / (float)Math.Sqrt(3) : VoltageReference;
             var vReference = StuffEventEx.GetStdPrefixString(vTemp, 0);
 
             yield return "Wiring = " + WiringMode.ToDisplayString(type);
@@ -299,7 +299,7 @@ namespace LanvoNix.Modbus.A2500.Event
         {
             // Same line-to-neutral conversion as the end record, e.g. 400 V shown as about 230.9
             // V.
-            var vTemp = ((ushort)type == 0 && VoltageReferenceMode == EventRefVoltageMode.LLVLN) ? VoltageReference / (float)Math.Sqrt(3) : VoltageReference;
+            var vTemp = ((ushort)type == 0 && VoltageReferenceMode == EventRefVoltageMode.LL) ? VoltageReference / (float)Math.Sqrt(3) : VoltageReference;
             var vReference = StuffEventEx.GetStdPrefixString(vTemp, 0);
 
             yield return "Wiring = " + WiringMode.ToDisplayString(type);

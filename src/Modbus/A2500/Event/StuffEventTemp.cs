@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A3700N.Event;
+using LanvoNix.Modbus.A2500.Module;
 
 namespace LanvoNix.Modbus.A2500.Event
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using LanvoNix.Modbus.Common;
+using static LanvoNix.Modbus.A3700N.UInt16ArrayEx;
 
 namespace LanvoNix.Modbus.A2500.Main {
 	public sealed class StuffMainInfo {

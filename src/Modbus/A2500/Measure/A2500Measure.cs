@@ -8,7 +8,6 @@ using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Modbus.A2500.Measure.Develop;
 using System.Threading;
 using LanvoNix.Modbus.A3500E;
-using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2500.Measure
 {
@@ -65,9 +64,9 @@ namespace LanvoNix.Modbus.A2500.Measure
             // so no undefined code ever reaches the device.
             switch (value)
             {
-                case AbbrDOControl.Deactivation:
-                case AbbrDOControl.Activation:
-                case AbbrDOControl.Blink:
+                case AbbrDOControl.On_Latch:
+                case AbbrDOControl.On_Pulse:
+                case AbbrDOControl.Off:
                     break;
                 default:
                     return;

@@ -111,7 +111,7 @@ namespace LanvoNix.Modbus.A2500.Measure
         }
 
         /// <summary>
-        /// Yields nothing for an out-of-range ID or a voltage other than Secondary, which matches
+        /// Yields nothing for an out-of-range ID or a voltage other than AC, which matches
         /// the null that MakeStuff returns in those cases.
         /// </summary>
         public IEnumerable<IModbusBlock> GetBlocksRead()
@@ -123,7 +123,7 @@ namespace LanvoNix.Modbus.A2500.Measure
                 yield break;
             }
 
-            if (ModuleVoltage != VoltageType.Secondary)
+            if (ModuleVoltage != VoltageType.AC)
             {
                 yield break;
             }
@@ -203,7 +203,7 @@ namespace LanvoNix.Modbus.A2500.Measure
                 return null;
             }
 
-            if (ModuleVoltage != VoltageType.Secondary)
+            if (ModuleVoltage != VoltageType.AC)
             {
                 return null;
             }

@@ -25,9 +25,9 @@ namespace LanvoNix.Modbus.A2500.Measure
                 case ModuleCmType.CMS:
                     switch (c.ModuleType)
                     {
-                        case ModuleType.CM3P3W:
-                        case ModuleType.CM3P_Z3P_Fixed:
-                        case ModuleType.CMS3P:
+                        case ModuleType.CM1P3F:
+                        case ModuleType.CM1P2F:
+                        case ModuleType.CM3P4W:
                             return MeasDisplayOption.ShowLeakage;
                         default:
                             return MeasDisplayOption.None;
@@ -74,8 +74,8 @@ namespace LanvoNix.Modbus.A2500.Measure
                 case ModuleCmType.CMS:
                     switch (c.ModuleType)
                     {
-                        case ModuleType.CM3P3W: // fall through
-                        case ModuleType.CM3P_Z3P_Fixed:
+                        case ModuleType.CM1P3F: // fall through
+                        case ModuleType.CM1P2F:
                             return listZmRmMounted?.Contains(it.ModuleID) == true
                                 ? MeasDisplayOption.ShowDIStatus
                                 : MeasDisplayOption.None;

@@ -202,7 +202,7 @@ namespace LanvoNix.Modbus.A2500.Measure {
 
 
         internal static IBizGetter MakeBiz(ushort id) {
-            return new BizUnitGwDataBlockSetupMerged(id, ModuleType.GW, false);
+            return new BizUnitGwDataBlockSetupMerged(id, A2500.ModuleType.GW, false);
         }
 
         /// <summary>

@@ -31,8 +31,8 @@ namespace LanvoNix.Modbus.A2500.Measure
         {
             switch (status)
             {
-                case PfStatus.Lagging:
-                case PfStatus.Leading:
+                case PfStatus.Lag:
+                case PfStatus.Lead:
                     return Math.Round(pf, dp) == 1.0 ? PfStatus.None : status;
             }
             return status;

@@ -6,7 +6,6 @@ using LanvoNix.Modbus.A2500.Module._Develop;
 using LanvoNix.Modbus.A2500.Module.IO;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.A3500E;
-using LanvoNix.Modbus.A3700N;
 namespace LanvoNix.Modbus.A2500.Module
 {
     public class A2500Module
@@ -15,14 +14,14 @@ namespace LanvoNix.Modbus.A2500.Module
 
         /// <summary>
         /// Sends remote output commands as pairs of writes: the module ID to 6661, then the DO
-        /// control code to 6662. Only Software and Close entries are sent; every other entry is
+        /// control code to 6662. Only Open and Close entries are sent; every other entry is
         /// dropped silently. An empty or fully filtered list still reaches the client with an empty
         /// block array.
         /// </summary>
         public void SetUnitSalControl( List<StuffUnitSalControl> list ) {
             // Each ID write must come before its control write, because SelectMany keeps the pair
             // order and the entries stay in list order.
-            var data = list.Where(f => f.DOControl == ModuleDOControlDevelop.Software || f.DOControl == ModuleDOControlDevelop.Close).Select(f => new IModbusBlock[] {
+            var data = list.Where(f => f.DOControl == ModuleDOControlDevelop.Open || f.DOControl == ModuleDOControlDevelop.Close).Select(f => new IModbusBlock[] {
                 new ModbusBlockWrite(0, 6661, f.ModuleID),
                 new ModbusBlockWrite(0, 6662, (ushort) f.DOControl),
             }).SelectMany( f => f ).ToArray();
@@ -93,7 +92,7 @@ namespace LanvoNix.Modbus.A2500.Module
          {
              var data = _client.GetData<StuffUnitInfo, ushort>(id => new BizStuffUnitInfo(id), _MyConstants.GetListModule())
                                .OfType<StuffUnitInfoIO>()
-                               .Where(f => f.OperState != E_OperState.None)
+                               .Where(f => f.OperState != ModuleOperState.Unidentified)
                                .ToList();
              return data;
          }
@@ -143,7 +142,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // Unlike the event and measurement readers, this one does not filter with
             // OfType<StuffUnitInfoCm>, so it matches on ModuleType alone.
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id), 0, 40, new IModbusBlock[] { block } )
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => listCm.Contains( f.ModuleType ) )
                                 .Select( f => new { f.ModuleID, f.ModuleType, f.Model } )
                                 .ToList();
@@ -169,7 +168,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // rating current is passed on as the base current for events.
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id), 0, 40, new IModbusBlock[] { block } )
                                 .OfType<StuffUnitInfoCm>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => listCm.Contains( f.ModuleType ) )
                                 .Select( f => new { f.ModuleID, f.ModuleType, ModuleTypeCm = f.CMProperty, BaseCurrent = f.RatingCurrent, f.Model } )
                                 .ToList();
@@ -189,7 +188,7 @@ namespace LanvoNix.Modbus.A2500.Module
             var block = new ModbusBlockRead(0, 4201, 2);
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id), 0, 40, new IModbusBlock[] { block } )
                                 .OfType<StuffUnitInfoCm>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => listCm.Contains( f.ModuleType ) )
                                 .Select( f => new { f.ModuleID, f.ModuleType, ModuleTypeCm = f.CMProperty, f.RatingCurrent, f.Model } )
                                 .ToList();
@@ -210,7 +209,7 @@ namespace LanvoNix.Modbus.A2500.Module
             var block = new ModbusBlockRead(0, 4201, 2);
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id), 0, 40, new IModbusBlock[] { block } )
                                 .OfType<StuffUnitInfoCm>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => listDetail.Contains( f.CMProperty ) )
                                 .Select( f => new { f.ModuleID, f.ModuleType, ModuleCm = f.CMProperty, f.Model } )
                                 .ToList();
@@ -231,7 +230,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // whatever scan GetData applies by default.
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfoDcm>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Select( f => new { f.ModuleID, f.RatingVoltage, f.RatingCurrent, f.Model } )
                                 .ToList();
             var data = _client.GetData( ii => new BizUnitDcmMeasurementSetup( ii.ModuleID, ii.RatingVoltage, ii.RatingCurrent, ii.Model ), listId );
@@ -244,7 +243,7 @@ namespace LanvoNix.Modbus.A2500.Module
         {
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfoDcm>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Select( f => new { f.ModuleID, f.Model } )
                                 .ToList();
             var data = _client.GetData( ii => new BizUnitDcmEnergySetup( ii.ModuleID, ii.Model ), listId );
@@ -259,7 +258,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // needs only ModuleID and Model.
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfoDcm>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .ToList();
             var data = _client.GetData( ii => new BizUnitDcmDigitalOutputSetup( ii.ModuleID, ii.Model ), listId );
             return data;
@@ -274,7 +273,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitDcmEventSetup> GetUnitDcmEventSetup() {
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfoDcm>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Select( f => new { f.ModuleID, f.RatingVoltage, f.RatingCurrent, f.Model } )
                                 .ToList();
             var data = _client.GetData( ii => new BizUnitDcmEventSetup( ii.ModuleID, ii.RatingVoltage, ii.RatingCurrent, ii.Model ), listId );
@@ -287,7 +286,7 @@ namespace LanvoNix.Modbus.A2500.Module
         {
             // MVM is chosen by ModuleType, without an OfType filter.
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => f.ModuleType == ModuleType.MVM )
                                 .Select( f => new { f.ModuleID, f.Model } )
                                 .ToList();
@@ -300,7 +299,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitMvmEventSetup> GetUnitMvmEventSetup()
         {
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => f.ModuleType == ModuleType.MVM )
                                 .Select( f => new { f.ModuleID, f.Model } )
                                 .ToList();
@@ -315,7 +314,7 @@ namespace LanvoNix.Modbus.A2500.Module
         public List<StuffUnitVolMeasurementSetup> GetUnitVolMeasurementSetup()
         {
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => f.ModuleType == ModuleType.VOL )
                                 .Select( f => new { f.ModuleID, f.Model } )
                                 .ToList();
@@ -332,7 +331,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // modules are chosen by ModuleType.
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfo>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => f.ModuleType == ModuleType.TEMP )
                                 .Select( f => new { f.ModuleID } )
                                 .ToList();
@@ -346,7 +345,7 @@ namespace LanvoNix.Modbus.A2500.Module
         {
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfo>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => f.ModuleType == ModuleType.TEMP )
                                 .Select( f => new {  f.ModuleID } )
                                 .ToList();
@@ -360,7 +359,7 @@ namespace LanvoNix.Modbus.A2500.Module
         {
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfo>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => f.ModuleType == ModuleType.TEMP )
                                 .Select( f => new { f.ModuleID } )
                                 .ToList();
@@ -379,7 +378,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // tell them apart.
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfo>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => f.ModuleType == ModuleType.GW || f.ModuleType == ModuleType.GWM )
                                 .Select( f => new { f.ModuleID,  f.ModuleType } )
                                 .ToList();
@@ -392,7 +391,7 @@ namespace LanvoNix.Modbus.A2500.Module
         {
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfo>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => f.ModuleType == ModuleType.GW || f.ModuleType == ModuleType.GWM )
                                 .Select( f => new { f.ModuleID, f.ModuleType } )
                                 .ToList();
@@ -414,7 +413,7 @@ namespace LanvoNix.Modbus.A2500.Module
             var listAllowed = new[] { ModuleIOComplex.DI1, ModuleIOComplex.DI2};
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfoIO>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => listAllowed.Contains( f.ModuleIOType ) )
                                 .Select( f => new { f.ModuleID, f.ModuleIOType } )
                                 .ToList();
@@ -427,7 +426,7 @@ namespace LanvoNix.Modbus.A2500.Module
         {
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfoIO>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => f.ModuleIOType.HasDOChannel() )
 
                                 .Select( f => new { f.ModuleID, f.ModuleIOType } )
@@ -442,7 +441,7 @@ namespace LanvoNix.Modbus.A2500.Module
             var listAllowed = new[] { ModuleIOComplex.AI1, ModuleIOComplex.AI2};
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfoIO>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => listAllowed.Contains( f.ModuleIOType ) )
                                 .Select( f => new { f.ModuleID, f.ModuleIOType } )
                                 .ToList();
@@ -456,7 +455,7 @@ namespace LanvoNix.Modbus.A2500.Module
             var listAllowed = new[] { ModuleIOComplex.RTD1, ModuleIOComplex.RTD2};
             var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id) )
                                 .OfType<StuffUnitInfoIO>()
-                                .Where( f => f.OperState != E_OperState.None )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => listAllowed.Contains( f.ModuleIOType ) )
                                 .Select( f => new { f.ModuleID, f.ModuleIOType } )
                                 .ToList();
@@ -475,8 +474,8 @@ namespace LanvoNix.Modbus.A2500.Module
         /// </summary>
         public List<StuffUnitTypicalSystemSetupMerged> GetUnitTypicalSystemSetup( List<ModuleType> listModule = null )
         {
-            var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id), K.GetListModule() )
-                                .Where( f => f.OperState != E_OperState.None )
+            var listId = _client.GetData<StuffUnitInfo>( id => new BizStuffUnitInfo(id), _MyConstants.GetListModule() )
+                                .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Where( f => !( listModule != null && listModule.Any() ) || listModule.Contains(f.ModuleType) )
                                 .Select( f => new { f.ModuleID, f.ModuleType, f.Model } )
                                 .ToList();

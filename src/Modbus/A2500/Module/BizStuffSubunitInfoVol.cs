@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.Common;
 using System;
 using System.Collections.Generic;
+using static LanvoNix.Modbus.A3700N.UInt16ArrayEx;
 using System.ComponentModel;
 using System.Xml.Serialization;
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A3700N;
+using static LanvoNix.Modbus.A3700N.UInt16ArrayEx;
 
 namespace LanvoNix.Modbus.A2500.Module
 {

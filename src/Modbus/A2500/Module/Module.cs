@@ -84,14 +84,6 @@ namespace LanvoNix.Modbus.A2500.Module
         Both,                /// LED & DO Reset
     }
 
-    /// <summary>
-    /// [RESET]
-    /// </summary>
-    public enum ModuleFeederType : int
-    {
-        None = 0, Feeder1, Feeder2, Feeder3,
-    }
-
     public enum ModuleFirmware : int
     {
         CM = 0,

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using static LanvoNix.Modbus.A3700N.UInt16ArrayEx;
 using System.ComponentModel;
 using System.Xml.Serialization;
 

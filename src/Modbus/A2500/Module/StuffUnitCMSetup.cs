@@ -4,7 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.Modbus.A2500.Module
 {

@@ -257,10 +257,10 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
             return data;
         }
         /// <summary>
-        /// Units whose operating state is None are left out.
+        /// Units whose operating state is Unidentified are left out.
         /// </summary>
         public List<StuffUnitInfo> GetUnitInfo()
-        => _client.GetData<StuffUnitInfo>(id => new BizStuffUnitInfo(id)).Where(f => f.OperState != ShapeOperState.None).ToList();
+        => _client.GetData<StuffUnitInfo>(id => new BizStuffUnitInfo(id)).Where(f => f.OperState != ModuleOperState.Unidentified).ToList();
 
         public List<StuffSubunitInfoZmRm> GetSubunitInfoZm(List<ushort> list)
         => _client.GetData<StuffSubunitInfoZmRm, ushort>(id => new BizStuffSubunitInfoZmRm(id, ModuleCmType.CMS), list).ToList();
@@ -311,7 +311,7 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
             // 정격전압, 정격전류, 정격전류 별 데이터
             var useModules = _client.GetData<StuffUnitInfo>(id => new BizStuffUnitInfo(id), 0, 40, new IModbusBlock[] { block })
                 .OfType<StuffUnitInfoCm>()
-                .Where(f => f.OperState != ShapeOperState.None)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => listCm.Contains(f.ModuleType))
                 .Select(f => new { f.ModuleID, f.ModuleType, ModuleTypeCm = f.CMProperty, f.RatingCurrent, f.Model }).ToList();
             // Index 2 - 1 is the second of the two registers read from 0x1069.

@@ -156,9 +156,9 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
         {
             switch (type)
             {
-                case ShapeModuleType.CMS1P3F_OnePhase:
-                case ShapeModuleType.CMS1P2F_OnePhase:
-                case ShapeModuleType.CMS3P4W_ThreePhase:
+                case ShapeModuleType.CMS1P3F:
+                case ShapeModuleType.CMS1P2F:
+                case ShapeModuleType.CMS3P4W:
                     return true;
             }
             return false;

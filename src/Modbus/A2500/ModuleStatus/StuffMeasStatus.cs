@@ -52,19 +52,19 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
         public static IEnumerable<ModbusBlockMeas> MakeWords()
         {
             //ZctValidity
-            yield return new ModbusBlockMeas(0x0003u, 1u);
+            yield return new ModbusBlockMeas(0x0003, 1);
 
             //Z1
-            yield return new ModbusBlockMeas(0x0020u, 2u);
+            yield return new ModbusBlockMeas(0x0020, 2);
 
             //MccbState1
-            yield return new ModbusBlockMeas(0x007Du, 1u);
+            yield return new ModbusBlockMeas(0x007D, 1);
 
             //Z2
-            yield return new ModbusBlockMeas(0x00ACu, 2u);
+            yield return new ModbusBlockMeas(0x00AC, 2);
 
             //MccbState2
-            yield return new ModbusBlockMeas(0x0109u, 1u);
+            yield return new ModbusBlockMeas(0x0109, 1);
         }
 
         public static StuffMeasStatus1P2F MakeStuff(ushort[] buffer)
@@ -79,15 +79,15 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
 
             // Only a value of exactly 1 marks the impedance readings as valid; otherwise Z1 and Z2
             // are left null.
-            bool validity = buffer[0x0003u] == 1;
+            bool validity = buffer[0x0003] == 1;
 
             var stuff = new StuffMeasStatus1P2F()
             {
                 ZctValidity = validity,
-                Z1 = validity ? IDeviceEx.ToFloat(buffer, 0x0020u) : (float?)null,
-                Z2 = validity ? IDeviceEx.ToFloat(buffer, 0x00ACu) : (float?)null,
-                MccbState1 = (MccbState)buffer[0x007Du],
-                MccbState2 = (MccbState)buffer[0x0109u],
+                Z1 = validity ? IDeviceEx.ToFloat(buffer, 0x0020) : (float?)null,
+                Z2 = validity ? IDeviceEx.ToFloat(buffer, 0x00AC) : (float?)null,
+                MccbState1 = (MccbState)buffer[0x007D],
+                MccbState2 = (MccbState)buffer[0x0109],
             };
 
             return stuff;
@@ -131,25 +131,25 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
         public static IEnumerable<ModbusBlockMeas> MakeWords()
         {
             //ZctValidity
-            yield return new ModbusBlockMeas(0x0003u, 1u);
+            yield return new ModbusBlockMeas(0x0003, 1);
 
             //Z1
-            yield return new ModbusBlockMeas(0x0020u, 2u);
+            yield return new ModbusBlockMeas(0x0020, 2);
 
             //MccbState1
-            yield return new ModbusBlockMeas(0x007Du, 1u);
+            yield return new ModbusBlockMeas(0x007D, 1);
 
             //Z2
-            yield return new ModbusBlockMeas(0x00ACu, 2u);
+            yield return new ModbusBlockMeas(0x00AC, 2);
 
             //MccbState2
-            yield return new ModbusBlockMeas(0x0109u, 1u);
+            yield return new ModbusBlockMeas(0x0109, 1);
 
             //Z3
-            yield return new ModbusBlockMeas(0x0138u, 2u);
+            yield return new ModbusBlockMeas(0x0138, 2);
 
             //MccbState3
-            yield return new ModbusBlockMeas(0x0195u, 1u);
+            yield return new ModbusBlockMeas(0x0195, 1);
         }
 
         public static StuffMeasStatus1P3F MakeStuff(ushort[] buffer)
@@ -160,17 +160,17 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             if (buffer.Length < 500)
                 return null;
 
-            bool validity = buffer[0x0003u] == 1;
+            bool validity = buffer[0x0003] == 1;
 
             var stuff = new StuffMeasStatus1P3F()
             {
                 ZctValidity = validity,
-                Z1 = validity ? IDeviceEx.ToFloat(buffer, 0x0020u) : (float?)null,
-                Z2 = validity ? IDeviceEx.ToFloat(buffer, 0x00ACu) : (float?)null,
-                Z3 = validity ? IDeviceEx.ToFloat(buffer, 0x0138u) : (float?)null,
-                MccbState1 = (MccbState)buffer[0x007Du],
-                MccbState2 = (MccbState)buffer[0x0109u],
-                MccbState3 = (MccbState)buffer[0x0195u],
+                Z1 = validity ? IDeviceEx.ToFloat(buffer, 0x0020) : (float?)null,
+                Z2 = validity ? IDeviceEx.ToFloat(buffer, 0x00AC) : (float?)null,
+                Z3 = validity ? IDeviceEx.ToFloat(buffer, 0x0138) : (float?)null,
+                MccbState1 = (MccbState)buffer[0x007D],
+                MccbState2 = (MccbState)buffer[0x0109],
+                MccbState3 = (MccbState)buffer[0x0195],
             };
 
             return stuff;
@@ -200,10 +200,10 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
         public static IEnumerable<ModbusBlockMeas> MakeWords()
         {
             //Z
-            yield return new ModbusBlockMeas(0x0064u, 2u);
+            yield return new ModbusBlockMeas(0x0064, 2);
 
             //ZctValidity, MccbState
-            yield return new ModbusBlockMeas(0x006Eu, 2u);
+            yield return new ModbusBlockMeas(0x006E, 2);
         }
 
         public static StuffMeasStatus3P4W MakeStuff(ushort[] buffer)
@@ -214,13 +214,13 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             if (buffer.Length < 500)
                 return null;
 
-            bool validity = buffer[0x006Eu] == 1;
+            bool validity = buffer[0x006E] == 1;
 
             var stuff = new StuffMeasStatus3P4W()
             {
                 ZctValidity = validity,
-                Z = validity ? IDeviceEx.ToFloat(buffer, 0x0064u) : (float?)null,
-                MccbState = (MccbState)buffer[0x006Fu],
+                Z = validity ? IDeviceEx.ToFloat(buffer, 0x0064) : (float?)null,
+                MccbState = (MccbState)buffer[0x006F],
             };
 
             return stuff;

@@ -727,13 +727,13 @@ namespace LanvoNix.Modbus.A2700.Event
                     // BitConverter gives the bytes in host order. On little-endian hosts,
                     // reversing them puts the most significant byte first, so 0xC0A80001 prints as
                     // 192.168.0.1.
-                    return new ValueParsed("IP Address", String.Join(".", BitConverter.GetBytes(vOld).Reverse()), String.Join(".", BitConverter.GetBytes(vNew).Reverse()));
+                    return new ValueParsed("IP Address", String.Join(".", Enumerable.Reverse(BitConverter.GetBytes(vOld))), String.Join(".", Enumerable.Reverse(BitConverter.GetBytes(vNew))));
 
                 case SetupParameter_Ethernet.SubnetMask:
                     return new ValueParsed("Subnet Mask", (LanvoNix.Modbus.A2700.Main.CIDRType)vOld, (LanvoNix.Modbus.A2700.Main.CIDRType)vNew);
 
                 case SetupParameter_Ethernet.Gateway:
-                    return new ValueParsed("Gateway", String.Join(".", BitConverter.GetBytes(vOld).Reverse()), String.Join(".", BitConverter.GetBytes(vNew).Reverse()));
+                    return new ValueParsed("Gateway", String.Join(".", Enumerable.Reverse(BitConverter.GetBytes(vOld))), String.Join(".", Enumerable.Reverse(BitConverter.GetBytes(vNew))));
 
                 case SetupParameter_Ethernet.ModbusTcpTimeout:
                     return new ValueParsed("Modbus TCP Timeout", vOld, vNew, 0, "sec");
@@ -870,7 +870,7 @@ namespace LanvoNix.Modbus.A2700.Event
                     return new ValueParsed("Summer Time Offset", vOld, vNew, 0, "min");
 
                 case SetupParameter_System.NtpServerAddress:
-                    return new ValueParsed("NTP Server Address", String.Join(".", BitConverter.GetBytes(vOld).Reverse()), String.Join(".", BitConverter.GetBytes(vNew).Reverse()));
+                    return new ValueParsed("NTP Server Address", String.Join(".", Enumerable.Reverse(BitConverter.GetBytes(vOld))), String.Join(".", Enumerable.Reverse(BitConverter.GetBytes(vNew))));
 
                 case SetupParameter_System.NtpSynchronizationMode:
                     return new ValueParsed("NTP Synchronization Mode", (NtpSyncMode)vOld, (NtpSyncMode)vNew);

@@ -8,7 +8,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Threading;
-using LanvoNix.Modbus.A2750LM.Event;
 
 
 namespace LanvoNix.Modbus.A2700.Hull
@@ -208,7 +207,7 @@ namespace LanvoNix.Modbus.A2700.Hull
 
             // One block of 547 coils from 50003 holds the main and unit statuses. The offsets used
             // below are indexes into this block.
-            var buffer = IModbusEx.ReadCoils(coil, 50003, 547);
+            var buffer = LanvoNix.Modbus.IModbusEx.ReadCoils(coil, 50003, 547);
             var list = new List<StuffLUnitSummary>();
             var infoList = GetUnitInfoLIOListConnected();
             foreach (var info in infoList)
@@ -257,7 +256,7 @@ namespace LanvoNix.Modbus.A2700.Hull
             var coil = _client as IModbusCoil;
             if (coil == null) return null;
 
-            var buffer = IModbusEx.ReadCoils(coil, 50003, 547);
+            var buffer = LanvoNix.Modbus.IModbusEx.ReadCoils(coil, 50003, 547);
             var list = new List<StuffLUnitSummary>();
             var infoList = GetUnitInfoLIOListConnected();
             foreach (var info in infoList)
@@ -361,7 +360,7 @@ namespace LanvoNix.Modbus.A2700.Hull
 
             uint statusAddr = 63701;
             uint statusSize = 9;
-            var buffer = IModbusEx.ReadHoldingRegisters(_client, statusAddr, statusSize);
+            var buffer = LanvoNix.Modbus.IModbusEx.ReadHoldingRegisters(_client, statusAddr, statusSize);
             var indexStatus = buffer.ToUInt32(1);   //currentRegisterAddr의 단계서 만들어지는 index값
             var count1 = buffer[4];  //buffer에서 총 100개가 만들어진다.(이벤트 발생된 이벤트 횟수)
             var offsetBegin = buffer.ToUInt32(5);
@@ -393,7 +392,7 @@ namespace LanvoNix.Modbus.A2700.Hull
             // limit.
             while (true)
             {
-                var buffer2 = IModbusEx.ReadHoldingRegisters(_client, (uint)startAddr, (uint)size);
+                var buffer2 = LanvoNix.Modbus.IModbusEx.ReadHoldingRegisters(_client, (uint)startAddr, (uint)size);
                 var evt = MakeEventData(buffer2);
 
                 if (evt != null) list.Add(evt);

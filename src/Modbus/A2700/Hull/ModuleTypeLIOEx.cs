@@ -78,7 +78,7 @@ namespace LanvoNix.Modbus.A2700.Hull
         /// <summary>
         /// length가 24초과이면 예외를 던집니다.
         /// </summary>
-        public static Summary.ChannelStateH From(bool[] array, int offset, int length)
+        public static Summary.ChannelStateH From(this bool[] array, int offset, int length)
         {
             // A null or empty array is rejected with ArgumentNullException, so an empty array
             // counts as missing rather than as zero channels.

@@ -124,7 +124,7 @@ namespace LanvoNix.Modbus.A2700.Unit
             obj.KVARh_Net = IDeviceEx.ToInt32(_rMeasure.Buffer, 134);
             obj.KVARh_Sum = IDeviceEx.ToInt32(_rMeasure.Buffer, 136);
             obj.KVAh = IDeviceEx.ToUInt32(_rMeasure.Buffer, 138);
-            obj.Daldadex_2750_Temperature = IDeviceEx.ToFloat(_rMeasure.Buffer, 140);
+            obj.Accura_2750_Temperature = IDeviceEx.ToFloat(_rMeasure.Buffer, 140);
             // From here on, single-register fields (142, 151, 164 to 166) push later offsets onto
             // odd numbers; moving any field shifts everything after it.
             obj.Motor_State = (MeasuredMotorState)_rMeasure.Buffer[142];

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 namespace LanvoNix.Modbus.A2700.Unit
 {
     using Common;
+    using ModbusBrickUnitRead = LanvoNix.Modbus.A2700.ModbusBrickUnitRead;
 
     internal sealed class BizUnitPhasorData : IBizGetter<StuffUnitPhasorData>
     {

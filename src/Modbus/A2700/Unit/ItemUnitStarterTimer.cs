@@ -13,5 +13,12 @@ namespace LanvoNix.Modbus.A2700.Unit
         public ushort Min { get; set; }
         public ushort Value { get; set; }
         public string ValueName { get; set; }
+
+        /// <summary>
+        /// The slot as the LC panel names it (0 to 9), and as the 1-based setting number the newer
+        /// LC panel uses.
+        /// </summary>
+        public ushort SubvariableID => Order;
+        public ushort SettingNumber => (ushort)(Order + 1);
     }
 }

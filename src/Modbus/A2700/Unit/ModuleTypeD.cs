@@ -11,5 +11,9 @@ namespace LanvoNix.Modbus.A2700.Unit
         A2750DCH = 3,
         A2750DC_AO = 4,
         A2750DC_485 = 5,
+        /// <summary>
+        /// The name the DC-RS485 setup reader uses.
+        /// </summary>
+        DigitalConv485 = A2750DC_485,
     }
 }

@@ -8,6 +8,11 @@ namespace LanvoNix.Modbus.A2700.Unit
         A2750P = 0,
         A2750PC = 1,
         A2750PH = 2,
-        A2750PC_ACB = 3
+        A2750PC_ACB = 3,
+        /// <summary>
+        /// Names the supercap views use for the defaults of their titles.
+        /// </summary>
+        BasicModule = A2750P,
+        PC = A2750PC,
     }
 }

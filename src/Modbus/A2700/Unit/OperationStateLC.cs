@@ -10,5 +10,9 @@ namespace LanvoNix.Modbus.A2700.Unit
         Bootloader = 2,
         Booting = 3,
         Operating = 4,
+        /// <summary>
+        /// The name the LC unit scan uses.
+        /// </summary>
+        Disconnect = Disconnected,
     }
 }

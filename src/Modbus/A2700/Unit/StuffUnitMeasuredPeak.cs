@@ -140,9 +140,9 @@ namespace LanvoNix.Modbus.A2700.Unit
 		/// Temperature and frequency are the only quantities that keep a minimum as well as a
 		/// maximum. Each one has its own _Time property.
 		/// </summary>
-		public float Accura_2750P_Temperature_Max { get; set; }
+		public float Daldadex_2750P_Temperature_Max { get; set; }
 
-		public float Accura_2750P_Temperature_Min { get; set; }
+		public float Daldadex_2750P_Temperature_Min { get; set; }
 
 		public float Voltage_LL_AB_Max { get; set; }
 
@@ -302,9 +302,9 @@ namespace LanvoNix.Modbus.A2700.Unit
 
 		public uint Demand_Current_Average_Max_Time { get; set; }
 
-		public uint Accura_2750P_Temperature_Max_Time { get; set; }
+		public uint Daldadex_2750P_Temperature_Max_Time { get; set; }
 
-		public uint Accura_2750P_Temperature_Min_Time { get; set; }
+		public uint Daldadex_2750P_Temperature_Min_Time { get; set; }
 
 		public uint Voltage_LL_AB_Max_Time { get; set; }
 

@@ -11,9 +11,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N;
-using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2300.Basic
 {
@@ -99,14 +96,14 @@ namespace LanvoNix.View.A2300.Basic
             comboBox9.AddBindingWithEvents(f => f.BackColor, _info.Polarity, i => i.BackColor);
 
             // Label - Normal
-            userShape1.AddBindingWithEvents(f => f.BackColor, _info.Mode, i => i.BackColor, isOnlyEvent: true);
-            userShape2.AddBindingWithEvents(f => f.BackColor, _info.OnTime, i => i.BackColor, isOnlyEvent: true);
-            userShape3.AddBindingWithEvents(f => f.BackColor, _info.Period, i => i.BackColor, isOnlyEvent: true);
-            userShape4.AddBindingWithEvents(f => f.BackColor, _info.ParameterOther, i => i.BackColor, isOnlyEvent: true);
-            userShape6.AddBindingWithEvents(f => f.BackColor, _info.CountablePulseScale, i => i.BackColor, isOnlyEvent: true);
-            userShape7.AddBindingWithEvents(f => f.BackColor, _info.CountablePulseLimit, i => i.BackColor, isOnlyEvent: true);
-            userShape8.AddBindingWithEvents(f => f.BackColor, _info.SubunitIDLinked, i => i.BackColor, isOnlyEvent: true);
-            userShape9.AddBindingWithEvents(f => f.BackColor, _info.Polarity, i => i.BackColor, isOnlyEvent: true);
+            userShape1.AddBindingWithEvents(f => f.BackColor, _info.Mode, i => i.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents(f => f.BackColor, _info.OnTime, i => i.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents(f => f.BackColor, _info.Period, i => i.BackColor, useLink: true);
+            userShape4.AddBindingWithEvents(f => f.BackColor, _info.ParameterOther, i => i.BackColor, useLink: true);
+            userShape6.AddBindingWithEvents(f => f.BackColor, _info.CountablePulseScale, i => i.BackColor, useLink: true);
+            userShape7.AddBindingWithEvents(f => f.BackColor, _info.CountablePulseLimit, i => i.BackColor, useLink: true);
+            userShape8.AddBindingWithEvents(f => f.BackColor, _info.SubunitIDLinked, i => i.BackColor, useLink: true);
+            userShape9.AddBindingWithEvents(f => f.BackColor, _info.Polarity, i => i.BackColor, useLink: true);
         }
 
         #endregion

@@ -8,8 +8,6 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
-using LanvoNix.Modbus.A3700;
-using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2300.Basic
 {

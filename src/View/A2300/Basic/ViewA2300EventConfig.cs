@@ -41,23 +41,23 @@ namespace LanvoNix.View.A2300.Basic
             // Each start ratio accepts 50 to 9990 and each end ratio 0 to 9980. In every start/end
             // pair, the end's upper limit sits below the start's, as does the temperature pair at
             // 9999 and 9998.
-            userTextBoxSplit2.AddBindingWithEvents(f => f.Text, _info.InstantaneousOverStartRatio, i => i.Parameter, new ProviderUshortExponent(50, 9990, 1), isforce: true);
-            userTextBoxSplit3.AddBindingWithEvents(f => f.Text, _info.InstantaneousOverEndRatio, i => i.Parameter, new ProviderUshortExponent(0, 9980, 1), isforce: true);
-            userTextBoxSplit4.AddBindingWithEvents(f => f.Text, _info.InstantaneousOverDelayTime, i => i.Parameter, new ProviderUshort(0, 999), isforce: true);
+            userTextBoxSplit2.AddBindingWithEvents(f => f.Text, _info.InstantaneousOverStartRatio, i => i.Parameter, new ProviderUshortExponent(50, 9990, 1), useTooltip: true);
+            userTextBoxSplit3.AddBindingWithEvents(f => f.Text, _info.InstantaneousOverEndRatio, i => i.Parameter, new ProviderUshortExponent(0, 9980, 1), useTooltip: true);
+            userTextBoxSplit4.AddBindingWithEvents(f => f.Text, _info.InstantaneousOverDelayTime, i => i.Parameter, new ProviderUshort(0, 999), useTooltip: true);
 
             comboBox5.AddBindingWithEvents(f => f.SelectedValue, _info.DemandOverEnable, i => i.Parameter, null);
-            userTextBoxSplit6.AddBindingWithEvents(f => f.Text, _info.DemandOverStartRatio, i => i.Parameter, new ProviderUshortExponent(50, 9990, 1), isforce: true);
+            userTextBoxSplit6.AddBindingWithEvents(f => f.Text, _info.DemandOverStartRatio, i => i.Parameter, new ProviderUshortExponent(50, 9990, 1), useTooltip: true);
 
             comboBox7.AddBindingWithEvents(f => f.SelectedValue, _info.TemperatureOverEnable, i => i.Parameter, null);
-            userTextBoxSplit8.AddBindingWithEvents(f => f.Text, _info.TemperatureOverStartValue, i => i.Parameter, new ProviderUshort(20, 9999), isforce: true);
-            userTextBoxSplit9.AddBindingWithEvents(f => f.Text, _info.TemperatureOverEndValue, i => i.Parameter, new ProviderUshort(0, 9998), isforce: true);
+            userTextBoxSplit8.AddBindingWithEvents(f => f.Text, _info.TemperatureOverStartValue, i => i.Parameter, new ProviderUshort(20, 9999), useTooltip: true);
+            userTextBoxSplit9.AddBindingWithEvents(f => f.Text, _info.TemperatureOverEndValue, i => i.Parameter, new ProviderUshort(0, 9998), useTooltip: true);
 
-            userTextBoxSplit11.AddBindingWithEvents(f => f.Text, _info.LeakageCurrentTimeThreshold, i => i.Parameter, new ProviderUshort(0, 999), isforce: true);
+            userTextBoxSplit11.AddBindingWithEvents(f => f.Text, _info.LeakageCurrentTimeThreshold, i => i.Parameter, new ProviderUshort(0, 999), useTooltip: true);
 
             comboBox12.AddBindingWithEvents(f => f.SelectedValue, _info.PowerOverEnable, i => i.Parameter, null);
-            userTextBoxSplit13.AddBindingWithEvents(f => f.Text, _info.PowerOverStartRatio, i => i.Parameter, new ProviderUshortExponent(50, 9990, 1), isforce: true);
-            userTextBoxSplit14.AddBindingWithEvents(f => f.Text, _info.PowerOverEndRatio, i => i.Parameter, new ProviderUshortExponent(0, 9980, 1), isforce: true);
-            userTextBoxSplit15.AddBindingWithEvents(f => f.Text, _info.PowerOverDelayTime, i => i.Parameter, new ProviderUshort(0, 999), isforce: true);
+            userTextBoxSplit13.AddBindingWithEvents(f => f.Text, _info.PowerOverStartRatio, i => i.Parameter, new ProviderUshortExponent(50, 9990, 1), useTooltip: true);
+            userTextBoxSplit14.AddBindingWithEvents(f => f.Text, _info.PowerOverEndRatio, i => i.Parameter, new ProviderUshortExponent(0, 9980, 1), useTooltip: true);
+            userTextBoxSplit15.AddBindingWithEvents(f => f.Text, _info.PowerOverDelayTime, i => i.Parameter, new ProviderUshort(0, 999), useTooltip: true);
 
             comboBox20.AddBindingWithEvents(f => f.SelectedValue, _info.PhaseMissingDetectionMode, i => i.Parameter, null);
             comboBox21.AddBindingWithEvents(f => f.SelectedValue, _info.FuseFailDetectionMode, i => i.Parameter, null);

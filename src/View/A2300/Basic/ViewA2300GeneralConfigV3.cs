@@ -49,7 +49,7 @@ namespace LanvoNix.View.A2300.Basic
             utbTimeLocal.AddBindingWithEvents(_ => _.Text, _info.SystemTimeLocal, _ => _.Parameter, _dstProvider);
             // The offset is in minutes, from -720 (UTC-12:00) to 840 (UTC+14:00). Parentheses are
             // accepted in the input.
-            utbsOffset.AddBindingWithEvents(_ => _.Text, _info.TimezoneOffset, _ => _.Parameter, new ProviderShort(-720, 840), allowParenthesis: true);
+            utbsOffset.AddBindingWithEvents(_ => _.Text, _info.TimezoneOffset, _ => _.Parameter, new ProviderShort(-720, 840), useTooltip: true);
 
             // notify change
             utbUserArea.AddBindingWithEvents(_ => _.BackColor, _info.UserArea2, _ => _.BackColor);
@@ -60,13 +60,13 @@ namespace LanvoNix.View.A2300.Basic
 
             // The labels are bound to the same change state so that an edited field is marked on
             // both sides.
-            usUserArea.AddBindingWithEvents(_ => _.BackColor, _info.UserArea2, _ => _.BackColor, ignoreConvert: true);
-            usBeepSound.AddBindingWithEvents(_ => _.BackColor, _info.TouchBeepSoundEnable, _ => _.BackColor, ignoreConvert: true);
-            usTimeUtc.AddBindingWithEvents(_ => _.BackColor, _info.SystemUtc, _ => _.BackColor, ignoreConvert: true);
-            usTimeLocal.AddBindingWithEvents(_ => _.BackColor, _info.SystemTimeLocal, _ => _.BackColor, ignoreConvert: true);
-            usOffset.AddBindingWithEvents(_ => _.BackColor, _info.TimezoneOffset, _ => _.BackColor, ignoreConvert: true);
+            usUserArea.AddBindingWithEvents(_ => _.BackColor, _info.UserArea2, _ => _.BackColor, useLink: true);
+            usBeepSound.AddBindingWithEvents(_ => _.BackColor, _info.TouchBeepSoundEnable, _ => _.BackColor, useLink: true);
+            usTimeUtc.AddBindingWithEvents(_ => _.BackColor, _info.SystemUtc, _ => _.BackColor, useLink: true);
+            usTimeLocal.AddBindingWithEvents(_ => _.BackColor, _info.SystemTimeLocal, _ => _.BackColor, useLink: true);
+            usOffset.AddBindingWithEvents(_ => _.BackColor, _info.TimezoneOffset, _ => _.BackColor, useLink: true);
 
-            cbUseUtc.AddBindingWithEvents(_ => _.Checked, _info.UseCurrentUtc, _ => _.Parameter, new ProviderBoolean(), ignoreConvert: true);
+            cbUseUtc.AddBindingWithEvents(_ => _.Checked, _info.UseCurrentUtc, _ => _.Parameter, new ProviderBoolean(), useLink: true);
 
             // Rebuilds the user-area tooltip whenever its bytes change.
             _info.UserArea2.PropertyChanged += this.Info_UserArea2_PropertyChanged;

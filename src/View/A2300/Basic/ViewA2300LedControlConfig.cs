@@ -11,7 +11,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A3700;
 
 
 
@@ -76,18 +75,18 @@ namespace LanvoNix.View.A2300.Basic
             // field label.
             this.userTextBoxSplit1      .AddBindingWithEvents(f => f.Text, this._info.EthernetLedPeriod,    i => i.Parameter, new ProviderUshort(80, 10000));
             this.userTextBoxSplit2      .AddBindingWithEvents(f => f.Text, this._info.EthernetLedOnTime,    i => i.Parameter, new ProviderUshort(20, 10000));
-            this.comboBox3              .AddBindingWithEvents(f => f.SelectedValue, this._info.ModuleLedBlink,   i => i.Parameter, isDefaultValueChange: false);
-            this.comboBox4              .AddBindingWithEvents(f => f.SelectedValue, this._info.AlarmLedBlink,   i => i.Parameter, isDefaultValueChange: false);
+            this.comboBox3              .AddBindingWithEvents(f => f.SelectedValue, this._info.ModuleLedBlink,   i => i.Parameter, useLink: false);
+            this.comboBox4              .AddBindingWithEvents(f => f.SelectedValue, this._info.AlarmLedBlink,   i => i.Parameter, useLink: false);
             // Back colors follow each value's state. The caption labels are bound as linked
             // controls, so a row's caption and field show the same color.
-            this.userTextBoxSplit1      .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedPeriod,    i => i.BackColor, isDefaultValueChange: false);
-            this.userTextBoxSplit2      .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedOnTime,    i => i.BackColor, isDefaultValueChange: false);
-            this.comboBox3              .AddBindingWithEvents(f => f.BackColor, this._info.ModuleLedBlink,  i => i.BackColor, isDefaultValueChange: false);
-            this.comboBox4              .AddBindingWithEvents(f => f.BackColor, this._info.AlarmLedBlink,  i => i.BackColor, isDefaultValueChange: false);
-            this.userShape1             .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedPeriod,    i => i.BackColor, isDefaultValueChange: false, linkedControl: true);
-            this.userShape2             .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedOnTime,    i => i.BackColor, isDefaultValueChange: false, linkedControl: true);
-            this.userShape3             .AddBindingWithEvents(f => f.BackColor, this._info.ModuleLedBlink,  i => i.BackColor, isDefaultValueChange: false, linkedControl: true);
-            this.userShape4             .AddBindingWithEvents(f => f.BackColor, this._info.AlarmLedBlink,  i => i.BackColor, isDefaultValueChange: false, linkedControl: true);
+            this.userTextBoxSplit1      .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedPeriod,    i => i.BackColor, useLink: false);
+            this.userTextBoxSplit2      .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedOnTime,    i => i.BackColor, useLink: false);
+            this.comboBox3              .AddBindingWithEvents(f => f.BackColor, this._info.ModuleLedBlink,  i => i.BackColor, useLink: false);
+            this.comboBox4              .AddBindingWithEvents(f => f.BackColor, this._info.AlarmLedBlink,  i => i.BackColor, useLink: false);
+            this.userShape1             .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedPeriod,    i => i.BackColor, useLink: false, linkedControl: true);
+            this.userShape2             .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedOnTime,    i => i.BackColor, useLink: false, linkedControl: true);
+            this.userShape3             .AddBindingWithEvents(f => f.BackColor, this._info.ModuleLedBlink,  i => i.BackColor, useLink: false, linkedControl: true);
+            this.userShape4             .AddBindingWithEvents(f => f.BackColor, this._info.AlarmLedBlink,  i => i.BackColor, useLink: false, linkedControl: true);
         }
 
         #endregion

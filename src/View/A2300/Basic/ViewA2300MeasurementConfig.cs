@@ -13,10 +13,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A2500;
-using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A3700;
-using LanvoNix.Modbus.A3700N.Main;
 
 namespace LanvoNix.View.A2300.Basic
 {
@@ -90,12 +86,12 @@ namespace LanvoNix.View.A2300.Basic
 
             #region init data bindings
             cboWiringMode.AddBindingWithEvents(f => f.SelectedValue, _info.WiringMode, i => i.Parameter);
-            userTextBoxSplit2.AddBindingWithEvents(f => f.Text, _info.MinimumMeasuredVoltage, i => i.Parameter, new ProviderUshort(1, 10), dataChangeEvent: true);
-            userTextBoxSplit3.AddBindingWithEvents(f => f.Text, _info.PrimaryVoltage, i => i.Parameter, new ProviderUint(1, 999999), dataChangeEvent: true);
-            userTextBoxSplit4.AddBindingWithEvents(f => f.Text, _info.SecondaryVoltage, i => i.Parameter, new ProviderUshort(1, 999), dataChangeEvent: true);
+            userTextBoxSplit2.AddBindingWithEvents(f => f.Text, _info.MinimumMeasuredVoltage, i => i.Parameter, new ProviderUshort(1, 10), useTooltip: true);
+            userTextBoxSplit3.AddBindingWithEvents(f => f.Text, _info.PrimaryVoltage, i => i.Parameter, new ProviderUint(1, 999999), useTooltip: true);
+            userTextBoxSplit4.AddBindingWithEvents(f => f.Text, _info.SecondaryVoltage, i => i.Parameter, new ProviderUshort(1, 999), useTooltip: true);
             comboBox5.AddBindingWithEvents(f => f.SelectedValue, _info.DemandPowerSource, i => i.Parameter);
-            userTextBoxSplit6.AddBindingWithEvents(f => f.Text, _info.NumOfSubdemand, i => i.Parameter, new ProviderUshort(1, 12), dataChangeEvent: true);
-            userTextBoxSplit7.AddBindingWithEvents(f => f.Text, _info.SubDemandUpdatePeriod, i => i.Parameter, new ProviderUshort(1, 60), dataChangeEvent: true);
+            userTextBoxSplit6.AddBindingWithEvents(f => f.Text, _info.NumOfSubdemand, i => i.Parameter, new ProviderUshort(1, 12), useTooltip: true);
+            userTextBoxSplit7.AddBindingWithEvents(f => f.Text, _info.SubDemandUpdatePeriod, i => i.Parameter, new ProviderUshort(1, 60), useTooltip: true);
             comboBox8.AddBindingWithEvents(f => f.SelectedValue, _info.QMethod, i => i.Parameter);
             comboBox9.AddBindingWithEvents(f => f.SelectedValue, _info.RotatingSequence, i => i.Parameter);
             comboBox10.AddBindingWithEvents(f => f.SelectedValue, _info.ZctMeasurementMethod, i => i.Parameter);
@@ -105,7 +101,7 @@ namespace LanvoNix.View.A2300.Basic
             comboBox14.AddBindingWithEvents(f => f.SelectedValue, _info.PowerFactorSign, i => i.Parameter);
             comboBox15.AddBindingWithEvents(f => f.SelectedValue, _info.PowerFactorInvalid, i => i.Parameter);
             cboRefVoltageMode.AddBindingWithEvents(f => f.SelectedValue, _info.RefVoltageMode, i => i.Parameter);
-            utbRefVoltageValue.AddBindingWithEvents(f => f.Text, _info.RefVoltage, i => i.Parameter, new ProviderUintExponent(1, 9999999, 1), dataChangeEvent: true);
+            utbRefVoltageValue.AddBindingWithEvents(f => f.Text, _info.RefVoltage, i => i.Parameter, new ProviderUintExponent(1, 9999999, 1), useTooltip: true);
             cboDemandSyncMode.AddBindingWithEvents(f => f.SelectedValue, _info.DemandSyncMode, i => i.Parameter);
 
             // These BackColor bindings are added without a direction flag, unlike the label
@@ -132,22 +128,22 @@ namespace LanvoNix.View.A2300.Basic
             // Labels only receive the member's BackColor through directionMemberToControl; there
             // is no label line for the two reference-voltage members, which are handled by the
             // handlers registered below.
-            userShape1.AddBindingWithEvents(f => f.BackColor, _info.WiringMode, i => i.BackColor, directionMemberToControl: true);
-            userShape2.AddBindingWithEvents(f => f.BackColor, _info.MinimumMeasuredVoltage, i => i.BackColor, directionMemberToControl: true);
-            userShape3.AddBindingWithEvents(f => f.BackColor, _info.PrimaryVoltage, i => i.BackColor, directionMemberToControl: true);
-            userShape4.AddBindingWithEvents(f => f.BackColor, _info.SecondaryVoltage, i => i.BackColor, directionMemberToControl: true);
-            userShape5.AddBindingWithEvents(f => f.BackColor, _info.DemandPowerSource, i => i.BackColor, directionMemberToControl: true);
-            userShape6.AddBindingWithEvents(f => f.BackColor, _info.NumOfSubdemand, i => i.BackColor, directionMemberToControl: true);
-            userShape7.AddBindingWithEvents(f => f.BackColor, _info.SubDemandUpdatePeriod, i => i.BackColor, directionMemberToControl: true);
-            userShape8.AddBindingWithEvents(f => f.BackColor, _info.QMethod, i => i.BackColor, directionMemberToControl: true);
-            userShape9.AddBindingWithEvents(f => f.BackColor, _info.RotatingSequence, i => i.BackColor, directionMemberToControl: true);
-            userShape10.AddBindingWithEvents(f => f.BackColor, _info.ZctMeasurementMethod, i => i.BackColor, directionMemberToControl: true);
-            userShape11.AddBindingWithEvents(f => f.BackColor, _info.ZctImpedance, i => i.BackColor, directionMemberToControl: true);
-            userShape12.AddBindingWithEvents(f => f.BackColor, _info.EnergyUnit, i => i.BackColor, directionMemberToControl: true);
-            userShape13.AddBindingWithEvents(f => f.BackColor, _info.SMethod, i => i.BackColor, directionMemberToControl: true);
-            userShape14.AddBindingWithEvents(f => f.BackColor, _info.PowerFactorSign, i => i.BackColor, directionMemberToControl: true);
-            userShape15.AddBindingWithEvents(f => f.BackColor, _info.PowerFactorInvalid, i => i.BackColor, directionMemberToControl: true);
-            userShape18.AddBindingWithEvents(f => f.BackColor, _info.DemandSyncMode, i => i.BackColor, directionMemberToControl: true);
+            userShape1.AddBindingWithEvents(f => f.BackColor, _info.WiringMode, i => i.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents(f => f.BackColor, _info.MinimumMeasuredVoltage, i => i.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents(f => f.BackColor, _info.PrimaryVoltage, i => i.BackColor, useLink: true);
+            userShape4.AddBindingWithEvents(f => f.BackColor, _info.SecondaryVoltage, i => i.BackColor, useLink: true);
+            userShape5.AddBindingWithEvents(f => f.BackColor, _info.DemandPowerSource, i => i.BackColor, useLink: true);
+            userShape6.AddBindingWithEvents(f => f.BackColor, _info.NumOfSubdemand, i => i.BackColor, useLink: true);
+            userShape7.AddBindingWithEvents(f => f.BackColor, _info.SubDemandUpdatePeriod, i => i.BackColor, useLink: true);
+            userShape8.AddBindingWithEvents(f => f.BackColor, _info.QMethod, i => i.BackColor, useLink: true);
+            userShape9.AddBindingWithEvents(f => f.BackColor, _info.RotatingSequence, i => i.BackColor, useLink: true);
+            userShape10.AddBindingWithEvents(f => f.BackColor, _info.ZctMeasurementMethod, i => i.BackColor, useLink: true);
+            userShape11.AddBindingWithEvents(f => f.BackColor, _info.ZctImpedance, i => i.BackColor, useLink: true);
+            userShape12.AddBindingWithEvents(f => f.BackColor, _info.EnergyUnit, i => i.BackColor, useLink: true);
+            userShape13.AddBindingWithEvents(f => f.BackColor, _info.SMethod, i => i.BackColor, useLink: true);
+            userShape14.AddBindingWithEvents(f => f.BackColor, _info.PowerFactorSign, i => i.BackColor, useLink: true);
+            userShape15.AddBindingWithEvents(f => f.BackColor, _info.PowerFactorInvalid, i => i.BackColor, useLink: true);
+            userShape18.AddBindingWithEvents(f => f.BackColor, _info.DemandSyncMode, i => i.BackColor, useLink: true);
             #endregion
 
             #region register handlers            

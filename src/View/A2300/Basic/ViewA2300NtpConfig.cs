@@ -12,8 +12,6 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using static LanvoNix.Modbus.A2300.EnumsA2300Extensions;
-using LanvoNix.Modbus.A3700;
-using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2300.Basic
 {

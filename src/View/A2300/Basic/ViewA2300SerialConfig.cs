@@ -12,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A2300.Basic
 {
@@ -90,10 +89,10 @@ namespace LanvoNix.View.A2300.Basic
             comboBox4.AddBindingWithEvents(f => f.BackColor, _info.StopBits, i => i.BackColor);
 
             // Each label's colour follows the same state as its input field.
-            userShape1.AddBindingWithEvents(f => f.BackColor, _info.DeviceAddr, i => i.BackColor, hasAlternative: true);
-            userShape2.AddBindingWithEvents(f => f.BackColor, _info.BaudRate, i => i.BackColor, hasAlternative: true);
-            userShape3.AddBindingWithEvents(f => f.BackColor, _info.Parity, i => i.BackColor, hasAlternative: true);
-            userShape4.AddBindingWithEvents(f => f.BackColor, _info.StopBits, i => i.BackColor, hasAlternative: true);
+            userShape1.AddBindingWithEvents(f => f.BackColor, _info.DeviceAddr, i => i.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents(f => f.BackColor, _info.BaudRate, i => i.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents(f => f.BackColor, _info.Parity, i => i.BackColor, useLink: true);
+            userShape4.AddBindingWithEvents(f => f.BackColor, _info.StopBits, i => i.BackColor, useLink: true);
         }
 
         #region Read, Write from Device Backend

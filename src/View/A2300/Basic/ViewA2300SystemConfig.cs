@@ -69,9 +69,9 @@ namespace LanvoNix.View.A2300.Basic
             userTextBox2.AddBindingWithEvents(f => f.Text, _info.PcbRevision, i => i.Parameter, new ProviderShort(0, 23), false, null, -1, true);
             comboBox3.AddBindingWithEvents(f => f.SelectedValue, _info.Inverter, i => i.Parameter);
 
-            userShape1.AddBindingWithEvents(f => f.BackColor, _info.PowerType, i => i.BackColor, bindingBackColor: true);
-            userShape2.AddBindingWithEvents(f => f.BackColor, _info.PcbRevision, i => i.BackColor, bindingBackColor: true);
-            userShape3.AddBindingWithEvents(f => f.BackColor, _info.Inverter, i => i.BackColor, bindingBackColor: true);
+            userShape1.AddBindingWithEvents(f => f.BackColor, _info.PowerType, i => i.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents(f => f.BackColor, _info.PcbRevision, i => i.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents(f => f.BackColor, _info.Inverter, i => i.BackColor, useLink: true);
 
             comboBox1.AddBindingWithEvents(f => f.BackColor, _info.PowerType, i => i.BackColor);
             userTextBox2.AddBindingWithEvents(f => f.BackColor, _info.PcbRevision, i => i.BackColor);

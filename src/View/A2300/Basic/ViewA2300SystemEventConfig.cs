@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2500.Event;
 
 namespace LanvoNix.View.A2300.Basic {
 	[ToolboxItem(false)]

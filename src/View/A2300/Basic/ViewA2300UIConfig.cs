@@ -11,7 +11,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A2300.Basic
 {
@@ -58,19 +57,19 @@ namespace LanvoNix.View.A2300.Basic
 
             // Each text field is bound to one value and its range. Timeouts are 10–300 s here and
             // 60–3600 s on the next line.
-            userTextBoxSplit1.AddBindingWithEvents(f => f.Text, Info.BacklightOffTimeout, i => i.Parameter, new ProviderUshort(10, 300), after: true);
-            userTextBoxSplit2.AddBindingWithEvents(f => f.Text, Info.SetupExitTimeout, i => i.Parameter, new ProviderUshort(60, 3600), after: true);
+            userTextBoxSplit1.AddBindingWithEvents(f => f.Text, Info.BacklightOffTimeout, i => i.Parameter, new ProviderUshort(10, 300), useTooltip: true);
+            userTextBoxSplit2.AddBindingWithEvents(f => f.Text, Info.SetupExitTimeout, i => i.Parameter, new ProviderUshort(60, 3600), useTooltip: true);
             comboBox3.AddBindingWithEvents(f => f.SelectedValue, Info.EnergyDisplayType, i => i.Parameter);
             comboBox4.AddBindingWithEvents(f => f.SelectedValue, Info.LocalSetupLock, i => i.Parameter);
             // 0–10000, where 10000 means infinite, as the form's note says.
-            userTextBoxSplit5.AddBindingWithEvents(f => f.Text, Info.EventBacklightTime, i => i.Parameter, new ProviderUshort(0, 10000), after: true);
-            userTextBoxSplit6.AddBindingWithEvents(f => f.Text, Info.EventLedTimeout, i => i.Parameter, new ProviderUshort(0, 10000), after: true);
+            userTextBoxSplit5.AddBindingWithEvents(f => f.Text, Info.EventBacklightTime, i => i.Parameter, new ProviderUshort(0, 10000), useTooltip: true);
+            userTextBoxSplit6.AddBindingWithEvents(f => f.Text, Info.EventLedTimeout, i => i.Parameter, new ProviderUshort(0, 10000), useTooltip: true);
             // Duty levels are limited to 0–99 %.
-            userTextBoxSplit7.AddBindingWithEvents(f => f.Text, Info.BacklightDutyHigh, i => i.Parameter, new ProviderUshort(0, 99), after: true);
-            userTextBoxSplit8.AddBindingWithEvents(f => f.Text, Info.BacklightDutyMiddle, i => i.Parameter, new ProviderUshort(0, 99), after: true);
-            userTextBoxSplit9.AddBindingWithEvents(f => f.Text, Info.BacklightDutyLow, i => i.Parameter, new ProviderUshort(0, 99), after: true);
-            userTextBoxSplit10.AddBindingWithEvents(f => f.Text, Info.EventBacklightOnPeriod, i => i.Parameter, new ProviderUshortExponent(2, 50), after: true);
-            userTextBoxSplit11.AddBindingWithEvents(f => f.Text, Info.EventBacklightOnHoldTime, i => i.Parameter, new ProviderUshortExponent(1, 50), after: true);
+            userTextBoxSplit7.AddBindingWithEvents(f => f.Text, Info.BacklightDutyHigh, i => i.Parameter, new ProviderUshort(0, 99), useTooltip: true);
+            userTextBoxSplit8.AddBindingWithEvents(f => f.Text, Info.BacklightDutyMiddle, i => i.Parameter, new ProviderUshort(0, 99), useTooltip: true);
+            userTextBoxSplit9.AddBindingWithEvents(f => f.Text, Info.BacklightDutyLow, i => i.Parameter, new ProviderUshort(0, 99), useTooltip: true);
+            userTextBoxSplit10.AddBindingWithEvents(f => f.Text, Info.EventBacklightOnPeriod, i => i.Parameter, new ProviderUshortExponent(2, 50), useTooltip: true);
+            userTextBoxSplit11.AddBindingWithEvents(f => f.Text, Info.EventBacklightOnHoldTime, i => i.Parameter, new ProviderUshortExponent(1, 50), useTooltip: true);
 
             // The field's background follows the value's BackColor, which gives the state of each
             // value.
@@ -87,17 +86,17 @@ namespace LanvoNix.View.A2300.Basic
             userTextBoxSplit11.AddBindingWithEvents(f => f.BackColor, Info.EventBacklightOnHoldTime, i => i.BackColor);
 
             // Only the labels are bound with allowSet, so these bindings may also write BackColor.
-            userShape1.AddBindingWithEvents(f => f.BackColor, Info.BacklightOffTimeout, i => i.BackColor, allowSet: true);
-            userShape2.AddBindingWithEvents(f => f.BackColor, Info.SetupExitTimeout, i => i.BackColor, allowSet: true);
-            userShape3.AddBindingWithEvents(f => f.BackColor, Info.EnergyDisplayType, i => i.BackColor, allowSet: true);
-            userShape4.AddBindingWithEvents(f => f.BackColor, Info.LocalSetupLock, i => i.BackColor, allowSet: true);
-            userShape5.AddBindingWithEvents(f => f.BackColor, Info.EventBacklightTime, i => i.BackColor, allowSet: true);
-            userShape6.AddBindingWithEvents(f => f.BackColor, Info.EventLedTimeout, i => i.BackColor, allowSet: true);
-            userShape7.AddBindingWithEvents(f => f.BackColor, Info.BacklightDutyHigh, i => i.BackColor, allowSet: true);
-            userShape8.AddBindingWithEvents(f => f.BackColor, Info.BacklightDutyMiddle, i => i.BackColor, allowSet: true);
-            userShape9.AddBindingWithEvents(f => f.BackColor, Info.BacklightDutyLow, i => i.BackColor, allowSet: true);
-            userShape10.AddBindingWithEvents(f => f.BackColor, Info.EventBacklightOnPeriod, i => i.BackColor, allowSet: true);
-            userShape11.AddBindingWithEvents(f => f.BackColor, Info.EventBacklightOnHoldTime, i => i.BackColor, allowSet: true);
+            userShape1.AddBindingWithEvents(f => f.BackColor, Info.BacklightOffTimeout, i => i.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents(f => f.BackColor, Info.SetupExitTimeout, i => i.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents(f => f.BackColor, Info.EnergyDisplayType, i => i.BackColor, useLink: true);
+            userShape4.AddBindingWithEvents(f => f.BackColor, Info.LocalSetupLock, i => i.BackColor, useLink: true);
+            userShape5.AddBindingWithEvents(f => f.BackColor, Info.EventBacklightTime, i => i.BackColor, useLink: true);
+            userShape6.AddBindingWithEvents(f => f.BackColor, Info.EventLedTimeout, i => i.BackColor, useLink: true);
+            userShape7.AddBindingWithEvents(f => f.BackColor, Info.BacklightDutyHigh, i => i.BackColor, useLink: true);
+            userShape8.AddBindingWithEvents(f => f.BackColor, Info.BacklightDutyMiddle, i => i.BackColor, useLink: true);
+            userShape9.AddBindingWithEvents(f => f.BackColor, Info.BacklightDutyLow, i => i.BackColor, useLink: true);
+            userShape10.AddBindingWithEvents(f => f.BackColor, Info.EventBacklightOnPeriod, i => i.BackColor, useLink: true);
+            userShape11.AddBindingWithEvents(f => f.BackColor, Info.EventBacklightOnHoldTime, i => i.BackColor, useLink: true);
 
             #endregion
         }

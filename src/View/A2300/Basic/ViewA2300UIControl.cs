@@ -11,8 +11,6 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Borderless;
-using LanvoNix.Modbus.A3500E;
-using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2300.Basic
 {
@@ -94,7 +92,7 @@ namespace LanvoNix.View.A2300.Basic
             this.comboBox2.AddBindingWithEvents(f => f.SelectedValue, _info.Mode, i => i.Parameter);
 
             this.comboBox2.AddBindingWithEvents(f => f.BackColor, _info.Mode, i => i.BackColor);
-            this.userLabel5.AddBindingWithEvents(f => f.BackColor, _info.Mode, i => i.BackColor, asBadge: true);
+            this.userLabel5.AddBindingWithEvents(f => f.BackColor, _info.Mode, i => i.BackColor, useLink: true);
 
             base.OnLoad(e);
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using LanvoNix.Modbus.A2300;
-using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.View.A2300.Basic
 {

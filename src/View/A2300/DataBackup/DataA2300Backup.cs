@@ -1,3 +1,4 @@
+using LanvoNix.Modbus.A2300.Backup;
 using LanvoNix.Modbus.A2300;
 
 namespace LanvoNix.View.A2300.DataBackup

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
 using LanvoNix.View.Borderless;
-using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2300.DataBackup
 {

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 using LanvoNix.Modbus;
 
+using LanvoNix.Modbus.A2300.Backup;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Modbus.A2300.UserExpr;

@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A2300;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A2500;
 
 namespace LanvoNix.View.A2300.Measured
 {

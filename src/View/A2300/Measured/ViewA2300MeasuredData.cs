@@ -22,8 +22,6 @@ using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.Handler;
 using System.Runtime.InteropServices;
-using LanvoNix.View.A2500;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

@@ -13,8 +13,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using LanvoNix.Modbus.A2500;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

@@ -13,9 +13,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2500;
-using LanvoNix.Modbus.A2700;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

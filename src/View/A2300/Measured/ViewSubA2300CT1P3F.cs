@@ -11,8 +11,6 @@ using LanvoNix.Util;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.Handler;
-using LanvoNix.Modbus.A2500;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

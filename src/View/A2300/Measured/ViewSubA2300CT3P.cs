@@ -13,9 +13,6 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A2500;
-using LanvoNix.Modbus.A2700;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

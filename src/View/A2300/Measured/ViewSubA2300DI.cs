@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A2300.Measured;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

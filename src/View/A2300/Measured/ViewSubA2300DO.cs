@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured {
 	[ToolboxItem(false)]
@@ -69,7 +68,7 @@ namespace LanvoNix.View.A2300.Measured {
 			// so the format becomes "A2350-<type> [{0}]" and the provider fills {0} with the
 			// subunit ID.
 			var tf = new ProviderViaFormat($@"A2350-{SubunitType.ToDisplayString()} [{{{0}}}]");
-			BizBinding.AddBindingWithEvents(this.usTop, field => field.Text, ViewSource.SubunitID, provider: tf);
+			BizBinding.AddBindingWithEvents(this.usTop, field => field.Text, ViewSource.SubunitID, converter: tf);
 
 			// Called last so Load handlers see the bindings already in place.
 			base.OnLoad(e);

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {
@@ -40,7 +39,7 @@ namespace LanvoNix.View.A2300.Measured
             // The title prefix is fixed here, so set SubunitType before OnLoad; later changes
             // never reach the header.
             var providerUsTtop = new ProviderViaFormat(SubunitTypeInfoEx.ToDisplayString(this.SubunitType) + " [{0}]");
-            usTop.AddBindingWithEvents((f) => f.Text, this.ViewSource.SubunitID, (i) => i.Parameter, formatter: providerUsTtop);
+            usTop.AddBindingWithEvents((f) => f.Text, this.ViewSource.SubunitID, (i) => i.Parameter, converter: providerUsTtop);
 
             base.OnLoad(e);
         }

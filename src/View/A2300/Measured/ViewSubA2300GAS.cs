@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {
@@ -39,14 +38,14 @@ namespace LanvoNix.View.A2300.Measured
         protected override void OnLoad(EventArgs e)
         {
             var provider = new ProviderSingle(1);
-            uqDensity.AddBindingWithEvents((f) => f.Text1, this.ViewSource.Gas_Ppm, (i) => i.Parameter, formatter: provider);
+            uqDensity.AddBindingWithEvents((f) => f.Text1, this.ViewSource.Gas_Ppm, (i) => i.Parameter, converter: provider);
             uqLed.AddBindingWithEvents((f) => f.Text1, this.ViewSource.Gas_Led_Status, (i) => i.Parameter);
             uqRemote.AddBindingWithEvents((f) => f.Text1, this.ViewSource.Gas_Remote_Setup_Enable, (i) => i.Parameter);
 
             // The title is built once at load. "{0}" is filled from ViewSource.SubunitID, not from
             // the SubunitID property.
             var providerUsTtop = new ProviderViaFormat("A2350-" + SubunitTypeInfoEx.ToDisplayString(this.SubunitType) + " [{0}]");
-            usTop.AddBindingWithEvents((f) => f.Text, this.ViewSource.SubunitID, (i) => i.Parameter, formatter: providerUsTtop);
+            usTop.AddBindingWithEvents((f) => f.Text, this.ViewSource.SubunitID, (i) => i.Parameter, converter: providerUsTtop);
 
             base.OnLoad(e);
         }

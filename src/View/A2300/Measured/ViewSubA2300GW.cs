@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

@@ -7,7 +7,6 @@ using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Presentation;
 using static LanvoNix.View.Parsers;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured {
     [ToolboxItem(false)]

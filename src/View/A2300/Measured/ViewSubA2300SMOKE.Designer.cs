@@ -4,7 +4,6 @@ using LanvoNix.View.Parsers;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

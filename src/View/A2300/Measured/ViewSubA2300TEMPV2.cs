@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using LanvoNix.Presentation;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Config;
-using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.View.A2300.Popups
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Presentation;
 using LanvoNix.Modbus.A2300;
-using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.View.A2300.Popups
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Presentation;
-using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.View.A2300.Popups
 {

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A2300.Popups
 {

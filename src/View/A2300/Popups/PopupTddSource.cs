@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A2300.Popups
 {

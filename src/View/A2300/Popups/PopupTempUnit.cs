@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Presentation;
-using LanvoNix.Modbus.A2500;
 
 namespace LanvoNix.View.A2300.Popups
 {

@@ -15,7 +15,6 @@ using LanvoNix.Util;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
-using LanvoNix.Modbus.A2700;
 
 namespace LanvoNix.View.A2300.Wide
 {

@@ -18,8 +18,6 @@ using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A2700;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A2300.Wide
 {

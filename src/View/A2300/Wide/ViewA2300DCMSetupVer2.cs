@@ -1,5 +1,3 @@
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N;
 namespace LanvoNix.View.A2300.Wide
 {
     using System;

@@ -13,7 +13,6 @@ using LanvoNix.Util;
 using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
-using LanvoNix.View.A3700.Popups;
 
 namespace LanvoNix.View.A2300.Wide
 {

@@ -15,8 +15,6 @@ using LanvoNix.View.A2300.Popups;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A2500;
-using LanvoNix.Modbus.A3700N;
 
 namespace LanvoNix.View.A2300.Wide
 {

@@ -170,22 +170,22 @@ namespace LanvoNix.View.A2500.Measure
 
             var convMccb = ConvMccb;
             Image imgOn, imgFault;
-            if (e.Text == convMccb.Format(MccbState.MccbOn))
+            if (e.Text == convMccb.Format(MccbState.On))
             {
                 imgOn = Resources.A2500_Mccb_On;
                 imgFault = null;
             }
-            else if (e.Text == convMccb.Format(MccbState.MccbOff))
+            else if (e.Text == convMccb.Format(MccbState.Off))
             {
                 imgOn = Resources.A2500_Mccb_Off;
                 imgFault = null;
             }
-            else if (e.Text == convMccb.Format(MccbState.MccbOnFault))
+            else if (e.Text == convMccb.Format(MccbState.OnTrip))
             {
                 imgOn = Resources.A2500_Mccb_On;
                 imgFault = Resources.A2500_Mccb_Fault;
             }
-            else if (e.Text == convMccb.Format(MccbState.MccbOffFault))
+            else if (e.Text == convMccb.Format(MccbState.OffTrip))
             {
                 imgOn = Resources.A2500_Mccb_Off;
                 imgFault = Resources.A2500_Mccb_Fault;

@@ -6,7 +6,6 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.View.Common;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A3700N;
 using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Module

@@ -85,7 +85,7 @@ namespace LanvoNix.View.A2500.Module
             }
         }
         /// <summary>
-        /// Hold time applies only to DefiniteTime; Off and On blank it. A null or unknown hold mode
+        /// Hold time applies only to DefiniteTime; Continuous and SelfResetting blank it. A null or unknown hold mode
         /// falls to default and keeps the timeout converter, so the field stays editable.
         /// </summary>
         private void HoldMode_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -93,8 +93,8 @@ namespace LanvoNix.View.A2500.Module
             var holdmode = HoldMode.Parameter as ModuleDOHoldMode?;
             switch (holdmode)
             {
-                case ModuleDOHoldMode.Off:
-                case ModuleDOHoldMode.On:
+                case ModuleDOHoldMode.Continuous:
+                case ModuleDOHoldMode.SelfResetting:
                     {
                         HoldTime.Converter = ConvNotUsed;
                     }

@@ -15,6 +15,19 @@ namespace LanvoNix.View.A2700.Main
         public static readonly string TEXT_MANY = "(Multi-valued Name)";
 
         /// <summary>
+        /// Titles of the unit subviews: the unit's ID fills the brackets, TEXT_ALL stands for many.
+        /// </summary>
+        public static readonly string TEXT_ALL = "All";
+        public static readonly string TEXT_UNIT_ID = "Unit ID";
+        public static readonly string FORMAT_A2750 = "Daldadex 2750[ ID:{0} ]";
+        public static readonly string FORMAT_A2750P = "Daldadex 2750P[ ID:{0} ]";
+        public static readonly string FORMAT_A2750PH = "Daldadex 2750PH[ ID:{0} ]";
+        public static readonly string FORMAT_A2750PC = "Daldadex 2750PC[ ID:{0} ]";
+        public static readonly string FORMAT_A2750PC_ACB = "Daldadex 2750PC-ACB[ ID:{0} ]";
+        public static readonly string FORMAT_A2750_DCH = "Daldadex 2750DCH[ ID:{0} ]";
+        public static readonly string FORMAT_A2750_NEW = "Daldadex 2750LC[ ID:{0} ]";
+
+        /// <summary>
         /// The lists are public, static and mutable, so one change is seen by every form that binds
         /// through them. Text is the only pair here with both isSet and isGet true.
         /// </summary>
@@ -56,6 +69,12 @@ namespace LanvoNix.View.A2700.Main
                 isSet: false,
                 isGet: false
             )
+        };
+
+        public static List<ExpressionPair<Presentation.A2700.UserButtonToggle>> ExprToggle = new List<ExpressionPair<Presentation.A2700.UserButtonToggle>>
+        {
+            new ExpressionPair<Presentation.A2700.UserButtonToggle>(c => c.Checked, i => i.Parameter, isSet: true, isGet: false),
+            new ExpressionPair<Presentation.A2700.UserButtonToggle>(c => c.BackColor, i => i.BackColor, isSet: false, isGet: false)
         };
 
         public static List<ExpressionPair<UserLabel>> ExprLabel = new List<ExpressionPair<UserLabel>>

@@ -12,11 +12,11 @@ namespace LanvoNix.View.A2700.Summary
     /// </summary>
     public partial class SumEventSubviewPC : UserControl
     {
-        private static readonly string FORMAT_A2750P;
+        private static readonly string FORMAT_A2750P = "Accura 2750P[ ID:{0} ]";
 
-        private static readonly string FORMAT_A2750PC;
+        private static readonly string FORMAT_A2750PC = "Accura 2750PC[ ID:{0} ]";
 
-        private static readonly string FORMAT_A2750PH;
+        private static readonly string FORMAT_A2750PH = "Accura 2750PH[ ID:{0} ]";
 
         /// <summary>
         /// 處理脫扣格式。
@@ -88,14 +88,14 @@ namespace LanvoNix.View.A2700.Summary
             if (t == null)
                 return disableValue;
 
-            // RA and DI both count as enabled. Only these two values give enableValue.
+            // Alarm and Latched Alarm both count as enabled. Only these two values give enableValue.
             switch (t.AlarmFunction)
             {
-                case AlarmEnableType.NonEnable:
+                case AlarmEnableType.Disable:
                     return disableValue;
-                case AlarmEnableType.RA:
+                case AlarmEnableType.LatchedAlarm:
                     return enableValue;
-                case AlarmEnableType.DI:
+                case AlarmEnableType.Alarm:
                     return enableValue;
             }
 
@@ -111,7 +111,7 @@ namespace LanvoNix.View.A2700.Summary
         /// <returns></returns>
         private object FormatHandler_ExtAlarmOccurence(object value, Color enableColor, Color disableColor)
         {
-            // The enable colour needs both an occurrence and an alarm function of RA or DI.
+            // The enable colour needs both an occurrence and an enabled alarm function.
             // Anything else gives the disable colour.
             ItemEventExternalAlarm t = value as ItemEventExternalAlarm;
 
@@ -122,11 +122,11 @@ namespace LanvoNix.View.A2700.Summary
 
             switch (t.AlarmFunction)
             {
-                case AlarmEnableType.NonEnable:
+                case AlarmEnableType.Disable:
                     return disableColor;
-                case AlarmEnableType.RA:
+                case AlarmEnableType.LatchedAlarm:
                     return enableColor;
-                case AlarmEnableType.DI:
+                case AlarmEnableType.Alarm:
                     return enableColor;
             }
 

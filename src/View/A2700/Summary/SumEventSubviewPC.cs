@@ -154,8 +154,15 @@ namespace LanvoNix.View.A2700.Summary
         private UserShape usAlarmCountIocr;
         private UserShape usAlarmFuncIocr;
 
-        static readonly string FORMAT_A2750;
-        static readonly string TEXT_ALL;
+        /// <summary>
+        /// Composite format strings; {0} takes the meter's device ID, so ID 3 gives "Accura 2750[
+        /// ID:3 ]".
+        /// </summary>
+        static readonly string FORMAT_A2750 = "Accura 2750[ ID:{0} ]";
+        /// <summary>
+        /// Label for the choice covering every meter.
+        /// </summary>
+        static readonly string TEXT_ALL = "All";
         // 내부 변수
         private readonly SumEventWatchUnit _viewSource = new SumEventWatchUnit();
         private readonly ProviderViaFormat _prop = new ProviderViaFormat(FORMAT_A2750, TEXT_ALL);

@@ -62,10 +62,10 @@ namespace LanvoNix.View.A2700.Summary
                 return disableValue;
             switch (ItemEventExternalAlarm.AlarmFunction)
             {
-                case LanvoNix.Modbus.A2700.AlarmEnableType.None:
+                case LanvoNix.Modbus.A2700.AlarmEnableType.Disable:
                     return disableValue;
-                case LanvoNix.Modbus.A2700.AlarmEnableType.On:
-                case LanvoNix.Modbus.A2700.AlarmEnableType.Off:
+                case LanvoNix.Modbus.A2700.AlarmEnableType.Alarm:
+                case LanvoNix.Modbus.A2700.AlarmEnableType.LatchedAlarm:
                     return enableValue;
             }
             return disableValue;
@@ -84,10 +84,10 @@ namespace LanvoNix.View.A2700.Summary
 
             switch (ItemEventExternalAlarm.AlarmFunction)
             {
-                case LanvoNix.Modbus.A2700.AlarmEnableType.None:
+                case LanvoNix.Modbus.A2700.AlarmEnableType.Disable:
                     return disableColor;
-                case LanvoNix.Modbus.A2700.AlarmEnableType.On:
-                case LanvoNix.Modbus.A2700.AlarmEnableType.Off:
+                case LanvoNix.Modbus.A2700.AlarmEnableType.Alarm:
+                case LanvoNix.Modbus.A2700.AlarmEnableType.LatchedAlarm:
                     return enableColor;
             }
             return disableColor;

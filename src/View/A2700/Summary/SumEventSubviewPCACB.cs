@@ -153,8 +153,14 @@ namespace LanvoNix.View.A2700.Summary {
         private UserShape usFaultFuncLtocr;
         private UserLabel usNameLtocr;
 
-        private static readonly string FORMAT_A2750 = XGlobals.Format_U_A2750;
-        private static readonly string TEXT_ALL = Resources_Item.All;
+        /// <summary>
+        /// Composite format string; {0} takes the device ID shown in the label.
+        /// </summary>
+        private static readonly string FORMAT_A2750 = "Accura 2750PC-ACB[ ID:{0} ]";
+        /// <summary>
+        /// Display text for the option that shows every entry.
+        /// </summary>
+        private static readonly string TEXT_ALL = "All";
         /// <summary>
         /// The panel owns its own watch source. Every binding below reads from this one instance,
         /// so all rows refresh from the same unit data.

@@ -1,5 +1,4 @@
 using System;
-using LanvoNix.Modbus.A2500;
 
 namespace LanvoNix.Modbus.A2300.Measured.Peak
 {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.Modbus.A2500.Module;
-using SystemBase;
-using SystemBase.Math.Functions;
-using SystemBase.TouchScreen;
 
 namespace LanvoNix.Modbus.A2500.Measure.Peak {
 	public class StuffMeasVolAcPeak : StuffMeasPeak, IMeasVolParent {

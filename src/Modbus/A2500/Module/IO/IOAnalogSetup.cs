@@ -111,7 +111,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
             };
             // Channel count comes from the module type, so a module with fewer channels never
             // reads past its own part of the buffer.
-            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.AI2);
+            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.AI);
             for (int i = 0; i < count; i++)
             {
                 var offset = i * BLOCK_SIZE;
@@ -139,7 +139,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
         /// </summary>
         public void FillData(StuffUnitAIChannelSetupMerged data)
         {
-            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.AI2);
+            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.AI);
             for (int i = 0; i < count; i++)
             {
                 var offset = i * BLOCK_SIZE;

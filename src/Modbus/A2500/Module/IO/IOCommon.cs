@@ -105,7 +105,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
                 Model = Model,
                 DataChannels = new System.Collections.Generic.List<StuffUnitDOChannelSetup>(),
             };
-            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.DO2);
+            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.DO);
             for (int i = 0; i < count; i++)
             {
                 var offset = i * BLOCK_SIZE;
@@ -147,7 +147,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
             _controlRequired = data.DataChannels.Any(f => (ushort)f.DOControl != 0);
             _commandRequired = data.DataChannels.Any(f => (int)f.ResetCommand != 0);
 
-            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.DO2);
+            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.DO);
             for (int i = 0; i < count; i++)
             {
                 var offset = i * BLOCK_SIZE;

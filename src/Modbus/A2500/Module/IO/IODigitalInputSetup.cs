@@ -122,7 +122,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
                 Model = Model,
                 DataChannels = new List<StuffUnitDIChannelSetup>(),
             };
-            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.DI2);
+            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.DI);
             for (int i = 0; i < count; i++)
             {
                 var offset = i * BLOCK_SIZE;
@@ -151,7 +151,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
             // whatever their register already held.
             _commandRequired = data.DataChannels.Any(f => (int)f.ResetCommand != 0);
 
-            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.DI2);
+            var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.DI);
             for (int i = 0; i < count; i++)
             {
                 var offset = i * BLOCK_SIZE;

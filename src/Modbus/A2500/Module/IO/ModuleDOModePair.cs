@@ -37,7 +37,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
         /// Initializes a new instance of the <see cref="ModuleDOModePair"/> class.
         /// </summary>
         public ModuleDOModePair()
-            : this(ModuleDOMode.Latch, ModuleDOHoldMode.Hold1Sec)
+            : this(ModuleDOMode.Latch, ModuleDOHoldMode.Continuous)
         {
 
         }

@@ -125,7 +125,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
 
             // Channel count comes from the IO type; with 4 registers per channel, 34 registers
             // hold at most 8 full channels.
-            int nMaxChannel = ModuleIOType.GetValidChannelCount();
+            int nMaxChannel = ModuleIOType.GetValidChannelCount(ModuleIOBoard.RTD);
             for (int i = 0; i < nMaxChannel; i++)
             {
                 // Example: channel 3 (i = 2) reads sensor at slot 8 and wiring at slot 9; slots 10
@@ -148,7 +148,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
 
         public void FillData(StuffUnitRtdChannelSetupMerged data)
         {
-            int nMaxChannel = ModuleIOType.GetValidChannelCount();
+            int nMaxChannel = ModuleIOType.GetValidChannelCount(ModuleIOBoard.RTD);
             for (int i = 0; i < nMaxChannel; i++)
             {
                 int nBegin = i * BLOCK_SIZE;

@@ -1,7 +1,7 @@
 using LanvoNix.Modbus.A2700.Hull.Event;
 using System;
+using LValueParsed = LanvoNix.Modbus.A2750LM.Event.LValueParsed;
 using System.Collections.Generic;
-using LanvoNix.Modbus.A2750LM.Event;
 
 namespace LanvoNix.Modbus.A2700.Hull.Event
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LanvoNix.Modbus.A2750LM.Event;
 
 namespace LanvoNix.Modbus.A2700.Hull.Event
 {

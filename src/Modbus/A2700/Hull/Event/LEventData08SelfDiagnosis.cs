@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LanvoNix.Modbus.A2750LM.Event;
 
 namespace LanvoNix.Modbus.A2700.Hull.Event
 {

@@ -6,6 +6,7 @@ namespace LanvoNix.Modbus.A2700.Hull.Event
     /// </summary>
     public enum LEventType : ushort
     {
+        Invalid = 0,
         DI = 1,
         DO = 2,
         AI = 3,

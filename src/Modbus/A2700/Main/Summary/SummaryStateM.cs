@@ -14,6 +14,13 @@ namespace LanvoNix.Modbus.A2700.Main.Summary
         AlarmFuncL = 0x4,
         AlarmOccur = 0x8,
         /// <summary>
+        /// Names the main summary reader sets for the bits above.
+        /// </summary>
+        Occured = EventOccur,
+        FunctionEnableAlarm = AlarmFunc,
+        FunctionEnableLatchedAlarm = AlarmFuncL,
+        Detected = AlarmOccur,
+        /// <summary>
         /// Combined masks: test with (value &amp; AnyAlarm) != 0; HasFlag(AnyAlarm) needs all three
         /// bits set.
         /// </summary>

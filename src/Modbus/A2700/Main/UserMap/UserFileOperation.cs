@@ -8,6 +8,11 @@ namespace LanvoNix.Modbus.A2700.Main.UserMap
         Write = 1,
         Read = 2,
         Cancel = 3,
+        /// <summary>
+        /// The names the user map transfer uses.
+        /// </summary>
+        WriteFile = Write,
+        ReadFile = Read,
     }
 
     /// <summary>

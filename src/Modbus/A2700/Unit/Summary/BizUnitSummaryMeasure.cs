@@ -41,8 +41,8 @@ namespace LanvoNix.Modbus.A2700.Unit.Summary
             // that order has to stay.
             _wProtect = new ModbusBlockWrite(
                 0,
-                address: 51541,
-                data: new ushort[]
+                addr: 51541,
+                buffer: new ushort[]
                 {
                     id
                 }
@@ -52,8 +52,8 @@ namespace LanvoNix.Modbus.A2700.Unit.Summary
             // reads that start at 51712.
             _wMotor = new ModbusBlockWrite(
                 0,
-                address: 51711,
-                data: new ushort[]
+                addr: 51711,
+                buffer: new ushort[]
                 {
                     id
                 }
@@ -63,8 +63,8 @@ namespace LanvoNix.Modbus.A2700.Unit.Summary
             // 13-register limit block at 51772.
             _wLimit = new ModbusBlockWrite(
                 0,
-                address: 51771,
-                data: new ushort[]
+                addr: 51771,
+                buffer: new ushort[]
                 {
                     id
                 }

@@ -16,6 +16,17 @@ namespace LanvoNix.Modbus.A2700.Unit.Summary
         FaultFunc       = 0x20,
         FaultOccur      = 0x40,
         /// <summary>
+        /// Names the unit summary reader sets, one for each bit above: the setup word's function
+        /// (1 = Caution/Alarm/Fault enabled, 2 = latched alarm) and the status word's occurrence.
+        /// </summary>
+        Normal          = CautionFunc,
+        Event           = CautionOccur,
+        Ready           = AlarmFunc,
+        NonReady        = AlarmFuncL,
+        Alarm           = AlarmOccur,
+        Lock            = FaultFunc,
+        Fault           = FaultOccur,
+        /// <summary>
         /// Combined masks; test with (value &amp; mask) != 0, since HasFlag needs every bit of the
         /// mask.
         /// </summary>
@@ -23,6 +34,7 @@ namespace LanvoNix.Modbus.A2700.Unit.Summary
         AnyAlarm        = AlarmFunc | AlarmFuncL | AlarmOccur,
         AnyFault        = FaultFunc | FaultOccur,
         AnyOccur        = CautionOccur | AlarmOccur | FaultOccur,
+        AnyOcc          = AnyOccur,
         AnyFunc         = CautionFunc | AlarmFunc | AlarmFuncL | FaultFunc,
         All             = AnyCaution | AnyAlarm | AnyFault
     }

@@ -18,8 +18,6 @@ using LanvoNix.View.Handler;
 using Legend = System.Windows.Forms.DataVisualization.Charting.Legend;
 using LegendCell = System.Windows.Forms.DataVisualization.Charting.LegendCell;
 using Title = System.Windows.Forms.DataVisualization.Charting.Title;
-using LanvoNix.Modbus.A3700;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Graph {
     [ToolboxItem(false)]

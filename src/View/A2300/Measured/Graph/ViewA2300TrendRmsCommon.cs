@@ -15,7 +15,6 @@ using LanvoNix.Properties;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.Util;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Graph
 {

@@ -14,8 +14,6 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms.DataVisualization.Charting;
-using LanvoNix.Modbus.A3700;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Graph
 {

@@ -12,7 +12,6 @@ using LanvoNix.Modbus.A2300.Calib;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
-using LanvoNix.Modbus.A3700.Calib;
 
 namespace LanvoNix.View.A2300.Measured.Other
 {

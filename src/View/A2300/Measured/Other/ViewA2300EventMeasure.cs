@@ -18,7 +18,6 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.A2300.Measured.Rms.Base;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Other;
 

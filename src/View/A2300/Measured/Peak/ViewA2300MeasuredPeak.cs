@@ -17,7 +17,6 @@ using LanvoNix.Properties;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2300.Measured.Peak
 {

@@ -7,7 +7,6 @@ using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Modbus.A2300.Measured.Peak;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Peak
 {

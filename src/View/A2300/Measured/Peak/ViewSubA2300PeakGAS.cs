@@ -7,7 +7,6 @@ using LanvoNix.Presentation;
 using LanvoNix.Modbus.A2300.Measured.Peak;
 using LanvoNix.View.Parsers;
 using static LanvoNix.Modbus.A2300.Measured.SubunitTypeInfo;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Peak
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A2300.Measured.Peak
 {

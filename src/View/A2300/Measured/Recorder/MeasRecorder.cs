@@ -20,7 +20,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2300.Measured.Recorder
 {

@@ -82,10 +82,10 @@ namespace LanvoNix.View.A2500.Module.IO
             //HoldTime converter
             switch (opt?.HoldMode)
             {
-                // Infinity and non-hold keep no timed hold, so hold time shows as unused; only a
+                // Continuous and self-resetting keep no timed hold, so hold time shows as unused; only a
                 // definite-time hold edits it.
-                case ModuleDOHoldMode.Infinity:
-                case ModuleDOHoldMode.NonHold:
+                case ModuleDOHoldMode.Continuous:
+                case ModuleDOHoldMode.SelfResetting:
                     HoldTime.Converter = ConvNotUsed;
                     break;
                 case ModuleDOHoldMode.DefiniteTime:

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Linq;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using LanvoNix.View.A2500.ModuleChain;
 
 namespace LanvoNix.View.A2700.Common.Chain
 {

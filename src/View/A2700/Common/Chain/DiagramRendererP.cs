@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.View.A2500.ModuleChain;
 
 namespace LanvoNix.View.A2700.Common.Chain
 {

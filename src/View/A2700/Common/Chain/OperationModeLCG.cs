@@ -12,6 +12,10 @@ namespace LanvoNix.View.A2700.Common.Chain
         Active = 1,
         Standby = 2,
         Detect = 4,
-        Error = 100
+        Error = 100,
+        /// <summary>
+        /// No role (disconnected).
+        /// </summary>
+        None = Disconnected
     }
 }

@@ -10,6 +10,14 @@ namespace LanvoNix.View.A2700.Common.Chain
         LCG1 = 1,
         LCG2 = 2,
 
-        LCGRing = 3
+        LCGRing = 3,
+
+        /// <summary>
+        /// The diagram's names for the side of a change: LCG1 is drawn left, LCG2 right;
+        /// NotMatched when the ring type itself changed.
+        /// </summary>
+        Left = LCG1,
+        Right = LCG2,
+        NotMatched = 4
     }
 }

@@ -8,6 +8,7 @@ namespace LanvoNix.View.A2700.Common.Chain
         _2Active = 0,
         ActiveStandby = 1,
         StandbyActive = 2,
-        None = 3
+        None = 3,
+        NotSupported = 4
     }
 }

@@ -3,7 +3,6 @@ using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A2700.Unit.Setup {
-    [System.ComponentModel.ToolboxItem(false)]
     public partial class UnitMotorCtrlSubviewLC : System.Windows.Forms.UserControl, IView<StuffUnitMotorControlSetup, UnitMotorCtrlWatch>, IView<StuffUnitMotorControlSetup>, IViewAlterable<StuffUnitMotorControlSetup> {
         /// <summary>
         /// Matches a carriage-return and line-feed pair; the pattern is compiled once and shared by

@@ -231,5 +231,10 @@ namespace LanvoNix.View.A2700.Unit.Setup
             set;
         } = new UnitMotorCtrlWatch();
         private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// The panel's controls, laid out in rows of label and editor.
+        /// </summary>
+        private void InitializeComponent() => ViewAutoLayout.Build(this);
     }
 }

@@ -226,5 +226,10 @@ namespace LanvoNix.View.A2700.Unit.Setup
         private UserShapeMulti usVariable1;
         private ComboBox cboMotorControlBlocking;
         private UserLabel usMotorControlBlocking;
+
+        /// <summary>
+        /// The panel's controls, laid out in rows of label and editor.
+        /// </summary>
+        private void InitializeComponent() => ViewAutoLayout.Build(this);
     }
 }

@@ -1,12 +1,10 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
-using SystemPack;
 using System;
 using System.ComponentModel;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using SystemX.Diagnostics.Runtime;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {

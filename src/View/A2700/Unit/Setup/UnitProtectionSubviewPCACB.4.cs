@@ -4,7 +4,6 @@ namespace LanvoNix.View.A2700.Unit.Setup
     using System.ComponentModel;
     using System.Windows.Forms;
 
-    [ToolboxItem(false)]
     public partial class UnitProtectionSubviewPCACB : UserControl,
         IViewGroup<StuffUnitProtectionSetup, UnitProtectionWatch>
     {

@@ -19,7 +19,6 @@ using LanvoNix.Util;
 using LanvoNix.View.A2700.Common.Measure;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
-using LanvoNix.Modbus.A2750LM.Event;
 using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A2700.Hull.Common.Measure

@@ -1,0 +1,10 @@
+namespace LanvoNix.Native
+{
+    /// <summary>
+    /// GetWindowLong indices.
+    /// </summary>
+    public enum GWL : int
+    {
+        GWL_STYLE = -16,
+    }
+}

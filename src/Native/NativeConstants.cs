@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+
+namespace LanvoNix.Native
+{
+    /// <summary>
+    /// Message results, style bits and frame metrics used by the borderless windows.
+    /// </summary>
+    public static class NativeConstants
+    {
+        public static readonly IntPtr TRUE = new IntPtr(1);
+        public static readonly IntPtr FALSE = IntPtr.Zero;
+
+        /// <summary>
+        /// Paints the window and all its children bottom to top, double-buffered.
+        /// </summary>
+        public const int WS_EX_COMPOSITED = 0x02000000;
+
+        /// <summary>
+        /// Thickness of the sizing frame (SM_CXSIZEFRAME / SM_CYSIZEFRAME), as WinForms reports it.
+        /// </summary>
+        public static readonly int METRIC_CXSIZEFRAME = SystemInformation.FrameBorderSize.Width;
+        public static readonly int METRIC_CYSIZEFRAME = SystemInformation.FrameBorderSize.Height;
+    }
+}
