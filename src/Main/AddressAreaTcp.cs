@@ -59,7 +59,7 @@ namespace LanvoNix.Main
 
         public override List<string> GetCheckedAddressList() => _biz.GetCheckedAddressList();
 
-        public override List<string> GetAllAddressList() => _biz.GetAllAddressList().Select(f => f.ToString()).ToList();
+        public override List<string> GetAllAddressList() => _biz.GetAllAddressList();
 
         public override void AddAddresses(List<string> list, bool append) => _biz.AddAddressFrom(list, append);
 
@@ -72,11 +72,11 @@ namespace LanvoNix.Main
             if (_isChecking || IsDisposed) return;
             _isChecking = true;
             var list = _biz.GetAllAddressList();
-            var states = new ConcurrentDictionary<AddressPair, CheckerConnState>();
-            var users = new ConcurrentDictionary<AddressPair, object>();
+            var states = new ConcurrentDictionary<string, CheckerConnState>();
+            var users = new ConcurrentDictionary<string, object>();
             Task.Factory.StartNew(() => Parallel.ForEach(list, addr =>
             {
-                var info = _type.IsFixedPort() ? ManagerTcpClient.GetDevice(_type, addr.ToString()) : ManagerTcpClientWithPort.GetDevice(_type, addr);
+                var info = _type.IsFixedPort() ? ManagerTcpClient.GetDevice(_type, addr) : ManagerTcpClientWithPort.GetDevice(_type, (AddressPair)addr);
                 string code = null;
                 try { if (info != null) code = _biz.GetUserState(info.Device); }
                 catch { /* no answer counts as disconnected */ }
@@ -86,8 +86,8 @@ namespace LanvoNix.Main
             {
                 _isChecking = false;
                 if (IsDisposed) return;
-                _biz.UpdateAddressState(new Dictionary<AddressPair, CheckerConnState>(states));
-                _biz.UpdateAddressUserState(new Dictionary<AddressPair, object>(users));
+                _biz.UpdateAddressState(new Dictionary<string, CheckerConnState>(states));
+                _biz.UpdateAddressUserState(new Dictionary<string, object>(users));
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
 

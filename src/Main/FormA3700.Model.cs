@@ -13,7 +13,8 @@ namespace LanvoNix.Main
         partial void InitializeModel()
         {
             var d = SettingsA3700.Data;
-            var address = (AddressAreaTree)Address;
+            var address = new AddressAreaTree();
+            SetAddress(address);
             var menu = new MenuArea<MenuTypeA3700, MenuConfigA3700>(new MenuInitializerA3700());
             menu.Attach(this, d.ViewList, d.ViewListCollapsed, d.ViewListInvisible);
             address.SetMyAddrList(d.AddrList, d.NodeList);

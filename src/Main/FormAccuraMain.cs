@@ -41,7 +41,7 @@ namespace LanvoNix.Main
         /// <summary>
         /// The address list; null in a window without one.
         /// </summary>
-        public AddressArea Address { get; }
+        public AddressArea Address { get; private set; }
 
         /// <summary>
         /// Program.cs gave the addresses: the saved list is left as it was.
@@ -77,13 +77,7 @@ namespace LanvoNix.Main
             Icon = Resources.Accura_Setup_Icon;
             ResumeLayout(false);
 
-            Address = address;
-            if (address != null)
-            {
-                pLeft.Controls.Add(address);
-                address.AddressChanged += (ss, ee) => HandAddressesToViews();
-            }
-            else pLeft.Visible = false;
+            SetAddress(address);
 
             var paintTitle = _Extensions.MakeHandlerOfBIAndVersion(this);
             usTitle.Paint += (ss, pe) => paintTitle(usTitle, pe);
@@ -93,6 +87,18 @@ namespace LanvoNix.Main
             _MyBorderless.InitializeBorderCaption(this, usTitle, false);
             _MyBorderless.InitializeBorderCtrlBox(this, ubMaximize, ubMinimize, ubClose);
             _MyBorderless.InitializeBorderTopless(this, pbBorder, false);
+        }
+
+        /// <summary>
+        /// Puts the address list on the left; without one the left side stays hidden.
+        /// </summary>
+        protected void SetAddress(AddressArea address)
+        {
+            Address = address;
+            pLeft.Visible = address != null;
+            if (address == null) return;
+            pLeft.Controls.Add(address);
+            address.AddressChanged += (ss, ee) => HandAddressesToViews();
         }
 
         #region IVersion, IUserBorderless, ISubstitutable
@@ -269,7 +275,8 @@ namespace LanvoNix.Main
                 CreateParams cp = base.CreateParams;
                 if (_enableAntiFlicker) cp.ExStyle |= NativeConstants.WS_EX_COMPOSITED;
                 else cp.ExStyle = _originExStyle;
-                cp.Style |= 0x00CF0000; // WS_OVERLAPPEDWINDOW
+                // Mono off Windows draws a frame of its own for these bits, over the caption.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) cp.Style |= 0x00CF0000; // WS_OVERLAPPEDWINDOW
                 return cp;
             }
         }

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using LanvoNix.Presentation;
-using LanvoNix.View.A2500.ModuleChain;
 
 
 namespace LanvoNix.Main
@@ -50,7 +49,7 @@ namespace LanvoNix.Main
                         ctrl.Width - ctrl.Padding.Horizontal,
                         ctrl.Height - ctrl.Padding.Vertical);
                     // Trims 3 px from the top and 1 px from the bottom of the padded area.
-                    r_bi = RectangleFEx.InflateLTRB(r_bi, 0, -3, 0, -1);
+                    r_bi = RectangleEx.InflateLTRB(r_bi, 0, -3, 0, -1);
                     // Keeps the image's aspect ratio at the trimmed height. For example, an image
                     // of 200x50 drawn at height 20 gets width 80.
                     r_bi.Width = r_bi.Height * bi.Width / bi.Height;
@@ -84,8 +83,8 @@ namespace LanvoNix.Main
                                 // Converts the font's point size to pixels for GraphicsPath. For
                                 // example, 9 pt at 96 dpi gives 12 px.
                                 var size = pe.Graphics.DpiY * ctrl.Font.Size / 72f;
-                                var r = RectangleFEx.OffsetEx(
-                                    RectangleFEx.InflateLTRB(rect, -dx, 0, 0, 0),
+                                var r = RectangleEx.OffsetEx(
+                                    RectangleEx.InflateLTRB(rect, -dx, 0, 0, 0),
                                     2,
                                     1);
                                 gp.AddString(

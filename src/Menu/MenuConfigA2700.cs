@@ -19,8 +19,6 @@ using LanvoNix.View.A2700.Unit.Ctrl;
 using LanvoNix.View.A2700.Unit.Info;
 using LanvoNix.View.A2700.Unit.Setup;
 using LanvoNix.View.A2700.Unit.SetupBackup;
-using LanvoNix.View.A2500.Main;
-using LanvoNix.View.A3700N.Main;
 
 namespace LanvoNix.Menu
 {

@@ -8,8 +8,6 @@ using LanvoNix.View.A3700N.Measure.Recorder;
 using System.Collections.Generic;
 using LanvoNix.View.A3700N.DataBackup;
 using LanvoNix.View.A3700N.Module;
-using LanvoNix.View.A2700.Common.Measure;
-using LanvoNix.View.DaldadexTools;
 
 
 namespace LanvoNix.Menu

@@ -21,7 +21,7 @@ namespace LanvoNix.Modbus
         void ReadMultiblockRegisters(uint address, uint length, ushort[] buffer);
         void ReadMultiblockRegisters(ModbusMultiblockPair[] pairs, ushort[] buffer);
         void ReadMultiblockRegisters(params ModbusMultiblockPair2[] pairs);
-        void ReadWriteExpandedMultiblockRegisters(IModbusBlock[] blocks);
+        void ReadWriteExpandedMultiblockRegisters(params IModbusBlock[] blocks);
 
         void WriteExpandedMultipleRegisters(uint address, uint length, ushort[] data);
         void ReadExpandedMultiblockRegisters(uint address, uint length, ushort[] buffer);

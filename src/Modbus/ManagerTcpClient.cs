@@ -44,32 +44,31 @@ namespace LanvoNix.Modbus
         public int MsecConnectTimeout = 3000;
 
         /// <summary>
-        /// The pooled connection of address, made now when there is none; null when the address
-        /// does not parse or the device does not answer.
+        /// The pooled connection of address, made (or made again, when it was lost) now; null when
+        /// the address does not parse or the device does not answer.
         /// </summary>
         public TcpClientInfo Get(AddressPair address)
         {
             if (address == null)
                 return null;
             TcpClientInfo info;
-            if (_clients.TryGetValue(address, out info))
+            if (_clients.TryGetValue(address, out info) && info.Device.IsConnected)
                 return info;
 
             lock (_connecting.GetOrAdd(address, f => new object()))
             {
-                if (_clients.TryGetValue(address, out info))
+                info = _clients.GetOrAdd(address, f => new TcpClientInfo(f, new ModbusTcpClient(new System.Net.IPEndPoint(f.Address, f.Port)), true));
+                if (info.Device.IsConnected)
                     return info;
-                var client = new ModbusTcpClient(new System.Net.IPEndPoint(address.Address, address.Port));
                 try
                 {
-                    client.Open(MsecConnectTimeout);
+                    info.Device.Open(MsecConnectTimeout);
                 }
                 catch
                 {
-                    client.Close();
                     return null;
                 }
-                return _clients.GetOrAdd(address, new TcpClientInfo(address, client, true));
+                return info;
             }
         }
 

@@ -17,6 +17,13 @@ namespace LanvoNix.Native
         public const int WS_EX_COMPOSITED = 0x02000000;
 
         /// <summary>
+        /// Caption, system menu, sizing frame and minimize/maximize boxes, which give a borderless
+        /// window the system's snapping and sizing. Mono's WinForms gives a window with these bits
+        /// a frame of its own, out of the reach of WM_NCCALCSIZE, so there none are set.
+        /// </summary>
+        public static readonly int WS_OVERLAPPEDWINDOW = Environment.OSVersion.Platform == PlatformID.Win32NT ? 0x00CF0000 : 0;
+
+        /// <summary>
         /// Thickness of the sizing frame (SM_CXSIZEFRAME / SM_CYSIZEFRAME), as WinForms reports it.
         /// </summary>
         public static readonly int METRIC_CXSIZEFRAME = SystemInformation.FrameBorderSize.Width;

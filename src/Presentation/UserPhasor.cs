@@ -20,7 +20,7 @@ namespace LanvoNix.Presentation
     public class UserPhasor : Control
     {
         private static readonly Color GridColor = Color.FromArgb(197, 210, 229);
-        /// <summary>Room kept round the outer circle for the angle marks and labels.</summary>
+        /// <summary>Room kept round the outer circle for the labels.</summary>
         private const float LabelRoom = 28f;
 
         private List<ValuePhasor> _values = new List<ValuePhasor>();
@@ -81,22 +81,13 @@ namespace LanvoNix.Presentation
         private void PaintGrid(Graphics g, PointF centre, float radius)
         {
             using (var pen = new Pen(GridColor, 1f))
-            using (var brush = new SolidBrush(Color.FromArgb(98, 107, 122)))
-            using (var font = new Font(Font.FontFamily, 8f))
-            using (var sf = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
                 g.DrawEllipse(pen, centre.X - radius, centre.Y - radius, radius * 2, radius * 2);
                 pen.DashStyle = DashStyle.Dash;
                 g.DrawEllipse(pen, centre.X - radius / 2, centre.Y - radius / 2, radius, radius);
-                // Spokes every 30 degrees, with the angle written outside the circle every 90.
+                // Spokes every 30 degrees.
                 for (int angle = 0; angle < 360; angle += 30)
-                {
-                    var end = PointAt(centre, radius, angle);
-                    g.DrawLine(pen, centre, end);
-                    if (angle % 90 != 0) continue;
-                    var mark = PointAt(centre, radius + 14f, angle);
-                    g.DrawString($"{(angle > 180 ? angle - 360 : angle)}°", font, brush, mark, sf);
-                }
+                    g.DrawLine(pen, centre, PointAt(centre, radius, angle));
             }
         }
 

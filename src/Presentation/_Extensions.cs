@@ -119,7 +119,7 @@ namespace LanvoNix.Presentation
         /// <param name="bottomRight">Do we round the bottom right corner</param>
         /// <returns>GraphicsPath</returns>
         internal static System.Drawing.Drawing2D.GraphicsPath GetRoundRectPathPartial(this System.Drawing.Rectangle rect,
-            int radius, bool topLeft, bool topRight, bool bottomLeft, bool bottomRight)
+            int radius, bool topLeft = true, bool topRight = true, bool bottomLeft = true, bool bottomRight = true)
         {
             // The caller owns the returned path and must dispose it.
             System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();

@@ -532,6 +532,9 @@ namespace LanvoNix.View
             dataSource.AddBindings(list, ctrl, ctrl, null, paramConverter);
         }
 
+        internal static void AddBindings<T>(this T it, XObject dataSource, List<ExpressionPair<T>> list, Control ctrlRef, string alias, IParseProvider paramConverter = null) where T : Control
+            => dataSource.AddBindings(list, it, ctrlRef, alias, paramConverter);
+
         internal static void AddBindings<T>(this XObject dataSource, List<ExpressionPair<T>> list, T ctrl, Control ctrlRef, string alias, IParseProvider paramConverter, int[] indice = null) where T : Control
         {
             if (ctrl == null) return;

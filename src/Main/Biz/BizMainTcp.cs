@@ -8,10 +8,10 @@ namespace LanvoNix.Main.Biz
 {
     /// <summary>
     /// The IP address list of the TCP windows. Models whose port is chosen per device take
-    /// "a.b.c.d:port", the others a plain address; the user state is the product code the device
-    /// reads at register 1.
+    /// "a.b.c.d:port", the others a plain address; an address is kept as AddressPair writes it.
+    /// The user state is the product code the device reads at register 1.
     /// </summary>
-    public sealed class BizMainTcp : ABizMain<AddressPair, string>
+    public sealed class BizMainTcp : ABizMain<string, string>
     {
         private readonly DaldadexType _type;
 
@@ -22,10 +22,10 @@ namespace LanvoNix.Main.Biz
 
         public override IComparer<string> InnerComparer => _type.IsFixedPort() ? (IComparer<string>)_cmprAddr : _cmprAddrPair;
 
-        public override bool IsValid(string v, out AddressPair vv)
+        public override bool IsValid(string v, out string vv)
         {
             var regex = _type.IsFixedPort() ? RegexIPAddress : RegexIPEndPoint;
-            vv = regex.IsMatch(v ?? string.Empty) ? (AddressPair)v : null;
+            vv = regex.IsMatch(v ?? string.Empty) ? (string)(AddressPair)v : null;
             return vv != null;
         }
 

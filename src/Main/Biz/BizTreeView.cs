@@ -68,31 +68,31 @@ namespace LanvoNix.Main.Biz {
         public BizTreeView() {
             _csEmpty = new DataGridViewCellStyle();
             _csEmpty.BackColor = Color.FromArgb(58, 77, 92);
-            _csEmpty.SelectionBackColor = HSVColorEx.BlendWith(_csEmpty.BackColor, Color.Black, amount: 20);
+            _csEmpty.SelectionBackColor = HSVColorEx.BlendWith(_csEmpty.BackColor, Color.Black, 20);
 
             _csConn = new DataGridViewCellStyle();
             _csConn.BackColor = Color.FromArgb(74, 148, 99);
-            _csConn.SelectionBackColor = HSVColorEx.BlendWith(_csConn.BackColor, Color.Black, amount: 20);
+            _csConn.SelectionBackColor = HSVColorEx.BlendWith(_csConn.BackColor, Color.Black, 20);
 
             _csDisc = new DataGridViewCellStyle();
             _csDisc.BackColor = Color.FromArgb(232, 0, 76);
-            _csDisc.SelectionBackColor = HSVColorEx.BlendWith(_csDisc.BackColor, Color.Black, amount: 20);
+            _csDisc.SelectionBackColor = HSVColorEx.BlendWith(_csDisc.BackColor, Color.Black, 20);
 
             _csIncomp = new DataGridViewCellStyle();
             _csIncomp.BackColor = Color.FromArgb(47, 82, 143);
-            _csIncomp.SelectionBackColor = HSVColorEx.BlendWith(_csIncomp.BackColor, Color.Black, amount: 20);
+            _csIncomp.SelectionBackColor = HSVColorEx.BlendWith(_csIncomp.BackColor, Color.Black, 20);
 
             _csNotEqual = new DataGridViewCellStyle();
             _csNotEqual.BackColor = Color.DarkOrange;
-            _csNotEqual.SelectionBackColor = HSVColorEx.BlendWith(_csNotEqual.BackColor, Color.Black, amount: 20);
+            _csNotEqual.SelectionBackColor = HSVColorEx.BlendWith(_csNotEqual.BackColor, Color.Black, 20);
 
             _csEqual = new DataGridViewCellStyle();
             _csEqual.BackColor = Color.FromArgb(74, 148, 99);
-            _csEqual.SelectionBackColor = HSVColorEx.BlendWith(_csEqual.BackColor, Color.Black, amount: 20);
+            _csEqual.SelectionBackColor = HSVColorEx.BlendWith(_csEqual.BackColor, Color.Black, 20);
 
             _csAlarm = new DataGridViewCellStyle();
             _csAlarm.BackColor = Color.DarkViolet;
-            _csAlarm.SelectionBackColor = HSVColorEx.BlendWith(_csAlarm.BackColor, Color.Black, amount: 20);
+            _csAlarm.SelectionBackColor = HSVColorEx.BlendWith(_csAlarm.BackColor, Color.Black, 20);
 
             _markerColor = Color.FromArgb(79, 129, 189);
             _selectedMarkerColor = Color.White;

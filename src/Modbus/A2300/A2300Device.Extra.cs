@@ -706,3 +706,60 @@ namespace LanvoNix.Modbus.A2300
         #endregion
     }
 }
+
+namespace LanvoNix.Modbus.A2300
+{
+    using LanvoNix.Modbus.A2300.Measured;
+    using LanvoNix.Modbus.A2300.Measured.Recorder;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Frames of an aggregation for the recorder. Frame indices run from 0 to 9999 and wrap.
+    /// </summary>
+    public partial class A2300Device
+    {
+        private const int CountFrameIndex = 10000;
+        private const int MaxFramesAtOnce = 10;
+
+        /// <summary>
+        /// The frame of the aggregation at index (the newest one when null) as the recorder's
+        /// modules: the main unit's values, then each subunit's. newestIndex is the aggregation's
+        /// newest frame. Null when the aggregation gives no measured frame.
+        /// </summary>
+        public MeasuredDataForRec GetMeasuredDataForRec(AggregationSelection aggr, ushort? index, out ushort newestIndex)
+        {
+            SetAggregationSelection(aggr);
+            newestIndex = Read(11001 + 43u, 1)[0];
+
+            SetAggregationSelection(aggr, index ?? newestIndex);
+            var md = GetMeasuredData();
+            if (md?.PT == null) return null;
+
+            var rec = new MeasuredDataForRec { Info = md.Info };
+            rec.Modules.Add(md.PT);
+            rec.Modules.AddRange(md.Subunits);
+            return rec;
+        }
+
+        /// <summary>
+        /// The frames from startIndex up to the newest one (at most 10 a call); only the newest when
+        /// startIndex is null.
+        /// </summary>
+        public List<MeasuredDataForRec> GetMeasuredData_AutoIncrement(AggregationSelection aggr, ushort? startIndex)
+        {
+            var list = new List<MeasuredDataForRec>();
+            var first = GetMeasuredDataForRec(aggr, startIndex, out var newest);
+            if (first != null) list.Add(first);
+            if (startIndex == null) return list;
+
+            var index = startIndex.Value;
+            while (index != newest && list.Count < MaxFramesAtOnce)
+            {
+                index = (ushort)((index + 1) % CountFrameIndex);
+                var item = GetMeasuredDataForRec(aggr, index, out newest);
+                if (item != null) list.Add(item);
+            }
+            return list;
+        }
+    }
+}

@@ -221,6 +221,11 @@ namespace LanvoNix.Modbus.A2300
             return info;
         }
 
+        /// <summary>
+        /// Groups 1 to 10.
+        /// </summary>
+        public List<ItemA2300SubunitGroupInfo> GetSubunitGroupInfoList() => GetDataModuleGroup().Data;
+
         public void SetSubunitGroupInfoList(List<ItemA2300SubunitGroupInfo> list)
         {
             if (list == null) return;
@@ -326,13 +331,18 @@ namespace LanvoNix.Modbus.A2300
 
         #region CT
 
-        public ConfigCT3P GetConfigCT3P(ushort unitID, ushort unitType)
+        /// <summary>
+        /// The type code the state block holds for a unit.
+        /// </summary>
+        private ushort UnitTypeOf(ushort unitID) => ReadUnitState(unitID)[5];
+
+        public ConfigCT3P GetConfigCT3P(ushort unitID, ushort? unitType = null)
         {
             var b = ReadSetup(unitID, 13);
             return new ConfigCT3P
             {
                 SubunitID = unitID,
-                SubunitType = unitType,
+                SubunitType = unitType ?? UnitTypeOf(unitID),
                 CTRatio = b[0],
                 RatingCurrent = b[1],
                 TddSource = (TddSource)b[2],
@@ -348,13 +358,13 @@ namespace LanvoNix.Modbus.A2300
             };
         }
 
-        public ConfigCT1P GetConfigCT1P(ushort unitID, ushort unitType)
+        public ConfigCT1P GetConfigCT1P(ushort unitID, ushort? unitType = null)
         {
             var b = ReadSetup(unitID, 13);
             return new ConfigCT1P
             {
                 SubunitID = unitID,
-                SubunitType = unitType,
+                SubunitType = unitType ?? UnitTypeOf(unitID),
                 CTRatio = b[0],
                 RatingCurrent = b[1],
                 TddSource = (TddSource)b[2],
@@ -369,13 +379,13 @@ namespace LanvoNix.Modbus.A2300
             };
         }
 
-        public ConfigCT1P3F GetConfigCT1P3F(ushort unitID, ushort unitType)
+        public ConfigCT1P3F GetConfigCT1P3F(ushort unitID, ushort? unitType = null)
         {
             var b = ReadSetup(unitID, 17);
             return new ConfigCT1P3F
             {
                 SubunitID = unitID,
-                SubunitType = unitType,
+                SubunitType = unitType ?? UnitTypeOf(unitID),
                 NominalCurrent1st = b[0],
                 NominalCurrent2nd = b[1],
                 NominalCurrent3rd = b[2],

@@ -17,4 +17,29 @@ namespace LanvoNix.Modbus.A2500
     // Peak value.
     Display = 255,
   }
+
+  public static class AggregationTypeEx
+  {
+    public static string ToDisplayString(this AggregationType it)
+    {
+      switch (it)
+      {
+        case AggregationType.BaseAggregation: return "Base Aggr.";
+        case AggregationType.Aggregation1: return "Aggr. 1";
+        case AggregationType.Aggregation2: return "Aggr. 2";
+        case AggregationType.Aggregation3: return "Aggr. 3";
+        case AggregationType.Aggregation4: return "Aggr. 4";
+        case AggregationType.Aggregation5: return "Aggr. 5";
+        case AggregationType.Aggregation6: return "Aggr. 6";
+        case AggregationType.Display: return "Display Peak";
+      }
+      return string.Format("'{0}'", it);
+    }
+
+    /// <summary>
+    /// The intervals are set per device (StuffMainAggregationSetup), so no interval follows the
+    /// splitter here; the name stands alone.
+    /// </summary>
+    public static string ToDisplayString(this AggregationType it, string splitter) => it.ToDisplayString();
+  }
 }

@@ -2,7 +2,11 @@ using System;
 using System.Collections.Generic;
 using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A2500.Main;
+// The clock setup and the time data (summer time, timezone) have the A2500 register layout.
+using StuffMainTimeSetup = LanvoNix.Modbus.A2500.Main.StuffMainTimeSetup;
+using BizMainTimeSetup = LanvoNix.Modbus.A2500.Main.BizMainTimeSetup;
+using StuffMainTimeData = LanvoNix.Modbus.A2500.Main.StuffMainTimeData;
+using BizMainTimeData = LanvoNix.Modbus.A2500.Main.BizMainTimeData;
 
 namespace LanvoNix.Modbus.A3700N
 {

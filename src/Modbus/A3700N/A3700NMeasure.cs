@@ -101,11 +101,11 @@ namespace LanvoNix.Modbus.A3700N
                     // through that count are then read to learn which module sits where.
                     ushort[] buffer = _client.ReadExpanded(0, 200, 1);
                     ushort moduleCount = buffer[0];
-                    // Only connected modules with an operation state other than None are returned,
+                    // Only connected modules with an operation state other than Unidentified are returned,
                     // in the order of the device's position table rather than by ID; positions
                     // whose ID has no measured entry are dropped.
                     var ss = IBizGetterEx.GetData(_client, (pos) => new BizStuffModuleIdSetup(pos), 1, moduleCount, null)
-                        .Where(f => f.ConnState == ConnectionState.Connected && f.OperState != OperationState.None)
+                        .Where(f => f.ConnState == ConnectionState.Connected && f.OperState != OperationState.Unidentified)
                         .Select(f => modules.FirstOrDefault(g => g.ModuleID == (ushort)f.ModuleID))
                         .Where(f => f != null)
                         .ToList();
@@ -198,7 +198,7 @@ namespace LanvoNix.Modbus.A3700N
                     ushort[] buffer = _client.ReadExpanded(0, 200, 1);
                     ushort moduleCount = buffer[0];
                     var ss = IBizGetterEx.GetData(_client, (pos) => new BizStuffModuleIdSetup(pos), 1, moduleCount, null)
-                        .Where(f => f.ConnState == ConnectionState.Connected && f.OperState != OperationState.None)
+                        .Where(f => f.ConnState == ConnectionState.Connected && f.OperState != OperationState.Unidentified)
                         .Select(f => modules.FirstOrDefault(g => g.ModuleID == (ushort)f.ModuleID))
                         .Where(f => f != null)
                         .ToList();
@@ -492,7 +492,6 @@ namespace LanvoNix.Modbus.A3700N
                     return StuffMeasAbbrDC.MakeStuff(buffer1, offset1, buffer2, offset2);
                 case ModuleType.RTD:
                     return StuffMeasAbbrRTD.MakeStuff(buffer1, offset1);
-                case ModuleType.None:
                 default:
                     return null;
             }

@@ -122,7 +122,7 @@ namespace LanvoNix.Modbus.A3700N
             // Only modules that are connected and have a known operation state are read, so setup
             // is never requested from empty or unknown slots.
             var list = GetModuleIdSetup()
-                .Where(f => f.OperState != J479OperationState.Unknown && f.ConnState == ConnectionState.Connected)
+                .Where(f => f.OperState != OperationState.Unidentified && f.ConnState == ConnectionState.Connected)
                 .Select(f => new { ModuleID = (ushort)f.ModuleID, ModuleType = f.ModuleType })
                 .ToList();
 
@@ -184,10 +184,10 @@ namespace LanvoNix.Modbus.A3700N
                 Where(f => f.ChannelType == ChannelType.DI && f.Command == ResetCommand.Reset)
                 .ToList();
 
-            // Channels of type Unknown are reset through register 8072, separate from the DI
-            // channels that use 8071.
+            // The other channels StuffChannelPulseCounter.MakeStuff lists, the DO (dry contact)
+            // outputs, are reset through register 8072, separate from the DI channels that use 8071.
             List<StuffChannelPulseCounter> dry = list.
-                Where(f => f.ChannelType == ChannelType.Unknown && f.Command == ResetCommand.Reset)
+                Where(f => f.ChannelType == ChannelType.DO && f.Command == ResetCommand.Reset)
                 .ToList();
 
             List<IModbusBlock> blocks = new List<IModbusBlock>();

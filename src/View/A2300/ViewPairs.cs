@@ -52,4 +52,12 @@ namespace LanvoNix.View.A2300
         public TVisible Visible { get; }
         public bx(TRow row, TVisible visible) { Row = row; Visible = visible; }
     }
+
+    /// <summary>A combo box item bound by DisplayMember "Display" and ValueMember "Value".</summary>
+    public sealed class av<TDisplay, TValue>
+    {
+        public TDisplay Display { get; }
+        public TValue Value { get; }
+        public av(TDisplay display, TValue value) { Display = display; Value = value; }
+    }
 }

@@ -22,6 +22,16 @@ namespace LanvoNix.View.A2300
         }
 
         /// <summary>
+        /// The evaluator's result for a value, null for a null value.
+        /// </summary>
+        public static TResult With<TInput, TResult>(this TInput it, Func<TInput, TResult> evaluator)
+            where TInput : class
+            where TResult : class
+        {
+            return it == null ? null : evaluator(it);
+        }
+
+        /// <summary>
         /// Draws the title's text on the left and a dashed rule from the text to the right edge.
         /// </summary>
         public static void SetCustomDash(UserShape it)

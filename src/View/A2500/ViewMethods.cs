@@ -118,7 +118,7 @@ namespace LanvoNix.View.A2500
         /// original order. Groups are numbered by first appearance, so interleaved addresses still
         /// group together.
         /// </summary>
-        internal static List<int> GetAlternatingRows<T>(List<T> list)
+        internal static List<int> GetAlternatingRows<T>(this List<T> list)
             where T : IStuff, IAddress
         {
             if ((list == null) || (!list.Any()))

@@ -2,13 +2,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static LanvoNix.Modbus.A2500.Task;
 using System.Net.NetworkInformation;
 using LanvoNix.Modbus.A2500;
 using System.Linq.Expressions;
-using static LanvoNix.Modbus.A2500.Module.StuffUnitIO;
 using LanvoNix.Modbus.A2500.Module;
-using static LanvoNix.Modbus.A2500.Module.IOModule;
 
 namespace LanvoNix.View.A2500
 {
@@ -18,7 +15,7 @@ namespace LanvoNix.View.A2500
         /// Returns null when there is nothing to check, false when the notification is empty or
         /// valid, and true when it points at a missing module or an out-of-range channel.
         /// </summary>
-        public static bool? CheckDONotification(List<StuffUnitInfoIO> listIO, XObject xo)
+        public static bool? CheckDONotification(this List<StuffUnitInfoIO> listIO, XObject xo)
         {
             if (listIO == null) return null;
             var noti = xo?.Parameter as ModuleDONotification;
@@ -35,7 +32,7 @@ namespace LanvoNix.View.A2500
                 .FirstOrDefault(f => f.ModuleID == noti.ModuleID);
 
             if (stuffUnitInfoIO == null) return true;
-            var nIOChannelConfig = stuffUnitInfoIO.ModuleIOType.GetValidChannelCount(ModuleIOBoard.Notification);
+            var nIOChannelConfig = stuffUnitInfoIO.ModuleIOType.GetValidChannelCount(ModuleIOBoard.DO);
             // Channels are numbered from 1; with 4 valid channels, only 1 to 4 pass.
             if (noti.ChannelID < 1 || noti.ChannelID > nIOChannelConfig) return true;
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
-using static LanvoNix.Modbus.A2500.Module.StuffUnitIO;
 using static System.Drawing.Color;
 using Task = System.Threading.Tasks.Task;
 

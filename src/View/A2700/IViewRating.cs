@@ -10,4 +10,11 @@ namespace LanvoNix.View.A2700
         /// </summary>
         void ApplyAnother(List<T> data);
     }
+
+    /// <summary>
+    /// A rating view that also exposes the Watchable it edits.
+    /// </summary>
+    public interface IViewRating<T, U> : IViewRating<T>, IView<T, U> where T : IStuffRating where U : Watchable<T>
+    {
+    }
 }

@@ -145,7 +145,7 @@ namespace LanvoNix.View.A2700
         }
 
         public static void UpdatePanelPaging_Alter<T, TWatchable, TView>(
-            FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
+            this FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
             List<T> src, List<YAlteration> alterations,
             ref int curr, EventHandler handler,
             int maxCountView = MAX_COUNT)
@@ -215,7 +215,7 @@ namespace LanvoNix.View.A2700
         }
 
         public static void UpdatePanelPagingMany_Alter<T>(
-            FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
+            this FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
             List<T> src, List<YAlteration> alterations,
             Func<T, ViewCtor<T>> maker,
             ref int curr, EventHandler handler,
@@ -280,7 +280,7 @@ namespace LanvoNix.View.A2700
         }
 
         public static List<XChangesCore> GetChangesPaging_Alter<T, TWatchable, TView>(
-            FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list,
+            this FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list,
             List<YAlteration> alterations, WatchableDiffType diffType = WatchableDiffType.Changed)
             where T : IStuff, new()
             where TWatchable : Watchable<T>, new()
@@ -326,7 +326,7 @@ namespace LanvoNix.View.A2700
         }
         #endregion
 
-        public static void HidePanel<T, TView>(FlowLayoutPanel panelView)
+        public static void HidePanel<T, TView>(this FlowLayoutPanel panelView)
             where T : IStuff
             where TView : class, IView<T>, new()
         {
@@ -348,7 +348,7 @@ namespace LanvoNix.View.A2700
         /// One view shows the whole list at once. A null or empty src hides every TView on the
         /// panel.
         /// </summary>
-        public static void UpdatePanelMerged<T, TView>(FlowLayoutPanel panelView, List<T> src)
+        public static void UpdatePanelMerged<T, TView>(this FlowLayoutPanel panelView, List<T> src)
             where T : IStuff
             where TView : class, IView<T>, new()
         {
@@ -386,7 +386,7 @@ namespace LanvoNix.View.A2700
         /// Same as the overload above, but a missing view is built by the given constructor instead
         /// of new TView().
         /// </summary>
-        public static void UpdatePanelMerged<T, TView>(FlowLayoutPanel panelView, List<T> src, Func<TView> constructor)
+        public static void UpdatePanelMerged<T, TView>(this FlowLayoutPanel panelView, List<T> src, Func<TView> constructor)
             where T : IStuff
             where TView : class, IView<T>, new()
         {
@@ -425,7 +425,7 @@ namespace LanvoNix.View.A2700
         /// hidden, not disposed.
         /// </summary>
         public static void UpdatePanelPaging<T, TView>(
-            FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
+            this FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
             List<T> src, ref int curr, EventHandler handler,
             int maxCountView = MAX_COUNT)
             where T : IStuff
@@ -478,7 +478,7 @@ namespace LanvoNix.View.A2700
         /// Same as the overload above, but a new view comes from constructor.
         /// </summary>
         public static void UpdatePanelPaging<T, TView>(
-            FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
+            this FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
             List<T> src, Func<TView> constructor, ref int curr, EventHandler handler,
             int maxCountView = MAX_COUNT)
             where T : IStuff
@@ -530,7 +530,7 @@ namespace LanvoNix.View.A2700
         /// single view. With no view, nothing is returned.
         /// </summary>
         public static List<XChangesCore> GetChangesMerged<T, TWatchable, TView>(
-            FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list,
+            this FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list,
             WatchableDiffType diffType = WatchableDiffType.Changed)
             where T : IStuff
             where TWatchable : Watchable<T>
@@ -565,7 +565,7 @@ namespace LanvoNix.View.A2700
         /// current page produce no changes.
         /// </summary>
         public static List<XChangesCore> GetChangesPaging<T, TWatchable, TView>(
-            FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list,
+            this FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list,
             WatchableDiffType diffType = WatchableDiffType.Changed)
             where T : IStuff
             where TWatchable : Watchable<T>
@@ -597,7 +597,7 @@ namespace LanvoNix.View.A2700
         /// Creates or updates one radio button per page, tagged with its page index. Surplus
         /// buttons are hidden and kept for reuse.
         /// </summary>
-        public static void UpdatePages(FlowLayoutPanel panel, List<ushort> subunits, int div, int curr, EventHandler handler, bool showDetail = true)
+        public static void UpdatePages(this FlowLayoutPanel panel, List<ushort> subunits, int div, int curr, EventHandler handler, bool showDetail = true)
         {
             var pages = subunits.Count / div + (subunits.Count % div == 0 ? 0 : 1);
             if (curr < 0) curr = 0;
@@ -722,7 +722,7 @@ namespace LanvoNix.View.A2700
         public static readonly string MESSAGE_LOAD_FAIL = "Invalid file format.";
 
         #region Group By Text
-        public static void UpdatePanelGroupByGroupText<T, U>(FlowLayoutPanel panelView, List<T> src)
+        public static void UpdatePanelGroupByGroupText<T, U>(this FlowLayoutPanel panelView, List<T> src)
             where T : IStuffGroup
             where U : class, IViewGroup<T>, new()
         {
@@ -763,7 +763,7 @@ namespace LanvoNix.View.A2700
             }
         }
 
-        public static void UpdatePanelGroupByGroupText<T>(FlowLayoutPanel panelView, List<T> src, Func<List<T>, ViewCtor<T>> maker)
+        public static void UpdatePanelGroupByGroupText<T>(this FlowLayoutPanel panelView, List<T> src, Func<List<T>, ViewCtor<T>> maker)
             where T : IStuffGroup
         {
             var old = src.GroupBy(f => new { GroupTitle = f.GroupText, Ordering = f.OrderText }, (f, g) => new { GroupTitle = f.GroupTitle, Ordering = f.Ordering, Elements = g.ToList() }).OrderBy(f => f.Ordering).ToList();
@@ -804,7 +804,7 @@ namespace LanvoNix.View.A2700
             }
         }
 
-        public static List<XChangesCore> GetChangesGroupByGroupText<T, U, V>(FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list, WatchableDiffType diffType = WatchableDiffType.Changed)
+        public static List<XChangesCore> GetChangesGroupByGroupText<T, U, V>(this FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list, WatchableDiffType diffType = WatchableDiffType.Changed)
             where T : IStuffGroup
             where U : Watchable<T>
             where V : class, IView<T, U>, new()
@@ -838,7 +838,7 @@ namespace LanvoNix.View.A2700
         /// config without alterations.
         /// </summary>
         public static void UpdatePanelPagingMany<T>(
-            FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
+            this FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
             List<T> src, Func<T, ViewCtor<T>> maker,
             ref int curr, EventHandler handler,
             int maxCountView = MAX_COUNT)
@@ -898,7 +898,7 @@ namespace LanvoNix.View.A2700
         /// a ViewCtor.
         /// </summary>
         public static void UpdatePanelPagingMany<T, U>(
-            FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
+            this FlowLayoutPanel panelView, FlowLayoutPanel panelPage,
             List<T> src, Func<T, Tuple<Type, Func<U>>> maker,
             ref int curr, EventHandler handler,
             int maxCountView = MAX_COUNT)
@@ -956,7 +956,7 @@ namespace LanvoNix.View.A2700
         #endregion
 
         #region GROUP RATING CURRENT
-        public static void UpdatePanelGroupByRatingCurrent<T, U>(FlowLayoutPanel panelView, List<T> src)
+        public static void UpdatePanelGroupByRatingCurrent<T, U>(this FlowLayoutPanel panelView, List<T> src)
             where T : IStuffRating
             where U : class, IViewRating<T>, new()
         {
@@ -993,7 +993,7 @@ namespace LanvoNix.View.A2700
             }
         }
 
-        public static List<XChangesCore> GetChangesGroupByRatingCurrent<T, U, V>(FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list, WatchableDiffType diffType = WatchableDiffType.Changed)
+        public static List<XChangesCore> GetChangesGroupByRatingCurrent<T, U, V>(this FlowLayoutPanel panel, List<IParseProvider> provider, List<T> list, WatchableDiffType diffType = WatchableDiffType.Changed)
             where T : IStuffRating
             where U : Watchable<T>
             where V : class, IView<T, U>, new()

@@ -19,6 +19,14 @@ namespace LanvoNix.View.A2700
         public ge(TView view, TIndex index, TOrder order) { View = view; Index = index; Order = order; }
     }
 
+    /// <summary>A combo box item bound by DisplayMember "Display" and ValueMember "Value".</summary>
+    public sealed class av<TDisplay, TValue>
+    {
+        public TDisplay Display { get; }
+        public TValue Value { get; }
+        public av(TDisplay display, TValue value) { Display = display; Value = value; }
+    }
+
     /// <summary>A value and the name shown for it.</summary>
     public sealed class bw<TValue, TName>
     {
@@ -81,5 +89,28 @@ namespace LanvoNix.View.A2700.Summary
         public TOccur Occur { get; }
         public TTarget Target { get; }
         public Binding(TFunc func, TCount count, TOccur occur, TTarget target) { Func = func; Count = count; Occur = occur; Target = target; }
+    }
+}
+
+namespace LanvoNix.View.A2700.Summary
+{
+    /// <summary>The function and occurrence controls of one row and its field.</summary>
+    public sealed class Binding<TFunc, TOccur, TTarget>
+    {
+        public TFunc Func { get; }
+        public TOccur Occur { get; }
+        public TTarget Target { get; }
+        public Binding(TFunc func, TOccur occur, TTarget target) { Func = func; Occur = occur; Target = target; }
+    }
+}
+
+namespace LanvoNix.View.A2700
+{
+    /// <summary>A subview's watch and the units its edits are for.</summary>
+    public sealed class BiVal<TWatch, TList>
+    {
+        public TWatch ViewSource { get; }
+        public TList ListSubunitID { get; }
+        public BiVal(TWatch viewSource, TList listSubunitID) { ViewSource = viewSource; ListSubunitID = listSubunitID; }
     }
 }

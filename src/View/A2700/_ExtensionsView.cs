@@ -15,12 +15,15 @@ namespace LanvoNix.View.A2700
         }
 
         /// <summary>
-        /// A normal combo box whose text is drawn with its font scaled by ratio.
+        /// A normal combo box whose text is drawn with its font scaled by ratio; paint, when given,
+        /// draws over the box after it is painted.
         /// </summary>
-        public static void InitializeNarrow(ComboBox it, float ratio, Action onValueChanged = null)
+        public static void InitializeNarrow(this ComboBox it, float ratio, Action<ComboBox, PaintEventArgs> paint = null)
         {
-            it.InitializeNormal(onValueChanged);
+            it.InitializeNormal();
             it.Font = new Font(it.Font.FontFamily, it.Font.Size * ratio, it.Font.Style);
+            if (paint != null)
+                it.Paint += (s, pe) => paint(it, pe);
         }
 
         public static void InitializeEnums<T>(ComboBox it, Func<T, string> toDisplayString, Action<T> onValueChanged = null) where T : struct, IConvertible
@@ -29,9 +32,17 @@ namespace LanvoNix.View.A2700
         }
 
         /// <summary>
+        /// The grid style of the popup panels: the spread style of the setup grids.
+        /// </summary>
+        public static void InitializeSpreadPopup(this DataGridView dv)
+        {
+            dv.InitializeSpread();
+        }
+
+        /// <summary>
         /// Outlines a selected row after it is painted.
         /// </summary>
-        public static void DrawSelectionOutline(DataGridView dv, DataGridViewRowPostPaintEventArgs e)
+        public static void DrawSelectionOutline(this DataGridView dv, DataGridViewRowPostPaintEventArgs e)
         {
             if (e.RowIndex < 0 || !(e.RowIndex < dv.RowCount) || !dv.Rows[e.RowIndex].Selected)
                 return;

@@ -173,7 +173,7 @@ namespace LanvoNix.View.Borderless
                 else cp.ExStyle = this._originExStyle;
                 // Resizable depends on Ctrl, so Ctrl has to be set before the handle is created
                 // for these style bits to apply.
-                if(this.Resizable) cp.Style |= 0x00CF0000; // WS_OVERLAPPEDWINDOW
+                if(this.Resizable) cp.Style |= NativeConstants.WS_OVERLAPPEDWINDOW;
                 return cp;
             }
         }

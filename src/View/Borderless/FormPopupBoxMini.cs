@@ -194,7 +194,7 @@ namespace LanvoNix.View.Borderless
 
                 if (Resizable)
                 {
-                    ret.Style |= 0x00CF0000; // WS_OVERLAPPEDWINDOW
+                    ret.Style |= NativeConstants.WS_OVERLAPPEDWINDOW;
                 }
 
                 return ret;

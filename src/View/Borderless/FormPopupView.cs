@@ -83,7 +83,7 @@ namespace LanvoNix.View.Borderless
                 CreateParams cp = base.CreateParams;
                 if(_enableAntiFlicker) cp.ExStyle |= NativeConstants.WS_EX_COMPOSITED;
                 else cp.ExStyle = _originExStyle;
-                if(this.Resizable) cp.Style |= 0x00CF0000; // WS_OVERLAPPEDWINDOW
+                if(this.Resizable) cp.Style |= NativeConstants.WS_OVERLAPPEDWINDOW;
                 return cp;
             }
         }

@@ -11,7 +11,6 @@ using LanvoNix.Modbus;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using PS = LanvoNix.Presentation;
-using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.AccuraTools;
 using LanvoNix.View.AccuraTools;
 

@@ -50,6 +50,15 @@ namespace LanvoNix.View.Handler
             Run(() => Collect(ips, d => onGetData(d), serialExecution), (list, elapsed) => onComplete?.Invoke(elapsed, list.Select(f => f.Data).ToList()));
         }
 
+        /// <summary>
+        /// A poll: waits timeout milliseconds at most; addresses that have not answered by then are
+        /// left out of the data.
+        /// </summary>
+        public void Refresh<T>(IEnumerable<string> ips, OnGetData<T> onGetData, OnComplete<T> onComplete, int timeout)
+        {
+            Run(() => Collect(ips, d => onGetData(d), false, timeout), (list, elapsed) => onComplete?.Invoke(elapsed, list.Select(f => f.Data).ToList()));
+        }
+
         public void Refresh<T>(IEnumerable<string> ips, OnGetData<T> onGetData, OnComplete<Wrapper<T>> onComplete)
         {
             Run(() => Collect(ips, d => onGetData(d)), (list, elapsed) => onComplete?.Invoke(elapsed, list));

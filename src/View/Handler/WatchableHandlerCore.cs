@@ -47,9 +47,10 @@ namespace LanvoNix.View.Handler
         protected virtual bool IsSerial => false;
 
         /// <summary>
-        /// Runs action once per address, each on its own thread unless serial, and waits for all.
+        /// Runs action once per address, each on its own thread unless serial, and waits for all,
+        /// or for timeout milliseconds at most: an address still busy then counts as failed.
         /// </summary>
-        protected XBatchResult ForEach(IEnumerable<string> addresses, Action<int, string, TClient> action, bool serial = false)
+        protected XBatchResult ForEach(IEnumerable<string> addresses, Action<int, string, TClient> action, bool serial = false, int timeout = Timeout.Infinite)
         {
             var list = addresses.ToList();
             var successful = new ConcurrentBag<string>();
@@ -76,27 +77,29 @@ namespace LanvoNix.View.Handler
             }
             else
             {
-                var threads = Enumerable.Range(0, list.Count).Select(i => new Thread(() => one(i))).ToList();
+                var threads = Enumerable.Range(0, list.Count).Select(i => new Thread(() => one(i)) { IsBackground = true }).ToList();
+                var sw = Stopwatch.StartNew();
                 threads.ForEach(f => f.Start());
-                threads.ForEach(f => f.Join());
+                threads.ForEach(f => f.Join(timeout == Timeout.Infinite ? Timeout.Infinite : Math.Max(0, timeout - (int)sw.ElapsedMilliseconds)));
             }
 
+            var done = successful.ToList();
             return new XBatchResult
             {
-                Successful = list.Where(f => successful.Contains(f)).Distinct().ToList(),
-                Fail = list.Except(successful).ToList()
+                Successful = list.Where(f => done.Contains(f)).Distinct().ToList(),
+                Fail = list.Except(done).ToList()
             };
         }
 
         /// <summary>
         /// What get returns for each address that answered, in the order of the addresses.
         /// </summary>
-        protected List<Wrapper<T>> Collect<T>(IEnumerable<string> addresses, Func<TClient, T> get, bool serial = false)
+        protected List<Wrapper<T>> Collect<T>(IEnumerable<string> addresses, Func<TClient, T> get, bool serial = false, int timeout = Timeout.Infinite)
         {
             var list = addresses.ToList();
             var results = new Wrapper<T>[list.Count];
-            ForEach(list, (i, address, client) => results[i] = new Wrapper<T>(address, get(client)), serial);
-            return results.Where(f => f != null).ToList();
+            var result = ForEach(list, (i, address, client) => results[i] = new Wrapper<T>(address, get(client)), serial, timeout);
+            return results.Where(f => f != null && result.Successful.Contains(f.IPAddress)).ToList();
         }
 
         /// <summary>
@@ -192,7 +195,7 @@ namespace LanvoNix.View.Handler
             Run(() => Collect(addresses, get), (list, elapsed) =>
             {
                 var data = list
-                    .SelectMany(w => (w.Data ?? new List<T>()).SelectMany((item, i) => watch.GetNameValuesAlter(new[] { item }, null)
+                    .SelectMany(w => (w.Data ?? new List<T>()).SelectMany((item, i) => item == null ? new XNameValueCore[0] : watch.GetNameValuesAlter(new[] { item }, null)
                         .Select(f =>
                         {
                             f.Address = w.IPAddress;
@@ -225,6 +228,7 @@ namespace LanvoNix.View.Handler
         protected List<XChangesCore> GetChangesCore<T>(IEnumerable<string> addresses, Watchable<T> info, Func<TClient, T> get, WatchableDiffType diff)
         {
             return Collect(addresses, get)
+                .Where(w => w.Data != null)
                 .SelectMany(w => info.GetChangesFrom(new[] { w.Data }, null, diff).Select(f =>
                 {
                     f.Address = w.IPAddress;

@@ -99,6 +99,14 @@ namespace LanvoNix.View.Handler
         }
 
         /// <summary>
+        /// A command: setData runs on every address without asking.
+        /// </summary>
+        public void Apply(IEnumerable<string> ips, OnSetDataRtu setData, OnCompleteApply onComplete = null)
+        {
+            ApplyCore(ips, d => setData(d), onComplete);
+        }
+
+        /// <summary>
         /// One broadcast write; devices do not answer a broadcast, so only the send is reported.
         /// </summary>
         public void ApplyByBroadcast(OnSetDataRtu setData, OnCompleteApply onComplete)

@@ -322,7 +322,7 @@ namespace LanvoNix.Main.Biz.Setup
 				// The cell rectangle is relative to the grid. Offsetting it by the grid's position
 				// makes it relative to panel3, which fills this control from its origin.
 				area.Offset( dv.Left, dv.Top );
-				this.ShowToolTipWithRangeManual( area, range );
+				BizBinding.ShowToolTipWithRangeManual( this, area, range );
 			}
 			finally
 			{

@@ -72,6 +72,26 @@ namespace LanvoNix.Modbus.A2300.Config
             }
         }
 
+        public static string ToDisplayString(this AbsoluteValueType it)
+        {
+            switch (it)
+            {
+                case AbsoluteValueType.Disable: return "Disable";
+                case AbsoluteValueType.Enable: return "Enable";
+                default: return $"'{it}'";
+            }
+        }
+
+        public static string ToDisplayString(this CurrentRangeType it)
+        {
+            switch (it)
+            {
+                case CurrentRangeType.FourToTwenty: return "4 ~ 20 mA";
+                case CurrentRangeType.ZeroToTwenty: return "0 ~ 20 mA";
+                default: return $"'{it}'";
+            }
+        }
+
         public static string ToDisplayString(this LoadDirection it)
         {
             switch (it)

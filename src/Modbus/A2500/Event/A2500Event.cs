@@ -159,8 +159,8 @@ namespace LanvoNix.Modbus.A2500.Event
             return new StuffPQCurveSetup
             {
                 CurveType = type,
-                ListUnder = Enumerable.Range(0, nUnder).Select(Point).ToList(),
-                ListOver = Enumerable.Range(nUnder, nOver).Select(Point).ToList(),
+                ListUnder = Enumerable.Range(0, nUnder).Select(Point).ToArray(),
+                ListOver = Enumerable.Range(nUnder, nOver).Select(Point).ToArray(),
             };
         }
     }

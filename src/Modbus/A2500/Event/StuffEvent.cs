@@ -194,8 +194,8 @@ namespace LanvoNix.Modbus.A2500.Event
     public sealed class StuffPQCurveSetup
     {
         public PQCurveType CurveType { get; set; }
-        public List<ItemPQCurve> ListUnder { get; set; } = new List<ItemPQCurve>();
-        public List<ItemPQCurve> ListOver { get; set; } = new List<ItemPQCurve>();
+        public ItemPQCurve[] ListUnder { get; set; } = new ItemPQCurve[0];
+        public ItemPQCurve[] ListOver { get; set; } = new ItemPQCurve[0];
     }
 
     public static class StuffEventEx
@@ -248,6 +248,24 @@ namespace LanvoNix.Modbus.A2500.Event
 
         public static string GetValueHeaderPeak(EventSource source, EventType type)
             => source == EventSource.Dip || type == EventType.Under ? "Minimum" : "Maximum";
+
+        /// <summary>
+        /// Dip, swell, the PQ curves and transient: the sources of the power quality event list.
+        /// </summary>
+        public static bool IsPowerQualityEvent(this EventSource it)
+        {
+            switch (it)
+            {
+                case EventSource.Dip:
+                case EventSource.Swell:
+                case EventSource.PQCurveF47:
+                case EventSource.PQCurveItic:
+                case EventSource.PQCurveIec:
+                case EventSource.Transient:
+                    return true;
+            }
+            return false;
+        }
 
         public static string ToDisplayString(this EventSource it)
         {
@@ -351,7 +369,5 @@ namespace LanvoNix.Modbus.A2500.Event
 
         public static string ToDisplayString(this EventTempSelection it)
             => ((ModuleTempSelection)(int)it).ToDisplayStringForEvent();
-
-        public static string GetUnit(this TempUnit it) => it == TempUnit.Fahrenheit ? "°F" : "°C";
     }
 }

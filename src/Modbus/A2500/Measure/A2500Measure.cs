@@ -433,7 +433,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             }).Where(f => f != null).ToList();
             return new StuffMeasWhole { Info = biz, Modules = lasStuffMeas };
         }
-        public StuffMeasWhole GetMeasuredData_ForModule(List<ushort> listIDs, AggregationType aggr, uint? indexLast, IndexUpdateType updateType)
+        public StuffMeasWhole GetMeasuredData_ForModule(List<ushort> listIDs, AggregationType aggr = AggregationType.BaseAggregation, uint? indexLast = null, IndexUpdateType updateType = IndexUpdateType.Newest)
         {
             ModbusBlockRead info = new ModbusBlockRead(0, 4201, 2);
             ModbusBrickUnitReadWrite bRatingCurrent = new ModbusBrickUnitReadWrite(0, 4501, 3, 100, 2);
@@ -487,7 +487,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             return new StuffMeasWhole { Info = biz, Modules = lasStuffMeas };
         }
 
-        public List<StuffMeasWhole> GetMeasuredData_AutoIncrement(AggregationType aggr, ushort indexStart, CancellationToken token)
+        public List<StuffMeasWhole> GetMeasuredData_AutoIncrement(AggregationType aggr, ushort indexStart, CancellationToken token = default)
         {
             ModbusBlockRead info = new ModbusBlockRead(0, 4201, 2);
             ModbusBrickUnitReadWrite bRatingCurrent = new ModbusBrickUnitReadWrite(0, 4501, 3, 100, 2);

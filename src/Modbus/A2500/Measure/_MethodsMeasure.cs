@@ -27,7 +27,7 @@ namespace LanvoNix.Modbus.A2500.Measure
         /// A lagging or leading status becomes None when the power factor rounds to 1 at dp
         /// decimals, e.g. 0.9996 at dp 3 rounds to 1.0.
         /// </summary>
-        internal static PfStatus From(PfStatus status, float pf, int dp)
+        internal static PfStatus From(this PfStatus status, float pf, int dp)
         {
             switch (status)
             {

@@ -27,7 +27,7 @@ namespace LanvoNix.Modbus.A2500.Module
             }).SelectMany( f => f ).ToArray();
             _client.ReadWriteExpandedMultiblockRegisters( data );
         }
-        private A2500Module( IModbus iModbus ) { _client = iModbus; }
+        internal A2500Module( IModbus iModbus ) { _client = iModbus; }
         /// <summary>
         /// The conversion passes null through, so a null device yields a null module rather than
         /// throwing. The private constructor makes this conversion the only way to create an

@@ -14,6 +14,10 @@ namespace LanvoNix.Modbus.A2500.Module
     public enum ModuleFeederType : ushort
     {
         None = 0,
+        /// <summary>
+        /// The row of a single-feeder module, the same value as None.
+        /// </summary>
+        Single = None,
         Feeder1 = 1,
         Feeder2 = 2,
         Feeder3 = 3,

@@ -34,6 +34,21 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
 
     public static class ShapeModuleTypeEx
     {
+        /// <summary>
+        /// Same words as ModuleRingState.ToDisplayString.
+        /// </summary>
+        public static string ToDisplayString(this ShapeRing it)
+        {
+            switch (it)
+            {
+                case ShapeRing.Undefined: return "Undefined";
+                case ShapeRing.Ring: return "Ring";
+                case ShapeRing.NoRing: return "No Ring";
+                case ShapeRing.CrossRing: return "Cross Ring";
+            }
+            return string.Format("'{0}'", it);
+        }
+
         public static string ToDisplayString(this ShapeModuleType it)
         {
             switch (it)

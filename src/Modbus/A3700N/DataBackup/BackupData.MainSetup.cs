@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.A3700N.Main;
-using LanvoNix.Modbus.A2500.Main;
 
 namespace LanvoNix.Modbus.A3700N.DataBackup
 {

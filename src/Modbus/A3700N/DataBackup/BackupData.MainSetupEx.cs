@@ -71,10 +71,10 @@ namespace LanvoNix.Modbus.A3700N.DataBackup
             var count = _client.ReadExpanded(0, 200, 1);
             var listModule = _client
                 .GetData(index => new BizStuffModuleIdSetup(index), 1, count[0])
-                .Where(f => f.OperState != OperationState.Stopped && f.ConnState == ConnectionState.Connected)
-                .Select(f => new an<ushort, ModuleType>((ushort)f.ModuleID, f.ModuleType))
+                .Where(f => f.OperState != OperationState.Unidentified && f.ConnState == ConnectionState.Connected)
+                .Select(f => (ModuleID: (ushort)f.ModuleID, ModuleType: f.ModuleType))
                 .ToList();
-            listModule.Add(new an<ushort, ModuleType>(_MyConstants.MAIN, ModuleType.Main));
+            listModule.Add((_MyConstants.MAIN, ModuleType.Main));
             var blocks = listModule
                 .SelectMany(info =>
                     info.ModuleType.MakeCategory().Intersect(listAllowed).OrderBy(f => f.ToWeight()),
@@ -98,10 +98,10 @@ namespace LanvoNix.Modbus.A3700N.DataBackup
             var count = _client.ReadExpanded(0, 200, 1);
             var listModule = _client
                 .GetData(index => new BizStuffModuleIdSetup(index), 1, count[0])
-                .Where(f => f.OperState != OperationState.Stopped && f.ConnState == ConnectionState.Connected)
-                .Select(f => new an<ushort, ModuleType>((ushort)f.ModuleID, f.ModuleType))
+                .Where(f => f.OperState != OperationState.Unidentified && f.ConnState == ConnectionState.Connected)
+                .Select(f => (ModuleID: (ushort)f.ModuleID, ModuleType: f.ModuleType))
                 .ToList();
-            listModule.Add(new an<ushort, ModuleType>(_MyConstants.MAIN, ModuleType.Main));
+            listModule.Add((_MyConstants.MAIN, ModuleType.Main));
             var blocks = data.Blocks
                 .Where(blk => listAllowed == null || listAllowed.Contains(blk.Category))
                 .Where(dst => listModule.Any(src => src.ModuleID == dst.ModuleID && src.ModuleType == dst.ModuleType))

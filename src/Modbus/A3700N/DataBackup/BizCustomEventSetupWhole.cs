@@ -3,7 +3,6 @@ using System.Linq;
 
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.A3700N.Event;
-using LanvoNix.Modbus.A2500.Custom;
 
 namespace LanvoNix.Modbus.A3700N.DataBackup {
 

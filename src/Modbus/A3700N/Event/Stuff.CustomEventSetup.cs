@@ -1,6 +1,5 @@
 using System;
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A2500.Custom;
 
 
 namespace LanvoNix.Modbus.A3700N.Event

@@ -98,7 +98,7 @@ namespace LanvoNix.Modbus.A3700N.Event {
         }
 
         /// <summary>
-        /// Rapid counts as power quality, not measurement; a source can be in neither group.
+        /// A source can be in neither group (3-phase dip, over temperature).
         /// </summary>
         public static bool IsMeasurementEvent(this EventSource it) {
             switch (it) {
@@ -119,7 +119,6 @@ namespace LanvoNix.Modbus.A3700N.Event {
             switch (it) {
                 case EventSource.Dip:
                 case EventSource.Swell:
-                case EventSource.Rapid:
                 case EventSource.PQCurveIec:
                 case EventSource.PQCurveF47:
                 case EventSource.PQCurveItic:

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A2700.Main;
 
 namespace LanvoNix.Modbus.A3700N.Main
 {

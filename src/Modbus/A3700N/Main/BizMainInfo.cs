@@ -90,9 +90,9 @@ namespace LanvoNix.Modbus.A3700N.Main
 
             // Buffer index is the register address minus 1, since the block starts at address 1.
             xs.ProductID = _rInfoM.Buffer[0];
-            xs.SerialNumber = _rInfoM.Buffer.ToSerialNumber(modelNameIndex: 1);
+            xs.SerialNumber = _rInfoM.Buffer.ToSerialNumber(1);
             xs.EthernetMacAddress = IDeviceEx.ToByteArray(_rInfoM.Buffer, 4, 3);
-            xs.ApplicationVersion = _rInfoM.Buffer.ToApplicationVersion(index: 7);
+            xs.ApplicationVersion = _rInfoM.Buffer.ToApplicationVersion(7);
             xs.KernelVersion = _rInfoM.Buffer[11];
             xs.BootloaderVersion = _rInfoM.Buffer[12];
 

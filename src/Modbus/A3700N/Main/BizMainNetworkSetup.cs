@@ -1,9 +1,7 @@
 using LanvoNix.Modbus.Common;
 using System.Collections.Generic;
 using System.Linq;
-using static LanvoNix.Modbus.A3700N.IDeviceEx;
-using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A3700;
+
 
 namespace LanvoNix.Modbus.A3700N.Main
 {
@@ -14,6 +12,8 @@ namespace LanvoNix.Modbus.A3700N.Main
     /// </summary>
     public sealed class BizMainNetworkSetup : IBizGetter<StuffMainNetworkSetup>, IBizSetterSmart<StuffMainNetworkSetup>, IBizBackup
     {
+        const ushort UINT16_MAX = ushort.MaxValue;
+
         // Read and Write Address Blocks
         readonly ModbusBlockRead _rMacAddr = new ModbusBlockRead(0, 0x5, 3);
         /// <summary>

@@ -156,4 +156,33 @@ namespace LanvoNix.Modbus.A3700N.Main {
         Wiring1P2W = 2,
         Wiring1P3W = 3
     }
+    /// <summary>
+    /// Stores an index, not the rate: _9600 is 3 and _115200 is 7.
+    /// </summary>
+    public enum BaudRate : ushort {
+        _1200 = 0, _2400 = 1, _4800 = 2, _9600 = 3, _19200 = 4, _38400 = 5, _57600 = 6, _115200 = 7
+    }
+
+    /// <summary>
+    /// The subnet register holds the prefix length itself, 8 to 30; Bit24 (24) is 255.255.255.0.
+    /// </summary>
+    public enum CidrType : ushort {
+        Bit8 = 8, Bit9 = 9, Bit10 = 10, Bit11 = 11, Bit12 = 12, Bit13 = 13, Bit14 = 14, Bit15 = 15,
+        Bit16 = 16, Bit17 = 17, Bit18 = 18, Bit19 = 19, Bit20 = 20, Bit21 = 21, Bit22 = 22, Bit23 = 23,
+        Bit24 = 24, Bit25 = 25, Bit26 = 26, Bit27 = 27, Bit28 = 28, Bit29 = 29, Bit30 = 30
+    }
+    /// <summary>
+    /// Starts at 1, so the value equals the calendar month.
+    /// </summary>
+    public enum SummerTimeMonth : ushort {
+        January = 1, February = 2, March = 3, April = 4, May = 5, June = 6,
+        July = 7, August = 8, September = 9, October = 10, November = 11, December = 12
+    }
+
+    /// <summary>
+    /// Sunday is 0 through Saturday 6, the order of System.DayOfWeek.
+    /// </summary>
+    public enum SummerTimeDayOfWeek : ushort {
+        Sunday = 0, Monday = 1, Tuesday = 2, Wednesday = 3, Thursday = 4, Friday = 5, Saturday = 6
+    }
 }

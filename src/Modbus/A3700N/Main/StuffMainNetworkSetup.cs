@@ -1,6 +1,4 @@
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A3700;
 namespace LanvoNix.Modbus.A3700N.Main
 {
     public static class StuffMainNetworkSetupEx

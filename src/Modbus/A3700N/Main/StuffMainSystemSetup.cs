@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.Common;
 using System;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.Modbus.A3700N.Main
 {

@@ -2,7 +2,6 @@ using LanvoNix.Modbus.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.Modbus.A3700N.Module
 {

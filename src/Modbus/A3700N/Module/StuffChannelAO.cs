@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.Modbus.A3700N.Module {
     /// <summary>

@@ -13,7 +13,6 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
-using System.Windows.Media;
 
 namespace LanvoNix.View.A2300.Basic {
     /// <summary>

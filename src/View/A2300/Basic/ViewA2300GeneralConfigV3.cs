@@ -146,7 +146,7 @@ namespace LanvoNix.View.A2300.Basic
                                     // and reports the ones that succeeded.
                                     WatchableHandler
                                     .From(AccuraType.A2300)
-                                    .Refresh<StuffA2300GeneralConfig>(_lastIPAddress, _info, this.GetLambda, null, forced: true);
+                                    .Refresh<StuffA2300GeneralConfig>(_lastIPAddress, _info, this.GetLambda, null, forceRefresh: true);
 
                                     // The report is always tagged TimezoneOffset, whichever fields
                                     // were written.
@@ -159,7 +159,7 @@ namespace LanvoNix.View.A2300.Basic
                             {
                                 WatchableHandler
                                 .From(AccuraType.A2300)
-                                .Refresh<StuffA2300GeneralConfig>(_lastIPAddress, _info, this.GetLambda, null, forced: true);
+                                .Refresh<StuffA2300GeneralConfig>(_lastIPAddress, _info, this.GetLambda, null, forceRefresh: true);
 
                                 if (OnReporting != null)
                                     OnReporting
@@ -321,7 +321,7 @@ namespace LanvoNix.View.A2300.Basic
             modbus.UnlockControl(); modbus.UnlockSetup();
             var current = modbus.GetGeneralConfig();
 
-            return _info.GetChangesFrom(new[] { current }).ToList();
+            return _info.GetChangesFrom(new[] { current }, null).ToList();
         }
 
         private void SetLambda(ModbusTcpClient d)

@@ -83,10 +83,10 @@ namespace LanvoNix.View.A2300.Basic
             this.userTextBoxSplit2      .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedOnTime,    i => i.BackColor, useLink: false);
             this.comboBox3              .AddBindingWithEvents(f => f.BackColor, this._info.ModuleLedBlink,  i => i.BackColor, useLink: false);
             this.comboBox4              .AddBindingWithEvents(f => f.BackColor, this._info.AlarmLedBlink,  i => i.BackColor, useLink: false);
-            this.userShape1             .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedPeriod,    i => i.BackColor, useLink: false, linkedControl: true);
-            this.userShape2             .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedOnTime,    i => i.BackColor, useLink: false, linkedControl: true);
-            this.userShape3             .AddBindingWithEvents(f => f.BackColor, this._info.ModuleLedBlink,  i => i.BackColor, useLink: false, linkedControl: true);
-            this.userShape4             .AddBindingWithEvents(f => f.BackColor, this._info.AlarmLedBlink,  i => i.BackColor, useLink: false, linkedControl: true);
+            this.userShape1             .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedPeriod,    i => i.BackColor, useLink: true);
+            this.userShape2             .AddBindingWithEvents(f => f.BackColor, this._info.EthernetLedOnTime,    i => i.BackColor, useLink: true);
+            this.userShape3             .AddBindingWithEvents(f => f.BackColor, this._info.ModuleLedBlink,  i => i.BackColor, useLink: true);
+            this.userShape4             .AddBindingWithEvents(f => f.BackColor, this._info.AlarmLedBlink,  i => i.BackColor, useLink: true);
         }
 
         #endregion
@@ -150,12 +150,12 @@ namespace LanvoNix.View.A2300.Basic
                                 // panel shows what the devices hold.
                                 WatchableHandler
                                     .From(AccuraType.A2300, 0)
-                                    .Refresh(this._lastIPAddress, this._info, GetLambda, null, isForceMode: true);
+                                    .Refresh(this._lastIPAddress, this._info, GetLambda, null, forceRefresh: true);
                             }
                         }else{
                             WatchableHandler
                                 .From(AccuraType.A2300, 0)
-                                .Refresh(this._lastIPAddress, this._info, GetLambda, null, isForceMode: true);
+                                .Refresh(this._lastIPAddress, this._info, GetLambda, null, forceRefresh: true);
                         }
 
                     }, WatchableDiffType.Changed);

@@ -156,16 +156,16 @@ namespace LanvoNix.View.A2300.Basic
                                 // When the retry is declined, all assigned meters are reread so
                                 // the panel shows what the devices actually hold.
                                 WatchableHandler.From(AccuraType.A2300).Refresh<StuffA2300SerialConfig>(
-                                    _lastIPAddress, _info, GetLambda, batchRefresh: true);
+                                    _lastIPAddress, _info, GetLambda, forceRefresh: true);
                             }
                         }
                         else
                         {
                             // Refresh all only
                             WatchableHandler.From(AccuraType.A2300).Refresh<StuffA2300SerialConfig>(
-                                _lastIPAddress, _info, GetLambda, batchRefresh: true);
+                                _lastIPAddress, _info, GetLambda, forceRefresh: true);
                         }
-                    }, when: WatchableDiffType.Changed);
+                    }, diff: WatchableDiffType.Changed);
             }
 
         }
@@ -188,7 +188,7 @@ namespace LanvoNix.View.A2300.Basic
                         usReset.Enabled = true;
                         usReset.Focus();
                         userLoading.Visible = false;
-                    }, batchRefresh: true);
+                    }, forceRefresh: true);
             }
         }
 

@@ -68,8 +68,8 @@ namespace LanvoNix.View.A2300.Basic
             userTextBoxSplit7.AddBindingWithEvents(f => f.Text, Info.BacklightDutyHigh, i => i.Parameter, new ProviderUshort(0, 99), useTooltip: true);
             userTextBoxSplit8.AddBindingWithEvents(f => f.Text, Info.BacklightDutyMiddle, i => i.Parameter, new ProviderUshort(0, 99), useTooltip: true);
             userTextBoxSplit9.AddBindingWithEvents(f => f.Text, Info.BacklightDutyLow, i => i.Parameter, new ProviderUshort(0, 99), useTooltip: true);
-            userTextBoxSplit10.AddBindingWithEvents(f => f.Text, Info.EventBacklightOnPeriod, i => i.Parameter, new ProviderUshortExponent(2, 50), useTooltip: true);
-            userTextBoxSplit11.AddBindingWithEvents(f => f.Text, Info.EventBacklightOnHoldTime, i => i.Parameter, new ProviderUshortExponent(1, 50), useTooltip: true);
+            userTextBoxSplit10.AddBindingWithEvents(f => f.Text, Info.EventBacklightOnPeriod, i => i.Parameter, new ProviderUshortExponent(2, 50, 0), useTooltip: true);
+            userTextBoxSplit11.AddBindingWithEvents(f => f.Text, Info.EventBacklightOnHoldTime, i => i.Parameter, new ProviderUshortExponent(1, 50, 0), useTooltip: true);
 
             // The field's background follows the value's BackColor, which gives the state of each
             // value.
@@ -146,7 +146,7 @@ namespace LanvoNix.View.A2300.Basic
                 // RunSynchronously runs this on the calling thread, so Apply is disabled and the
                 // spinner is shown before the batch starts.
                 new Task(() => { usApply.Enabled = false; userLoading.Visible = true; }).RunSynchronously();
-                WatchableHandler.From(DaldadexType.A2300).ApplyChanges(target, _info, GetLambda, SetLambda, different: measureCount, actionLast: (ts, result, isChanged) =>
+                WatchableHandler.From(DaldadexType.A2300).ApplyChanges(target, _info, GetLambda, SetLambda, measureCount, (ts, result, isChanged) =>
                 {
                     // Example text: "Apply | #3 | 14:05:09 | 812 ms".
                     usBottom.Text = $"Apply | #{++_count} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";
@@ -159,9 +159,9 @@ namespace LanvoNix.View.A2300.Basic
                         // A retry passes only the failed addresses. The re-read after it, or after
                         // declining, always covers the whole remembered list.
                         if (f.ShowDialog() == DialogResult.Yes) ApplyMany(result.Fail);
-                        else WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, _info, GetLambda, blockRefreshUI: true);
+                        else WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, _info, GetLambda, forceRefresh: true);
                     }
-                    else WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, _info, GetLambda, blockRefreshUI: true);
+                    else WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, _info, GetLambda, forceRefresh: true);
                 });
             }
         }
@@ -171,11 +171,11 @@ namespace LanvoNix.View.A2300.Basic
             lock (_syncObject)
             {
                 new Task(() => { usReset.Enabled = false; userLoading.Visible = true; }).RunSynchronously();
-                WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, _info, GetLambda, actionLast: (ts) =>
+                WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, _info, GetLambda, onComplete: (ts) =>
                 {
                     usBottom.Text = $"Refresh | #{++_count} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";
                     usReset.Enabled = true; usReset.Focus(); userLoading.Visible = false;
-                }, blockRefreshUI: true);
+                }, forceRefresh: true);
             }
         }
 

@@ -337,8 +337,7 @@ namespace LanvoNix.View.A2300.DataBackup
                         };
 
                         XmlSerializer<DataA2300BackupCollection>.TrySaveData(fileName, backup);
-                    }),
-                    forceRefresh: true);
+                    }));
             }
         }
         void UtbRestore_Click(object sender, EventArgs e)
@@ -579,8 +578,8 @@ namespace LanvoNix.View.A2300.DataBackup
                     return valuesHasChangedLog;
                 },
                 (d) => RestoreBackupData_SetMethod(d, data),
-                forceApply: true,
-                onComplete: (ts, result, isChanged) =>
+                true,
+                (ts, result, isChanged) =>
                 {
                     // 3. 작업 종료.
                     usBottom.Text = String.Format("Restore | #{0} | {1:HH:mm:ss} | {2:f0} ms",
@@ -678,14 +677,14 @@ namespace LanvoNix.View.A2300.DataBackup
                     // disposed right after.
                     view.Info.ApplyChanges(restoreData.Measurement);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         // The group name is prefixed so rows from different groups can be told
                         // apart in one list.
                         change.Name = "<" + A2300SetupType.Measurement.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -699,12 +698,12 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.Aggregation);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.Aggregation.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -718,12 +717,12 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.DIDO);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.DIDO.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -746,7 +745,7 @@ namespace LanvoNix.View.A2300.DataBackup
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.Ethernet.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -760,12 +759,12 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.Serial);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.Serial.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -779,12 +778,12 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.Ntp);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.Ntp.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -798,12 +797,12 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.UI);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.UI.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -817,12 +816,12 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.General);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.General.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -836,12 +835,12 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.DipSwell);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.DipSwell.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -855,12 +854,12 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.Event);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.Event.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -895,7 +894,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 }
                 // Numbering continues from the previous group.
                 foreach (XChangesCore change in children)
-                    change.Tag = new XIndex(++line);
+                    change.Tag = (XIndex)(++line);
 
                 result.AddRange(children);
             }
@@ -932,7 +931,7 @@ namespace LanvoNix.View.A2300.DataBackup
                             "[{0}] {1}",
                             newOne.SubunitID,
                             newOne.SubunitType),
-                        Tag = new XIndex(++line)
+                        Tag = (XIndex)(++line)
                     };
                     children.Add(changeItem);
                 }
@@ -965,7 +964,7 @@ namespace LanvoNix.View.A2300.DataBackup
                         children.AddRange(changes);
                     }
                     int index = 0;
-                    children.ForEach(f => f.Tag = new XIndex(index++));
+                    children.ForEach(f => f.Tag = (XIndex)(index++));
                 }
 
                 result.AddRange(children);
@@ -1165,7 +1164,7 @@ namespace LanvoNix.View.A2300.DataBackup
                         if (curr == null)
                             continue;
 
-                        String parent = "<" + A2300SubunitType.TEMPV2.ToDisplayString() + ">";
+                        String parent = "<" + ManagedSubunitType.TEMPV2.ToDisplayString() + ">";
                         // Properties hidden through BrowsableAttribute are left out of the TEMPV2
                         // comparison.
                         var changes = src.GetChangesBetween(
@@ -1263,7 +1262,7 @@ namespace LanvoNix.View.A2300.DataBackup
 
                 // The rows of every module type are numbered after all types have been compared.
                 foreach (XChangesCore change in children)
-                    change.Tag = new XIndex(++line);
+                    change.Tag = (XIndex)(++line);
 
                 result.AddRange(children);
             }
@@ -1280,7 +1279,7 @@ namespace LanvoNix.View.A2300.DataBackup
                         String parent = "<" + A2300SetupType.EnergySet.ToDisplayString() + ">";
                         // A feeder of None adds no suffix to the label. Otherwise the feeder name
                         // is appended.
-                        if (src.FeederID != ConfigFeederID.None)
+                        if (src.FeederID != FeederType.None)
                             parent = parent + " " + src.FeederID.ToDisplayString();
 
                         // Energy entries match on both SubunitID and FeederID, so one subunit can
@@ -1295,7 +1294,7 @@ namespace LanvoNix.View.A2300.DataBackup
                     }
                 }
                 foreach (XChangesCore change in children)
-                    change.Tag = new XIndex(++line);
+                    change.Tag = (XIndex)(++line);
 
                 result.AddRange(children);
             }
@@ -1322,7 +1321,7 @@ namespace LanvoNix.View.A2300.DataBackup
                     }
                 }
                 foreach (XChangesCore change in children)
-                    change.Tag = new XIndex(++line);
+                    change.Tag = (XIndex)(++line);
 
                 result.AddRange(children);
             }
@@ -1334,12 +1333,12 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.SummerTime);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.SummerTime.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -1353,12 +1352,12 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.LedControl);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
                         change.Name = "<" + A2300SetupType.LedControl.ToDisplayString() + "> " + change.Name;
-                        change.Tag = new XIndex(++line);
+                        change.Tag = (XIndex)(++line);
                     }
 
                     result.AddRange(changes);
@@ -1414,7 +1413,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 }
                 foreach (XChangesCore change in children)
                 {
-                    change.Tag = new XIndex(++line);
+                    change.Tag = (XIndex)(++line);
                 }
 
                 result.AddRange(children);
@@ -1445,7 +1444,7 @@ namespace LanvoNix.View.A2300.DataBackup
                     }
                 }
                 foreach (XChangesCore change in children)
-                    change.Tag = new XIndex(++line);
+                    change.Tag = (XIndex)(++line);
 
                 result.AddRange(children);
             }

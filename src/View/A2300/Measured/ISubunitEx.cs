@@ -10,7 +10,7 @@ namespace LanvoNix.View.A2300.Measured
         /// share one view. INVALID gives null, so callers must check for it. Any type without its
         /// own case gets the dummy view, which is told the subunit type.
         /// </summary>
-        internal static Control CreateControl(MeasuredDataSubunit sub)
+        internal static Control CreateControl(this MeasuredDataSubunit sub)
         {
             switch (sub.SubunitType)
             {

@@ -150,7 +150,7 @@ namespace LanvoNix.View.A2300.Measured
         {
             // Rechecked on every Transform, so a change of user level takes effect on the next
             // address change.
-            var isVisible = UserAuthority.Level != UserLevel.Normal;
+            var isVisible = UserAuthority.Level != AuthorityLevel.Zero;
             pQuick.Enabled = pQuick.Visible = isVisible;
 
             WatchableHandler.From(AccuraType.A2300).Refresh(new List<string>() { _lastIPAddress },

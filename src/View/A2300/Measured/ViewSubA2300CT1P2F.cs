@@ -54,9 +54,9 @@ namespace LanvoNix.View.A2300.Measured
             this.SetStyleRoundedBorder(_ConstantsView.Boarder);
 
             // Quick Settings
-            cboCurrentDirection.InitializeEnums(f => f.ToDisplayString());
-            cboPhaseOrder.InitializeEnums(f => f.ToString());
-            cboModeAndPhase.InitializeEnums(f => f.ToDisplayString());
+            cboCurrentDirection.InitializeEnums<CurrentDirection>(f => f.ToDisplayString());
+            cboPhaseOrder.InitializeEnums<PhaseOrderCT3P>(f => f.ToString());
+            cboModeAndPhase.InitializeEnums<ModeAndPhaseCT3P>(f => f.ToDisplayString());
 
             // UInt16.MaxValue marks "no subunit assigned". Apply sets it back to this value
             // whenever the incoming data is not for this submodule type.
@@ -217,7 +217,7 @@ namespace LanvoNix.View.A2300.Measured
         public void Transform()
         {
             // Only non-Client users may see and use the quick settings.
-            pQuick.Enabled = pQuick.Visible = (LanvoNix.Util.UserAuthority.Level != UserType.Client);
+            pQuick.Enabled = pQuick.Visible = (LanvoNix.Util.UserAuthority.Level != LanvoNix.Util.AuthorityLevel.Zero);
 
             // The phase sequence and mode rows are made visible on every Transform.
             usPhaseOrder.Visible = cboPhaseOrder.Visible = true;

@@ -241,7 +241,7 @@ namespace LanvoNix.View.A2300.Measured
         {
             // Any level except None may change settings on the meter. Only Developer gets the
             // recording controls.
-            var b = UserAuthority.Level != AuthorityLevel.None;
+            var b = UserAuthority.Level != AuthorityLevel.Zero;
             var bDeveloper = UserAuthority.Level == AuthorityLevel.Developer;
 
             pQuick.Enabled = pQuick.Visible = b;

@@ -44,31 +44,31 @@ namespace LanvoNix.View.A2300.Measured {
 			// Bindings capture the ViewSource instance present at load; replacing ViewSource
 			// afterwards leaves them on the old one. Lower rows carry channels 1–4, upper rows
 			// 5–8.
-			BizBinding.AddBindingWithEvents(this.uqStatusLower, field => field.Text1, ViewSource.Channel_1_Status);
-			BizBinding.AddBindingWithEvents(this.uqStatusLower, field => field.Text2, ViewSource.Channel_2_Status);
-			BizBinding.AddBindingWithEvents(this.uqStatusLower, field => field.Text3, ViewSource.Channel_3_Status);
-			BizBinding.AddBindingWithEvents(this.uqStatusLower, field => field.Text4, ViewSource.Channel_4_Status);
+			BizBinding.AddBindingWithEvents(this.uqStatusLower, field => field.Text1, ViewSource.Channel_1_Status, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqStatusLower, field => field.Text2, ViewSource.Channel_2_Status, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqStatusLower, field => field.Text3, ViewSource.Channel_3_Status, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqStatusLower, field => field.Text4, ViewSource.Channel_4_Status, i => i.Parameter);
 
-			BizBinding.AddBindingWithEvents(this.uqStatusUpper, field => field.Text1, ViewSource.Channel_5_Status);
-			BizBinding.AddBindingWithEvents(this.uqStatusUpper, field => field.Text2, ViewSource.Channel_6_Status);
-			BizBinding.AddBindingWithEvents(this.uqStatusUpper, field => field.Text3, ViewSource.Channel_7_Status);
-			BizBinding.AddBindingWithEvents(this.uqStatusUpper, field => field.Text4, ViewSource.Channel_8_Status);
+			BizBinding.AddBindingWithEvents(this.uqStatusUpper, field => field.Text1, ViewSource.Channel_5_Status, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqStatusUpper, field => field.Text2, ViewSource.Channel_6_Status, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqStatusUpper, field => field.Text3, ViewSource.Channel_7_Status, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqStatusUpper, field => field.Text4, ViewSource.Channel_8_Status, i => i.Parameter);
 
-			BizBinding.AddBindingWithEvents(this.uqPulseLower, field => field.Text1, ViewSource.Channel_1_Num_Pulse);
-			BizBinding.AddBindingWithEvents(this.uqPulseLower, field => field.Text2, ViewSource.Channel_2_Num_Pulse);
-			BizBinding.AddBindingWithEvents(this.uqPulseLower, field => field.Text3, ViewSource.Channel_3_Num_Pulse);
-			BizBinding.AddBindingWithEvents(this.uqPulseLower, field => field.Text4, ViewSource.Channel_4_Num_Pulse);
+			BizBinding.AddBindingWithEvents(this.uqPulseLower, field => field.Text1, ViewSource.Channel_1_Num_Pulse, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqPulseLower, field => field.Text2, ViewSource.Channel_2_Num_Pulse, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqPulseLower, field => field.Text3, ViewSource.Channel_3_Num_Pulse, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqPulseLower, field => field.Text4, ViewSource.Channel_4_Num_Pulse, i => i.Parameter);
 
-			BizBinding.AddBindingWithEvents(this.uqPulseUpper, field => field.Text1, ViewSource.Channel_5_Num_Pulse);
-			BizBinding.AddBindingWithEvents(this.uqPulseUpper, field => field.Text2, ViewSource.Channel_6_Num_Pulse);
-			BizBinding.AddBindingWithEvents(this.uqPulseUpper, field => field.Text3, ViewSource.Channel_7_Num_Pulse);
-			BizBinding.AddBindingWithEvents(this.uqPulseUpper, field => field.Text4, ViewSource.Channel_8_Num_Pulse);
+			BizBinding.AddBindingWithEvents(this.uqPulseUpper, field => field.Text1, ViewSource.Channel_5_Num_Pulse, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqPulseUpper, field => field.Text2, ViewSource.Channel_6_Num_Pulse, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqPulseUpper, field => field.Text3, ViewSource.Channel_7_Num_Pulse, i => i.Parameter);
+			BizBinding.AddBindingWithEvents(this.uqPulseUpper, field => field.Text4, ViewSource.Channel_8_Num_Pulse, i => i.Parameter);
 
 			// The doubled braces survive interpolation as literal ones around the interpolated 0,
 			// so the format becomes "A2350-<type> [{0}]" and the provider fills {0} with the
 			// subunit ID.
 			var tf = new ProviderViaFormat($@"A2350-{SubunitType.ToDisplayString()} [{{{0}}}]");
-			BizBinding.AddBindingWithEvents(this.usTop, field => field.Text, ViewSource.SubunitID, converter: tf);
+			BizBinding.AddBindingWithEvents(this.usTop, field => field.Text, ViewSource.SubunitID, i => i.Parameter, tf);
 
 			// Called last so Load handlers see the bindings already in place.
 			base.OnLoad(e);

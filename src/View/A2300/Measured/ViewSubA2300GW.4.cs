@@ -9,7 +9,6 @@ namespace LanvoNix.View.A2300.Measured
 
   using LanvoNix.Presentation;
 
-  [ToolboxItem(false)]
   public partial class ViewSubA2300GW : UserControl, ISubunit
   {
     /// <summary>

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Measured;
 using LanvoNix.Presentation;
-using static LanvoNix.View.Parsers;
+using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A2300.Measured {
     [ToolboxItem(false)]

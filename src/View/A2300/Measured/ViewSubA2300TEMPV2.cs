@@ -1,6 +1,8 @@
 using System;
 using System.Linq.Expressions;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A2300.Measured;
+using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A2300.Measured
 {

@@ -5,6 +5,7 @@ namespace LanvoNix.View.A2300.Popups {
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using LanvoNix.Presentation;
+	using LanvoNix.Modbus.A2300.Event;
 	using Mod = LanvoNix.Modbus.A2300.Event;
 
 	[ToolboxItem(false)]

@@ -58,7 +58,7 @@ namespace LanvoNix.View.A2300.Popups
             this.usNormal.UseMnemonic = false;
             this.usNormal.Click += new System.EventHandler(this.ubDefault_Click);
             this.userShape1.AllowNarrowSetWidth = true;
-            this.userShape1.BorderCorner = LanvoNix.Presentation.UserShape.CornerType.None;
+            this.userShape1.BorderCorner = 0;
             this.userShape1.CustomObject = null;
             this.userShape1.Dock = System.Windows.Forms.DockStyle.Top;
             this.userShape1.ForeColor = System.Drawing.SystemColors.Window;

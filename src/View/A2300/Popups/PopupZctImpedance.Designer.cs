@@ -75,7 +75,7 @@ namespace LanvoNix.View.A2300.Popups
             this.usDefault.UseMnemonic = false;
             this.usDefault.Click += new System.EventHandler(this.ubDefault_Click);
             this.usTitle.AllowNarrowSetWidth = true;
-            this.usTitle.BorderCorner = LanvoNix.Presentation.UserShape.CornerType.None;
+            this.usTitle.BorderCorner = 0;
             this.usTitle.CustomObject = null;
             this.usTitle.Dock = System.Windows.Forms.DockStyle.Top;
             this.usTitle.ForeColor = System.Drawing.SystemColors.Window;

@@ -224,8 +224,8 @@ namespace LanvoNix.View.A2300.Wide
                 ipAddrApply,
                 GetChangesLambda,
                 SetLambda,
-                isPolling: false,
-                onComplete: (ts, result, isChanged) =>
+                false,
+                (ts, result, isChanged) =>
                 {
                     usBottom.Text = $"Apply | #{++_count} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";
                     usApply.Enabled = true;
@@ -275,7 +275,7 @@ namespace LanvoNix.View.A2300.Wide
                 CancellationToken.None, (ts, data) =>
                 {
                     usBottom.Text = $"Refresh | #{++_count} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";
-                    AResult.Try(() => FillGridView(data), isForce: true);
+                    AResult.Try(() => FillGridView(data), writeLogAtException: true);
 
                     usReset.Enabled = true;
                     usReset.Focus();

@@ -305,13 +305,13 @@ namespace LanvoNix.View.A2300.Wide
             {
                 // Each subunit yields seven entries. Index fixes their order, and AddressAlias
                 // tags each with its SubunitID.
-                ls.Add(new XNameValueCore(addr, "Subunit ID", info.SubunitID) { Index = XIndex.First, AddressAlias = info.SubunitID });
-                ls.Add(new XNameValueCore(addr, "Model", info.ProductName) { Index = XIndex.Second, AddressAlias = info.SubunitID });
-                ls.Add(new XNameValueCore(addr, "Size [mm]", info.ProductSize) { Index = XIndex.Third, AddressAlias = info.SubunitID });
-                ls.Add(new XNameValueCore(addr, "Serial Number", info.GetSerialNumber()) { Index = XIndex.Fourth, AddressAlias = info.SubunitID });
-                ls.Add(new XNameValueCore(addr, "Hardware Version", ConvertVersion(info.HardwareRevision)) { Index = XIndex.Fifth, AddressAlias = info.SubunitID });
-                ls.Add(new XNameValueCore(addr, "Firmware Version", ConvertVersion(info.FirmwareVersion)) { Index = XIndex.Sixth, AddressAlias = info.SubunitID });
-                ls.Add(new XNameValueCore(addr, "Bootloader Version", ConvertVersion(info.BootloaderVersion)) { Index = XIndex.Seventh, AddressAlias = info.SubunitID });
+                ls.Add(new XNameValueCore(addr, "Subunit ID", info.SubunitID) { Index = (XIndex)1, AddressAlias = info.SubunitID });
+                ls.Add(new XNameValueCore(addr, "Model", info.ProductName) { Index = (XIndex)2, AddressAlias = info.SubunitID });
+                ls.Add(new XNameValueCore(addr, "Size [mm]", info.ProductSize) { Index = (XIndex)3, AddressAlias = info.SubunitID });
+                ls.Add(new XNameValueCore(addr, "Serial Number", info.GetSerialNumber()) { Index = (XIndex)4, AddressAlias = info.SubunitID });
+                ls.Add(new XNameValueCore(addr, "Hardware Version", ConvertVersion(info.HardwareRevision)) { Index = (XIndex)5, AddressAlias = info.SubunitID });
+                ls.Add(new XNameValueCore(addr, "Firmware Version", ConvertVersion(info.FirmwareVersion)) { Index = (XIndex)6, AddressAlias = info.SubunitID });
+                ls.Add(new XNameValueCore(addr, "Bootloader Version", ConvertVersion(info.BootloaderVersion)) { Index = (XIndex)7, AddressAlias = info.SubunitID });
             }
 
             return ls;

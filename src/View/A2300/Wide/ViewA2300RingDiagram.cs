@@ -246,7 +246,7 @@ namespace LanvoNix.View.A2300.Wide
 			try
 			{
 				var client  = GetClient (ipString);
-				var d       = client as DaldadexDevice;
+				var d       = (DaldadexDevice)client;
 				
 				d.ClearRstpErrorReport ();
 				

@@ -9,7 +9,7 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using System.Windows.Threading;
+using LanvoNix.View.A3700;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Presentation;

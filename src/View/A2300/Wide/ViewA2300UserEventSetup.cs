@@ -326,7 +326,7 @@ namespace LanvoNix.View.A2300.Wide
                     usApply.Enabled = false;
                     userLoading.Enabled = true;
                 })).RunSynchronously();
-                WatchableHandler.From(A.DaldadexType.A2300).ApplyChanges(ipAddr, GetChangesLambda, SetLambda, false, (TimeSpan ts, XBatchResult result, bool isChanged) =>
+                WatchableHandler.From(DaldadexType.A2300).ApplyChanges(ipAddr, GetChangesLambda, SetLambda, false, (TimeSpan ts, XBatchResult result, bool isChanged) =>
                 {
                     // The status line reads, for example, "Apply | #3 | 14:05:09 | 812 ms". The
                     // counter is shared with Refresh.
@@ -357,7 +357,7 @@ namespace LanvoNix.View.A2300.Wide
                         // After a fully successful batch, the data of every assigned device is
                         // read back, not only the written ones. This happens one second later.
                         System.Threading.Thread.Sleep(1000);
-                        WatchableHandler.From(A.DaldadexType.A2300).Refresh(_lastIPAddress, GetLambda, System.Threading.CancellationToken.None, (TimeSpan tts, List<Wrapper<List<A.A2300.ItemA2300UserDefinedEvent>>> data) => FillGridView(data));
+                        WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, GetLambda, System.Threading.CancellationToken.None, (TimeSpan tts, List<Wrapper<List<A.A2300.ItemA2300UserDefinedEvent>>> data) => FillGridView(data));
                     }
                 });
             }
@@ -375,7 +375,7 @@ namespace LanvoNix.View.A2300.Wide
                     usReset.Enabled = false;
                     userLoading.Visible = true;
                 })).RunSynchronously();
-                WatchableHandler.From(A.DaldadexType.A2300).Refresh(_lastIPAddress, GetLambda, System.Threading.CancellationToken.None, (TimeSpan ts, List<Wrapper<List<A.A2300.ItemA2300UserDefinedEvent>>> data) =>
+                WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, GetLambda, System.Threading.CancellationToken.None, (TimeSpan ts, List<Wrapper<List<A.A2300.ItemA2300UserDefinedEvent>>> data) =>
                 {
                     usBottom.Text = $"Refresh | #{++_count} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";
                     Z.AResult.Try(() => FillGridView(data));
@@ -542,8 +542,8 @@ namespace LanvoNix.View.A2300.Wide
                     /* 3)*/ 
                     item.Direction,
                     item.DelayTime,
-                    A.IDeviceEx.ToFloat(new ushort[] { item.StartValue1, item.StartValue2 }),
-                    A.IDeviceEx.ToFloat(new ushort[] { item.Hysteresis1, item.Hysteresis2 }),
+                    A.IDeviceEx.ToFloat(new ushort[] { item.StartValue1, item.StartValue2 }, 0),
+                    A.IDeviceEx.ToFloat(new ushort[] { item.Hysteresis1, item.Hysteresis2 }, 0),
 
                     /* 4)*/
                     item.BacklightEnable
@@ -569,19 +569,19 @@ namespace LanvoNix.View.A2300.Wide
                         break;
 
                     case A.A2300.Event.EventValueTypeUserDefined.INT32:
-                        startValue = A.IDeviceEx.ToInt32(new ushort[] { item.StartValue1, item.StartValue2 });
-                        hysteresis = A.IDeviceEx.ToInt32(new ushort[] { item.Hysteresis1, item.Hysteresis2 });
+                        startValue = A.IDeviceEx.ToInt32(new ushort[] { item.StartValue1, item.StartValue2 }, 0);
+                        hysteresis = A.IDeviceEx.ToInt32(new ushort[] { item.Hysteresis1, item.Hysteresis2 }, 0);
                         break;
 
                     case A.A2300.Event.EventValueTypeUserDefined.UINT32:
-                        startValue = A.IDeviceEx.ToUInt32(new ushort[] { item.StartValue1, item.StartValue2 });
-                        hysteresis = A.IDeviceEx.ToUInt32(new ushort[] { item.Hysteresis1, item.Hysteresis2 });
+                        startValue = A.IDeviceEx.ToUInt32(new ushort[] { item.StartValue1, item.StartValue2 }, 0);
+                        hysteresis = A.IDeviceEx.ToUInt32(new ushort[] { item.Hysteresis1, item.Hysteresis2 }, 0);
                         break;
 
                     case A.A2300.Event.EventValueTypeUserDefined.FLOAT32:
                     default:
-                        startValue = A.IDeviceEx.ToFloat(new ushort[] { item.StartValue1, item.StartValue2 });
-                        hysteresis = A.IDeviceEx.ToFloat(new ushort[] { item.Hysteresis1, item.Hysteresis2 });
+                        startValue = A.IDeviceEx.ToFloat(new ushort[] { item.StartValue1, item.StartValue2 }, 0);
+                        hysteresis = A.IDeviceEx.ToFloat(new ushort[] { item.Hysteresis1, item.Hysteresis2 }, 0);
                         break;
                 }
 
@@ -1406,8 +1406,8 @@ namespace LanvoNix.View.A2300.Wide
                                 config.Parameter2 = A.A2300.Event.EventValueTypeUserDefined.FLOAT32;
                                 break;
 
-                            case A.A2300.Event.EventDomainType.RealTimeData:
-                            case A.A2300.Event.EventDomainType.None:
+                            case A.A2300.Event.EventDomainType.Current:
+                            case A.A2300.Event.EventDomainType.Power:
                                 // Leaving AddressOffset resets the channel to A. The channel field
                                 // was not shown while in AddressOffset.
                                 if (config.EventDomain == A.A2300.Event.EventDomainType.AddressOffset) config.PredefineChannel = A.A2300.Event.EventChannelType.A;

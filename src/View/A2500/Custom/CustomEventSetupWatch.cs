@@ -113,12 +113,12 @@ namespace LanvoNix.View.A2500.Custom
 			FitToRange = (t => StuffCustomEventSetupEx.FitToRange(t))
 		};
 		public static Provider<CustomEventPhaseType, string> ConvOffset_1P3F = new Provider<CustomEventPhaseType, string> {
-			Format = (t => StuffCustomEventSetupEx.ToDisplayStringFeeder(t, numOfPhases: 3)),
-			FitToRange = (t => StuffCustomEventSetupEx.FitToRangeFeeder(t, numOfPhases: 3))
+			Format = (t => StuffCustomEventSetupEx.ToDisplayStringFeeder(t, 3)),
+			FitToRange = (t => StuffCustomEventSetupEx.FitToRangeFeeder(t, 3))
 		};
 		public static Provider<CustomEventPhaseType, string> ConvOffset_1P2F = new Provider<CustomEventPhaseType, string> {
-			Format = (t => StuffCustomEventSetupEx.ToDisplayStringFeeder(t, numOfPhases: 2)),
-			FitToRange = (t => StuffCustomEventSetupEx.FitToRangeFeeder(t, numOfPhases: 2))
+			Format = (t => StuffCustomEventSetupEx.ToDisplayStringFeeder(t, 2)),
+			FitToRange = (t => StuffCustomEventSetupEx.FitToRangeFeeder(t, 2))
 		};
 
 		public static ProviderEnum<CustomEventSourceType> ConvEventSource = new ProviderEnum<CustomEventSourceType>();

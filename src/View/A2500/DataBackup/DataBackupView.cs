@@ -3,6 +3,7 @@ using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.DataBackup;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.Modbus.Common;
+using LanvoNix.Modbus.A3500E;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
@@ -15,7 +16,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.View.A3000F.DataBackup;
 
 namespace LanvoNix.View.A2500.DataBackup
 {

@@ -18,7 +18,6 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.Modbus.A3500E;
-using LanvoNix.View.A2300.Measured.Other;
 
 namespace LanvoNix.View.A2500.Event
 {

@@ -76,13 +76,13 @@ namespace LanvoNix.View.A2500.Main
             IParseProvider providerIP = new ProviderIPAddress();
 
             Watch.IPAddress.AddBindings(_ConstantsMain.ExprUtb, utbIPAddr, uslIPAddr, usTitleEther.Text, providerIP);
-            Watch.SubnetMask.AddBindings(_ConstantsMain.ExprCbo, cboSubnet, uslSubnet, usTitleEther.Text, new ProviderEnum<CidrType>(CidrType._24, f => f.ToDisplayString()));
+            Watch.SubnetMask.AddBindings(_ConstantsMain.ExprCbo, cboSubnet, uslSubnet, usTitleEther.Text, new ProviderEnum<CidrType>(CidrType.Bit24, f => f.ToDisplayString()));
             Watch.Gateway.AddBindings(_ConstantsMain.ExprUtb, utbGateway, uslGateway, usTitleEther.Text, providerIP);
             Watch.MacAddress.AddBindings(_ConstantsMain.ExprUtb, utbMacAddr, uslMacAddr, usTitleEther.Text, new ProviderMacAddress());
 
             Watch.BaudRate.AddBindings(_ConstantsMain.ExprCbo, cboBaudRate, uslBaudRate, usTitleSerial.Text, new ProviderEnum<BaudRate>(BaudRate._115200, f => f.ToDisplayString()));
             Watch.Parity.AddBindings(_ConstantsMain.ExprCbo, cboParity, uslParity, usTitleSerial.Text, new ProviderEnum<Parity>(Parity.Even));
-            Watch.StopBits.AddBindings(_ConstantsMain.ExprCbo, cboStopBit, uslStopBit, usTitleSerial.Text, new ProviderEnum<StopBits>(StopBits._1, f => f.ToDisplayString()));
+            Watch.StopBits.AddBindings(_ConstantsMain.ExprCbo, cboStopBit, uslStopBit, usTitleSerial.Text, new ProviderEnum<StopBits>(StopBits.One, f => f.ToDisplayString()));
             // Device address is accepted from 0 to 247.
             Watch.DeviceAddr.AddBindings(_ConstantsMain.ExprUtb, utbDevAddr, uslDevAddr, usTitleSerial.Text, new ProviderUshort(0, 247, null));
 
@@ -91,9 +91,9 @@ namespace LanvoNix.View.A2500.Main
             Watch.RstpMode.AddBindings(_ConstantsMain.ExprCbo, cboRstpMode, uslRstpMode, usTitleAdvanced.Text, new ProviderEnum<EnableState>(f => f.ToDisplayString()));
 
             Watch.StormBlockMode.AddBindings(_ConstantsMain.ExprCbo, cboStormBlockMode, uslStormBlockMode, usTitleAdvanced.Text, new ProviderEnum<EnableState>(f => f.ToDisplayString()));
-            Watch.MapEthMain.AddBindings(_ConstantsMain.ExprCbo, cboMapEthMain, uslMapEthMain, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.ModbusToEthernetServer, f => f.ToDisplayString()));
-            Watch.MapEthSub.AddBindings(_ConstantsMain.ExprCbo, cboMapEthSub, uslMapEthSub, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.ModbusToEthernetStm32, f => f.ToDisplayString()));
-            Watch.MapSerial.AddBindings(_ConstantsMain.ExprCbo, cboMapSerial, uslMapSerial, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.ModbusToEthernetServer, f => f.ToDisplayString()));
+            Watch.MapEthMain.AddBindings(_ConstantsMain.ExprCbo, cboMapEthMain, uslMapEthMain, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.A2500, f => f.ToDisplayString()));
+            Watch.MapEthSub.AddBindings(_ConstantsMain.ExprCbo, cboMapEthSub, uslMapEthSub, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.A2300, f => f.ToDisplayString()));
+            Watch.MapSerial.AddBindings(_ConstantsMain.ExprCbo, cboMapSerial, uslMapSerial, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.A2500, f => f.ToDisplayString()));
             Watch.CtrlLockMode.AddBindings(_ConstantsMain.ExprCbo, cboCtrlLockMode, uslCtrlLockMode, usTitleAdvanced.Text, new ProviderEnum<MainLockMode>(MainLockMode.EachConnectionLock, f => f.ToDisplayString()));
         }
 
@@ -175,7 +175,7 @@ namespace LanvoNix.View.A2500.Main
                     }
 
                     // Refresh
-                    WatchableHandler.From(Alias, 0).Refresh(temp, watch, GetLambda, silent: true);
+                    WatchableHandler.From(Alias, 0).Refresh(temp, watch, GetLambda, forceRefresh: true);
 
                 }, WatchableDiffType.Changed);
             }
@@ -206,7 +206,7 @@ namespace LanvoNix.View.A2500.Main
                     ubReset.Focus();
                     userLoading.Visible = false;
 
-                }, silent: true);
+                }, forceRefresh: true);
             }
         }
 

@@ -4,7 +4,6 @@ using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
 using System.Collections.Generic;
-using static LanvoNix.Modbus.A2500._Constants;
 
 namespace LanvoNix.View.A2500.Measure
 {

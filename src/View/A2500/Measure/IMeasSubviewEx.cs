@@ -8,7 +8,7 @@ namespace LanvoNix.View.A2500.Measure
 {
     public static class IMeasSubviewEx
     {
-        internal static Control CreateControl(StuffMeas data)
+        internal static Control CreateControl(this StuffMeas data)
         {
             // Without a wiring value this stays at ushort.MaxValue. It matches neither 2 nor 3, so
             // an AC MCU falls to the generic panel and MaxValue is stored as its wiring.
@@ -271,7 +271,7 @@ namespace LanvoNix.View.A2500.Measure
         /// input, a different type or a different voltage.
         /// </summary>
         internal static bool IsEquivalent(
-            IMeasSubview view, StuffMeas stuff)
+            this IMeasSubview view, StuffMeas stuff)
         {
             if (view == null) return false;
             if (stuff == null) return false;
@@ -292,7 +292,7 @@ namespace LanvoNix.View.A2500.Measure
         }
 
         // 親Volを持つ子の場合
-        internal static void SetTextParent(IMeasVolChild children, params Control[] listCtrl)
+        internal static void SetTextParent(this IMeasVolChild children, params Control[] listCtrl)
         {
             // A null or empty control list returns at once and leaves visibility untouched.
             if (listCtrl?.Any() != true) return;
@@ -315,7 +315,7 @@ namespace LanvoNix.View.A2500.Measure
         }
 
         // 親Volの場合
-        internal static void SetTextChildren(IMeasVolParent parent, params Control[] listCtrl)
+        internal static void SetTextChildren(this IMeasVolParent parent, params Control[] listCtrl)
         {
             // A null or empty control list returns at once and leaves visibility untouched.
             if (listCtrl?.Any() != true) return;

@@ -9,7 +9,7 @@ namespace LanvoNix.View.A2500.Measure {
     /// in the constructor, and the current and power groups are rescaled from each reading by
     /// SetFormat.
     /// </summary>
-    public class MeasCm1P3FAcWatch : LanvoNix.View.Frame.Widget.Watch.Watchable<LanvoNix.Modbus.A2500.Measure.StuffMeasCm1P3FAc> {
+    public class MeasCm1P3FAcWatch : Watchable<LanvoNix.Modbus.A2500.Measure.StuffMeasCm1P3FAc> {
     
         public XObject ModuleID {get; set;}
         public XObject PhaseInfo1 {get; set;}

@@ -143,7 +143,7 @@ namespace LanvoNix.View.A2500.Measure
             BizBinding.AddBindings(_watch.PTotal, f => f.Text, usbP, _ConstantsMeas.ConvPValue);
             BizBinding.AddBindings(_watch.PTotal, f => f.Text3rd, usbP, _ConstantsMeas.ConvPUnit);
             BizBinding.AddBindings(_watch.PfTotal, f => f.Text, usbPF);
-            BizBinding.AddBindings(_watch.PfStatusTotal, f => f.Text3rd, usbPF, f => f.ToDisplayStringForSummary());
+            BizBinding.AddBindings<UserBoardAlter, PfStatus, string>(_watch.PfStatusTotal, f => f.Text3rd, usbPF, f => f.ToDisplayStringForSummary());
             BizBinding.AddBindings(_watch.PENet, f => f.Text, usbPENet);
 
             // Every energy row's label follows EnergyUnit, so a unit change relabels all energy

@@ -7,17 +7,8 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.View.Parsers;
 
-using static LanvoNix.View._MethodsUtil;
-using static LanvoNix.View._ConstantsUtil;
-using static LanvoNix.View.Parsers._MethodsFilter1;
-using static LanvoNix.View._ConstantsView;
-using static LanvoNix.View.Parsers._MethodsParser;
-using static LanvoNix.View.Parsers._MethodsFilter2;
-using static LanvoNix.View.A2500._MethodsStuff;
 using static LanvoNix.View.A2500.Measure._ConstantsMeas;
 using static LanvoNix.View.A2500.Measure._MethodsMeas;
-using static LanvoNix.View.Parsers._ConstantsFilter;
-using static LanvoNix.View.Parsers._ConstantsDocument;
 
 using uint8 = System.Byte;
 

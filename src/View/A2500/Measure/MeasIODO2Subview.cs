@@ -100,8 +100,8 @@ namespace LanvoNix.View.A2500.Measure
 
             // Both title bars get the same text, so the title stays the same whichever panel is
             // showing.
-            this.usTopMin.Text = _ConstantsMeas.GetTitle(data, transform: false);
-            this.usTopMax.Text = _ConstantsMeas.GetTitle(data, transform: false);
+            this.usTopMin.Text = _ConstantsMeas.GetTitle(data, false);
+            this.usTopMax.Text = _ConstantsMeas.GetTitle(data, false);
 
             _watch.ApplyChanges(stuff);
         }

@@ -98,7 +98,7 @@ namespace LanvoNix.View.A2500.Measure
             // This runs DoShrink. It shows only pMain and sets Height to 191 + 2 = 193, since
             // Padding is 1 on each side. ShrinkingChanged has no subscribers yet.
             Shrinking = false;
-            this.SetStyleRoundedBorder(_ConstantsMeas.Boarder, false);
+            this.SetStyleRoundedBorder(_ConstantsMeas.Boarder, false, false, false, false);
         }
 
         private void InitializeBindings()

@@ -4,6 +4,7 @@ namespace LanvoNix.View.A2500.Measure
     using LanvoNix.Modbus.A2500;
     using LanvoNix.Modbus.A2500.Measure;
     using LanvoNix.Modbus.A2500.Module;
+    using LanvoNix.Modbus.A3500E;
     using LanvoNix.Modbus.SharedV2;
     using LanvoNix.Presentation;
     using LanvoNix.View.Handler;
@@ -25,7 +26,7 @@ namespace LanvoNix.View.A2500.Measure
 
         readonly object _syncObject = new object();
         readonly MeasInfoWatch _watch = new MeasInfoWatch();
-        readonly ProviderDateTimeUtcForA2500 _providerUtc = new ProviderDateTimeUtcForA2500("HH:mm:ss.fff");
+        readonly ProviderDateTimeUtcForA2500 _providerUtc = new ProviderDateTimeUtcForA2500("HH:mm:ss.fff", null);
         readonly System.Timers.Timer _timer = new System.Timers.Timer(100.0);
         readonly List<StuffUnitTypicalSystemSetupMerged> _listCache = new List<StuffUnitTypicalSystemSetupMerged>();
 
@@ -298,9 +299,9 @@ namespace LanvoNix.View.A2500.Measure
             cboAggr.SelectedValue = AggregationType.Aggregation1;
 
             _watch.Aggregation
-                .AddBindings(f => f.Text, utbAggr, f => f.ToDisplayString());
+                .AddBindings<UserTextBox, AggregationType, string>(f => f.Text, utbAggr, f => f.ToDisplayString());
             _watch.FetchedIndex
-                .AddBindings(f => f.Text, utbIndex, null);
+                .AddBindings(f => f.Text, utbIndex, (IParseProvider)null);
             _watch.StartUtc
                 .AddBindings(f => f.Text, utbStime, _providerUtc);
             _watch.EndUtc
@@ -311,7 +312,7 @@ namespace LanvoNix.View.A2500.Measure
 
         StuffMeasWhole GetLambda(ModbusTcpClient d)
         {
-            var obj = new A2500Measure(Alias, d);
+            A2500Measure obj = new TamperedModbus(Alias, d);
             // Passing _lastIndex asks for the frame after the last one shown; it is reset to null
             // when the device changes.
             var data = obj.GetMeasuredData(_lastAggr, _lastIndex, IndexUpdateType.Newest);
@@ -319,7 +320,7 @@ namespace LanvoNix.View.A2500.Measure
 
             try
             {
-                var listType = new List<ModuleType>() { ModuleType.CMS1P3F_OnePhase, ModuleType.CMS1P2F_OnePhase };
+                var listType = new List<ModuleType>() { ModuleType.CM1P3F, ModuleType.CM1P2F };
                 var listModule = (data?.Modules ?? new List<StuffMeas>()).Select(f =>
                 {
                     switch (f.ModuleType)
@@ -339,7 +340,7 @@ namespace LanvoNix.View.A2500.Measure
                 // ModuleType, so an unchanged device costs no extra reads.
                 if (listCache.Except(listModule).Any() || listModule.Except(listCache).Any())
                 {
-                    var devieInfo = new A2500Module(Alias, d);
+                    A2500Module devieInfo = new TamperedModbus(Alias, d);
                     var listInfos = devieInfo.GetUnitInfo().Where(f => listType.Contains(f.ModuleType)).ToList();  // 모듈 유무 확인
 
                     var moduleValues = devieInfo.GetUnitTypicalSystemSetup(listType);

@@ -197,9 +197,9 @@ namespace LanvoNix.View.A2500.Measure
 
 				WatchableHandler.From(Alias).Refresh<StuffPhasor>
 				(
-					list: cmp,
-					funcGetData: GetLambda,
-					action: (ts, list) =>
+					cmp,
+					GetLambda,
+					(ts, list) =>
 					{
 						var executed = false;
 
@@ -323,13 +323,14 @@ namespace LanvoNix.View.A2500.Measure
 
 		private StuffPhasor GetLambda(ModbusTcpClient d)
 		{
-			var client = new TamperedModbus(Alias, d);
+			A2500Measure client = new TamperedModbus(Alias, d);
 
 			var result = client.GetPhasorData
 			(
-				aggregation: AggregationType.Primary,
-				moduleID: (ushort)(_moduleSelected?.ModuleID ?? 100),
-				moduleIDAlternative: (ushort)(_moduleSelected?.ModuleIDAlternative ?? 100)
+				aggr: AggregationType.BaseAggregation,
+				id: (ushort)(_moduleSelected?.ModuleID ?? 100),
+				idParent: (ushort)(_moduleSelected?.ModuleIDAlternative ?? 100),
+				indexLast: null
 			);
 
 			// The selected module's description and option go onto the result, and FillPhasor
@@ -345,13 +346,13 @@ namespace LanvoNix.View.A2500.Measure
 		/// </summary>
 		private InnerSubunitStates GetLambdaSubunitStates(ModbusTcpClient d)
 		{
-			var client = new TamperedModbus(Alias, d);
+			A2500Measure client = new TamperedModbus(Alias, d);
 
 			var infos = client.GetUnitInfo();
-			var listOnSal = infos.Where(f => f.ModuleType == ModuleType.SAL).Where(f => f.OperState != ModuleOperState.NotInstalled).ToList();
-			var listOnVol = infos.Where(f => f.ModuleType == ModuleType.VOL).Where(f => f.OperState != ModuleOperState.NotInstalled).ToList();
+			var listOnSal = infos.Where(f => f.ModuleType == ModuleType.SAL).Where(f => f.OperState != ModuleOperState.Unidentified).ToList();
+			var listOnVol = infos.Where(f => f.ModuleType == ModuleType.VOL).Where(f => f.OperState != ModuleOperState.Unidentified).ToList();
 
-			var infosOnCm = infos.OfType<StuffUnitInfoCm>().Where(f => f.OperState != ModuleOperState.NotInstalled).ToList();
+			var infosOnCm = infos.OfType<StuffUnitInfoCm>().Where(f => f.OperState != ModuleOperState.Unidentified).ToList();
 			client.MakePhasorDataOption(infosOnCm, out var listZmRmMounted, out var listZctExternal);
 
 			var listVolParent = client.GetSubunitInfoVol(listOnVol.Select(f => f.ModuleID).ToList());
@@ -379,9 +380,9 @@ namespace LanvoNix.View.A2500.Measure
 
 				WatchableHandler.From(Alias).Refresh<InnerSubunitStates>
 				(
-					list: cmp,
-					funcGetData: GetLambdaSubunitStates,
-					action: (ts, list) =>
+					cmp,
+					GetLambdaSubunitStates,
+					(ts, list) =>
 					{
 						try
 						{

@@ -635,7 +635,7 @@ namespace LanvoNix.View.A2500.Measure
 		/// Unlike iit, unlisted phases fall back to the light PhaseUnknown colour rather than
 		/// Color.Empty. Line-to-line pairs again reuse their first phase's colour.
 		/// </summary>
-		public static Color GetColor(AN.PhaseType it)
+		public static readonly Func<AN.PhaseType, Color> GetColor = it =>
 		{
 			switch (it)
 			{
@@ -647,13 +647,13 @@ namespace LanvoNix.View.A2500.Measure
 				case AN.PhaseType.CA: return _palette.VC;
 				default: return PhaseUnknown;
 			}
-		}
+		};
 
 		/// <summary>
 		/// Pairs with GetColor. Text is white on the phase colours and black on the PhaseUnknown
 		/// fallback, so both switches must list the same phases.
 		/// </summary>
-		public static Color GetColorAuxiliary(AN.PhaseType it)
+		public static readonly Func<AN.PhaseType, Color> GetColorAuxiliary = it =>
 		{
 			switch (it)
 			{
@@ -666,7 +666,7 @@ namespace LanvoNix.View.A2500.Measure
 			}
 
 			return Color.Black;
-		}
+		};
 
 		/// <summary>
 		/// An enum value not listed in a switch falls through to the next type check and then to

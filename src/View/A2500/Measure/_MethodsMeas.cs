@@ -6,14 +6,12 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
-using static LanvoNix.Modbus.A2500._Constants;
 using static LanvoNix.View.A2500.Measure._ConstantsMeas;
 using static System.Drawing.RectangleF;
 using static LanvoNix.Presentation.RectangleFEx;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Main;
 using static LanvoNix.Modbus.A2500.PhaseType;
-using LanvoNix.View.A2500.ModuleChain;
 
 namespace LanvoNix.View.A2500.Measure
 {
@@ -241,7 +239,7 @@ namespace LanvoNix.View.A2500.Measure
         /// Binds each non-null object to the matching text slot, 1 to 4. A null argument leaves its
         /// slot unbound.
         /// </summary>
-        internal static void Bind(UserLabelQuintuple uq, XObject xo1, XObject xo2, XObject xo3 = null, XObject xo4 = null, IParseProvider conv = null)
+        internal static void Bind(this UserLabelQuintuple uq, XObject xo1, XObject xo2 = null, XObject xo3 = null, XObject xo4 = null, IParseProvider conv = null)
         {
             if (xo1 != null) xo1.AddBindings(f => f.Text1, uq, conv);
             if (xo2 != null) xo2.AddBindings(f => f.Text2, uq, conv);
@@ -284,7 +282,7 @@ namespace LanvoNix.View.A2500.Measure
         /// <summary>
         /// Binds one object to slots 1 to 3 of every label. Slot 4 is never bound here.
         /// </summary>
-        internal static void BindColor(XObject xo, params UserLabelQuintuple[] list)
+        internal static void BindColor(this XObject xo, params UserLabelQuintuple[] list)
         {
             foreach (var uq in list)
             {
@@ -298,18 +296,18 @@ namespace LanvoNix.View.A2500.Measure
             }
         }
 
-        internal static void BindUpper(UserLabelQuintupleMulti uq, XObject xo1, XObject xo2, XObject xo3, XObject xo4, IParseProvider conv = null)
+        internal static void BindUpper(this UserLabelQuintupleMulti uq, XObject xo1, XObject xo2 = null, XObject xo3 = null, XObject xo4 = null, IParseProvider convert = null)
         {
-            if (xo1 != null) xo1.AddBindings(f => f.Text1, uq, conv);
-            if (xo2 != null) xo2.AddBindings(f => f.Text2, uq, conv);
-            if (xo3 != null) xo3.AddBindings(f => f.Text3, uq, conv);
-            if (xo4 != null) xo4.AddBindings(f => f.Text4, uq, conv);
+            if (xo1 != null) xo1.AddBindings(f => f.Text1, uq, convert);
+            if (xo2 != null) xo2.AddBindings(f => f.Text2, uq, convert);
+            if (xo3 != null) xo3.AddBindings(f => f.Text3, uq, convert);
+            if (xo4 != null) xo4.AddBindings(f => f.Text4, uq, convert);
         }
 
         /// <summary>
         /// The lower lines are bound with no converter, unlike the upper ones.
         /// </summary>
-        internal static void BindLower(UserLabelQuintupleMulti uq, XObject xo1, XObject xo2, XObject xo3, XObject xo4)
+        internal static void BindLower(this UserLabelQuintupleMulti uq, XObject xo1, XObject xo2 = null, XObject xo3 = null, XObject xo4 = null)
         {
             if (xo1 != null) xo1.AddBindings(f => f.TextUnder1, uq);
             if (xo2 != null) xo2.AddBindings(f => f.TextUnder2, uq);
@@ -336,11 +334,11 @@ namespace LanvoNix.View.A2500.Measure
                 switch (align)
                 {
                     case StringAlignment.Far:
-                        return CeilingEx(InflateLTRB(dst, horzRemain, 0, 0, 0));
+                        return dst.InflateLTRB(horzRemain, 0, 0, 0).CeilingEx();
                     case StringAlignment.Near:
-                        return CeilingEx(InflateLTRB(dst, 0, 0, horzRemain, 0));
+                        return dst.InflateLTRB(0, 0, horzRemain, 0).CeilingEx();
                     case StringAlignment.Center:
-                        return CeilingEx(InflateEx(dst, horzRemain * 0.5f, 0));
+                        return dst.InflateEx(horzRemain * 0.5f, 0).CeilingEx();
                 }
             }
 
@@ -348,7 +346,7 @@ namespace LanvoNix.View.A2500.Measure
             // evenly. For dst 20x100 and src 50x50, vertRemain is -80, leaving 20x20 centred
             // vertically.
             float vertRemain = src.Height * dst.Width / src.Width - dst.Height;
-            if (vertRemain < 0) return CeilingEx(InflateEx(dst, 0, vertRemain * 0.5f));
+            if (vertRemain < 0) return dst.InflateEx(0, vertRemain * 0.5f).CeilingEx();
 
             // Reached when the aspect ratios match, so dst already fits.
             return dst; // 이럴 리가 있나?

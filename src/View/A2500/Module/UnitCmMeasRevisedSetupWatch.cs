@@ -220,11 +220,6 @@ namespace LanvoNix.View.A2500.Module
                     // (that is, 1). A rating of 5 or less allows CT ratios from 1 to 9999.
                     CtRatio.Converter = rating > 5 ? ConvCtRatio5A : ConvCtRatioAbove5A;
                     break;
-                case LanvoNix.Modbus.A2500.ModuleType.SB16:
-                case LanvoNix.Modbus.A2500.ModuleType.SB24:
-                case LanvoNix.Modbus.A2500.ModuleType.SBR16:   // 표시 하지 않음.
-                    CtRatio.Converter = ConvNotUsed;
-                    break;
             }
             // This runs after the converter choice so the rated and TDD ranges use the current
             // rating and ratio.

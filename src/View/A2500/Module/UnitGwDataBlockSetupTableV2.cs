@@ -531,14 +531,14 @@ namespace LanvoNix.View.A2500.Module
             // Only GW and GWM modules that are not uninitialised are listed.
             var list = sdk.GetUnitInfo()
                 .Where(f => f.ModuleType == ModuleType.GW || f.ModuleType == ModuleType.GWM)
-                .Where(f => f.OperState != OperState.Uninit)
+                .Where(f => f.OperState != ModuleOperState.Unidentified)
                 .ToList();
 
             if (_isDevelop)
             {
                 var adjust = sdk.GetUnitInfo()
                     .Where(f => f.ModuleType == ModuleType.GW || f.ModuleType == ModuleType.GWM)
-                    .Where(f => f.OperState != OperState.Uninit)
+                    .Where(f => f.OperState != ModuleOperState.Unidentified)
                     .ToList();
 
                 foreach (var addon in adjust)

@@ -207,7 +207,7 @@ namespace LanvoNix.View.A2500.Module
             A2500Module intf = new TamperedModbus(this.Alias, d);
             // Offline modules are dropped before any sub-unit query, so their sub-units are never
             // read.
-            List<StuffUnitInfo> listUnitInfo = intf.GetUnitInfo().Where(f => f.OperState != OperState.OFFLINE).ToList();
+            List<StuffUnitInfo> listUnitInfo = intf.GetUnitInfo().Where(f => f.OperState != ModuleOperState.Unidentified).ToList();
 
             // TSEN
             var tsenList = listUnitInfo.Where(f => f.ModuleType == ModuleType.TEMP).Select(f => f.ModuleID).ToList();
@@ -225,7 +225,7 @@ namespace LanvoNix.View.A2500.Module
 
             // CONVERT
             var listUnitInfoCm = listUnitInfo
-                .Where(f => f.ModuleType != ModuleType.NONE)
+                .Where(f => f.ModuleType != ModuleType.UNKNOWN)
                 .OrderBy(f => f.ModuleID).Select(CacheUnitInfo.From).ToList();
             // Orders by module, then the module's own row (no ModuleIDSub) before its sub-units,
             // then sub-units by number. Rows with module IDs 3, 3/sub 2, 4, 3/sub 1 come out as 3,

@@ -465,7 +465,7 @@ namespace LanvoNix.View.A2500.Module
         private List<StuffUnitMvmEventSetup> GetLambda(ModbusTcpClient d, CancellationToken token)
         {
             var ipStr = IPEndPointEx.ToAddressString(d.IpEndpoint);
-            var modbus = new TamperedModbus(Alias, d);
+            A2500Module modbus = new TamperedModbus(Alias, d);
             var resultMvm = modbus.GetUnitMvmEventSetup();
             var resultIO = modbus.GetUnitInfoIO();
             _listIO.Add(ipStr, modbus.GetUnitInfoIO());
@@ -476,7 +476,7 @@ namespace LanvoNix.View.A2500.Module
         private List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> provider, WatchableDiffType diff)
         {
             var ipStr = IPEndPointEx.ToAddressString(d.IpEndpoint);
-            var modbus = new TamperedModbus(Alias, d);
+            A2500Module modbus = new TamperedModbus(Alias, d);
             var list = modbus.GetUnitMvmEventSetup();
 
             return GetChangesFrom(ipStr, list, _configs, provider, diff);
@@ -490,7 +490,7 @@ namespace LanvoNix.View.A2500.Module
         /// </summary>
         private void SetLambda(ModbusTcpClient d, WatchableDiffType diff)
         {
-            var modbus = new TamperedModbus(Alias, d);
+            A2500Module modbus = new TamperedModbus(Alias, d);
             var ipStr = IPEndPointEx.ToAddressString(d.IpEndpoint);
             var list = modbus.GetUnitMvmEventSetup();
 

@@ -194,7 +194,7 @@ namespace LanvoNix.View.A2500.Module {
             };
         }
         private List<StuffUnitTempDigitalIOSetup> GetLambda(ModbusTcpClient d, CancellationToken token) {
-            var mio = new TamperedModbus(Alias, d);
+            A2500Module mio = new TamperedModbus(Alias, d);
             return mio.GetUnitTempDigitalIOSetup();
         }
         private List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<Parsers.IParseProvider> provider, WatchableDiffType diff) {
@@ -205,7 +205,7 @@ namespace LanvoNix.View.A2500.Module {
             return GetChangesFrom(ipCurr, list, configs, provider, diff);
         }
         private void SetLambda(ModbusTcpClient d, WatchableDiffType diff) {
-            var mio = new TamperedModbus(Alias, d);
+            A2500Module mio = new TamperedModbus(Alias, d);
             string ipCurr = d.IpEndpoint.ToAddressString();
             var listPrev = mio.GetUnitTempDigitalIOSetup();
             List<UnitTempDigitalIOSetupWatch> configs = new List<UnitTempDigitalIOSetupWatch>(); if (_configs != null && _configs.Any()) configs.AddRange(_configs);

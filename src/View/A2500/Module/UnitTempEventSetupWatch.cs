@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.View.Parsers;

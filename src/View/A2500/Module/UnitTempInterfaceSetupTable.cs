@@ -285,7 +285,7 @@ namespace LanvoNix.View.A2500.Module {
 
 
 		private List<StuffUnitTempInterfaceSetup> GetLambda(ModbusTcpClient d, CancellationToken token) {
-			var modTcp = new TamperedModbus(Alias, d);
+			A2500Module modTcp = new TamperedModbus(Alias, d);
 			var ret = modTcp.GetUnitTempInterfaceSetup();
 			return ret;
 		}
@@ -303,7 +303,7 @@ namespace LanvoNix.View.A2500.Module {
 			return ret;
 		}
 		private void SetLambda(ModbusTcpClient d, WatchableDiffType diff) {
-			var a2500 = new TamperedModbus(Alias, d);
+			A2500Module a2500 = new TamperedModbus(Alias, d);
 			var ipCurr = d.IpEndpoint.ToAddressString();
 
 			var listPrev = a2500.GetUnitTempInterfaceSetup();

@@ -86,7 +86,7 @@ namespace LanvoNix.View.A2500.Module {
         handler.ApplyChanges(ipList, (d, provider) => {
           // Rows whose Action is false are left out. The rest are ordered by address and then
           // module ID, the same order FillSpread shows.
-          var changes = _configs.Where(f => f.Action != false).OrderBy(f => f.IPAddress, _comparer).ThenBy(f => f.ModuleID)
+          var changes = _configs.Where(f => f.Action != ModuleDcAdjustment.Noop).OrderBy(f => f.IPAddress, _comparer).ThenBy(f => f.ModuleID)
                                 .Select(f => new XChangesCore(f.IPAddress, "DC Adjustment Control", null, f.Action) { ModuleID = f.ModuleID })
                                 .ToList();
           return changes;
@@ -184,7 +184,7 @@ namespace LanvoNix.View.A2500.Module {
 
       // Rows are matched to this client by parsed endpoint address. A row whose address text does
       // not parse is never written.
-      var query = _configs.Where(f => f.Action != false).Where(f => IPAddress.TryParse(f.IPAddress, out var value) && d.IpEndpoint.Address.Equals(value))
+      var query = _configs.Where(f => f.Action != ModuleDcAdjustment.Noop).Where(f => IPAddress.TryParse(f.IPAddress, out var value) && d.IpEndpoint.Address.Equals(value))
                           .ToList();
 
       ctrl.UnlockControl();

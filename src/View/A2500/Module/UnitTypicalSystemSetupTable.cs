@@ -602,7 +602,7 @@ namespace LanvoNix.View.A2500.Module
                 // makes it relative to this control.
                 cl.Offset(dv.Left, dv.Top);
 
-                this.ShowToolTipWithRangeManual(cl, parser);
+                BizBinding.ShowToolTipWithRangeManual(this, cl, parser);
             }
             finally
             {

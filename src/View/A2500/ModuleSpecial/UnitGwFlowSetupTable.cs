@@ -446,7 +446,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
                                 ubUpdateVolume.Enabled = (_configsExpr?.Any() ?? false);
                                 ubShowAnnotation.Enabled = true;
                             }
-                        }, isOverlap: true);
+                        });
             }
         }
 
@@ -546,7 +546,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
                             {
                                 // No-op
                             }
-                        }, isOverlap: true);
+                        });
             }
         }
 

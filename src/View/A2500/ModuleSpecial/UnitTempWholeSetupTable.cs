@@ -599,7 +599,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
         /// <param name="d">통신 포트.</param>
         private InnerTempWholeSetup GetData(ModbusTcpClient d, CancellationToken token)
         {
-            var table = new TamperedModbus(this.Alias, d);
+            A2500Module table = new TamperedModbus(this.Alias, d);
             // The address is taken from the endpoint without the port.
             var addr = string.Format("{0}", d.IpEndpoint.Address);
 
@@ -669,7 +669,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
 
         private void SetData(ModbusTcpClient d, WatchableDiffType diff)
         {
-            var table = new TamperedModbus(this.Alias, d);
+            A2500Module table = new TamperedModbus(this.Alias, d);
             string ipCurr = IPEndPointEx.ToAddressString(d.IpEndpoint);
 
             // listPrevDIO holds the Interface setup and listPrevIF the DigitalIO setup, read fresh

@@ -65,7 +65,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
         /// <summary>
         /// 시리얼번호 B.E. 1.24.0614.19689 이전까지만, 모듈 스페셜 커스텀 수식 문자열 해석을 위해 사용.
         /// </summary>
-        public static string ToExpressionString(byte[] scriptOrig, ushort gWModuleID)
+        public static string ToExpressionString(this byte[] scriptOrig, ushort gWModuleID)
         {
             List<string> tokens = new List<string>();
 
@@ -136,7 +136,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
         /// 모듈 스페셜 커스텀의 저장 필드인 SCRIPT_ORIG에 저장된 값을
         /// 사용 채널 목록으로 변환하는 작업 만을 담당하는 메소드.
         /// </summary>
-        public static List<InnerGwFlowPair> GetListPair(StuffCustomExpressionSetup it)
+        public static List<InnerGwFlowPair> GetListPair(this StuffCustomExpressionSetup it)
         {
             List<InnerGwFlowPair> volumes = new List<InnerGwFlowPair>();
 

@@ -36,8 +36,8 @@ namespace LanvoNix.View.A2500.ModuleStatus
             _watch.ModuleID.AddBindings(f => f.Text, usModuleID);
             
             // Null, whitespace-only and non-string values show as empty.
-            _watch.Description1.AddBindings(f => f.Text, usName1, f => string.IsNullOrWhiteSpace(f as string) ? string.Empty : (string)f);
-            _watch.Description2.AddBindings(f => f.Text, usName2, f => string.IsNullOrWhiteSpace(f as string) ? string.Empty : (string)f);
+            _watch.Description1.AddBindings<UserShape, object, string>(f => f.Text, usName1, f => string.IsNullOrWhiteSpace(f as string) ? string.Empty : (string)f);
+            _watch.Description2.AddBindings<UserShape, object, string>(f => f.Text, usName2, f => string.IsNullOrWhiteSpace(f as string) ? string.Empty : (string)f);
 
             // The colour converters are cross-wired: the fault fore-colour sets BackColor and the
             // reverse. Leakage and unit cells use the same pairing.

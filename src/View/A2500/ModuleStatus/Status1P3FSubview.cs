@@ -60,11 +60,11 @@ namespace LanvoNix.View.A2500.ModuleStatus
 
             // Null, non-string and whitespace-only values all show as empty; for example "   "
             // becomes "".
-            BizBinding.AddBindings(_watch.Description1, f => f.Text, usName1,
+            BizBinding.AddBindings<UserShape, object, string>(_watch.Description1, f => f.Text, usName1,
                 f => { var text = f as string; return string.IsNullOrWhiteSpace(text) ? string.Empty : (text ?? ""); });
-            BizBinding.AddBindings(_watch.Description2, f => f.Text, usName2,
+            BizBinding.AddBindings<UserShape, object, string>(_watch.Description2, f => f.Text, usName2,
                 f => { var text = f as string; return string.IsNullOrWhiteSpace(text) ? string.Empty : (text ?? ""); });
-            BizBinding.AddBindings(_watch.Description3, f => f.Text, usName3,
+            BizBinding.AddBindings<UserShape, object, string>(_watch.Description3, f => f.Text, usName3,
                 f => { var text = f as string; return string.IsNullOrWhiteSpace(text) ? string.Empty : (text ?? ""); });
 
             // The fore-colour converter drives BackColor and the back-colour converter drives

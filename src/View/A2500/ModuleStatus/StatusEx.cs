@@ -50,7 +50,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
         /// Measurement data wins over connection state: a known wiring type gets its status panel
         /// even when the connection is marked conflict or disconnected.
         /// </summary>
-        internal static Control CreateControl(StuffModuleStatus data)
+        internal static Control CreateControl(this StuffModuleStatus data)
         {
             switch (data?.Meas)
             {
@@ -94,7 +94,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
         /// Tells whether the current view can be reused for the new status instead of building
         /// another control.
         /// </summary>
-        internal static bool IsEquivalent(IStatusSubview view, StuffModuleStatus stuff)
+        internal static bool IsEquivalent(this IStatusSubview view, StuffModuleStatus stuff)
         {
             if (view == null)
                 return false;

@@ -12,7 +12,6 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using _this = LanvoNix.View.A2500.ModuleStatus._BizStatus;
-using LanvoNix.View.A2500.ModuleChain;
 namespace LanvoNix.View.A2500.ModuleStatus
 {
     public static class _BizStatus

@@ -46,11 +46,11 @@ namespace LanvoNix.View.A2500.ModuleStatus
 		private void InitializeBindings()
 		{
 			usTitle.Shape = UserShape.ShapeType.Custom;
-			usTitle.PaintLabelCustom += (us, pe) => _BizStatus.PaintLeft(us, pe, baseMargin: 8);
+			usTitle.PaintLabelCustom += (us, pe) => _BizStatus.PaintLeft(us, pe, 8, 0);
 			usModuleID.Shape = UserShape.ShapeType.Custom;
-			usModuleID.PaintLabelCustom += (us, pe) => _BizStatus.PaintLeft(us, pe, baseMargin: 0, topMargin: 8);
+			usModuleID.PaintLabelCustom += (us, pe) => _BizStatus.PaintLeft(us, pe, 0, 8);
 			usTrailer.Shape = UserShape.ShapeType.Custom;
-			usTrailer.PaintLabelCustom += (us, pe) => _BizStatus.PaintRight(us, pe, baseMargin: 8, topMargin: 8);
+			usTrailer.PaintLabelCustom += (us, pe) => _BizStatus.PaintRight(us, pe, 8, 8);
 			usExclamation.Shape = UserShape.ShapeType.Custom;
 			// This is an assignment, not +=, so it replaces any earlier exclamation painter.
 			usExclamation.PaintLabelCustom = _BizStatus.PainExclamation;
@@ -230,11 +230,11 @@ namespace LanvoNix.View.A2500.ModuleStatus
 		private void InitializeBindings()
 		{
 			usTitle.Shape = UserShape.ShapeType.Custom;
-			usTitle.PaintLabelCustom += (us, pe) => _BizStatus.PaintLeft(us, pe, baseMargin: 8);
+			usTitle.PaintLabelCustom += (us, pe) => _BizStatus.PaintLeft(us, pe, 8, 0);
 			usModuleID.Shape = UserShape.ShapeType.Custom;
-			usModuleID.PaintLabelCustom += (us, pe) => _BizStatus.PaintLeft(us, pe, baseMargin: 0, topMargin: 8);
+			usModuleID.PaintLabelCustom += (us, pe) => _BizStatus.PaintLeft(us, pe, 0, 8);
 			usTrailer.Shape = UserShape.ShapeType.Custom;
-			usTrailer.PaintLabelCustom += (us, pe) => _BizStatus.PaintRight(us, pe, baseMargin: 8, topMargin: 8);
+			usTrailer.PaintLabelCustom += (us, pe) => _BizStatus.PaintRight(us, pe, 8, 8);
 			usExclamation.Shape = UserShape.ShapeType.Custom;
 			usExclamation.PaintLabelCustom = _BizStatus.PainExclamation;
 		}

@@ -5,7 +5,6 @@ using LanvoNix.Modbus.A2500.Module;
 
 namespace LanvoNix.View.A2500.Popups
 {
-    [System.ComponentModel.ToolboxItem(false)]
     partial class PopupDOType
     {
         /// <summary>

@@ -251,7 +251,7 @@ namespace LanvoNix.View.A2500.Popups
             // Only modules that are in use and have DO channels are listed, sorted by ModuleID.
             // They fill the module slots in TabIndex order, and any beyond the slot count are not
             // shown.
-            var ss = (ListIO ?? new List<StuffUnitInfoIO>()).Where(f => f.OperState != StuffUnitInfoICOperState.NotUsed)
+            var ss = (ListIO ?? new List<StuffUnitInfoIO>()).Where(f => f.OperState != ModuleOperState.Unidentified)
                 .Where(f => f.ModuleIOType.HasDOChannel()).OrderBy(f => f.ModuleID).ToList();
 
             var i = 0;

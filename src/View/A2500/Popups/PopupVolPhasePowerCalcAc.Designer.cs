@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 namespace LanvoNix.View.A2500.Popups
 {
-    [System.ComponentModel.ToolboxItem(false)]
     partial class PopupVolPhasePowerCalcAc
     {
         /// <summary>

@@ -37,15 +37,15 @@ namespace LanvoNix.View.A2700.Main
             (
                 c => c.Text,
                 i => i.Parameter,
-                isSet: true,
-                isGet: true
+                isConvertible: true,
+                useTooltip: true
             ),
             new ExpressionPair<UserTextBox>
             (
                 c => c.BackColor,
                 i => i.BackColor,
-                isSet: false,
-                isGet: false
+                isConvertible: false,
+                useTooltip: false
             )
         };
 
@@ -59,22 +59,22 @@ namespace LanvoNix.View.A2700.Main
             (
                 c => c.SelectedValue,
                 i => i.Parameter,
-                isSet: true,
-                isGet: false
+                isConvertible: true,
+                useTooltip: false
             ),
             new ExpressionPair<ComboBox>
             (
                 c => c.BackColor,
                 i => i.BackColor,
-                isSet: false,
-                isGet: false
+                isConvertible: false,
+                useTooltip: false
             )
         };
 
         public static List<ExpressionPair<Presentation.A2700.UserButtonToggle>> ExprToggle = new List<ExpressionPair<Presentation.A2700.UserButtonToggle>>
         {
-            new ExpressionPair<Presentation.A2700.UserButtonToggle>(c => c.Checked, i => i.Parameter, isSet: true, isGet: false),
-            new ExpressionPair<Presentation.A2700.UserButtonToggle>(c => c.BackColor, i => i.BackColor, isSet: false, isGet: false)
+            new ExpressionPair<Presentation.A2700.UserButtonToggle>(c => c.Checked, i => i.Parameter, isConvertible: true, useTooltip: false),
+            new ExpressionPair<Presentation.A2700.UserButtonToggle>(c => c.BackColor, i => i.BackColor, isConvertible: false, useTooltip: false)
         };
 
         public static List<ExpressionPair<UserLabel>> ExprLabel = new List<ExpressionPair<UserLabel>>
@@ -83,8 +83,8 @@ namespace LanvoNix.View.A2700.Main
             (
                 c => c.BackColor,
                 i => i.BackColor,
-                isSet: false,
-                isGet: false
+                isConvertible: false,
+                useTooltip: false
             )
         };
 
@@ -98,8 +98,8 @@ namespace LanvoNix.View.A2700.Main
             (
                 c => c.ForeColor,
                 i => i.Parameter,
-                isSet: true,
-                isGet: false
+                isConvertible: true,
+                useTooltip: false
             )
         };
     }

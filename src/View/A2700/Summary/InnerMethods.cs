@@ -44,7 +44,7 @@ namespace LanvoNix.View.A2700.Summary
                 if (!selected)
                 {
                     brush.Color = Color.White;
-                    var innerRectangle = rectangle.InflateEx(-1, -1);
+                    var innerRectangle = ((RectangleF)rectangle).InflateEx(-1, -1);
                     pe.Graphics.FillRectangle(brush, innerRectangle);
                 }
             }

@@ -235,7 +235,7 @@ namespace LanvoNix.View.A3700N.DataBackup
             var arr = IModbusEx.ReadExpanded(d, 0u, 200u, 1u);
 
             var list = d.GetData(pos => new BizStuffModuleIdSetup(pos), 1, arr[0])
-                        .Where(f => f.OperState != OperationState.Uninstalled
+                        .Where(f => f.OperState != OperationState.Unidentified
                                     && f.ConnState == ConnectionState.Connected)
                         .Select(f => new { ID = (ushort)f.ModuleID, TypeC = f.ModuleType })
                         .ToList(); // all connected modules

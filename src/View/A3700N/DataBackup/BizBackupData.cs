@@ -14,8 +14,6 @@ using LanvoNix.View.A3700N.Main;
 using LanvoNix.View.A3700N.Module;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A2700.Main;
 
 namespace LanvoNix.View.A3700N.DataBackup
 {
@@ -90,7 +88,7 @@ namespace LanvoNix.View.A3700N.DataBackup
 			// them. GetData then reads the live values from the device.
 			biz.SetBytesForDiff(blk.Data.ToArray());
 			T paramData		= biz.MakeStuff();
-			T toCompareData	= biz.GetData(d);
+			T toCompareData	= d.GetData<T>(biz);
 
 			using (TView view = new TView())
 			{
@@ -120,7 +118,7 @@ namespace LanvoNix.View.A3700N.DataBackup
 
 			biz.SetBytesForDiff(blk.Data.ToArray());
 			var paramData = new [] { biz.MakeStuff() }.ToList();
-			var toCompareData = new [] { biz.GetData(d) }.ToList();
+			var toCompareData = new [] { d.GetData<T>(biz) }.ToList();
 			var configs = paramData.Select(f =>
 			{
 				f.IPAddress = ipCurr;
@@ -144,7 +142,7 @@ namespace LanvoNix.View.A3700N.DataBackup
 			// A merged setup is split into its parts through the selector, for example three
 			// energy lines. Null parts are dropped on both sides so the two lists stay in step.
 			var paramData = new [] { biz.MakeStuff() }.SelectMany(f => selector(f)).Where(f => f != null).ToList();
-			var toCompareData = new [] { biz.GetData(d) }.SelectMany(f => selector(f)).Where(f => f != null).ToList();
+			var toCompareData = new [] { d.GetData<TMerged>(biz) }.SelectMany(f => selector(f)).Where(f => f != null).ToList();
 			var configs = paramData.Select(f =>
 			{
 				f.IPAddress = ipCurr;
@@ -167,7 +165,7 @@ namespace LanvoNix.View.A3700N.DataBackup
 			// The backup list and the device list are each flattened. They are compared as
 			// records, not by list position.
 			var paramData = new [] { biz.MakeStuff() }.SelectMany(f => f).ToList();
-			var toCompareData = new [] { biz.GetData(d) }.SelectMany(f => f).ToList();
+			var toCompareData = new [] { d.GetData<List<T>>(biz) }.SelectMany(f => f).ToList();
 			var configs = paramData.Select(f =>
 			{
 				f.IPAddress = ipCurr;
@@ -194,7 +192,7 @@ namespace LanvoNix.View.A3700N.DataBackup
 		{
 			biz.SetBytesForDiff(blk.Data.ToArray());
 			StuffModuleSetup paramData		= biz.MakeStuff();
-			StuffModuleSetup toCompareData	= biz.GetData(d);
+			StuffModuleSetup toCompareData	= d.GetData<StuffModuleSetup>(biz);
 
 			using (TView view = new TView())
 			{

@@ -1,13 +1,13 @@
 using LanvoNix.Modbus.A3700N.DataBackup;
 using LanvoNix.Presentation;
 using LanvoNix.View.Borderless;
+using LanvoNix.View.A2500;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.View.A2500;
 
 namespace LanvoNix.View.A3700N.DataBackup
 {

@@ -17,7 +17,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
-using LanvoNix.View.A2300.Measured.Other;
 
 namespace LanvoNix.View.A3700N.Event
 {

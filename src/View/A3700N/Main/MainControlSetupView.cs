@@ -18,7 +18,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static LanvoNix.Util.MessageBox2;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Main
 {

@@ -9,6 +9,8 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Presentation;
+using LanvoNix.Presentation.A3700N;
+using UserButtonThree = LanvoNix.Presentation.UserButtonThree;
 using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
@@ -19,7 +21,6 @@ using static LanvoNix.Modbus._EnumModbus;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Util;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Main
 {
@@ -114,7 +115,7 @@ namespace LanvoNix.View.A3700N.Main
                 NotificationModuleType.RTD,
                 NotificationModuleType.DIO,
                 NotificationModuleType.DI,
-                NotificationModuleType.ECO,
+                NotificationModuleType.ELD,
                 NotificationModuleType.DC
             };
 
@@ -137,17 +138,17 @@ namespace LanvoNix.View.A3700N.Main
         private void InitializeBinding()
         {
             // The combo boxes are filled with enum values before their SelectedValue is bound.
-            cboSlidingRefVoltage.InitializeEnums<RefVoltageSelection>(f => f.ToDisplayString(), sa: StringAlignment.Center);
+            cboSlidingRefVoltage.InitializeEnums<RefVoltageSelection>(f => f.ToDisplayString(), align: StringAlignment.Center);
 
-            cboDipDetection.InitializeEnums<EnableState>(f => f.ToDisplayString(), sa: StringAlignment.Center);
-            cboDip3Detection.InitializeEnums<EnableState>(f => f.ToDisplayString(), sa: StringAlignment.Center);
-            cboSwellDetection.InitializeEnums<EnableState>(f => f.ToDisplayString(), sa: StringAlignment.Center);
-            cboSemiF47.InitializeEnums<EnableState>(f => f.ToDisplayString(), sa: StringAlignment.Center);
-            cboItic.InitializeEnums<EnableState>(f => f.ToDisplayString(), sa: StringAlignment.Center);
-            cboIec61000.InitializeEnums<EnableState>(f => f.ToDisplayString(), sa: StringAlignment.Center);
-            cboFuseFailDetection.InitializeEnums<EnableState>(f => f.ToDisplayString(), sa: StringAlignment.Center);
-            cboPhaseOpenDetection.InitializeEnums<EnableState>(f => f.ToDisplayString(), sa: StringAlignment.Center);
-            cboBlackoutDetection.InitializeEnums<EnableState>(f => f.ToDisplayString(), sa: StringAlignment.Center);
+            cboDipDetection.InitializeEnums<EnableState>(f => f.ToDisplayString(), align: StringAlignment.Center);
+            cboDip3Detection.InitializeEnums<EnableState>(f => f.ToDisplayString(), align: StringAlignment.Center);
+            cboSwellDetection.InitializeEnums<EnableState>(f => f.ToDisplayString(), align: StringAlignment.Center);
+            cboSemiF47.InitializeEnums<EnableState>(f => f.ToDisplayString(), align: StringAlignment.Center);
+            cboItic.InitializeEnums<EnableState>(f => f.ToDisplayString(), align: StringAlignment.Center);
+            cboIec61000.InitializeEnums<EnableState>(f => f.ToDisplayString(), align: StringAlignment.Center);
+            cboFuseFailDetection.InitializeEnums<EnableState>(f => f.ToDisplayString(), align: StringAlignment.Center);
+            cboPhaseOpenDetection.InitializeEnums<EnableState>(f => f.ToDisplayString(), align: StringAlignment.Center);
+            cboBlackoutDetection.InitializeEnums<EnableState>(f => f.ToDisplayString(), align: StringAlignment.Center);
 
             List<ExpressionPair<UserTextBox>> defaultBindsTextBox = new List<ExpressionPair<UserTextBox>>
             {
@@ -389,7 +390,7 @@ namespace LanvoNix.View.A3700N.Main
                         ubCompare.Enabled = true;
                         userLoading.Visible = false;
                     },
-                    headerName: usTop.Text
+                    title: usTop.Text
                 );
             }
         }
@@ -566,7 +567,7 @@ namespace LanvoNix.View.A3700N.Main
 
         private void UbApply_Click(object sender, EventArgs e)
         {
-            if (MessageBox2.ShowWarning(apply: false) != DialogResult.Yes) return;
+            if (MessageBox2.ShowWarning() != DialogResult.Yes) return;
             if (MessageBox2.CheckPassword() != DialogResult.OK) return;
 
             ApplyMany();
@@ -657,7 +658,7 @@ namespace LanvoNix.View.A3700N.Main
             // channel into its low byte. For example, 0x0203 selects channel 3 on module 2. The
             // module with that ID is looked up in the list read from the meter.
             var MODULEID = (ushort)dd >> 8;
-            var module = _info.FirstOrDefault(f => f.ModuleID == MODULEID);
+            var module = _info.FirstOrDefault(f => (ushort)f.ModuleID == MODULEID);
             var cType = module?.ModuleType ?? ModuleType.Unknown;
             var aType = ToAvailable(cType);
 

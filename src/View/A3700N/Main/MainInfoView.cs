@@ -60,8 +60,8 @@ namespace LanvoNix.View.A3700N.Main
         protected override void OnLoad(EventArgs e)
         {
             var nonNegativeToBool = new List<ExpressionPair<UserTextBox>> {
-                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, isTwoWay: true, mutable: true),
-                new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, isTwoWay: false, mutable: false)
+                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, isConvertible: true),
+                new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor)
             };
 
             var providerUshort = new ProviderUshort();

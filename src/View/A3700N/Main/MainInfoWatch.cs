@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using LanvoNix.Modbus.A3700N.Main; using AccuraSetup.WinForms;
+using LanvoNix.Modbus.A3700N.Main;
 
 namespace LanvoNix.View.A3700N.Main
 {

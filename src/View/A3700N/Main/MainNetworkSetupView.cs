@@ -15,8 +15,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.View.A3700N.Main
 {
@@ -69,18 +67,18 @@ namespace LanvoNix.View.A3700N.Main
 
         protected void InitializeBinding()
         {
-            cboSubnet.InitializeEnums(f => f.ToDisplayString());
-            cboBaudRate.InitializeEnums(f => f.ToDisplayString());
+            cboSubnet.InitializeEnums<CidrType>(f => f.ToDisplayString());
+            cboBaudRate.InitializeEnums<BaudRate>(f => f.ToDisplayString());
             // Parity is the only list shown with ToString; its provider is also built without a
             // display function.
-            cboParity.InitializeEnums(f => f.ToString());
-            cboStopBit.InitializeEnums(f => f.ToDisplayString());
-            cboStormBlockMode.InitializeEnums(f => f.ToDisplayString());
-            cboDhcpMode.InitializeEnums(f => f.ToDisplayString());
-            cboMapEthMain.InitializeEnums(f => f.ToDisplayString());
-            cboMapEthSub.InitializeEnums(f => f.ToDisplayString());
-            cboMapSerial.InitializeEnums(f => f.ToDisplayString());
-            cboCtrlLockMode.InitializeEnums(f => f.ToDisplayString());
+            cboParity.InitializeEnums<Parity>(f => f.ToString());
+            cboStopBit.InitializeEnums<StopBits>(f => f.ToDisplayString());
+            cboStormBlockMode.InitializeEnums<EnableState>(f => f.ToDisplayString());
+            cboDhcpMode.InitializeEnums<EnableState>(f => f.ToDisplayString());
+            cboMapEthMain.InitializeEnums<MapModbusType>(f => f.ToDisplayString());
+            cboMapEthSub.InitializeEnums<MapModbusType>(f => f.ToDisplayString());
+            cboMapSerial.InitializeEnums<MapModbusType>(f => f.ToDisplayString());
+            cboCtrlLockMode.InitializeEnums<MainLockMode>(f => f.ToDisplayString());
 
             List<ExpressionPair<UserTextBox>> list = new List<ExpressionPair<UserTextBox>>
             {
@@ -98,13 +96,13 @@ namespace LanvoNix.View.A3700N.Main
 
             // One IP provider instance is shared by the IP address and gateway bindings.
             BizBinding.AddBindings(Watch.IPAddress, list, utbIPAddr, uslIPAddr, this.usTitleEther.Text, ipProvider);
-            BizBinding.AddBindings(Watch.SubnetMask, list2, cboSubnet, uslSubnet, usTitleEther.Text, new ProviderEnum<CidrType>(CidrType._24, StuffMainNetworkSetupEx.ToDisplayString));
+            BizBinding.AddBindings(Watch.SubnetMask, list2, cboSubnet, uslSubnet, usTitleEther.Text, new ProviderEnum<CidrType>(CidrType.Bit24, StuffMainNetworkSetupEx.ToDisplayString));
             BizBinding.AddBindings(Watch.Gateway, list, utbGateway, uslGateway, this.usTitleEther.Text, ipProvider);
             BizBinding.AddBindings(Watch.MacAddress, list, utbMacAddr, uslMacAddr, this.usTitleEther.Text, new ProviderMacAddress());
 
-            BizBinding.AddBindings(Watch.BaudRate, list2, cboBaudRate, uslBaudRate, usTitleSerial.Text, new ProviderEnum<BaudRate>(BaudRate._19200_bps, StuffMainNetworkSetupEx.ToDisplayString));
+            BizBinding.AddBindings(Watch.BaudRate, list2, cboBaudRate, uslBaudRate, usTitleSerial.Text, new ProviderEnum<BaudRate>(BaudRate._19200, StuffMainNetworkSetupEx.ToDisplayString));
             BizBinding.AddBindings(Watch.Parity, list2, cboParity, uslParity, usTitleSerial.Text, new ProviderEnum<Parity>(Parity.Odd));
-            BizBinding.AddBindings(Watch.StopBits, list2, cboStopBit, uslStopBit, usTitleSerial.Text, new ProviderEnum<StopBits>(StopBits._1_Bit, StuffMainNetworkSetupEx.ToDisplayString));
+            BizBinding.AddBindings(Watch.StopBits, list2, cboStopBit, uslStopBit, usTitleSerial.Text, new ProviderEnum<StopBits>(StopBits.One, StuffMainNetworkSetupEx.ToDisplayString));
             // The limits passed for the device address are 0 and 247.
             BizBinding.AddBindings(Watch.DeviceAddr, list, utbDevAddr, uslDevAddr, usTitleSerial.Text, new ProviderUshort(0, 247));
 
@@ -113,10 +111,10 @@ namespace LanvoNix.View.A3700N.Main
             BizBinding.AddBindings(Watch.ModbusTimeout, list, utbModbusTimeout, uslModbusTimeout, usTitleAdvanced.Text, new ProviderUshort(5, 600));
             BizBinding.AddBindings(Watch.StormBlockMode, list2, cboStormBlockMode, uslStormBlockMode, usTitleAdvanced.Text, new ProviderEnum<EnableState>(_EnumModbus.ToDisplayString));
             BizBinding.AddBindings(Watch.DhcpMode, list2, cboDhcpMode, uslDhcpMode, usTitleAdvanced.Text, new ProviderEnum<EnableState>(_EnumModbus.ToDisplayString));
-            BizBinding.AddBindings(Watch.MapEthMain, list2, cboMapEthMain, uslMapEthMain, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.Backup, StuffMainNetworkSetupEx.ToDisplayString));
-            BizBinding.AddBindings(Watch.MapEthSub, list2, cboMapEthSub, uslMapEthSub, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.Control, StuffMainNetworkSetupEx.ToDisplayString));
-            BizBinding.AddBindings(Watch.MapSerial, list2, cboMapSerial, uslMapSerial, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.Backup, StuffMainNetworkSetupEx.ToDisplayString));
-            BizBinding.AddBindings(Watch.CtrlLockMode, list2, cboCtrlLockMode, uslCtrlLockMode, usTitleAdvanced.Text, new ProviderEnum<MainLockMode>(MainLockMode.Unlocked, StuffMainNetworkSetupEx.ToDisplayString));
+            BizBinding.AddBindings(Watch.MapEthMain, list2, cboMapEthMain, uslMapEthMain, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.A3700N, StuffMainNetworkSetupEx.ToDisplayString));
+            BizBinding.AddBindings(Watch.MapEthSub, list2, cboMapEthSub, uslMapEthSub, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.A3700N, StuffMainNetworkSetupEx.ToDisplayString));
+            BizBinding.AddBindings(Watch.MapSerial, list2, cboMapSerial, uslMapSerial, usTitleAdvanced.Text, new ProviderEnum<MapModbusType>(MapModbusType.A3700N, StuffMainNetworkSetupEx.ToDisplayString));
+            BizBinding.AddBindings(Watch.CtrlLockMode, list2, cboCtrlLockMode, uslCtrlLockMode, usTitleAdvanced.Text, new ProviderEnum<MainLockMode>(MainLockMode.AlwaysUnlock, StuffMainNetworkSetupEx.ToDisplayString));
         }
 
         /// <summary>여러 주소를 추가합니다.

@@ -113,13 +113,13 @@ namespace LanvoNix.View.A3700N.Main {
         }
 
         private void InitializeBinding() {
-            cboEnable.InitializeEnums(_ => _EnumModbus.ToDisplayString(_));
-            cboSendBroadcastEnable.InitializeEnums(_ => _EnumModbus.ToDisplayString(_));
-            cboRootPortMonitoringEnable.InitializeEnums(_ => _EnumModbus.ToDisplayString(_));
-            cboSendTCEnable.InitializeEnums(_ => _EnumModbus.ToDisplayString(_));
-            cboFlushMacEnable.InitializeEnums(_ => _EnumModbus.ToDisplayString(_));
-            cboEraseAgedReceivedInformation.InitializeEnums(_ => _.ToDisplayString());
-            cboAllowEdgePort.InitializeEnums(_ => _.ToDisplayString());
+            cboEnable.InitializeEnums<EnableState>(_ => _EnumModbus.ToDisplayString(_));
+            cboSendBroadcastEnable.InitializeEnums<EnableState>(_ => _EnumModbus.ToDisplayString(_));
+            cboRootPortMonitoringEnable.InitializeEnums<EnableState>(_ => _EnumModbus.ToDisplayString(_));
+            cboSendTCEnable.InitializeEnums<EnableState>(_ => _EnumModbus.ToDisplayString(_));
+            cboFlushMacEnable.InitializeEnums<EnableState>(_ => _EnumModbus.ToDisplayString(_));
+            cboEraseAgedReceivedInformation.InitializeEnums<RootOrNot>(_ => _.ToDisplayString());
+            cboAllowEdgePort.InitializeEnums<EdgePortOrNot>(_ => _.ToDisplayString());
 
             List<ExpressionPair<UserTextBox>> expressionTextBoxPair = new List<ExpressionPair<UserTextBox>> {
                 new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, true, true),
@@ -132,29 +132,29 @@ namespace LanvoNix.View.A3700N.Main {
             };
             ProviderIPAddress ArgumentIP = new ProviderIPAddress();
 
-            Watch.Enable.AddBindings(expressionComboBoxPair, cboEnable, usEnable, parseProvider: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
+            Watch.Enable.AddBindings(expressionComboBoxPair, cboEnable, usEnable, paramConverter: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
             // The upper bound is 65535 & 0xF000 = 61440, so values from 0 to 61440 pass.
-            Watch.BridgePriority.AddBindings(expressionTextBoxPair, utbBridgePriority, usBridgePriority, parseProvider: new ProviderUshort(ushort.MinValue, (ushort)(ushort.MaxValue & 0xF000)));
-            Watch.BridgeMaxAge.AddBindings(expressionTextBoxPair, utbBridgeMaxAge, usBridgeMaxAge, parseProvider: new ProviderUshort(6, 40));
-            Watch.BridgeHelloTime.AddBindings(expressionTextBoxPair, utbBridgeHelloTime, usBridgeHelloTime, parseProvider: new ProviderUshort(1, 2));
-            Watch.BridgeForwardDelay.AddBindings(expressionTextBoxPair, utbBridgeForwardDelay, usBridgeForwardDelay, parseProvider: new ProviderUshort(4, 30));
-            Watch.BridgeAgingValue.AddBindings(expressionTextBoxPair, utbBridgeAgingValue, usBridgeAgingValue, parseProvider: new ProviderUshort(125, 2000));
-            Watch.BridgeDetectionTime.AddBindings(expressionTextBoxPair, utbBridgeDetectionTime, usBridgeDetectionTime, parseProvider: new ProviderUshort(5, 10));
-            Watch.TransitionToForwardTime.AddBindings(expressionTextBoxPair, utbTransitionToForwardTime, usTransitionToForwardTime, parseProvider: new ProviderUshort(3, 10));
+            Watch.BridgePriority.AddBindings(expressionTextBoxPair, utbBridgePriority, usBridgePriority, paramConverter: new ProviderUshort(ushort.MinValue, (ushort)(ushort.MaxValue & 0xF000)));
+            Watch.BridgeMaxAge.AddBindings(expressionTextBoxPair, utbBridgeMaxAge, usBridgeMaxAge, paramConverter: new ProviderUshort(6, 40));
+            Watch.BridgeHelloTime.AddBindings(expressionTextBoxPair, utbBridgeHelloTime, usBridgeHelloTime, paramConverter: new ProviderUshort(1, 2));
+            Watch.BridgeForwardDelay.AddBindings(expressionTextBoxPair, utbBridgeForwardDelay, usBridgeForwardDelay, paramConverter: new ProviderUshort(4, 30));
+            Watch.BridgeAgingValue.AddBindings(expressionTextBoxPair, utbBridgeAgingValue, usBridgeAgingValue, paramConverter: new ProviderUshort(125, 2000));
+            Watch.BridgeDetectionTime.AddBindings(expressionTextBoxPair, utbBridgeDetectionTime, usBridgeDetectionTime, paramConverter: new ProviderUshort(5, 10));
+            Watch.TransitionToForwardTime.AddBindings(expressionTextBoxPair, utbTransitionToForwardTime, usTransitionToForwardTime, paramConverter: new ProviderUshort(3, 10));
             // The minimum equals the maximum, so only 3 is accepted; this box is read-only.
-            Watch.TcTransmissionTime.AddBindings(expressionTextBoxPair, utbTcTransmissionTime, usTcTransmissionTime, parseProvider: new ProviderUshort(3, 3));
+            Watch.TcTransmissionTime.AddBindings(expressionTextBoxPair, utbTcTransmissionTime, usTcTransmissionTime, paramConverter: new ProviderUshort(3, 3));
             // The minimum equals the maximum, so only 4 is accepted; this box is read-only.
-            Watch.RecentBackupDelayTime.AddBindings(expressionTextBoxPair, utbRecentBackupDelayTime, usRecentBackupDelayTime, parseProvider: new ProviderUshort(4, 4));
-            Watch.TxHoldCount.AddBindings(expressionTextBoxPair, utbTxHoldCount, usTxHoldCount, parseProvider: new ProviderUshort(1, 10));
-            Watch.BroadcastIntensiveInterval.AddBindings(expressionTextBoxPair, utbBroadcastIntensiveInterval, usBroadcastIntensiveInterval, parseProvider: new ProviderUshort(1000, 10000));
-            Watch.BroadcastMaxPeriod.AddBindings(expressionTextBoxPair, utbBroadcastMaxPeriod, usBroadcastMaxPeriod, parseProvider: new ProviderUshort(1000, 10000));
-            Watch.ConnectionPollPeriod.AddBindings(expressionTextBoxPair, utbConnectionPollPeriod, usConnectionPollPeriod, parseProvider: new ProviderUshort(50, 200));
-            Watch.SendBroadcastEnable.AddBindings(expressionComboBoxPair, cboSendBroadcastEnable, usSendBroadcastEnable, parseProvider: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
-            Watch.RootPortMonitoringEnable.AddBindings(expressionComboBoxPair, cboRootPortMonitoringEnable, usRootPortMonitoringEnable, parseProvider: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
-            Watch.SendTCEnable.AddBindings(expressionComboBoxPair, cboSendTCEnable, usSendTCEnable, parseProvider: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
-            Watch.FlushMacEnable.AddBindings(expressionComboBoxPair, cboFlushMacEnable, usFlushMacEnable, parseProvider: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
-            Watch.EraseAgedReceivedInformation.AddBindings(expressionComboBoxPair, cboEraseAgedReceivedInformation, usEraseAgedReceivedInformation, parseProvider: new ProviderEnum<RootOrNot>(f => f.ToDisplayString()));
-            Watch.AllowEdgePort.AddBindings(expressionComboBoxPair, cboAllowEdgePort, usAllowEdgePort, parseProvider: new ProviderEnum<EdgePortOrNot>(f => f.ToDisplayString()));
+            Watch.RecentBackupDelayTime.AddBindings(expressionTextBoxPair, utbRecentBackupDelayTime, usRecentBackupDelayTime, paramConverter: new ProviderUshort(4, 4));
+            Watch.TxHoldCount.AddBindings(expressionTextBoxPair, utbTxHoldCount, usTxHoldCount, paramConverter: new ProviderUshort(1, 10));
+            Watch.BroadcastIntensiveInterval.AddBindings(expressionTextBoxPair, utbBroadcastIntensiveInterval, usBroadcastIntensiveInterval, paramConverter: new ProviderUshort(1000, 10000));
+            Watch.BroadcastMaxPeriod.AddBindings(expressionTextBoxPair, utbBroadcastMaxPeriod, usBroadcastMaxPeriod, paramConverter: new ProviderUshort(1000, 10000));
+            Watch.ConnectionPollPeriod.AddBindings(expressionTextBoxPair, utbConnectionPollPeriod, usConnectionPollPeriod, paramConverter: new ProviderUshort(50, 200));
+            Watch.SendBroadcastEnable.AddBindings(expressionComboBoxPair, cboSendBroadcastEnable, usSendBroadcastEnable, paramConverter: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
+            Watch.RootPortMonitoringEnable.AddBindings(expressionComboBoxPair, cboRootPortMonitoringEnable, usRootPortMonitoringEnable, paramConverter: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
+            Watch.SendTCEnable.AddBindings(expressionComboBoxPair, cboSendTCEnable, usSendTCEnable, paramConverter: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
+            Watch.FlushMacEnable.AddBindings(expressionComboBoxPair, cboFlushMacEnable, usFlushMacEnable, paramConverter: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
+            Watch.EraseAgedReceivedInformation.AddBindings(expressionComboBoxPair, cboEraseAgedReceivedInformation, usEraseAgedReceivedInformation, paramConverter: new ProviderEnum<RootOrNot>(f => f.ToDisplayString()));
+            Watch.AllowEdgePort.AddBindings(expressionComboBoxPair, cboAllowEdgePort, usAllowEdgePort, paramConverter: new ProviderEnum<EdgePortOrNot>(f => f.ToDisplayString()));
         }
 
         public bool AssignMany(string singleAddress, List<string> addressList) {
@@ -216,10 +216,10 @@ namespace LanvoNix.View.A3700N.Main {
                             } else {
                                 // When the retry is declined, every device in this run is read
                                 // back so the panel shows what the devices actually hold.
-                                WatchableHandler.From(Alias).Refresh(threadList, threadWatch, GetLambda, oneshot: true);
+                                WatchableHandler.From(Alias).Refresh(threadList, threadWatch, GetLambda, forceRefresh: true);
                             }
                         } else {
-                            WatchableHandler.From(Alias).Refresh(threadList, threadWatch, GetLambda, oneshot: true);
+                            WatchableHandler.From(Alias).Refresh(threadList, threadWatch, GetLambda, forceRefresh: true);
                         }
                     },
                     WatchableDiffType.Changed);

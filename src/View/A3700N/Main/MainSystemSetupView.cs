@@ -12,14 +12,14 @@ using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
+using LanvoNix.Presentation.A3700N;
+using UserButtonThree = LanvoNix.Presentation.UserButtonThree;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.A3700N.Popups;
-using LanvoNix.Modbus.A3700;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Main
 {
@@ -221,10 +221,10 @@ namespace LanvoNix.View.A3700N.Main
             };
 
             var eStyleBackColor = new ProviderEnum<CbLampColor>(
-                description: f => f.ToString());
+                format: f => f.ToString());
 
             var eStyleDIType = new ProviderEnum<NotificationDI>(
-                description: f => f.ToDisplayString());
+                format: f => f.ToDisplayString());
 
             BizBinding.AddBindings(Watch.Name, expControl, utbName, uslName, usTitleDesc.Text, encProvider);
             BizBinding.AddBindings(Watch.Location, expControl, utbLocation, uslLocation, usTitleDesc.Text, encProvider);
@@ -232,23 +232,23 @@ namespace LanvoNix.View.A3700N.Main
             BizBinding.AddBindings(Watch.Description, expControl, utbDesc, uslDesc, usTitleDesc.Text, encProvider);
             // The range of −720 to 840 minutes spans UTC−12:00 to UTC+14:00.
             BizBinding.AddBindings(Watch.TimezoneOffset, expControl, utbTimezoneOffset, uslTimezoneOffset, usSubLocale.Text, new ProviderShort(-720, 840, 540));
-            BizBinding.AddBindings(Watch.TemperatureUnit, expComboBox, cboTempUnit, uslTempUnit, usSubLocale.Text, new ProviderEnum<TempUnit>(description: f => f.ToDisplayString()));
-            BizBinding.AddBindings(Watch.MeasurementUnit, expComboBox, cboMeasurementUnit, uslMeasurementUnit, usSubLocale.Text, new ProviderEnum<MeasurementUnit>(floor: MeasurementUnit.EnglishInchPound, description: f => f.ToDisplayString()));
-            BizBinding.AddBindings(Watch.EnergyUnit, expComboBox, cboEnergyUnit, uslEnergyUnit, usSubLocale.Text, new ProviderEnum<EnergyUnit>(description: f => f.ToString()));
+            BizBinding.AddBindings(Watch.TemperatureUnit, expComboBox, cboTempUnit, uslTempUnit, usSubLocale.Text, new ProviderEnum<TempUnit>(format: f => f.ToDisplayString()));
+            BizBinding.AddBindings(Watch.MeasurementUnit, expComboBox, cboMeasurementUnit, uslMeasurementUnit, usSubLocale.Text, new ProviderEnum<MeasurementUnit>(@default: MeasurementUnit.Auto, format: f => f.ToDisplayString()));
+            BizBinding.AddBindings(Watch.EnergyUnit, expComboBox, cboEnergyUnit, uslEnergyUnit, usSubLocale.Text, new ProviderEnum<EnergyUnit>(format: f => f.ToString()));
 
-            BizBinding.AddBindings(Watch.SummerTimeEnable, expComboBox, cboSummerTimeEnable, uslSummerTimeEnable, usSubSummerTime.Text, new ProviderEnum<EnableState>(description: f => _EnumModbus.ToDisplayString(f)));
+            BizBinding.AddBindings(Watch.SummerTimeEnable, expComboBox, cboSummerTimeEnable, uslSummerTimeEnable, usSubSummerTime.Text, new ProviderEnum<EnableState>(format: f => _EnumModbus.ToDisplayString(f)));
             BizBinding.AddBindings(Watch.SummerTimeOffset, expControl, utbSummerTimeOffset, uslSummerTimeOffset, usSubSummerTime.Text, fnProvider);
-            BizBinding.AddBindings(Watch.StartMonth, expComboBox, cboStartMonth, uslStartMonth, usSubSummerTime.Text, new ProviderEnum<SummerTimeMonth>(description: f => f.ToDisplayString()));
-            BizBinding.AddBindings(Watch.StartWeek, expComboBox, cboStartWeek, uslStartWeek, usSubSummerTime.Text, new ProviderEnum<SummerTimeWeek>(description: f => f.ToDisplayString()));
+            BizBinding.AddBindings(Watch.StartMonth, expComboBox, cboStartMonth, uslStartMonth, usSubSummerTime.Text, new ProviderEnum<SummerTimeMonth>(format: f => f.ToDisplayString()));
+            BizBinding.AddBindings(Watch.StartWeek, expComboBox, cboStartWeek, uslStartWeek, usSubSummerTime.Text, new ProviderEnum<SummerTimeWeek>(format: f => f.ToDisplayString()));
             BizBinding.AddBindings(Watch.StartDayOfWeek, expComboBox, cboStartDayOfWeek, uslStartDayOfWeek, usSubSummerTime.Text, new ProviderEnum<SummerTimeDayOfWeek>());
             BizBinding.AddBindings(Watch.StartMinuteOfDay, expControl, utbStartMinuteOfDay, uslStartMinuteOfDay, usSubSummerTime.Text, fnProvider);
-            BizBinding.AddBindings(Watch.EndMonth, expComboBox, cboEndMonth, uslEndMonth, usSubSummerTime.Text, new ProviderEnum<SummerTimeMonth>(description: f => f.ToDisplayString()));
-            BizBinding.AddBindings(Watch.EndWeek, expComboBox, cboEndWeek, uslEndWeek, usSubSummerTime.Text, new ProviderEnum<SummerTimeWeek>(description: f => f.ToDisplayString()));
-            BizBinding.AddBindings(Watch.EndDayOfWeek, expComboBox, cboEndDayOfWeek, uslEndDayOfWeek, usSubSummerTime.Text, new ProviderEnum<SummerTimeDayOfWeek>(description: f => f.ToString()));
+            BizBinding.AddBindings(Watch.EndMonth, expComboBox, cboEndMonth, uslEndMonth, usSubSummerTime.Text, new ProviderEnum<SummerTimeMonth>(format: f => f.ToDisplayString()));
+            BizBinding.AddBindings(Watch.EndWeek, expComboBox, cboEndWeek, uslEndWeek, usSubSummerTime.Text, new ProviderEnum<SummerTimeWeek>(format: f => f.ToDisplayString()));
+            BizBinding.AddBindings(Watch.EndDayOfWeek, expComboBox, cboEndDayOfWeek, uslEndDayOfWeek, usSubSummerTime.Text, new ProviderEnum<SummerTimeDayOfWeek>(format: f => f.ToString()));
             BizBinding.AddBindings(Watch.EndMinuteOfDay, expControl, utbEndMinuteOfDay, uslEndMinuteOfDay, usSubSummerTime.Text, fnProvider);
 
             BizBinding.AddBindings(Watch.NtpServer, expControl, utbNtpServer, uslNtpServer, usSubNtp.Text, ipProvider);
-            BizBinding.AddBindings(Watch.NtpSyncMode, expComboBox, cboNtpSyncMode, uslNtpSyncMode, usSubNtp.Text, new ProviderEnum<NtpSyncMode>(description: f => f.ToDisplayString()));
+            BizBinding.AddBindings(Watch.NtpSyncMode, expComboBox, cboNtpSyncMode, uslNtpSyncMode, usSubNtp.Text, new ProviderEnum<NtpSyncMode>(format: f => f.ToDisplayString()));
             BizBinding.AddBindings(Watch.NtpSyncPeriod, expControl, utbNtpSyncPeriod, uslNtpSyncPeriod, usSubNtp.Text, new ProviderUshort(60, 999, 600));
             BizBinding.AddBindings(Watch.NtpSyncMaxDrift, expControl, utbNtpSyncMaxDrift, uslNtpSyncMaxDrift, usSubNtp.Text, new ProviderUshort(1, 1000, 1));
 
@@ -264,7 +264,7 @@ namespace LanvoNix.View.A3700N.Main
 
             BizBinding.AddBindings(Watch.BacklightTimeout, expControl, utbBacklightTimeout, uslBacklightTimeout, usLcd.Text, new ProviderUshort(10, 999, 300));
             BizBinding.AddBindings(Watch.BacklightLowLevel, expControl, utbBacklightLowLevel, uslBacklightLowLevel, usLcd.Text, new ProviderUshort(0, 30, 10));
-            BizBinding.AddBindings(Watch.BuzzerButton, expComboBox, cboBuzzerButton, uslBuzzerButton, usLcd.Text, new ProviderEnum<EnableState>(description: f => _EnumModbus.ToDisplayString(f)));
+            BizBinding.AddBindings(Watch.BuzzerButton, expComboBox, cboBuzzerButton, uslBuzzerButton, usLcd.Text, new ProviderEnum<EnableState>(format: f => _EnumModbus.ToDisplayString(f)));
             BizBinding.AddBindings(Watch.CbOnLamp, expComboBox, cboCbOnLamp, uslCbOnLamp, usCb.Text, eStyleBackColor);
             BizBinding.AddBindings(Watch.CbOnDi, expUserButtonThree, uslCbOnDiValue, uslCbOnDi, usCb.Text, eStyleDIType);
             BizBinding.AddBindings(Watch.CbOffLamp, expComboBox, cboCbOffLamp, uslCbOffLamp, usCb.Text, eStyleBackColor);
@@ -663,7 +663,7 @@ namespace LanvoNix.View.A3700N.Main
             // For example, a raw value of 0x0305 looks up module 3 and is then checked as channel
             // 5.
             var mId = (ushort)eDI >> 8;
-            var sModuleInfo = _info.FirstOrDefault(f => f.ModuleID == mId);
+            var sModuleInfo = _info.FirstOrDefault(f => (ushort)f.ModuleID == mId);
             var cType = sModuleInfo?.ModuleType ?? ModuleType.Unknown;
             var eType = ToNotificationModuleType(cType);
             // A match needs a readable module type equal to the stored one. Invalid never matches,

@@ -1,6 +1,8 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Main;
+// The clock setup has the A2500 register layout (LanvoNix.Modbus.A2500.Main.BizMainTimeSetup).
+using StuffMainTimeSetup = LanvoNix.Modbus.A2500.Main.StuffMainTimeSetup;
 using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Presentation;
@@ -95,11 +97,11 @@ namespace LanvoNix.View.A3700N.Main
                 new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, false, false)
             };
 
-            BizBinding.AddBindings(_watch.SystemUtc, commons, utbSystemUtc, uslSystemUtc, parse: _convUtc);
-            BizBinding.AddBindings(_watch.SystemTimeLocal, commons, utbSystemLocal, uslSystemLocal, parse: _convLocal);
+            BizBinding.AddBindings(_watch.SystemUtc, commons, utbSystemUtc, uslSystemUtc, paramConverter: _convUtc);
+            BizBinding.AddBindings(_watch.SystemTimeLocal, commons, utbSystemLocal, uslSystemLocal, paramConverter: _convLocal);
             // The offset is in minutes. The range -720 to 840 spans UTC−12:00 to UTC+14:00, for
             // example -720 / 60 = -12 hours.
-            BizBinding.AddBindings(_watch.TimezoneOffset, commons, utbTimezoneOffset, uslTimezoneOffset, parse: new ProviderShort(-720, 840, 540));
+            BizBinding.AddBindings(_watch.TimezoneOffset, commons, utbTimezoneOffset, uslTimezoneOffset, paramConverter: new ProviderShort(-720, 840, 540));
         }
 
         #endregion METHOD => PRIVATE

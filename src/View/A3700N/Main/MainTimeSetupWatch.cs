@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Threading;
 using LanvoNix.Modbus.A3700N.Main;
+// The clock setup has the A2500 register layout (LanvoNix.Modbus.A2500.Main.BizMainTimeSetup).
+using StuffMainTimeSetup = LanvoNix.Modbus.A2500.Main.StuffMainTimeSetup;
 using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A3700N.Main

@@ -15,7 +15,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Main
 {
@@ -372,7 +371,7 @@ namespace LanvoNix.View.A3700N.Main
             BizBinding.AddBindings(Watch.RefVoltageMode,         cbo, cboRefVoltMode,            uslRefVoltMode       , usSubVoltage.Text);
             BizBinding.AddBindings(Watch.RefVoltage,             ips, utbRefVolt,                uslRefVolt           , usSubVoltage.Text, new ProviderUint  (   1,999999,   380));
             BizBinding.AddBindings(Watch.SlidingRefVoltage,      cbo, cboSlidingRefVolt,         uslSlidingRefVolt    , usSubVoltage.Text, new ProviderEnum  <EnableState>(EnableState.Disable, f => f.ToDisplayString()));
-            BizBinding.AddBindings(Watch.VoltagePhaseSelection,  cbo, cboVoltPhase,              uslVoltPhase         , usSubVoltage.Text, new ProviderEnum  <PhaseSelection>(PhaseSelection.A, f => f.ToDisplayString(true)));
+            BizBinding.AddBindings(Watch.VoltagePhaseSelection,  cbo, cboVoltPhase,              uslVoltPhase         , usSubVoltage.Text, new ProviderEnum  <PhaseSelection>(default(PhaseSelection), f => f.ToDisplayString(true)));
             BizBinding.AddBindings(Watch.RotatingSequence,       cbo, cboRotatingSeq,            uslRotatingSeq       , usSubVoltage.Text, new ProviderEnum  <RotatingSequence>(RotatingSequence.Positive, f => f.ToString()));
 
             BizBinding.AddBindings(Watch.CurrentReference,       ips, utbReferenceCurrent,       uslReferenceCurrent  , usSubCurrent.Text, new ProviderUint  (   1,  99999,    50));
@@ -381,7 +380,7 @@ namespace LanvoNix.View.A3700N.Main
             BizBinding.AddBindings(Watch.CurrentMinMeasure,      ips, utbCurrMinMeas,            uslCurrMinMeas       , usSubCurrent.Text, new ProviderUshort(   1,    100,    20));
             BizBinding.AddBindings(Watch.TddNominalCurrent,      ips, utbTddNominalCurr,         uslTddNominalCurr    , usSubCurrent.Text, new ProviderUint  (   0,  99999,     0));
             BizBinding.AddBindings(Watch.TddReferenceSelection,  cbo, cboTddReference,           uslTddReference      , usSubCurrent.Text, new ProviderEnum  <TddReference   >(TddReference.PeakDemandCurrent, f => f.ToDisplayString()));
-            BizBinding.AddBindings(Watch.CurrentPhaseSelection,  cbo, cboCurrPhase,              uslCurrPhase         , usSubCurrent.Text, new ProviderEnum  <PhaseSelection>(PhaseSelection.A, f => f.ToDisplayString(false)));
+            BizBinding.AddBindings(Watch.CurrentPhaseSelection,  cbo, cboCurrPhase,              uslCurrPhase         , usSubCurrent.Text, new ProviderEnum  <PhaseSelection>(default(PhaseSelection), f => f.ToDisplayString(false)));
 
             BizBinding.AddBindings(Watch.DemandSyncMode,         cbo, cboDemandSyncMode,         uslDemandSyncMode    , usSubDemand .Text, new ProviderEnum  <DemandSyncMode>(DemandSyncMode.Hourly, f => f.ToDisplayString()));
             BizBinding.AddBindings(Watch.DemandSubIntervalNum,   ips, utbDemandSubIntervalNum,   uslDemandSubIntervalNum, usSubDemand.Text, new ProviderUshort(   1,    12,     1));
@@ -395,9 +394,9 @@ namespace LanvoNix.View.A3700N.Main
             BizBinding.AddBindings(Watch.PowerFactorSign,        cbo, cboPowerFactorSign,        uslPowerFactorSign   , usSubPower  .Text, new ProviderEnum<SignType         >(SignType         .Signed                  , f => f.ToDisplayString()));
             BizBinding.AddBindings(Watch.ReactivePowerSign,      cbo, cboReactivePowerSign,      uslReactivePowerSign , usSubPower  .Text, new ProviderEnum<SignType         >(SignType         .Signed                  , f => f.ToDisplayString()));
 
-            BizBinding.AddBindings(Watch.VoltagePolarityA,       cbo, cboVoltPolarityA,          uslVoltPolarityA     , usSubPhase  .Text, new ProviderEnum<Polarity       >(Polarity.Positive                     ));
-            BizBinding.AddBindings(Watch.VoltagePolarityB,       cbo, cboVoltPolarityB,          uslVoltPolarityB     , usSubPhase  .Text, new ProviderEnum<Polarity       >(Polarity.Positive                     ));
-            BizBinding.AddBindings(Watch.VoltagePolarityC,       cbo, cboVoltPolarityC,          uslVoltPolarityC     , usSubPhase  .Text, new ProviderEnum<Polarity       >(Polarity.Positive                     ));
+            BizBinding.AddBindings(Watch.VoltagePolarityA,       cbo, cboVoltPolarityA,          uslVoltPolarityA     , usSubPhase  .Text, new ProviderEnum<Polarity       >(Polarity.Normal                       ));
+            BizBinding.AddBindings(Watch.VoltagePolarityB,       cbo, cboVoltPolarityB,          uslVoltPolarityB     , usSubPhase  .Text, new ProviderEnum<Polarity       >(Polarity.Normal                       ));
+            BizBinding.AddBindings(Watch.VoltagePolarityC,       cbo, cboVoltPolarityC,          uslVoltPolarityC     , usSubPhase  .Text, new ProviderEnum<Polarity       >(Polarity.Normal                       ));
             BizBinding.AddBindings(Watch.CurrentDirectionA,      cbo, cboCurrDirectionA,         uslCurrDirectionA    , usSubPhase  .Text, new ProviderEnum<PhaseDirection >(PhaseDirection.Normal                 ));
             BizBinding.AddBindings(Watch.CurrentDirectionB,      cbo, cboCurrDirectionB,         uslCurrDirectionB    , usSubPhase  .Text, new ProviderEnum<PhaseDirection >(PhaseDirection.Normal                 ));
             BizBinding.AddBindings(Watch.CurrentDirectionC,      cbo, cboCurrDirectionC,         uslCurrDirectionC    , usSubPhase  .Text, new ProviderEnum<PhaseDirection >(PhaseDirection.Normal                 ));
@@ -413,7 +412,7 @@ namespace LanvoNix.View.A3700N.Main
         {
             // A new device wrapper is built for each client and each call, so nothing carries over
             // between meters.
-            var device = new TamperedModbus(Alias, xClient);
+            A3700NMain device = new TamperedModbus(Alias, xClient);
             return device.GetMainMeasurementSetup();
         }
 
@@ -422,7 +421,7 @@ namespace LanvoNix.View.A3700N.Main
         /// </summary>
         private void SetLambda(ModbusTcpClient xClient, StuffMainMeasurementSetup reqPacket)
         {
-            var device = new TamperedModbus(Alias, xClient);
+            A3700NMain device = new TamperedModbus(Alias, xClient);
             // Both unlocks are sent before every write, because each write uses a new wrapper.
             device.UnlockControl();
             device.UnlockSetup();

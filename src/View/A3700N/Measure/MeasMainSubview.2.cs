@@ -1,11 +1,9 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {
-  [ToolboxItem(false)]
   public partial class MeasMainSubview : UserControl, IMeasSubview, IMeasStuff
   {
     /// <summary>

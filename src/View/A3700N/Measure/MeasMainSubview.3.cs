@@ -5,7 +5,6 @@ using LanvoNix.Modbus.SharedV2;
 using LanvoNix.Properties;
 using LanvoNix.Modbus.A3700N;
 using System.Windows.Forms;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {
@@ -167,13 +166,13 @@ namespace LanvoNix.View.A3700N.Measure
 
             _energyUnit = energyUnit;
 
-            ulTemp.Text = _tempUnit == TempUnit.TypeCelsius ? "Temperature [°C]" : "Temperature [°F]";
+            ulTemp.Text = _tempUnit == TempUnit.Celsius ? "Temperature [°C]" : "Temperature [°F]";
 
-            ulHeaderPE.Text = _energyUnit == EnergyUnit.TypeKilo ? "Active Energy [kWh]" : "Active Energy [Wh]";
+            ulHeaderPE.Text = _energyUnit == EnergyUnit.kWh ? "Active Energy [kWh]" : "Active Energy [Wh]";
 
-            ulHeaderQE.Text = _energyUnit == EnergyUnit.TypeKilo ? "Reactive Energy [kVARh]" : "Reactive Energy [VARh]";
+            ulHeaderQE.Text = _energyUnit == EnergyUnit.kWh ? "Reactive Energy [kVARh]" : "Reactive Energy [VARh]";
 
-            ulHeaderSE.Text = _energyUnit == EnergyUnit.TypeKilo ? "Apparent Energy [kVAh]" : "Apparent Energy [VAh]";
+            ulHeaderSE.Text = _energyUnit == EnergyUnit.kWh ? "Apparent Energy [kVAh]" : "Apparent Energy [VAh]";
         }
 
         /// <summary>

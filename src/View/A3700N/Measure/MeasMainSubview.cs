@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A3700N.Measure
 {
@@ -106,7 +107,7 @@ namespace LanvoNix.View.A3700N.Measure
             this.Shrinking = false;
             // Applied after the shrink layout so the border style is set on the control in its
             // initial state.
-            this.SetStyleRoundedBorder(Presentation.Constants.Meas.Boarder);
+            this.SetStyleRoundedBorder(_ConstantsMeas.Boarder);
         }
 
         /// <summary> 

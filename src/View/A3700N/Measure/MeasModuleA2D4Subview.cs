@@ -5,7 +5,6 @@ using LanvoNix.Presentation;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {

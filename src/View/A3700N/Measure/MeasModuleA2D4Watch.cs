@@ -1,4 +1,3 @@
-using LanvoNix.View.A2500.Measure;
 namespace LanvoNix.View.A3700N.Measure
 {
     using Modbus.A3700N.Measure;

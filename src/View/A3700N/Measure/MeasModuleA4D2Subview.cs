@@ -8,7 +8,6 @@ using LanvoNix.Modbus.A3700N.Measure;
 
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure {
 	[ToolboxItem(false)]

@@ -1,7 +1,6 @@
 using System;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {

@@ -11,7 +11,6 @@ using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.View.A2500.Measure;
 
 /// <summary>
 /// Model A3700 DI Module View

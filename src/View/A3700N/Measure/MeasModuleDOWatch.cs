@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {

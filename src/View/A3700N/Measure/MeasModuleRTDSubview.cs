@@ -7,7 +7,6 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {
@@ -82,7 +81,7 @@ namespace LanvoNix.View.A3700N.Measure
 
             // Without RTD data, the temperature unit label keeps its previous text.
             if (c != null)
-                ulTemperature1.Text = c.TemperatureUnit == UnitTemperature.DegCelsius ? "Temperature [°C]" : "Temperature [°F]";
+                ulTemperature1.Text = c.TemperatureUnit == TempUnit.Celsius ? "Temperature [°C]" : "Temperature [°F]";
 
             _watch.ApplyChanges(c);
         }

@@ -8,8 +8,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2700.Main;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {
@@ -119,7 +117,7 @@ namespace LanvoNix.View.A3700N.Measure
 
 			// Without TEMP data the unit label keeps its last text.
 			if (cast != null)
-				ulTemp1.Text = cast.TemperatureUnit == TemperatureUnit.Celsius ? "Temperature [°C]" : "Temperature [°F]";
+				ulTemp1.Text = cast.TemperatureUnit == TempUnit.Celsius ? "Temperature [°C]" : "Temperature [°F]";
 
 			// With null data the whole chain short-circuits, so every header becomes null.
 			ulHeader1.Text1 = cast?.Validity1.ToHeaderString(1);

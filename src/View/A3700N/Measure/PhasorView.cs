@@ -17,7 +17,6 @@ using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using A3700N_PhaseType = LanvoNix.Modbus.A3700N.PhaseType;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure
 {
@@ -106,7 +105,7 @@ namespace LanvoNix.View.A3700N.Measure
                     cboValueType.DataSource =
                         _cboDataSource
                             .Where(f => !f.Item2.Equals(InnerValueType.VoltageLL))
-                            .Select(f => new av<string, InnerValueType>(f.Item1, f.Item2))
+                            .Select(f => new { Display = f.Item1, Value = f.Item2 })
                             .ToList();
                     cboValueType.SelectedValue = InnerValueType.VoltageLN;
                     _valueType = InnerValueType.VoltageLN;
@@ -114,7 +113,7 @@ namespace LanvoNix.View.A3700N.Measure
 
                 default:
                     cboValueType.DataSource = _cboDataSource
-                        .Select(f => new av<string, InnerValueType>(f.Item1, f.Item2))
+                        .Select(f => new { Display = f.Item1, Value = f.Item2 })
                         .ToList();
                     cboValueType.SelectedValue = InnerValueType.VoltageLN;
                     break;
@@ -274,8 +273,8 @@ namespace LanvoNix.View.A3700N.Measure
         private StuffPhasor GetLambda(ModbusTcpClient d)
         {
             var a = (A3700NMeasure)new TamperedModbus(Alias, d);
-            // Fundamental aggregation matches the VFund and IFund fields that FillPhasor reads.
-            var val = a.GetPhasorData(AggregationType.Fundamental);
+            // The phasors are the fundamental (VFund, IFund) of the base aggregation.
+            var val = a.GetPhasorData(AggregationType.BaseAggregation, null);
             return val;
         }
 

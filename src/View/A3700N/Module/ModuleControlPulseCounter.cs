@@ -17,7 +17,6 @@ using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Parsers;
 using _Task = System.Threading.Tasks.Task;
 using System.Drawing;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Module
 {

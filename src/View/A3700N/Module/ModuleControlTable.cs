@@ -18,7 +18,6 @@ using System.Linq.Expressions;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Module
 {

@@ -1,4 +1,3 @@
-using LanvoNix.View.A2700;
 namespace LanvoNix.View.A3700N.Module
 {
     using System;

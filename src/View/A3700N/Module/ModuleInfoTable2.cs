@@ -13,7 +13,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using Modbus = LanvoNix.Modbus;
-using LanvoNix.View.A2700;
 namespace LanvoNix.View.A3700N.Module
 {
     /// <summary> 모듈 정보 조회 화면 </summary>
@@ -171,7 +170,7 @@ namespace LanvoNix.View.A3700N.Module
         {
             /*** Modbus process area ***/
             var others = new[] { Modbus.A3700N.ModuleType.Unknown, Modbus.A3700N.ModuleType.Main };
-            var raw = new Modbus.A3700N.TamperedModbus(Alias, d);
+            Modbus.A3700N.A3700NModule raw = new Modbus.A3700N.TamperedModbus(Alias, d);
 
             // Unknown and Main modules are dropped, and the rest are sorted by ModuleID.
             var infos = raw.GetModuleInfo().Where(f => !others.Contains(f.ModuleType)).OrderBy(f => f.ModuleID)

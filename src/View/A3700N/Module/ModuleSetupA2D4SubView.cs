@@ -13,8 +13,6 @@ using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Module
 {
@@ -55,7 +53,7 @@ namespace LanvoNix.View.A3700N.Module
             // A solid rounded border in the module colour is drawn around the panel.
             this.SetStyleRoundedBorder(
                 _ConstantsModule.Boarder,
-                dash: DashStyle.Solid);
+                style: DashStyle.Solid);
         }
 
         #region IModuleSetupSubView

@@ -12,7 +12,6 @@ using LanvoNix.Presentation;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Module
 {
@@ -50,11 +49,11 @@ namespace LanvoNix.View.A3700N.Module
             this.SetStyleRoundedBorder
             (
                 _ConstantsModule.Boarder,
-                isUsingTop: false,
-                isUsingBottom: false,
-                isUsingLeft: false,
-                isUsingRight: false,
-                offset: 0,
+                topLeft: false,
+                topRight: false,
+                bottomLeft: false,
+                bottomRight: false,
+                cornerRadius: 0,
                 style: System.Drawing.Drawing2D.DashStyle.Solid
                 );
         }

@@ -11,8 +11,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Module
 {

@@ -14,7 +14,6 @@ using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A3700N.Module
 {
-	[ToolboxItem(false)]
 	partial class ModuleSetupDIOSubView
 	{
 		private System.ComponentModel.IContainer components = null;

@@ -12,7 +12,6 @@ using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.A3700N.Popups;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3700N.Module
 {

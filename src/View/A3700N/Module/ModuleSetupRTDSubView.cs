@@ -1,4 +1,3 @@
-using LanvoNix.View.A2700;
 namespace LanvoNix.View.A3700N.Module
 {
     using System;
@@ -185,7 +184,7 @@ namespace LanvoNix.View.A3700N.Module
         private void InitializeBindings()
         {
             // enum types used by combobox
-            Extensions.InitializeEnums<SenseType>(this.cboSenseType, f => f.ToString());
+            this.cboSenseType.InitializeEnums<SenseType>(f => f.ToString());
 
             // Initilaize Control
             dvRTD.InitializeSpreadForSetup();

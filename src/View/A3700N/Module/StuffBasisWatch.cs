@@ -5,7 +5,6 @@ using LanvoNix.View.A3700N;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Modbus.A3700N;
-using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.View.A3700N.Module
 {
@@ -13,7 +12,7 @@ namespace LanvoNix.View.A3700N.Module
     /// Settings view for one analog input channel with two independent alarm triggers, each having
     /// a delay, threshold, hysteresis and an optional low limit.
     /// </summary>
-    public class StuffChannelAIWatch : LanvoNix.View.A3700N.Watchable<StuffChannelAI>
+    public class StuffChannelAIWatch : LanvoNix.View.Watchable<StuffChannelAI>
     {
         [DisplayName("AI Channel")]
         public XObject ChannelID
@@ -270,7 +269,7 @@ namespace LanvoNix.View.A3700N.Module
     /// Settings view for one analog output channel. The allowed low and high values depend on the
     /// measured parameter.
     /// </summary>
-    public class StuffChannelAOWatch : LanvoNix.View.A3700N.Watchable<StuffChannelAO>
+    public class StuffChannelAOWatch : LanvoNix.View.Watchable<StuffChannelAO>
     {
         [DisplayName("AO Channel")]
         public XObject ChannelID
@@ -433,7 +432,7 @@ namespace LanvoNix.View.A3700N.Module
     /// Settings view for resetting a pulse counter channel. Only the command can be edited; the
     /// fields that identify the channel are shown read-only.
     /// </summary>
-    public class StuffChannelPulseCounterWatch : LanvoNix.View.A3700N.Watchable<LanvoNix.Modbus.A3700N.Module.StuffChannelPulseCounter>
+    public class StuffChannelPulseCounterWatch : LanvoNix.View.Watchable<LanvoNix.Modbus.A3700N.Module.StuffChannelPulseCounter>
     {
         [DisplayName("IP Address")]
         public XObject IPAddress
@@ -505,7 +504,7 @@ namespace LanvoNix.View.A3700N.Module
     /// Settings view for a DC measurement channel. The threshold, hysteresis and low limit ranges
     /// follow the channel type, and the low limits also follow their triggers.
     /// </summary>
-    public class StuffChannelDCWatch : LanvoNix.View.A3700N.Watchable<StuffChannelDC>
+    public class StuffChannelDCWatch : LanvoNix.View.Watchable<StuffChannelDC>
     {
         [DisplayName("DC Channel")]
         public XObject ChannelType

@@ -1,6 +1,7 @@
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Presentation;
+using LanvoNix.Presentation.A3700N;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 namespace LanvoNix.View.A3700N.Popups
 {
-    [ToolboxItem(false)]
     public partial class PopupAnalogOutputDataType : UserControl, IMenuControl, IMenuData<AnalogOutputDataType>
     {
         public PopupAnalogOutputDataType()

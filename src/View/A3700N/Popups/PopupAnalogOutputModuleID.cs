@@ -5,11 +5,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3700.Module.Setup;
 
 namespace LanvoNix.View.A3700N.Popups
 {
-    [ToolboxItem(false)]
     public partial class PopupAnalogOutputModuleID : UserControl, IMenuControl, IMenuData<AnalogOutputModuleID>
     {
         public PopupAnalogOutputModuleID()

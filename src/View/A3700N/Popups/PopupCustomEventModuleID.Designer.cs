@@ -33,7 +33,7 @@ namespace LanvoNix.View.A3700N.Popups
             var enumerable0 = Enumerable.Range((int)_MyConstants.MODULE_MIN, (int)_MyConstants.MODULE_COUNT).Select(f => (ushort)f).ToList();
             var enumerable1 = panel1.GetAllControls(false).OfType<Presentation.UserButton>().Except(new Presentation.UserButton[] { this.userButton0 }).OrderBy(f => f.Name.Length).ThenBy(f => f.Name).ToList();
 
-            var enumerable2 = enumerable0.Zip(enumerable1, (f, g) => new gd<ushort, Presentation.UserButton>(f, g));
+            var enumerable2 = enumerable0.Zip(enumerable1, (f, g) => new { UnitID = f, Control = g });
 
             foreach (var gd in enumerable2)
             {
@@ -260,7 +260,7 @@ namespace LanvoNix.View.A3700N.Popups
             // usTitle
             // 
             this.usTitle.AllowNarrowSetWidth = true;
-            this.usTitle.BorderCorner = Presentation.UserShape.CornerType.None;
+            this.usTitle.BorderCorner = 0;
             this.usTitle.CustomObject = null;
             this.usTitle.Dock = System.Windows.Forms.DockStyle.Top;
             this.usTitle.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);

@@ -303,7 +303,7 @@ namespace LanvoNix.View.A3700N.Popups
             // usTitle
             // 
             this.usTitle.AllowNarrowSetWidth = true;
-            this.usTitle.BorderCorner = Presentation.UserShape.CornerType.None;
+            this.usTitle.BorderCorner = 0;
             this.usTitle.CustomObject = null;
             this.usTitle.Dock = System.Windows.Forms.DockStyle.Top;
             this.usTitle.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);

@@ -42,7 +42,7 @@ namespace LanvoNix.View.A2300.Measured.Graph
 
         /// <summary>
         /// Builds the description for one unit. Without a ConfigGroup the unit is single. With a
-        /// group config, only OneGroupFourLine yields a result and any other phase type returns
+        /// group config, only the phase A unit stands for the group and any other phase returns
         /// null, so callers must handle null.
         /// </summary>
         public static DataA2300Subunit GetDataSubunit(ushort id,
@@ -56,7 +56,7 @@ namespace LanvoNix.View.A2300.Measured.Graph
 
             if (config != null)
             {
-                if (config.GroupPhase != ConfigGroup.PhaseType.OneGroupFourLine)
+                if (config.GroupPhase != GroupPhaseType.A)
                 {
                     return null;
                 }

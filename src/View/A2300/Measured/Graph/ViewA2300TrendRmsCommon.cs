@@ -81,7 +81,7 @@ namespace LanvoNix.View.A2300.Measured.Graph
             this.timUpdate.Enabled = this.cbAutoRefresh.Checked;
             this.userLoading1.Visible = this.cbAutoRefresh.Checked;
 
-            this._MyMethods.SetResizerWE(this.usRight, this, 50);
+            _MyMethods.SetResizerWE(this.usRight, this, 50);
 
             // The designer leaves cbAutoScale unchecked, so checking it here raises
             // CheckedChanged. That disables both scale combos before they are bound, which means
@@ -583,9 +583,9 @@ namespace LanvoNix.View.A2300.Measured.Graph
 
                 this.lblGrouped.Visible = isGrouped;
                 if (isGrouped)
-                    this.InnerGroupTooltip.SetToolTip(this.lblGrouped, hTitle, hMessage);
+                    InnerGroupTooltip.SetToolTip(this.lblGrouped, hTitle, hMessage);
                 else
-                    this.InnerGroupTooltip.RemoveAll();
+                    InnerGroupTooltip.RemoveAll();
             }
             finally
             {

@@ -197,7 +197,7 @@ namespace LanvoNix.View.A2300.Measured.Other
 
                     var src = data.First();
                     _ctrl.DemoMode.SetValue(src.DemoMode);
-                }, isSuppressErrorMessage: true);
+                }, serialExecution: true);
 
             return true;
         }
@@ -599,7 +599,7 @@ namespace LanvoNix.View.A2300.Measured.Other
                 new Task(() => { ubApplyOfControl.Enabled = false; }).RunSynchronously();
 
                 WatchableHandler.From(DaldadexType.A2300).ApplyChanges(_lastIPAddress, _ctrl,
-                    GetLambdaOfControl, SetLambdaOfControl, isSuppressErrorMessage: false,
+                    GetLambdaOfControl, SetLambdaOfControl, false,
                     onComplete: (ts, result, isChanged) =>
                     {
                         usBottom.Text = string.Format("Apply | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, ts.TotalMilliseconds);
@@ -608,14 +608,14 @@ namespace LanvoNix.View.A2300.Measured.Other
 
                         // The control values are read back only when the apply reported a change,
                         // so the view matches the device.
-                        if (isChanged) WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, _ctrl, GetLambdaOfControl, null, isSuppressErrorMessage: true);
-                    }, checkPolicy: WatchableDiffType.ChangedAndDifferent);
+                        if (isChanged) WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, _ctrl, GetLambdaOfControl, null, forceRefresh: true);
+                    }, diff: WatchableDiffType.ChangedAndDifferent);
             }
         }
 
         private void UbRefreshOfControl_Click(object sender, EventArgs e)
         {
-            WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, _ctrl, GetLambdaOfControl, null, isSuppressErrorMessage: true);
+            WatchableHandler.From(DaldadexType.A2300).Refresh(_lastIPAddress, _ctrl, GetLambdaOfControl, null, forceRefresh: true);
         }
 
         private void UrOddEven_CheckedChanged(object sender, EventArgs e)

@@ -43,7 +43,7 @@ namespace LanvoNix.View.A2300.Measured.Peak {
     /// Returns null for gateway, DI, AO and invalid modules, so callers must handle a missing
     /// panel.
     /// </summary>
-    internal static Control CreateControl(MeasuredPeakSubunit sub) {
+    internal static Control CreateControl(this MeasuredPeakSubunit sub) {
 
       switch (sub.SubunitType) {
 

@@ -252,8 +252,8 @@ namespace LanvoNix.View.A2300.Measured.Peak
             // ubClose
             // 
             ubClose.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
-            ubClose.BorderCorner = UserButtonSide.CornerType.None;
-            ubClose.BorderWidth = UserButtonSide.WidthType.Small;
+            ubClose.BorderCorner = 0;
+            ubClose.BorderWidth = 0;
             ubClose.Font = new System.Drawing.Font("Marlett", 9F);
             ubClose.ForeColor = Color.FromArgb(197, 210, 229);
             ubClose.Location = new System.Drawing.Point(625, 4);

@@ -10,6 +10,7 @@ using LanvoNix.Util;
 using LanvoNix.View;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Recorder;
+using LanvoNix.View.A2500;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -496,7 +496,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                             cbBase1.Enabled = true;
                         }
 
-                    }, isAsyncCallback: true);
+                    }, serialExecution: true);
             }
         }
 
@@ -584,7 +584,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                         {
                         }
 
-                    }, isAsyncCallback: true);
+                    }, serialExecution: true);
             }
         }
         #endregion
@@ -1632,7 +1632,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
 
             // Read-only enum cells get a combo marker because they are edited through popups.
             if (currCell.Value != null && currCell.ReadOnly && currCell.Value.GetType().IsEnum)
-                ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, selected: currCell.Selected);
+                ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, currCell.Selected);
         }
 
         private void DvSetup_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
@@ -2133,7 +2133,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
 
             var currCell = dv[e.ColumnIndex, e.RowIndex];
             if (currCell.Value != null && currCell.ReadOnly && currCell.Value.GetType().IsEnum)
-                ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, selected: currCell.Selected);
+                ViewConstant.DrawComboMarker(e.Graphics, e.CellBounds, currCell.Selected);
         }
 
         private void DvBase_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
@@ -2363,7 +2363,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
             var currExpr = remainExpr.Min();
             var currTag = remainChnl.Min();
 
-            var addedItem = new InnerDisplayFlow(currExpr, gwModuleID, currTag, isAddedChannel: true);
+            var addedItem = new InnerDisplayFlow(currExpr, gwModuleID, currTag, isAddedNew: true);
             addedItem.TryLoadFrom(_configsMaster);
             addedItem.UpdateLinkedChannels(new List<ushort>() { currTag });
             addedItem.ExpressionLastText = string.Format("T{0}", currTag);
@@ -2446,7 +2446,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                 foreach (var item in currRows)
                     item.Item.UpdateLinkedChannels(currChnls);
 
-                var addedItem = new InnerDisplayFlow(ii.ExprIndex, ii.GWModuleID, currTag, isAddedChannel: true);
+                var addedItem = new InnerDisplayFlow(ii.ExprIndex, ii.GWModuleID, currTag, isAddedNew: true);
                 addedItem.TryLoadFrom(_configsMaster);
                 addedItem.UpdateLinkedChannels(currChnls);
 

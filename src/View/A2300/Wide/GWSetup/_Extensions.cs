@@ -42,7 +42,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
         /// A missing type and any unknown type both fall back to INT16, and Binary channels are
         /// carried as UINT16.
         /// </summary>
-        internal static UserExprDataType Interpret(GatewayDataType? value)
+        internal static UserExprDataType Interpret(this GatewayDataType? value)
         {
             if (!value.HasValue) return UserExprDataType.INT16;
 
@@ -126,7 +126,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
         /// an empty string as soon as a channel belongs to another stream id or is not a GW module,
         /// so a formula is only shown for the module being edited.
         /// </summary>
-        internal static string ToExpressionString(byte[] bytes, ushort moduleIDAssert)
+        internal static string ToExpressionString(this byte[] bytes, ushort moduleIDAssert)
         {
             StringBuilder sb = new StringBuilder();
 
@@ -204,7 +204,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
         /// keys of channels. When only that channel check fails, buffer is still filled and
         /// errorMessage lists the missing and the extra channels, one line each.
         /// </summary>
-        internal static bool TryConvertExpressionToBytes(string text, byte moduleID, Dictionary<ushort, UserExprDataType> channels, out byte[] buffer, out string errorMessage)
+        internal static bool TryConvertExpressionToBytes(this string text, byte moduleID, Dictionary<ushort, UserExprDataType> channels, out byte[] buffer, out string errorMessage)
         {
             buffer = null;
 
@@ -483,7 +483,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
         /// A null value shows "―", and a value that is not valid shows the text for its validity
         /// state instead of a number.
         /// </summary>
-        public static string ToDisplayString(Modbus.A2300.Measured.MeasuredUserExpr it)
+        public static string ToDisplayString(this Modbus.A2300.Measured.MeasuredUserExpr it)
         {
             if (it == null) return TextInvalid;
             if (it.Validity != UserExprValidityType.Valid) return it.Validity.ToDisplayString();
@@ -508,7 +508,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
             return TextInvalid;
         }
 
-        public static string ToDisplayString(Modbus.A2300.UserExpr.MeasuredGWChannel it)
+        public static string ToDisplayString(this Modbus.A2300.UserExpr.MeasuredGWChannel it)
         {
             if (it == null) return TextInvalid;
 
@@ -531,7 +531,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
         /// Two hex digits per byte with a space after the first two bytes, e.g. 12 34 56 78 gives
         /// "1234 5678". BytesValue must hold at least two bytes for the insert to succeed.
         /// </summary>
-        public static string ToDisplayStringWithHex(Modbus.A2300.UserExpr.MeasuredGWChannel it)
+        public static string ToDisplayStringWithHex(this Modbus.A2300.UserExpr.MeasuredGWChannel it)
         {
             if (it == null) return TextInvalid;
 

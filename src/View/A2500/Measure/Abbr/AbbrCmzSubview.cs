@@ -70,7 +70,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr {
             this.usTopMin.Text = _ConstantsAbbr.GetTitle(data);
             this.usTopMax.Text = _ConstantsAbbr.GetTitle(data);
 
-            this._watch.SetFormat(d);
+            this._watch.SetFormat(d, false);
             this._watch.ApplyChanges(d);
         }
 

@@ -39,7 +39,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr
         {
             // Every one of the twelve outputs gets the same converter. A channel added here must
             // also be added to this list, or it is shown without the OFF/ON mapping.
-            this._MethodsMeas.SetConv(ConvState, Logical_01, Logical_02, Logical_03, Logical_04, Logical_05, Logical_06, Logical_07, Logical_08,
+            _MethodsMeas.SetConv(ConvState, Logical_01, Logical_02, Logical_03, Logical_04, Logical_05, Logical_06, Logical_07, Logical_08,
                                                  Logical_09, Logical_10, Logical_11, Logical_12);
         }
     }
@@ -137,21 +137,21 @@ namespace LanvoNix.View.A2500.Measure.Abbr
         {
             // The 22 inputs are registered in two calls of eleven. Both halves use the same
             // converter, so all channels render the same way.
-            this._MethodsMeas.SetConv(ConvLogical, Logical_01, Logical_02, Logical_03, Logical_04, Logical_05, Logical_06, Logical_07, Logical_08,
+            _MethodsMeas.SetConv(ConvLogical, Logical_01, Logical_02, Logical_03, Logical_04, Logical_05, Logical_06, Logical_07, Logical_08,
                                                    Logical_09, Logical_10, Logical_11);
-            this._MethodsMeas.SetConv(ConvLogical, Logical_12, Logical_13, Logical_14, Logical_15, Logical_16, Logical_17, Logical_18, Logical_19,
+            _MethodsMeas.SetConv(ConvLogical, Logical_12, Logical_13, Logical_14, Logical_15, Logical_16, Logical_17, Logical_18, Logical_19,
                                                    Logical_20, Logical_21, Logical_22);
 
             // Rising and falling holds share ConvBoolean, so a change to that converter changes
             // both flag groups.
-            this._MethodsMeas.SetConv(ConvBoolean, RisingHold_01, RisingHold_02, RisingHold_03, RisingHold_04, RisingHold_05, RisingHold_06, RisingHold_07, RisingHold_08,
+            _MethodsMeas.SetConv(ConvBoolean, RisingHold_01, RisingHold_02, RisingHold_03, RisingHold_04, RisingHold_05, RisingHold_06, RisingHold_07, RisingHold_08,
                                                    RisingHold_09, RisingHold_10, RisingHold_11);
-            this._MethodsMeas.SetConv(ConvBoolean, RisingHold_12, RisingHold_13, RisingHold_14, RisingHold_15, RisingHold_16, RisingHold_17, RisingHold_18, RisingHold_19,
+            _MethodsMeas.SetConv(ConvBoolean, RisingHold_12, RisingHold_13, RisingHold_14, RisingHold_15, RisingHold_16, RisingHold_17, RisingHold_18, RisingHold_19,
                                                    RisingHold_20, RisingHold_21, RisingHold_22);
 
-            this._MethodsMeas.SetConv(ConvBoolean, FallingHold_01, FallingHold_02, FallingHold_03, FallingHold_04, FallingHold_05, FallingHold_06, FallingHold_07, FallingHold_08,
+            _MethodsMeas.SetConv(ConvBoolean, FallingHold_01, FallingHold_02, FallingHold_03, FallingHold_04, FallingHold_05, FallingHold_06, FallingHold_07, FallingHold_08,
                                                    FallingHold_09, FallingHold_10, FallingHold_11);
-            this._MethodsMeas.SetConv(ConvBoolean, FallingHold_12, FallingHold_13, FallingHold_14, FallingHold_15, FallingHold_16, FallingHold_17, FallingHold_18, FallingHold_19,
+            _MethodsMeas.SetConv(ConvBoolean, FallingHold_12, FallingHold_13, FallingHold_14, FallingHold_15, FallingHold_16, FallingHold_17, FallingHold_18, FallingHold_19,
                                                    FallingHold_20, FallingHold_21, FallingHold_22);
         }
     }
@@ -199,14 +199,14 @@ namespace LanvoNix.View.A2500.Measure.Abbr
         {
             // Scaled values and range errors use shared converters from _ConstantsMeas, so
             // changing those converters affects every screen that uses them.
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogScaled, ScaledValue_01, ScaledValue_02, ScaledValue_03, ScaledValue_04,
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogScaled, ScaledValue_01, ScaledValue_02, ScaledValue_03, ScaledValue_04,
                                                         ScaledValue_05, ScaledValue_06);
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogScaled, ScaledValue_07, ScaledValue_08, ScaledValue_09, ScaledValue_10,
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogScaled, ScaledValue_07, ScaledValue_08, ScaledValue_09, ScaledValue_10,
                                                         ScaledValue_11, ScaledValue_12);
 
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogRange, RangeError_01, RangeError_02, RangeError_03, RangeError_04,
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogRange, RangeError_01, RangeError_02, RangeError_03, RangeError_04,
                                                        RangeError_05, RangeError_06);
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogRange, RangeError_07, RangeError_08, RangeError_09, RangeError_10,
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogRange, RangeError_07, RangeError_08, RangeError_09, RangeError_10,
                                                        RangeError_11, RangeError_12);
         }
     }
@@ -254,9 +254,9 @@ namespace LanvoNix.View.A2500.Measure.Abbr
         public AbbrMainWatch()
         {
             // Frequency is formatted through ConvDigit3.
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvDigit3, Frequency);
-            this._MethodsMeas.SetConv(ConvVLN, VLNA, VLNB, VLNC, VLNAverage);
-            this._MethodsMeas.SetConv(ConvVLL, VLLAB, VLLBC, VLLCA, VLLAverage);
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvDigit3, Frequency);
+            _MethodsMeas.SetConv(ConvVLN, VLNA, VLNB, VLNC, VLNAverage);
+            _MethodsMeas.SetConv(ConvVLL, VLLAB, VLLBC, VLLCA, VLLAverage);
         }
 
         /// <summary>

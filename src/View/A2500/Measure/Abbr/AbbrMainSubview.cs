@@ -67,7 +67,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr
 
             this.SetStyleRoundedBorder(
                 _ConstantsMeas.Boarder,
-                topleft: false, topright: false, bottomright: false, bottomleft: false, borderWidth: 0);
+                false, false, false, false, 0);
         }
 
         private void InitializeBindings()

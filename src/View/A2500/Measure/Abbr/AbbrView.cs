@@ -349,7 +349,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr
 
         private StuffAbbrWhole GetLambda(ModbusTcpClient d)
         {
-            var view = new TamperedModbus(Alias, d);
+            A2500Measure view = new TamperedModbus(Alias, d);
             // The fault test mode is written only when the selection differs from what was last
             // sent, so a steady selection costs no extra write per poll. _prevMode is updated only
             // after SetFaultTestMode returns, so if the write throws, the next poll tries again.
@@ -365,7 +365,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr
 
         private void ResetLambda(ModbusTcpClient d)
         {
-            var view = new TamperedModbus(Alias, d);
+            A2500Measure view = new TamperedModbus(Alias, d);
             view.SetFaultTestMode(FaultTestMode.Off);
         }
 
@@ -640,7 +640,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr
 
         private void AckLambda(ModbusTcpClient d, ushort id, ushort chnl)
         {
-            var view = new TamperedModbus(Alias, d);
+            A2500Measure view = new TamperedModbus(Alias, d);
             view.SetAbbreviatedDIAck(id, chnl);
         }
 
@@ -657,7 +657,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr
 
         private void AckAllLambda(ModbusTcpClient d)
         {
-            var view = new TamperedModbus(Alias, d);
+            A2500Measure view = new TamperedModbus(Alias, d);
             view.SetAbbreviatedDIAckAll();
         }
 
@@ -674,7 +674,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr
 
         private void DOLambda(ModbusTcpClient d, ushort id, ushort chnl, AbbrDOControl value)
         {
-            var view = new TamperedModbus(Alias, d);
+            A2500Measure view = new TamperedModbus(Alias, d);
             view.SetAbbreviatedDOControl(id, chnl, value);
         }
 

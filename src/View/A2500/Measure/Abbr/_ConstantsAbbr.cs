@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using LanvoNix.Presentation;
 using System.Drawing.Drawing2D;
-using LanvoNix.View.A2500.ModuleChain;
 
 namespace LanvoNix.View.A2500.Measure.Abbr
 {
@@ -19,7 +18,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr
         public const string TEXT_NONE_SHORT = "-";
 
         #region Titles
-        public static string GetTitleShort(IStuffAbbr meas)
+        public static string GetTitleShort(this IStuffAbbr meas)
         {
             // A null module gives an empty short title, but GetTitle gives null.
             if (meas == null) return string.Empty;

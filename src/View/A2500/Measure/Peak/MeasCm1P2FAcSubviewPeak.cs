@@ -12,7 +12,7 @@ using System.Windows.Forms;
 namespace LanvoNix.View.A2500.Measure.Peak
 {
     [ToolboxItem(false)]
-    public partial class MeasCm1P2FAcSubviewPeak : UserControl, IMeasSubviewPeak
+    public partial class MeasCm1P2FAcSubviewPeak : UserControl, IMeasSubviewPeak, IMeasAggregation
     {
         readonly int _hMain;
         readonly int _hSummary;
@@ -146,7 +146,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
             this.ModuleType = src == null ? MeasModuleType.Invalid : src.ModuleType;
             this.IsConnected = data.IsConnected;
 
-            string title = _ConstantsMeas.GetTitle(data, hasParent: false);
+            string title = _ConstantsMeas.GetTitle(data, false);
             // A blank title leaves both header texts and their colours as they were.
             if (!string.IsNullOrWhiteSpace(title))
             {

@@ -75,29 +75,29 @@ namespace LanvoNix.View.A2500.Measure.Peak
         {
             // One call per reading kind and side, each with exactly the six channels. Each of the
             // eight calls mixes neither conversions nor max and min.
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogScaled, 
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogScaled, 
                 this.ScaledValue_01_Max, this.ScaledValue_02_Max, this.ScaledValue_03_Max, this.ScaledValue_04_Max, this.ScaledValue_05_Max, this.ScaledValue_06_Max);
             // Currents are bound to the raw conversion, so they show the input current rather than
             // the scaled value.
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogRaw, 
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogRaw, 
                 this.Current_01_Max, this.Current_02_Max, this.Current_03_Max, this.Current_04_Max, this.Current_05_Max, this.Current_06_Max);
             // Peak timestamps for scaled value and current are bound separately, since the two
             // peaks of a channel are tracked each with its own time.
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvTimespanForPeak, 
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvTimespanForPeak, 
                 this.ScaledValue_01_Max_Timestamp, this.ScaledValue_02_Max_Timestamp, this.ScaledValue_03_Max_Timestamp, this.ScaledValue_04_Max_Timestamp, this.ScaledValue_05_Max_Timestamp, this.ScaledValue_06_Max_Timestamp);
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvTimespanForPeak, 
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvTimespanForPeak, 
                 this.Current_01_Max_Timestamp, this.Current_02_Max_Timestamp, this.Current_03_Max_Timestamp, this.Current_04_Max_Timestamp, this.Current_05_Max_Timestamp, this.Current_06_Max_Timestamp);
             // The min side follows the same order as the max side: scaled, raw, scaled timestamp,
             // current timestamp.
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogScaled,
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogScaled,
                 this.ScaledValue_01_Min, this.ScaledValue_02_Min, this.ScaledValue_03_Min, this.ScaledValue_04_Min, this.ScaledValue_05_Min, this.ScaledValue_06_Min);
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogRaw,
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvAnalogRaw,
                 this.Current_01_Min, this.Current_02_Min, this.Current_03_Min, this.Current_04_Min, this.Current_05_Min, this.Current_06_Min);
             // These are the last two calls for the min timestamps. Together with the six calls
             // above, every property declared in this class is bound exactly once.
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvTimespanForPeak,
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvTimespanForPeak,
                 this.ScaledValue_01_Min_Timestamp, this.ScaledValue_02_Min_Timestamp, this.ScaledValue_03_Min_Timestamp, this.ScaledValue_04_Min_Timestamp, this.ScaledValue_05_Min_Timestamp, this.ScaledValue_06_Min_Timestamp);
-            this._MethodsMeas.SetConv(_ConstantsMeas.ConvTimespanForPeak,
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvTimespanForPeak,
                 this.Current_01_Min_Timestamp, this.Current_02_Min_Timestamp, this.Current_03_Min_Timestamp, this.Current_04_Min_Timestamp, this.Current_05_Min_Timestamp, this.Current_06_Min_Timestamp);
         }
     }

@@ -64,7 +64,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
 
             // This runs DoShrink, so the control starts expanded and at its expanded height.
             Shrinking = false;
-            this.SetStyleRoundedBorder(_ConstantsMeas.Boarder, false);
+            this.SetStyleRoundedBorder(_ConstantsMeas.Boarder, false, false, false, false);
         }
 
         private void InitializeBindings()

@@ -326,5 +326,73 @@ namespace LanvoNix.View.A2500.Measure.Peak
                 BizBinding.AddBindings<UserLabelQuintupleMulti>(s.Timestamp3, f => f.TextUnder3, s.Ctrl, null);
             }
         }
+    
+
+        /// <summary>
+        /// Only StuffMeasMvmPeak carries channel data; any other record gives the 0xFFFF sentinels
+        /// and clears the values. data must not be null, since IsConnected and the title are read
+        /// from it.
+        /// </summary>
+        public void Apply(Modbus.A2500.Measure.Peak.StuffMeasPeak data)
+        {
+            var stuff = data as Modbus.A2500.Measure.Peak.StuffMeasMvmPeak;
+            ModuleID = stuff == null ? (ushort)0xFFFF : stuff.ModuleID;
+            ModuleVoltage = stuff == null ? (VoltageType)0xFFFF : stuff.ModuleVoltage;
+            IsConnected = data.IsConnected;
+            _validityBis = stuff?.ValidityBits_Diff ?? 0;
+
+            var text = _ConstantsMeas.GetTitle(data, false);
+            if (!string.IsNullOrWhiteSpace(text))
+            {
+                usTopMax.Text = usTopMin.Text = data.IsConnected ? text : text + ", Disconnected";
+                usTopMax.ForeColor = usTopMin.ForeColor = data.IsConnected ? System.Drawing.Color.FromArgb(2, 101, 180) : System.Drawing.Color.Crimson;
+            }
+
+            _watch.ApplyChanges(stuff);
+        }
+
+        /// <summary>
+        /// Swaps which panel fills the control, as the other peak panels do.
+        /// </summary>
+        private void DoShrink()
+        {
+            if (_shrinking)
+            {
+                pMain.Visible = false;
+                pMain.Dock = DockStyle.Bottom;
+                pSummary.Dock = DockStyle.Fill;
+                pSummary.Visible = true;
+                Height = _hSummary + Padding.Vertical;
+            }
+            else
+            {
+                pSummary.Visible = false;
+                pSummary.Dock = DockStyle.Bottom;
+                pMain.Dock = DockStyle.Fill;
+                pMain.Visible = true;
+                Height = _hMain + Padding.Vertical;
+            }
+            Margin = new Padding(0, 0, 0, 5);
+
+            ShrinkingChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        private void UbMaximize_Click(object sender, EventArgs e) => Shrinking = false;
+
+        private void UbMinimize_Click(object sender, EventArgs e) => Shrinking = true;
+
+        private void UsTopMax_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left) Shrinking = true;
+        }
+
+        private void UsTopMin_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left) Shrinking = false;
+        }
+
+        private void UbClose_Click(object sender, EventArgs e) => Visible = false;
+
+        private void UbCloseAlter_Click(object sender, EventArgs e) => Visible = false;
     }
 }

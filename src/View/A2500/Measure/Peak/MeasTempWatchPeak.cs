@@ -1,5 +1,4 @@
 using System.Windows;
-using SystemCommands;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 
 namespace LanvoNix.View.A2500.Measure.Peak {

@@ -16,12 +16,12 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.SharedV2;
+using LanvoNix.Modbus.A3500E;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.Recorder;
-using LanvoNix.View.A3700.Measured.Recorder;
 
 namespace LanvoNix.View.A2500.Measure.Recorder
 {
@@ -97,7 +97,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
             _timRecord.Elapsed += TimRecord_Elapsed;
             _timRecord.Enabled = false;
 
-            BizBinding.AddBindings(_watch.Aggregation, f => f.Text, utbAggr, f => AggregationTypeEx.ToDisplayString(f, " "));
+            BizBinding.AddBindings<UserTextBox, AggregationType, string>(_watch.Aggregation, f => f.Text, utbAggr, f => AggregationTypeEx.ToDisplayString(f, " "));
             BizBinding.AddBindings(_watch.FetchedIndex, f => f.Text, utbIndex);
 
             // Saved names are split on "|". Unknown names and None are dropped, and duplicates
@@ -358,7 +358,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                 .Refresh(new List<string> {_ipAddress},
                          d =>
                          {
-                             var modbus = new TamperedModbus(Alias, d);
+                             A2500Measure modbus = new TamperedModbus(Alias, d);
                              try
                              {
                                  List<StuffMeasWhole> src = modbus.GetMeasuredData_AutoIncrement(_aggr, _index);
@@ -399,7 +399,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                             new List<string> {_ipAddress},
                             d =>
                             {
-                                var modbus = new TamperedModbus(Alias, d);
+                                A2500Measure modbus = new TamperedModbus(Alias, d);
                                 return modbus.GetMeasuredData(_aggr, _index, IndexUpdateType.AutoIncrement);
                             }, (ts, data) =>
                             {
@@ -483,7 +483,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                               dvMenu1,
                               cons1,
                               _listCate,
-                              user: false);
+                              isDisable: false);
 
             List<CategoryConfig<Domain, DomainGroup>> cons2 = MakeList(
                 new[] {DomainGroup.CurrentAC, DomainGroup.CurrentDC, DomainGroup.Leakage},
@@ -492,7 +492,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                               dvMenu2,
                               cons2,
                               _listCate,
-                              user: false);
+                              isDisable: false);
 
             List<CategoryConfig<Domain, DomainGroup>> cons3 = MakeList(
                 new[] {DomainGroup.PowerAC, DomainGroup.PowerDC, DomainGroup.EnergyAC, DomainGroup.EnergyDC, DomainGroup.Etc},
@@ -501,7 +501,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                               dvMenu3,
                               cons3,
                               _listCate,
-                              user: false);
+                              isDisable: false);
         }
 
         #endregion

@@ -17,7 +17,6 @@ using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A3500E;
-using LanvoNix.View.A3700.Measured.Recorder;
 
 namespace LanvoNix.View.A2500.Measure.Recorder
 {
@@ -289,7 +288,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                             // Only Cm, Dcm and SAL units that are not in the fault state are
                             // offered.
                             var modules = (from f in buff.GetUnitInfo()
-                                           where (f is StuffUnitInfoCm || f is StuffUnitInfoDcm || f.ModuleType == ModuleType.SAL) && f.OperState != OperationalState.Fault
+                                           where (f is StuffUnitInfoCm || f is StuffUnitInfoDcm || f.ModuleType == ModuleType.SAL) && f.OperState != ModuleOperState.Unidentified
                                            select f).ToList();
 
                             var listInfo = (from f in modules

@@ -60,7 +60,7 @@ namespace LanvoNix.View.A2500.Module.IO
         /// Debounce accepts 10 to 250 ms and defaults to 100 ms.
         /// </summary>
         public static ProviderUshort ConvDebounce =
-           new ProviderUshort(10, 250, def: 100);
+           new ProviderUshort(10, 250, @default: 100);
 
         /// <summary>
         /// The upper limit of 65535 is the full ushort range, so hold time can go up to 65535

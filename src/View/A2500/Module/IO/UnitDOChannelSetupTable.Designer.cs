@@ -453,7 +453,7 @@ namespace LanvoNix.View.A2500.Module.IO
 
         #region Designer Member
 
-        public Modbus.DaldadexType Alias { get; set; }
+        public DaldadexType Alias { get; set; }
         private int _count = 0;
         private bool _isUserDisposable = false;
         public bool IsUserDisposable

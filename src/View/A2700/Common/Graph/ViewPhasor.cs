@@ -419,7 +419,7 @@ namespace LanvoNix.View.A2700.Common.Graph {
             if (data.DataUnit != null) {
                 // For these modules only the unit line-to-line voltages are shown. The value-type
                 // combo is locked to LL.
-                if (data.DataUnit.ModuleTypeP != ModuleType.Normal && data.DataUnit.InverterSupport == EnableState.Enable) {
+                if (data.DataUnit.ModuleTypeP != ModuleTypeP.A2750P && data.DataUnit.InverterSupport == EnableState.Enable) {
                     cboValueType.Enabled = false;
                     _valueType = InnerValueType.VoltageLL;
                     cboValueType.SelectedValue = _valueType;

@@ -158,9 +158,9 @@ namespace LanvoNix.View.A2700.Common.Measure
 
         public void RenewTemperatureUnit(TemperatureUnit? unit)
         {
-            // A null unit shows Celsius. Any value other than C shows "F".
-            var value = unit ?? TemperatureUnit.C;
-            var text = value == TemperatureUnit.C ? "C" : "F";            
+            // A null unit shows Celsius. Any value other than Celsius shows "F".
+            var value = unit ?? TemperatureUnit.Celsius;
+            var text = value == TemperatureUnit.Celsius ? "C" : "F";            
             userLabel44.Text = string.Format(FORMAT_TEMPERATURE, text);
         }
 

@@ -1,6 +1,5 @@
 namespace LanvoNix.View.A2700.Common.Measure
 {
-    [System.ComponentModel.ToolboxItem(false)]
     partial class MeasurePeakView
     {
         /// <summary> 

@@ -34,13 +34,13 @@ namespace LanvoNix.View.A2700.Common.Measure
     }
 
 
-    class _MethodsMeas
+    static class _MethodsMeas
     {
         /// <summary>
         /// Each non-null object is bound to the matching Text field; a null argument leaves that
         /// field unbound. The parser is passed through unchanged and may be null.
         /// </summary>
-        internal static void Bind(UserLabelQuintuple uq, XObject xo1, XObject xo2, XObject xo3 = null, XObject xo4 = null
+        internal static void Bind(UserLabelQuintuple uq, XObject xo1, XObject xo2 = null, XObject xo3 = null, XObject xo4 = null
             , IParseProvider conv = null)
         {
             if (xo1 != null)
@@ -56,7 +56,7 @@ namespace LanvoNix.View.A2700.Common.Measure
             BizBinding.AddBindings(xo4, f => f.Text4, uq, conv);
         }
 
-        internal static void BindUpper(UserLabelQuintupleMulti uq, XObject xo1, XObject xo2, XObject xo3, XObject xo4
+        internal static void BindUpper(this UserLabelQuintupleMulti uq, XObject xo1, XObject xo2 = null, XObject xo3 = null, XObject xo4 = null
             , IParseProvider conv = null)
         {
             if (xo1 != null)
@@ -73,7 +73,7 @@ namespace LanvoNix.View.A2700.Common.Measure
         /// The lower fields are always bound with a null parser, unlike the upper fields, which
         /// accept one.
         /// </summary>
-        internal static void BindLower(UserLabelQuintupleMulti uq, XObject xo1, XObject xo2, XObject xo3, XObject xo4)
+        internal static void BindLower(this UserLabelQuintupleMulti uq, XObject xo1, XObject xo2 = null, XObject xo3 = null, XObject xo4 = null)
         {
 
             if (xo1 != null)

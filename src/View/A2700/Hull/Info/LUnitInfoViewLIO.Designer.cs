@@ -127,7 +127,7 @@ namespace LanvoNix.View.A2700.Hull.Info {
                     return;
                 }
 
-                ViewMethods.UpdatePanelPaging(
+                ViewMethods.UpdatePanelPaging<LanvoNix.Modbus.A2700.Hull.Info.StuffLUnitInfoLIO, LUnitInfoSubviewLIO>(
                     this.flpSubunits,
                     this.flpMinimized,
                     listOfA2700LIO,

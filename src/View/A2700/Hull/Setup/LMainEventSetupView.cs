@@ -113,17 +113,17 @@ namespace LanvoNix.View.A2700.Hull.Setup {
 
             // The labels bind to the same ViewSource properties as the toggles above, with the
             // group title passed alongside.
-            BizBinding.AddBindings(this.usEventEnableDI, this.ViewSource.EventEnable_DI, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
-            BizBinding.AddBindings(this.usEventEnableDO, this.ViewSource.EventEnable_DO, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
-            BizBinding.AddBindings(this.usEventEnableAI, this.ViewSource.EventEnable_AI, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
-            BizBinding.AddBindings(this.usEventEnableAO, this.ViewSource.EventEnable_AO, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
-            BizBinding.AddBindings(this.usEventEnableSetupChange, this.ViewSource.EventEnable_SetupChange, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
-            BizBinding.AddBindings(this.usEventEnableModuleConnection, this.ViewSource.EventEnable_ModuleConnection, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
-            BizBinding.AddBindings(this.usEventEnableRedundancy, this.ViewSource.EventEnable_Redundancy, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
-            BizBinding.AddBindings(this.usEventEnableSelfDiagnosis, this.ViewSource.EventEnable_SelfDiagnosis, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
-            BizBinding.AddBindings(this.usEventEnableDataClear, this.ViewSource.EventEnable_DataClear, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
-            BizBinding.AddBindings(this.usEventEnableModuleManagement, this.ViewSource.EventEnable_ModuleManagement, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
-            BizBinding.AddBindings(this.usEventEnableControlLogic, this.ViewSource.EventEnable_ControlLogic, Constants_Hull.ExprLabel, null, true, title: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableDI, this.ViewSource.EventEnable_DI, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableDO, this.ViewSource.EventEnable_DO, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableAI, this.ViewSource.EventEnable_AI, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableAO, this.ViewSource.EventEnable_AO, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableSetupChange, this.ViewSource.EventEnable_SetupChange, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableModuleConnection, this.ViewSource.EventEnable_ModuleConnection, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableRedundancy, this.ViewSource.EventEnable_Redundancy, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableSelfDiagnosis, this.ViewSource.EventEnable_SelfDiagnosis, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableDataClear, this.ViewSource.EventEnable_DataClear, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableModuleManagement, this.ViewSource.EventEnable_ModuleManagement, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
+            BizBinding.AddBindings(this.usEventEnableControlLogic, this.ViewSource.EventEnable_ControlLogic, Constants_Hull.ExprLabel, null, true, alias: this.usTitleEventEnable.Text);
 
             BizBinding.AddBindings(this.usEventDeadBandAI, this.ViewSource.EventDeadBandAI, Constants_Hull.ExprLabel, null, true);
             BizBinding.AddBindings(this.usEventDeadBandAO, this.ViewSource.EventDeadBandAO, Constants_Hull.ExprLabel, null, true);

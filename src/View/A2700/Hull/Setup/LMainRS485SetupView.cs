@@ -56,10 +56,10 @@ namespace LanvoNix.View.A2700.Hull.Setup {
             comboBox3.AddBindingsAlter(ViewSource.Parity, c => c.BackColor, i => i.BackColor);
             comboBox4.AddBindingsAlter(ViewSource.StopBits, c => c.BackColor, i => i.BackColor);
 
-            userShape1.AddBindingsAlter(ViewSource.DeviceAddr, c => c.BackColor, i => i.BackColor, alternative: true);
-            userShape2.AddBindingsAlter(ViewSource.BaudRate, c => c.BackColor, i => i.BackColor, alternative: true);
-            userShape3.AddBindingsAlter(ViewSource.Parity, c => c.BackColor, i => i.BackColor, alternative: true);
-            userShape4.AddBindingsAlter(ViewSource.StopBits, c => c.BackColor, i => i.BackColor, alternative: true);
+            userShape1.AddBindingsAlter(ViewSource.DeviceAddr, c => c.BackColor, i => i.BackColor, useLink: true);
+            userShape2.AddBindingsAlter(ViewSource.BaudRate, c => c.BackColor, i => i.BackColor, useLink: true);
+            userShape3.AddBindingsAlter(ViewSource.Parity, c => c.BackColor, i => i.BackColor, useLink: true);
+            userShape4.AddBindingsAlter(ViewSource.StopBits, c => c.BackColor, i => i.BackColor, useLink: true);
         }
 
         public bool AssignMany(string singleAddress, List<string> addressList) {

@@ -15,7 +15,6 @@ using LanvoNix.View;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.Handler;
-using LanvoNix.View.Extensions;
 using LanvoNix.Util;
 
 namespace LanvoNix.View.A2700.Hull.Setup
@@ -78,10 +77,10 @@ namespace LanvoNix.View.A2700.Hull.Setup
             userTextBox3.AddBindingsAlter(ViewSource.AnalogDeadBand, c => c.BackColor, i => i.BackColor);
             userTextBox4.AddBindingsAlter(ViewSource.AlarmThreshold, c => c.BackColor, i => i.BackColor);
 
-            userShape1.AddBindingsAlter(ViewSource.OperationMode, c => c.BackColor, i => i.BackColor, true);
-            userShape2.AddBindingsAlter(ViewSource.DigitalOperator, c => c.BackColor, i => i.BackColor, true);
-            userShape3.AddBindingsAlter(ViewSource.AnalogDeadBand, c => c.BackColor, i => i.BackColor, true);
-            userShape4.AddBindingsAlter(ViewSource.AlarmThreshold, c => c.BackColor, i => i.BackColor, true);
+            userShape1.AddBindingsAlter(ViewSource.OperationMode, c => c.BackColor, i => i.BackColor, null, true);
+            userShape2.AddBindingsAlter(ViewSource.DigitalOperator, c => c.BackColor, i => i.BackColor, null, true);
+            userShape3.AddBindingsAlter(ViewSource.AnalogDeadBand, c => c.BackColor, i => i.BackColor, null, true);
+            userShape4.AddBindingsAlter(ViewSource.AlarmThreshold, c => c.BackColor, i => i.BackColor, null, true);
         }
 
         public bool AssignMany(string singleAddress, List<string> addressList)
@@ -137,13 +136,13 @@ namespace LanvoNix.View.A2700.Hull.Setup
                                // Reads back from the whole selection, not just this batch, so
                                // every row shows what the devices now hold.
                                WatchableHandler.From(AccuraType.A2700, BoardType.LMain)
-                                   .Refresh(_lastIPAddress, ViewSource, GetLambda, null, dataOnly: true);
+                                   .Refresh(_lastIPAddress, ViewSource, GetLambda, null, forceRefresh: true);
                            }
                        }
                        else
                        {
                            WatchableHandler.From(AccuraType.A2700, BoardType.LMain)
-                               .Refresh(_lastIPAddress, ViewSource, GetLambda, null, dataOnly: true);
+                               .Refresh(_lastIPAddress, ViewSource, GetLambda, null, forceRefresh: true);
                        }
                    },
                    WatchableDiffType.Changed);
@@ -163,7 +162,7 @@ namespace LanvoNix.View.A2700.Hull.Setup
                         usBottom.Text = $@"Refresh | #{++_count} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";
                         usReset.Enabled = true; usReset.Focus();
                         userLoading.Visible = false;
-                    }, dataOnly: true);
+                    }, forceRefresh: true);
             }
         }
 

@@ -70,7 +70,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
 
             // Title
             this.usTop.AddBindingsAlter(_viewSource.SubunitID, c => c.Text, i => i.Parameter,
-              SkipCompare.From(new ProviderViaFormat(FORMAT_A2750, TEXT_ALL)),title: "Unit ID");
+              SkipCompare.From(new ProviderViaFormat(FORMAT_A2750, TEXT_ALL)),alias: "Unit ID");
 
 
             // Digital Output Status

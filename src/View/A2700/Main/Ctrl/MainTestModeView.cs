@@ -20,7 +20,7 @@ namespace LanvoNix.View.A2700.Main.Ctrl
     /// refresh and compare each start under _syncObject.
     /// </summary>
     [ToolboxItem(false)]
-    public class MainTestModeView : UserControl, IPollable
+    public partial class MainTestModeView : UserControl, IPollable
     {
         private bool _isUserDisposable;
 
@@ -61,11 +61,11 @@ namespace LanvoNix.View.A2700.Main.Ctrl
             // Only this binding fills the control on load; every other binding passes update:
             // false.
             utbTimeout.AddBindingsAlter(_info.ExitTimeout, c => c.Text, i => i.Parameter, new ProviderUshort(1, 10000));
-            utbTimeout.AddBindingsAlter(_info.ExitTimeout, c => c.BackColor, i => i.BackColor, update: false);
-            usTimeout.AddBindingsAlter(_info.ExitTimeout, c => c.BackColor, i => i.BackColor, null, true, update: false);
-            cboTestMode.AddBindingsAlter(_info.DemoMode, c => c.SelectedValue, i => i.Parameter, update: false);
-            cboTestMode.AddBindingsAlter(_info.DemoMode, c => c.BackColor, i => i.BackColor, update: false);
-            usTestMode.AddBindingsAlter(_info.DemoMode, c => c.BackColor, i => i.BackColor, null, true, update: false);
+            utbTimeout.AddBindingsAlter(_info.ExitTimeout, c => c.BackColor, i => i.BackColor, useTooltip: false);
+            usTimeout.AddBindingsAlter(_info.ExitTimeout, c => c.BackColor, i => i.BackColor, null, true, useTooltip: false);
+            cboTestMode.AddBindingsAlter(_info.DemoMode, c => c.SelectedValue, i => i.Parameter, useTooltip: false);
+            cboTestMode.AddBindingsAlter(_info.DemoMode, c => c.BackColor, i => i.BackColor, useTooltip: false);
+            usTestMode.AddBindingsAlter(_info.DemoMode, c => c.BackColor, i => i.BackColor, null, true, useTooltip: false);
 
             base.OnLoad(e);
         }
@@ -132,7 +132,7 @@ namespace LanvoNix.View.A2700.Main.Ctrl
                                     System.Threading.Thread.Sleep(200);
                                     WatchableHandler
                                         .From(DaldadexType.A2700, 0)
-                                        .Refresh(_lastIPAddress, _info, GetLambda, isWatchableLock: true);
+                                        .Refresh(_lastIPAddress, _info, GetLambda, forceRefresh: true);
                                 }
                             }
                             else
@@ -140,7 +140,7 @@ namespace LanvoNix.View.A2700.Main.Ctrl
                                 System.Threading.Thread.Sleep(200);
                                 WatchableHandler
                                     .From(DaldadexType.A2700, 0)
-                                    .Refresh(_lastIPAddress, _info, GetLambda, isWatchableLock: true);
+                                    .Refresh(_lastIPAddress, _info, GetLambda, forceRefresh: true);
                             }
                         },
 
@@ -173,7 +173,7 @@ namespace LanvoNix.View.A2700.Main.Ctrl
                             usReset.Focus();
                             userLoading.Visible = false;
                         },
-                        isWatchableLock: true
+                        forceRefresh: true
                     );
             }
         }

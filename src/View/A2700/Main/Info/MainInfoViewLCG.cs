@@ -15,7 +15,7 @@ using System.Windows.Forms;
 namespace LanvoNix.View.A2700.Main.Info
 {
     [ToolboxItem(false)]
-    public class MainInfoViewLCG : UserControl, IPollable
+    public partial class MainInfoViewLCG : UserControl, IPollable
     {
         /// <summary>
         /// It's for lock/synchronize

@@ -61,13 +61,13 @@ namespace LanvoNix.View.A2700.Main.Setup
          
             // A row is enabled only when its Parameter is neither null nor DBNull.Value, and
             // parser2 colours it the same way.
-            var parser1 = new ProviderViaMethod(m1: null, m2: e1 => (e1 != null && e1 != DBNull.Value));
-            var parser2 = new ProviderViaMethod(m1: null, m2: e1 => (e1 != null && e1 != DBNull.Value) ? _Constants.ColorEnabled : _Constants.ColorDisabled);
+            var parser1 = new ProviderViaMethod(methodParse: null, methodFormat: e1 => (e1 != null && e1 != DBNull.Value));
+            var parser2 = new ProviderViaMethod(methodParse: null, methodFormat: e1 => (e1 != null && e1 != DBNull.Value) ? _Constants.ColorEnabled : _Constants.ColorDisabled);
 
             foreach (var item in mainControlLogic)
             {
-                BizBinding.AddBindings(item.Title, item.XObject, _Constants.ExprLabel, providers: null, formattingEnabled: true);
-                BizBinding.AddBindings(item.Value, item.XObject, _Constants.ExprUtb, providers: new ProviderMainLogicParam());
+                BizBinding.AddBindings(item.Title, item.XObject, _Constants.ExprLabel, paramConverter: null, isReferenceControl: true);
+                BizBinding.AddBindings(item.Value, item.XObject, _Constants.ExprUtb, paramConverter: new ProviderMainLogicParam());
 
                 BizBinding.AddBinding2(item.Title, item.XObject, f => f.Enabled, f => f.Parameter, parser1);
                 BizBinding.AddBinding2(item.Value, item.XObject, f => f.Enabled, f => f.Parameter, parser1);

@@ -70,7 +70,7 @@ namespace LanvoNix.View.A2700.Main.Setup
             // by all six text boxes.
             var formatExpressions = new List<ExpressionPair<UserTextBox>>
             {
-                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, isTwoWay: true, isNotify: false),
+                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, isConvertible: true, useTooltip: false),
                 new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor),
             };
 
@@ -83,13 +83,13 @@ namespace LanvoNix.View.A2700.Main.Setup
             BizBinding.AddBindings<UserTextBox>(utbMonth, _info.Month, formatExpressions, new ProviderUshort(0, 12));
             BizBinding.AddBindings<UserTextBox>(utbDay, _info.Day, formatExpressions, new ProviderUshort(0, 31));
 
-            BizBinding.AddBindings<UserLabel>(usMccName, _info.MccName, _Constants.ExprLabel, isNotify: true);
-            BizBinding.AddBindings<UserLabel>(usLocation, _info.Location, _Constants.ExprLabel, isNotify: true);
-            BizBinding.AddBindings<UserLabel>(usUserArea, _info.UserArea, _Constants.ExprLabel, isNotify: true);
+            BizBinding.AddBindings<UserLabel>(usMccName, _info.MccName, _Constants.ExprLabel, isReferenceControl: true);
+            BizBinding.AddBindings<UserLabel>(usLocation, _info.Location, _Constants.ExprLabel, isReferenceControl: true);
+            BizBinding.AddBindings<UserLabel>(usUserArea, _info.UserArea, _Constants.ExprLabel, isReferenceControl: true);
             // All three date labels use the install label's text as their format.
-            BizBinding.AddBindings<UserLabel>(usYear, _info.Year, _Constants.ExprLabel, isNotify: true, format: usInstallDate.Text);
-            BizBinding.AddBindings<UserLabel>(usMonth, _info.Month, _Constants.ExprLabel, isNotify: true, format: usInstallDate.Text);
-            BizBinding.AddBindings<UserLabel>(usDay, _info.Day, _Constants.ExprLabel, isNotify: true, format: usInstallDate.Text);
+            BizBinding.AddBindings<UserLabel>(usYear, _info.Year, _Constants.ExprLabel, isReferenceControl: true, alias: usInstallDate.Text);
+            BizBinding.AddBindings<UserLabel>(usMonth, _info.Month, _Constants.ExprLabel, isReferenceControl: true, alias: usInstallDate.Text);
+            BizBinding.AddBindings<UserLabel>(usDay, _info.Day, _Constants.ExprLabel, isReferenceControl: true, alias: usInstallDate.Text);
 
 
         }

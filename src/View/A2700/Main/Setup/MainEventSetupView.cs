@@ -66,13 +66,13 @@ namespace LanvoNix.View.A2700.Main.Setup
 
          // The labels carry the same texts in both groups, so only the group title passed here
          // tells the DIP bindings from the SWELL ones.
-         this.userShape1.AddBindings(ViewSource.DipAlarmFunction, _Constants.ExprLabel, true, this.usTitleDip.Text);
-         this.userShape4.AddBindings(ViewSource.DipStartThreshold, _Constants.ExprLabel, true, this.usTitleDip.Text);
-         this.userShape5.AddBindings(ViewSource.DipEndThreshold, _Constants.ExprLabel, true, this.usTitleDip.Text);
+         this.userShape1.AddBindings(ViewSource.DipAlarmFunction, _Constants.ExprLabel, null, true, this.usTitleDip.Text);
+         this.userShape4.AddBindings(ViewSource.DipStartThreshold, _Constants.ExprLabel, null, true, this.usTitleDip.Text);
+         this.userShape5.AddBindings(ViewSource.DipEndThreshold, _Constants.ExprLabel, null, true, this.usTitleDip.Text);
 
-         this.userShape2.AddBindings(ViewSource.SwellAlarmFunction, _Constants.ExprLabel, true, this.usTitleSwell.Text);
-         this.userShape6.AddBindings(ViewSource.SwellStartThreshold, _Constants.ExprLabel, true, this.usTitleSwell.Text);
-         this.userShape7.AddBindings(ViewSource.SwellEndThreshold, _Constants.ExprLabel, true, this.usTitleSwell.Text);
+         this.userShape2.AddBindings(ViewSource.SwellAlarmFunction, _Constants.ExprLabel, null, true, this.usTitleSwell.Text);
+         this.userShape6.AddBindings(ViewSource.SwellStartThreshold, _Constants.ExprLabel, null, true, this.usTitleSwell.Text);
+         this.userShape7.AddBindings(ViewSource.SwellEndThreshold, _Constants.ExprLabel, null, true, this.usTitleSwell.Text);
       }
       #endregion
 

@@ -100,18 +100,18 @@ namespace LanvoNix.View.A2700.Main.Setup
             userTextBox12.AddBindings(_info.ControlAddr_2ry, _Constants.ExprUtb, parseU16); // ControlAddr
 
             // Primary
-            userShape1.AddBindings(_info.IPAddress_1ry, _Constants.ExprLabel, isTitle: true, titleKey: usTitlePrimary.Text); // IPAddress
-            userShape2.AddBindings(_info.Enable_1ry, _Constants.ExprLabel, isTitle: true, titleKey: usTitlePrimary.Text); // Enable
-            userShape3.AddBindings(_info.ServerPort_1ry, _Constants.ExprLabel, isTitle: true, titleKey: usTitlePrimary.Text); // ServerPort
-            userShape4.AddBindings(_info.DataAddr_1ry, _Constants.ExprLabel, isTitle: true, titleKey: usTitlePrimary.Text); // DataAddr
-            userShape6.AddBindings(_info.ControlAddr_1ry, _Constants.ExprLabel, isTitle: true, titleKey: usTitlePrimary.Text); // ControlAddr
+            userShape1.AddBindings(_info.IPAddress_1ry, _Constants.ExprLabel, isReferenceControl: true, alias: usTitlePrimary.Text); // IPAddress
+            userShape2.AddBindings(_info.Enable_1ry, _Constants.ExprLabel, isReferenceControl: true, alias: usTitlePrimary.Text); // Enable
+            userShape3.AddBindings(_info.ServerPort_1ry, _Constants.ExprLabel, isReferenceControl: true, alias: usTitlePrimary.Text); // ServerPort
+            userShape4.AddBindings(_info.DataAddr_1ry, _Constants.ExprLabel, isReferenceControl: true, alias: usTitlePrimary.Text); // DataAddr
+            userShape6.AddBindings(_info.ControlAddr_1ry, _Constants.ExprLabel, isReferenceControl: true, alias: usTitlePrimary.Text); // ControlAddr
 
             // Secondary
-            userShape7.AddBindings(_info.IPAddress_2ry, _Constants.ExprLabel, isTitle: true, titleKey: usTitleSecondary.Text); // IPAddress
-            userShape8.AddBindings(_info.Enable_2ry, _Constants.ExprLabel, isTitle: true, titleKey: usTitleSecondary.Text); // Enable
-            userShape9.AddBindings(_info.ServerPort_2ry, _Constants.ExprLabel, isTitle: true, titleKey: usTitleSecondary.Text); // ServerPort
-            userShape10.AddBindings(_info.DataAddr_2ry, _Constants.ExprLabel, isTitle: true, titleKey: usTitleSecondary.Text); // DataAddr
-            userShape12.AddBindings(_info.ControlAddr_2ry, _Constants.ExprLabel, isTitle: true, titleKey: usTitleSecondary.Text); // ControlAddr
+            userShape7.AddBindings(_info.IPAddress_2ry, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleSecondary.Text); // IPAddress
+            userShape8.AddBindings(_info.Enable_2ry, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleSecondary.Text); // Enable
+            userShape9.AddBindings(_info.ServerPort_2ry, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleSecondary.Text); // ServerPort
+            userShape10.AddBindings(_info.DataAddr_2ry, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleSecondary.Text); // DataAddr
+            userShape12.AddBindings(_info.ControlAddr_2ry, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleSecondary.Text); // ControlAddr
 
             #endregion
         }

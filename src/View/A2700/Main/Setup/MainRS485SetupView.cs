@@ -61,10 +61,10 @@ namespace LanvoNix.View.A2700.Main.Setup
 
             // Device address is parsed as a ushort limited to 0–247.
             userTextBox1.AddBindingsAlter(ViewSource.DeviceAddr, c => c.Text, i => i.Parameter, new ProviderUshort(0, 247),
-                formatting: false,
-                formatString: null,
-                insertPosition: -1,
-                refreshOnError: true);
+                useLink: false,
+                alias: null,
+                displayIndex: -1,
+                useTooltip: true);
 
             comboBox2.AddBindingsAlter(ViewSource.BaudRate, c => c.SelectedValue, i => i.Parameter);    // 要用 View 登記的 SelectedValue 來裝值喔 !!
             comboBox3.AddBindingsAlter(ViewSource.Parity, c => c.SelectedValue, i => i.Parameter);      // 要用 View 登記的 SelectedValue 來裝值喔 !!
@@ -77,10 +77,10 @@ namespace LanvoNix.View.A2700.Main.Setup
             comboBox3.AddBindingsAlter(ViewSource.Parity, c => c.BackColor, i => i.BackColor);
             comboBox4.AddBindingsAlter(ViewSource.StopBits, c => c.BackColor, i => i.BackColor);
 
-            userShape1.AddBindingsAlter(ViewSource.DeviceAddr, c => c.BackColor, i => i.BackColor, isLabel: true);
-            userShape2.AddBindingsAlter(ViewSource.BaudRate, c => c.BackColor, i => i.BackColor, isLabel: true);
-            userShape3.AddBindingsAlter(ViewSource.Parity, c => c.BackColor, i => i.BackColor, isLabel: true);
-            userShape4.AddBindingsAlter(ViewSource.StopBits, c => c.BackColor, i => i.BackColor, isLabel: true);
+            userShape1.AddBindingsAlter(ViewSource.DeviceAddr, c => c.BackColor, i => i.BackColor, useLink: true);
+            userShape2.AddBindingsAlter(ViewSource.BaudRate, c => c.BackColor, i => i.BackColor, useLink: true);
+            userShape3.AddBindingsAlter(ViewSource.Parity, c => c.BackColor, i => i.BackColor, useLink: true);
+            userShape4.AddBindingsAlter(ViewSource.StopBits, c => c.BackColor, i => i.BackColor, useLink: true);
         }
 
         public bool AssignMany(string singleAddress, List<string> addressList)
@@ -121,7 +121,7 @@ namespace LanvoNix.View.A2700.Main.Setup
                 WatchableHandler.From(AccuraType.A2700, (byte)0).ApplyChanges(newAddrList, ViewSource,
                     onGetData: GetLambda,
                     onSetData: SetLambda,
-                    subtractable: anyAdded,
+                    hasBeenChange: anyAdded,
                     onComplete: (ts, result, isChanged) =>
                     {
                         // _count is shared by Apply, Refresh and Compare; the pre-increment makes
@@ -151,7 +151,7 @@ namespace LanvoNix.View.A2700.Main.Setup
                                 WatchableHandler.From(AccuraType.A2700, (byte)0).Refresh(this._lastIPAddress, this.ViewSource,
                                     onGetData: GetLambda,
                                     onComplete: null,
-                                    adjustable: true);  // 不管有沒有改變，都叫 View 刷新
+                                    forceRefresh: true);  // 不管有沒有改變，都叫 View 刷新
                             }//if-else
                         }
                         else
@@ -159,10 +159,10 @@ namespace LanvoNix.View.A2700.Main.Setup
                             WatchableHandler.From(AccuraType.A2700, (byte)0).Refresh(this._lastIPAddress, this.ViewSource,
                                 onGetData: GetLambda,
                                 onComplete: null,
-                                adjustable: true);  // 不管有沒有改變，都叫 View 刷新                        
+                                forceRefresh: true);  // 不管有沒有改變，都叫 View 刷新                        
                         }//if-else
                     },
-                    onlyImportantDiffMember: WatchableDiffType.Changed);
+                    diff: WatchableDiffType.Changed);
             }
         }
         
@@ -185,7 +185,7 @@ namespace LanvoNix.View.A2700.Main.Setup
                         usReset.Focus();
                         userLoading.Visible = false;
                     },
-                    adjustable: true);
+                    forceRefresh: true);
 
             }//lock
         }
@@ -209,7 +209,7 @@ namespace LanvoNix.View.A2700.Main.Setup
                         ubCompare.Focus();
                         userLoading.Visible = false;
                     },
-                    titleString: this.usTop.Text);
+                    title: this.usTop.Text);
             }//lock
         }
 

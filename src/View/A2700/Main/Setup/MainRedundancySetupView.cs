@@ -73,7 +73,7 @@ namespace LanvoNix.View.A2700.Main.Setup
 				.AddBindingsAlter(_info.CooperationMode, c => c.SelectedValue, i => i.Parameter);
 			// Switch-over delay accepted as a ushort from 100 to 5000, with validation.
 			userTextBox2
-				.AddBindingsAlter(_info.SwitchOverDelay, c => c.Text, i => i.Parameter, new ProviderUshort(100, 5000), validation: true);
+				.AddBindingsAlter(_info.SwitchOverDelay, c => c.Text, i => i.Parameter, new ProviderUshort(100, 5000), useTooltip: true);
 			userTextBox3
 				.AddBindingsAlter(_info.PartnerMacAddr, c => c.Text, i => i.Parameter, new ProviderMacAddress());
 
@@ -87,11 +87,11 @@ namespace LanvoNix.View.A2700.Main.Setup
 				.AddBindingsAlter(_info.PartnerMacAddr, c => c.BackColor, i => i.BackColor);
 
 			userShape1
-				.AddBindingsAlter(_info.CooperationMode, c => c.BackColor, i => i.BackColor, visible: true);
+				.AddBindingsAlter(_info.CooperationMode, c => c.BackColor, i => i.BackColor, useLink: true);
 			userShape2
-				.AddBindingsAlter(_info.SwitchOverDelay, c => c.BackColor, i => i.BackColor, visible: true);
+				.AddBindingsAlter(_info.SwitchOverDelay, c => c.BackColor, i => i.BackColor, useLink: true);
 			userShape3
-				.AddBindingsAlter(_info.PartnerMacAddr, c => c.BackColor, i => i.BackColor, visible: true);
+				.AddBindingsAlter(_info.PartnerMacAddr, c => c.BackColor, i => i.BackColor, useLink: true);
 
 		}
 
@@ -137,10 +137,10 @@ namespace LanvoNix.View.A2700.Main.Setup
 					.From(AccuraType.A2700)
 					.ApplyChanges(ipAddress,
 						_info,
-						data: GetLambda, // 데이터 불러오기
-						set: SetLambda, // 생성된 TcpClient+데이터 연결 방식 설정
-						enabledFalse: enabledFalse,
-						complete: (ts, result, isChanged) => // 완료 시 실행되는 람다함수
+						onGetData: GetLambda, // 데이터 불러오기
+						onSetData: SetLambda, // 생성된 TcpClient+데이터 연결 방식 설정
+						hasBeenChange: enabledFalse,
+						onComplete: (ts, result, isChanged) => // 완료 시 실행되는 람다함수
 									{
 										// UI 코드 시작
 										usBottom.Text = string.Format("Apply | #{0} | {1:HH:mm:ss} | {2:f0} ms",
@@ -182,9 +182,9 @@ namespace LanvoNix.View.A2700.Main.Setup
 													.From(AccuraType.A2700)
 													.Refresh(_lastIPAddress,
 														_info,
-														data: GetLambda,
-														complete: null,
-														isCloseTcp: true);
+														onGetData: GetLambda,
+														onComplete: null,
+														forceRefresh: true);
 											}
 										}
 										else
@@ -193,12 +193,12 @@ namespace LanvoNix.View.A2700.Main.Setup
 												.From(AccuraType.A2700)
 												.Refresh(_lastIPAddress,
 													_info,
-													data: GetLambda,
-													complete: null,
-													isCloseTcp: true);
+													onGetData: GetLambda,
+													onComplete: null,
+													forceRefresh: true);
 										}
 									},
-						diffType: WatchableDiffType.Changed);
+						diff: WatchableDiffType.Changed);
 			}
 		}
 

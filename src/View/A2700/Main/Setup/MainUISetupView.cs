@@ -116,30 +116,30 @@ namespace LanvoNix.View.A2700.Main.Setup
             
             // Each label shows its group title through optionalShowString, which is read from
             // usTitleC, usTitleM or usTitleD once, here.
-            usPhaseNaming.AddBindings(ViewSource.PhaseNaming, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleC.Text);
-            usTemperatureUnitSelection.AddBindings(ViewSource.TemperatureUnitSelection, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleC.Text);
-            usAlarmLedPeriod.AddBindings(ViewSource.AlarmLedPeriodM, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleM.Text);
-            usAlarmLedOnTime.AddBindings(ViewSource.AlarmLedOnTimeM, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleM.Text);
-            usFaultLedPeriod.AddBindings(ViewSource.FaultLedPeriodM, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleM.Text);
-            usFaultLedOnTime.AddBindings(ViewSource.FaultLedOnTimeM, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleM.Text);
-            usBuzzerForButtonD.AddBindings(ViewSource.BuzzerForButtonD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usBuzzerForFaultAlarmD.AddBindings(ViewSource.BuzzerForFaultAlarmD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usBuzzerPeriod.AddBindings(ViewSource.BuzzerPeriodD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usBuzzerOnTime.AddBindings(ViewSource.BuzzerOnTimeD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usLcdBacklightTimeout.AddBindings(ViewSource.LcdBacklightTimeoutD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usLcdBacklightLowLevelD.AddBindings(ViewSource.LcdBacklightLowLevelD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usEventLedPeriodD.AddBindings(ViewSource.EventLedPeriodD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usEventLedOnTimeD.AddBindings(ViewSource.EventLedOnTimeD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usAlarmLedPeriodD.AddBindings(ViewSource.AlarmLedPeriodD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usAlarmLedOnTimeD.AddBindings(ViewSource.AlarmLedOnTimeD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usFaultLedPeriodD.AddBindings(ViewSource.FaultLedPeriodD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usFaultLedOnTimeD.AddBindings(ViewSource.FaultLedOnTimeD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usEthernetLedPeriodD.AddBindings(ViewSource.EthernetLedPeriodD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usEthernetLedOnTimeD.AddBindings(ViewSource.EthernetLedOnTimeD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usRs485LedPeriodD.AddBindings(ViewSource.Rs485LedPeriodD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usRs285LedOnTimeD.AddBindings(ViewSource.Rs285LedOnTimeD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usCommLedPeriodD.AddBindings(ViewSource.CommLedPeriodD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
-            usCommLedOnTimeD.AddBindings(ViewSource.CommLedOnTimeD, _Constants.ExprLabel, isOptionalShow: true, optionalShowString: usTitleD.Text);
+            usPhaseNaming.AddBindings(ViewSource.PhaseNaming, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleC.Text);
+            usTemperatureUnitSelection.AddBindings(ViewSource.TemperatureUnitSelection, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleC.Text);
+            usAlarmLedPeriod.AddBindings(ViewSource.AlarmLedPeriodM, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleM.Text);
+            usAlarmLedOnTime.AddBindings(ViewSource.AlarmLedOnTimeM, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleM.Text);
+            usFaultLedPeriod.AddBindings(ViewSource.FaultLedPeriodM, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleM.Text);
+            usFaultLedOnTime.AddBindings(ViewSource.FaultLedOnTimeM, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleM.Text);
+            usBuzzerForButtonD.AddBindings(ViewSource.BuzzerForButtonD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usBuzzerForFaultAlarmD.AddBindings(ViewSource.BuzzerForFaultAlarmD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usBuzzerPeriod.AddBindings(ViewSource.BuzzerPeriodD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usBuzzerOnTime.AddBindings(ViewSource.BuzzerOnTimeD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usLcdBacklightTimeout.AddBindings(ViewSource.LcdBacklightTimeoutD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usLcdBacklightLowLevelD.AddBindings(ViewSource.LcdBacklightLowLevelD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usEventLedPeriodD.AddBindings(ViewSource.EventLedPeriodD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usEventLedOnTimeD.AddBindings(ViewSource.EventLedOnTimeD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usAlarmLedPeriodD.AddBindings(ViewSource.AlarmLedPeriodD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usAlarmLedOnTimeD.AddBindings(ViewSource.AlarmLedOnTimeD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usFaultLedPeriodD.AddBindings(ViewSource.FaultLedPeriodD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usFaultLedOnTimeD.AddBindings(ViewSource.FaultLedOnTimeD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usEthernetLedPeriodD.AddBindings(ViewSource.EthernetLedPeriodD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usEthernetLedOnTimeD.AddBindings(ViewSource.EthernetLedOnTimeD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usRs485LedPeriodD.AddBindings(ViewSource.Rs485LedPeriodD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usRs285LedOnTimeD.AddBindings(ViewSource.Rs285LedOnTimeD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usCommLedPeriodD.AddBindings(ViewSource.CommLedPeriodD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
+            usCommLedOnTimeD.AddBindings(ViewSource.CommLedOnTimeD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleD.Text);
         }
 
         /// <summary>

@@ -273,7 +273,7 @@ namespace LanvoNix.View.A2700.Main.UserMap {
 
             if(excelResult != ResultType.Successful) {
                 string message = GetMessage(excelResult) ?? string.Empty;
-                MessageBox2.Show(message, ERROR_OPEN);
+                MessageBox2.Show(message, ERROR_OPEN, MessageBoxButtons.OK);
                 return;
             }
 
@@ -307,7 +307,7 @@ namespace LanvoNix.View.A2700.Main.UserMap {
                         // A null entry counts as a failure. GetMessage then returns an empty
                         // string, so the box shows only the title.
                         if((null == error) || (error.OperationError != UserFileOperationError.None)) {
-                            MessageBox2.Show(GetMessage(error?.OperationError) ?? string.Empty, ERROR_TRANSFER);
+                            MessageBox2.Show(GetMessage(error?.OperationError) ?? string.Empty, ERROR_TRANSFER, MessageBoxButtons.OK);
                         }
 
                         // The map is read again after every upload that returns a result, failed
@@ -368,7 +368,7 @@ namespace LanvoNix.View.A2700.Main.UserMap {
                                 // encoding turns each non-ASCII character into '?'.
                                 File.WriteAllText(sourceFile, value.Item1, Encoding.ASCII);
                             } else {
-                                MessageBox2.Show(GetMessage(value?.Item2.OperationError), ERROR_TRANSFER);
+                                MessageBox2.Show(GetMessage(value?.Item2.OperationError), ERROR_TRANSFER, MessageBoxButtons.OK);
                             }
                         });
             }

@@ -76,7 +76,7 @@ namespace LanvoNix.View.A2700.Unit.Ctrl
             usDemoMode.AddBindingsAlter(ViewSource.DemoMode, c => c.BackColor, i => i.BackColor, null, true);
             
             // The exit timeout accepts only 1 to 10,000 minutes.
-            utbTimeout.AddBindingsAlter(ViewSource.ExitTimeout, o => o.Text, i => i.Parameter, new ProviderUshort(1, 10000), withCheckNull: true);
+            utbTimeout.AddBindingsAlter(ViewSource.ExitTimeout, o => o.Text, i => i.Parameter, new ProviderUshort(1, 10000), useTooltip: true);
             utbTimeout.AddBindingsAlter(ViewSource.ExitTimeout, c => c.BackColor, i => i.BackColor);
             usTimeout.AddBindingsAlter(ViewSource.ExitTimeout, c => c.BackColor, i => i.BackColor, null, true);
    

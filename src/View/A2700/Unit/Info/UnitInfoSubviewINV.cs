@@ -79,19 +79,19 @@ namespace LanvoNix.View.A2700.Unit.Info
 
             // Label_01
             BizBinding.AddBindings(usOperationState
-                , ViewSource.OperationState, _Constants.ExprLabel, isEnabled: true, baseName: infoText);
+                , ViewSource.OperationState, _Constants.ExprLabel, isReferenceControl: true, alias: infoText);
             BizBinding.AddBindings(usSerialNumber
-                , ViewSource.SerialNumber, _Constants.ExprLabel, isEnabled: true, baseName: infoText);
+                , ViewSource.SerialNumber, _Constants.ExprLabel, isReferenceControl: true, alias: infoText);
             BizBinding.AddBindings(usModuleType
-                , ViewSource.ModuleType, _Constants.ExprLabel, isEnabled: true, baseName: infoText);
+                , ViewSource.ModuleType, _Constants.ExprLabel, isReferenceControl: true, alias: infoText);
             BizBinding.AddBindings(usFirmwareVersion
-                , ViewSource.FirmwareVersion, _Constants.ExprLabel, isEnabled: true, baseName: infoText);
+                , ViewSource.FirmwareVersion, _Constants.ExprLabel, isReferenceControl: true, alias: infoText);
             BizBinding.AddBindings(usBootloaderVersion
-                , ViewSource.BootloaderVersion, _Constants.ExprLabel, isEnabled: true, baseName: infoText);
+                , ViewSource.BootloaderVersion, _Constants.ExprLabel, isReferenceControl: true, alias: infoText);
             BizBinding.AddBindings(usMainBoardHwRevisionNumber
-                , ViewSource.MainBoardHwRevisionNumber, _Constants.ExprLabel, isEnabled: true, baseName: infoText);
+                , ViewSource.MainBoardHwRevisionNumber, _Constants.ExprLabel, isReferenceControl: true, alias: infoText);
             BizBinding.AddBindings(usMainBoardPcbVersion
-                , ViewSource.MainBoardPcbVersion, _Constants.ExprLabel, isEnabled: true, baseName: infoText);
+                , ViewSource.MainBoardPcbVersion, _Constants.ExprLabel, isReferenceControl: true, alias: infoText);
 
             // Load handlers run only after all bindings exist.
             base.OnLoad(e);

@@ -92,7 +92,7 @@ namespace LanvoNix.View.A2700.Unit.Info {
                 WatchableHandler.From(AccuraType.A2700, 0).Refresh(
                     tempIpAddr,
                     GetLambda, RefreshManyOnComplete_Spread,
-                    isForceNoPing: true);
+                    true);
             }
         }
 
@@ -157,7 +157,7 @@ namespace LanvoNix.View.A2700.Unit.Info {
                 ViewMethods.UpdatePanelPaging<StuffUnitInfoLC, UnitInfoSubviewLC>(
                     flpSubunits, flpMinimized,
                     source, ref _currentPage, CbCommon_CheckedChanged,
-                    maxElement:5);
+                    maxCountView:5);
             }
             catch { }
             finally {

@@ -15,7 +15,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
     /// 유닛 정보 설정 화면
     /// </summary>
     [ToolboxItem(false)]
-    public partial class UnitDescSubview : UserControl, IView<StuffUnitDescSetup, UnitDescWatch>
+    public partial class UnitDescSubview : UserControl, IView<StuffUnitDescSetup, UnitDescWatch>, IViewAlterable<StuffUnitDescSetup>
     {
         #region Interface
         private List<StuffUnitDescSetup> _lastConfigItem;
@@ -55,7 +55,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
         protected void InitializeBinding()
         {
-            this.BizBinding.AddBindingsAlter(usTop,
+            BizBinding.AddBindingsAlter(usTop,
                 ViewSource.SubunitID,
                 s => s.Text,
                 i => i.Parameter, SkipCompare.From(new ProviderViaFormat(_Constants.FORMAT_A2750, _Constants.TEXT_ALL)), false, _Constants.TEXT_UNIT_ID);
@@ -64,7 +64,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             // the watch item.
             List<ExpressionPair<UserTextBox>> propPair = new List<ExpressionPair<UserTextBox>>
                                                          {
-                                                             new ExpressionPair<UserTextBox>(c => c.Text        , i => i.Parameter, saveVal:true),
+                                                             new ExpressionPair<UserTextBox>(c => c.Text        , i => i.Parameter, isConvertible:true),
                                                              new ExpressionPair<UserTextBox>(c => c.BackColor   , i => i.BackColor)
                                                          };
 
@@ -73,23 +73,23 @@ namespace LanvoNix.View.A2700.Unit.Setup
             BizBinding.AddBindings(utbLocation, ViewSource.Location, propPair);
 
             // Each date part is bounded on its own; the day limit does not depend on the month.
-            BizBinding.AddBindings(utbYear, ViewSource.Year, propPair, parseProvider:new ProviderUshort(0, 9999));
-            BizBinding.AddBindings(utbMonth, ViewSource.Month, propPair, parseProvider:new ProviderUshort(0, 12));
-            BizBinding.AddBindings(utbDay, ViewSource.Day, propPair, parseProvider:new ProviderUshort(0, 31));
+            BizBinding.AddBindings(utbYear, ViewSource.Year, propPair, paramConverter:new ProviderUshort(0, 9999));
+            BizBinding.AddBindings(utbMonth, ViewSource.Month, propPair, paramConverter:new ProviderUshort(0, 12));
+            BizBinding.AddBindings(utbDay, ViewSource.Day, propPair, paramConverter:new ProviderUshort(0, 31));
 
             BizBinding.AddBindings(utbUserArea, ViewSource.UserArea, propPair);
 
             // Labels bind to the same watch items so changed values are marked.
-            BizBinding.AddBindings(usPanelName, ViewSource.PanelName, _Constants.ExprLabel, isVisible: true);
-            BizBinding.AddBindings(usMotorName, ViewSource.MotorName, _Constants.ExprLabel, isVisible: true);
-            BizBinding.AddBindings(usLocation, ViewSource.Location, _Constants.ExprLabel, isVisible: true);
+            BizBinding.AddBindings(usPanelName, ViewSource.PanelName, _Constants.ExprLabel, isReferenceControl: true);
+            BizBinding.AddBindings(usMotorName, ViewSource.MotorName, _Constants.ExprLabel, isReferenceControl: true);
+            BizBinding.AddBindings(usLocation, ViewSource.Location, _Constants.ExprLabel, isReferenceControl: true);
 
             // The install-date label text is read once, when the bindings are created.
-            BizBinding.AddBindings(usYear, ViewSource.Year, _Constants.ExprLabel, parseProvider: null, isVisible: true, compareString: usInstallDate.Text);
-            BizBinding.AddBindings(usMonth, ViewSource.Month, _Constants.ExprLabel, parseProvider: null, isVisible: true, compareString: usInstallDate.Text);
-            BizBinding.AddBindings(usDay, ViewSource.Day, _Constants.ExprLabel, parseProvider: null, isVisible: true, compareString: usInstallDate.Text);
+            BizBinding.AddBindings(usYear, ViewSource.Year, _Constants.ExprLabel, paramConverter: null, isReferenceControl: true, alias: usInstallDate.Text);
+            BizBinding.AddBindings(usMonth, ViewSource.Month, _Constants.ExprLabel, paramConverter: null, isReferenceControl: true, alias: usInstallDate.Text);
+            BizBinding.AddBindings(usDay, ViewSource.Day, _Constants.ExprLabel, paramConverter: null, isReferenceControl: true, alias: usInstallDate.Text);
 
-            BizBinding.AddBindings(usUserArea, ViewSource.UserArea, _Constants.ExprLabel, isVisible: true);
+            BizBinding.AddBindings(usUserArea, ViewSource.UserArea, _Constants.ExprLabel, isReferenceControl: true);
         }
         #endregion
 

@@ -71,18 +71,18 @@ namespace LanvoNix.View.A2700.Unit.Setup
 			utbAverageStartingTimeLimitLevel.AddBindings(ViewSource.AverageStartingTimeLimitLevel, _Constants.ExprUtb, new ProviderUshort(1, 100));
 			utbAverageStartingTimeLimitMinStartNumber.AddBindings(ViewSource.AverageStartingTimeLimitMinStartNumber, _Constants.ExprUtb, new ProviderUshort(1, 60000));
 
-			usOperatingTimeLimitEnable.AddBindings(ViewSource.OperatingTimeLimitEnable, _Constants.ExprLabel, true, usTitleOp.Text);
-			usOperatingTimeLimitLevel.AddBindings(ViewSource.OperatingTimeLimitLevel, _Constants.ExprLabel, true, usTitleOp.Text);
-			usNonOperatingTimeLimitEnable.AddBindings(ViewSource.NonOperatingTimeLimitEnable, _Constants.ExprLabel, true, usTitleNonop.Text);
-			usNonOperatingTimeLimitLevel.AddBindings(ViewSource.NonOperatingTimeLimitLevel, _Constants.ExprLabel, true, usTitleNonop.Text);
-			usStartCounterLimitEnable.AddBindings(ViewSource.StartsCountLimitEnable, _Constants.ExprLabel, true, usTitleStarts.Text);
-			usStartCounterLimitLevel.AddBindings(ViewSource.StartsCountLimitLevel, _Constants.ExprLabel, true, usTitleStarts.Text);
-			usAverageStartingCurrentLimitEnable.AddBindings(ViewSource.AverageStartingCurrentLimitEnable, _Constants.ExprLabel, true, usTitleCurr.Text);
-			usAverageStartingCurrentLimitLevel.AddBindings(ViewSource.AverageStartingCurrentLimitLevel, _Constants.ExprLabel, true, usTitleCurr.Text);
-			usAverageStartingCurrentLimitMinStartNumber.AddBindings(ViewSource.AverageStartingCurrentLimitMinStartNumber, _Constants.ExprLabel, true, usTitleCurr.Text);
-			usAverageStartingTimeLimitEnable.AddBindings(ViewSource.AverageStartingTimeLimitEnable, _Constants.ExprLabel, true, usTitleTime.Text);
-			usAverageStartingTimeLimitLevel.AddBindings(ViewSource.AverageStartingTimeLimitLevel, _Constants.ExprLabel, true, usTitleTime.Text);
-			usAverageStartingTimeLimitMinStartNumber.AddBindings(ViewSource.AverageStartingTimeLimitMinStartNumber, _Constants.ExprLabel, true, usTitleTime.Text);
+			usOperatingTimeLimitEnable.AddBindings(ViewSource.OperatingTimeLimitEnable, _Constants.ExprLabel, null, true, usTitleOp.Text);
+			usOperatingTimeLimitLevel.AddBindings(ViewSource.OperatingTimeLimitLevel, _Constants.ExprLabel, null, true, usTitleOp.Text);
+			usNonOperatingTimeLimitEnable.AddBindings(ViewSource.NonOperatingTimeLimitEnable, _Constants.ExprLabel, null, true, usTitleNonop.Text);
+			usNonOperatingTimeLimitLevel.AddBindings(ViewSource.NonOperatingTimeLimitLevel, _Constants.ExprLabel, null, true, usTitleNonop.Text);
+			usStartCounterLimitEnable.AddBindings(ViewSource.StartsCountLimitEnable, _Constants.ExprLabel, null, true, usTitleStarts.Text);
+			usStartCounterLimitLevel.AddBindings(ViewSource.StartsCountLimitLevel, _Constants.ExprLabel, null, true, usTitleStarts.Text);
+			usAverageStartingCurrentLimitEnable.AddBindings(ViewSource.AverageStartingCurrentLimitEnable, _Constants.ExprLabel, null, true, usTitleCurr.Text);
+			usAverageStartingCurrentLimitLevel.AddBindings(ViewSource.AverageStartingCurrentLimitLevel, _Constants.ExprLabel, null, true, usTitleCurr.Text);
+			usAverageStartingCurrentLimitMinStartNumber.AddBindings(ViewSource.AverageStartingCurrentLimitMinStartNumber, _Constants.ExprLabel, null, true, usTitleCurr.Text);
+			usAverageStartingTimeLimitEnable.AddBindings(ViewSource.AverageStartingTimeLimitEnable, _Constants.ExprLabel, null, true, usTitleTime.Text);
+			usAverageStartingTimeLimitLevel.AddBindings(ViewSource.AverageStartingTimeLimitLevel, _Constants.ExprLabel, null, true, usTitleTime.Text);
+			usAverageStartingTimeLimitMinStartNumber.AddBindings(ViewSource.AverageStartingTimeLimitMinStartNumber, _Constants.ExprLabel, null, true, usTitleTime.Text);
 		}
 
 		public void Apply(List<StuffUnitMaintenanceSetup> data)

@@ -49,11 +49,11 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
         protected void InitializeBinding()
         {
-            BizBinding.AddBindingsAlter(usTop, ViewSource.SubunitID, c => c.Text, i => i.Parameter, new SkipCompare.From<ProviderViaFormat>(new ProviderViaFormat(_Constants.FORMAT_A2750, _Constants.TEXT_ALL)), false, _Constants.TEXT_UNIT_ID);
+            BizBinding.AddBindingsAlter(usTop, ViewSource.SubunitID, c => c.Text, i => i.Parameter, SkipCompare.From<ProviderViaFormat>(new ProviderViaFormat(_Constants.FORMAT_A2750, _Constants.TEXT_ALL)), false, _Constants.TEXT_UNIT_ID);
             BizBinding.AddBindings(userTextBox1, ViewSource.ProductCode, _Constants.ExprUtb);
             // Serial numbers are limited to 0..999999 and shown with six digits, so 42 displays as
             // "000042".
-            BizBinding.AddBindings(userTextBox2, ViewSource.SerialNumber, _Constants.ExprUtb, provider: new ProviderUintFormat(0, 999999, "D6"));
+            BizBinding.AddBindings(userTextBox2, ViewSource.SerialNumber, _Constants.ExprUtb, paramConverter: new ProviderUintFormat(0, 999999, "D6"));
             BizBinding.AddBindings(userTextBox3, ViewSource.PcbVersion, _Constants.ExprUtb, new ProviderUshort());
 
             BizBinding.AddBindings(userShape1, ViewSource.ProductCode, _Constants.ExprLabel, null, true);

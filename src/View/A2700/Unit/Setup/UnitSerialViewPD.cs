@@ -219,7 +219,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     return;
                 }
 
-                flpSubunits.UpdatePanelPaging(flpMinimized, m, ref _currentPage,
+                flpSubunits.UpdatePanelPaging<StuffUnitSerialNumberSetupPD, UnitSerialSubviewPD>(flpMinimized, m, ref _currentPage,
                                               CbCommon_CheckedChanged, 5);
             }
             catch

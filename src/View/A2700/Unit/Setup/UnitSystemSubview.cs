@@ -15,7 +15,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 	#region Class : UnitSystemSubview
 
 	[ToolboxItem(false)]
-	public class UnitSystemSubview : UserControl, IView<StuffUnitSystemSetup, UnitSystemWatch>
+	public class UnitSystemSubview : UserControl, IView<StuffUnitSystemSetup, UnitSystemWatch>, IViewAlterable<StuffUnitSystemSetup>
 	{
 		#region Constructors
 

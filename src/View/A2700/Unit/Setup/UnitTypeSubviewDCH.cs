@@ -33,7 +33,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
             BizBinding.AddBindingsAlter(usTop, ViewSource.SubunitID, c => c.Text, i => i.Parameter, SkipCompare.From<ProviderViaFormat>(new ProviderViaFormat(_Constants.FORMAT_A2750, _Constants.TEXT_ALL)), false, _Constants.TEXT_UNIT_ID);
 
-            comboBox1.InitializeEnums<Unit.ModuleTypeDCH>(f => f.ToDisplayString());
+            comboBox1.InitializeEnums<Unit.ModuleTypeDCH>(f => Unit.StuffUnitInfoDEx.ToDisplayString(f));
             BizBinding.AddBindings(comboBox1, ViewSource.ModuleType, _Constants.ExprCbo);
 
             BizBinding.AddBindings(userLabel1, ViewSource.ModuleType, _Constants.ExprLabel, null, true); 

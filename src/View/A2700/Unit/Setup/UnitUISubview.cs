@@ -49,28 +49,28 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
         protected void InitializeBinding()
         {
-            cboSelfRotationDisplayP.InitializeEnums(f => StuffUnitUISetupPEx.ToDisplayString(f));
-            cboPageOfRemoteControlP.InitializeEnums(f => StuffUnitUISetupPEx.ToDisplayString(f));
+            cboSelfRotationDisplayP.InitializeEnums<SelfRotationP>(f => StuffUnitUISetupPEx.ToDisplayString(f));
+            cboPageOfRemoteControlP.InitializeEnums<PageTypeP>(f => StuffUnitUISetupPEx.ToDisplayString(f));
 
-            cboLcdDisplayControlD.InitializeEnums(f => StuffUnitUISetupDEx.ToDisplayString(f));
-            cboModeOfControlD.InitializeEnums(f => StuffUnitUISetupDEx.ToDisplayString(f));
-            cboColumnOfModeD.InitializeEnums(f => StuffUnitUISetupDEx.ToDisplayString(f));
-            cboPageOfColumnD.InitializeEnums(f => StuffUnitUISetupDEx.ToDisplayString(f));
-            cboLcdForcesBlinkD.InitializeEnums(f => StuffUnitUISetupDEx.ToDisplayString(f));
-            cboBuzzerForButtonD.InitializeEnums(f => f.ToDisplayString());
-            cboBuzzerForFaultAlarmD.InitializeEnums(f => f.ToDisplayString());
-            cboMotorLedD.InitializeEnums(f => StuffUnitUISetupDEx.ToDisplayString(f));
+            cboLcdDisplayControlD.InitializeEnums<DisplayControlD>(f => StuffUnitUISetupDEx.ToDisplayString(f));
+            cboModeOfControlD.InitializeEnums<ModeTypeD>(f => StuffUnitUISetupDEx.ToDisplayString(f));
+            cboColumnOfModeD.InitializeEnums<ColumnTypeD>(f => StuffUnitUISetupDEx.ToDisplayString(f));
+            cboPageOfColumnD.InitializeEnums<PageTypeD>(f => StuffUnitUISetupDEx.ToDisplayString(f));
+            cboLcdForcesBlinkD.InitializeEnums<BlinkModeD>(f => StuffUnitUISetupDEx.ToDisplayString(f));
+            cboBuzzerForButtonD.InitializeEnums<EnableState>(f => f.ToDisplayString());
+            cboBuzzerForFaultAlarmD.InitializeEnums<EnableState>(f => f.ToDisplayString());
+            cboMotorLedD.InitializeEnums<MotorLEDTypeD>(f => StuffUnitUISetupDEx.ToDisplayString(f));
 
             // These colour choices show the raw enum names.
-            cboRun1LedColorLC.InitializeEnums(f => f.ToString());
-            cboRun2LedColorLC.InitializeEnums(f => f.ToString());
-            cboStopLedColorLC.InitializeEnums(f => f.ToString());
-            cboBuzzerForButtonLC.InitializeEnums(f => f.ToDisplayString());
-            cboBuzzerForFaultAlarmLC.InitializeEnums(f => f.ToDisplayString());
-            cboRunConfirmWindow.InitializeEnums(f => f.ToDisplayString());
-            cboStopConfirmWindow.InitializeEnums(f => f.ToDisplayString());
+            cboRun1LedColorLC.InitializeEnums<LedColorLC>(f => f.ToString());
+            cboRun2LedColorLC.InitializeEnums<LedColorLC>(f => f.ToString());
+            cboStopLedColorLC.InitializeEnums<LedColorLC>(f => f.ToString());
+            cboBuzzerForButtonLC.InitializeEnums<EnableState>(f => f.ToDisplayString());
+            cboBuzzerForFaultAlarmLC.InitializeEnums<EnableState>(f => f.ToDisplayString());
+            cboRunConfirmWindow.InitializeEnums<EnableState>(f => f.ToDisplayString());
+            cboStopConfirmWindow.InitializeEnums<EnableState>(f => f.ToDisplayString());
 
-            cboTestResetLedColorLC.InitializeNormal(null, null, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            _ExtensionsView.InitializeNormal(cboTestResetLedColorLC, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             cboTestResetLedColorLC.DisplayMember = "Display";
             cboTestResetLedColorLC.ValueMember = "Value";
             // Green is left out of the reset colour list, so a reset colour of Green has no entry
@@ -151,56 +151,56 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
             // titleText is the group label's designer text, read once here. UpdateTitleNames later
             // changes the label and the Alias, not this string.
-            usEventLedPeriodC.AddBindings(ViewSource.EventLedPeriodC, _Constants.ExprLabel, null, true, titleText: usTitleLed.Text);
-            usEventLedOnTimeC.AddBindings(ViewSource.EventLedOnTimeC, _Constants.ExprLabel, null, true, titleText: usTitleLed.Text);
+            usEventLedPeriodC.AddBindings(ViewSource.EventLedPeriodC, _Constants.ExprLabel, null, true, alias: usTitleLed.Text);
+            usEventLedOnTimeC.AddBindings(ViewSource.EventLedOnTimeC, _Constants.ExprLabel, null, true, alias: usTitleLed.Text);
 
-            usCommLedPeriodC.AddBindings(ViewSource.CommLedPeriodC, _Constants.ExprLabel, null, true, titleText: usTitleLed.Text);
-            usCommLedOnTimeC.AddBindings(ViewSource.CommLedOnTimeC, _Constants.ExprLabel, null, true, titleText: usTitleLed.Text);
+            usCommLedPeriodC.AddBindings(ViewSource.CommLedPeriodC, _Constants.ExprLabel, null, true, alias: usTitleLed.Text);
+            usCommLedOnTimeC.AddBindings(ViewSource.CommLedOnTimeC, _Constants.ExprLabel, null, true, alias: usTitleLed.Text);
 
-            usAlarmLedPeriodC.AddBindings(ViewSource.AlarmLedPeriodC, _Constants.ExprLabel, null, true, titleText: usTitleLed.Text);
-            usAlarmLedOnTimeC.AddBindings(ViewSource.AlarmLedOnTimeC, _Constants.ExprLabel, null, true, titleText: usTitleLed.Text);
+            usAlarmLedPeriodC.AddBindings(ViewSource.AlarmLedPeriodC, _Constants.ExprLabel, null, true, alias: usTitleLed.Text);
+            usAlarmLedOnTimeC.AddBindings(ViewSource.AlarmLedOnTimeC, _Constants.ExprLabel, null, true, alias: usTitleLed.Text);
 
-            usFaultLedPeriodC.AddBindings(ViewSource.FaultLedPeriodC, _Constants.ExprLabel, null, true, titleText: usTitleLed.Text);
-            usFaultLedOnTimeC.AddBindings(ViewSource.FaultLedOnTimeC, _Constants.ExprLabel, null, true, titleText: usTitleLed.Text);
+            usFaultLedPeriodC.AddBindings(ViewSource.FaultLedPeriodC, _Constants.ExprLabel, null, true, alias: usTitleLed.Text);
+            usFaultLedOnTimeC.AddBindings(ViewSource.FaultLedOnTimeC, _Constants.ExprLabel, null, true, alias: usTitleLed.Text);
 
-            usDeviceLedPeriodC.AddBindings(ViewSource.DeviceLedPeriodC, _Constants.ExprLabel, null, true, titleText: usTitleLed.Text);
-            usDeviceLedOnTimeC.AddBindings(ViewSource.DeviceLedOnTimeC, _Constants.ExprLabel, null, true, titleText: usTitleLed.Text);
+            usDeviceLedPeriodC.AddBindings(ViewSource.DeviceLedPeriodC, _Constants.ExprLabel, null, true, alias: usTitleLed.Text);
+            usDeviceLedOnTimeC.AddBindings(ViewSource.DeviceLedOnTimeC, _Constants.ExprLabel, null, true, alias: usTitleLed.Text);
 
-            usLcdBacklightTimeoutP.AddBindings(ViewSource.LcdBacklightTimeoutP, _Constants.ExprLabel, null, true, titleText: usTitlePDisp.Text);
-            usSetupExitTimeoutP.AddBindings(ViewSource.SetupExitTimeoutP, _Constants.ExprLabel, null, true, titleText: usTitlePDisp.Text);
-            usSelfRotationDisplayP.AddBindings(ViewSource.SelfRotationDisplayP, _Constants.ExprLabel, null, true, titleText: usTitlePDisp.Text);
-            usPageOfRemoteControlP.AddBindings(ViewSource.PageOfRemoteControlP, _Constants.ExprLabel, null, true, titleText: usTitlePDisp.Text);
+            usLcdBacklightTimeoutP.AddBindings(ViewSource.LcdBacklightTimeoutP, _Constants.ExprLabel, null, true, alias: usTitlePDisp.Text);
+            usSetupExitTimeoutP.AddBindings(ViewSource.SetupExitTimeoutP, _Constants.ExprLabel, null, true, alias: usTitlePDisp.Text);
+            usSelfRotationDisplayP.AddBindings(ViewSource.SelfRotationDisplayP, _Constants.ExprLabel, null, true, alias: usTitlePDisp.Text);
+            usPageOfRemoteControlP.AddBindings(ViewSource.PageOfRemoteControlP, _Constants.ExprLabel, null, true, alias: usTitlePDisp.Text);
 
-            usLcdBacklightTimeoutD.AddBindings(ViewSource.LcdBacklightTimeoutD, _Constants.ExprLabel, null, true, titleText: usTitleDDisp.Text);
-            usLcdBacklightBrightnessD.AddBindings(ViewSource.LcdBacklightBrightnessD, _Constants.ExprLabel, null, true, titleText: usTitleDDisp.Text);
-            usLcdBacklightContrastD.AddBindings(ViewSource.LcdBacklightContrastD, _Constants.ExprLabel, null, true, titleText: usTitleDDisp.Text);
-            usLcdForcesBlinkD.AddBindings(ViewSource.LcdForcesBlinkD, _Constants.ExprLabel, null, true, titleText: usTitleDDisp.Text);
-            usSetupExitTimeoutD.AddBindings(ViewSource.SetupExitTimeoutD, _Constants.ExprLabel, null, true, titleText: usTitleDDisp.Text);
+            usLcdBacklightTimeoutD.AddBindings(ViewSource.LcdBacklightTimeoutD, _Constants.ExprLabel, null, true, alias: usTitleDDisp.Text);
+            usLcdBacklightBrightnessD.AddBindings(ViewSource.LcdBacklightBrightnessD, _Constants.ExprLabel, null, true, alias: usTitleDDisp.Text);
+            usLcdBacklightContrastD.AddBindings(ViewSource.LcdBacklightContrastD, _Constants.ExprLabel, null, true, alias: usTitleDDisp.Text);
+            usLcdForcesBlinkD.AddBindings(ViewSource.LcdForcesBlinkD, _Constants.ExprLabel, null, true, alias: usTitleDDisp.Text);
+            usSetupExitTimeoutD.AddBindings(ViewSource.SetupExitTimeoutD, _Constants.ExprLabel, null, true, alias: usTitleDDisp.Text);
 
-            usLcdDisplayControlD.AddBindings(ViewSource.LcdDisplayControlD, _Constants.ExprLabel, null, true, titleText: usTitleDCtrl.Text);
-            usModeOfControlD.AddBindings(ViewSource.ModeOfControlD, _Constants.ExprLabel, null, true, titleText: usTitleDCtrl.Text);
-            usColumnOfModeD.AddBindings(ViewSource.ColumnOfModeD, _Constants.ExprLabel, null, true, titleText: usTitleDCtrl.Text);
-            usPageOfColumnD.AddBindings(ViewSource.PageOfColumnD, _Constants.ExprLabel, null, true, titleText: usTitleDCtrl.Text);
+            usLcdDisplayControlD.AddBindings(ViewSource.LcdDisplayControlD, _Constants.ExprLabel, null, true, alias: usTitleDCtrl.Text);
+            usModeOfControlD.AddBindings(ViewSource.ModeOfControlD, _Constants.ExprLabel, null, true, alias: usTitleDCtrl.Text);
+            usColumnOfModeD.AddBindings(ViewSource.ColumnOfModeD, _Constants.ExprLabel, null, true, alias: usTitleDCtrl.Text);
+            usPageOfColumnD.AddBindings(ViewSource.PageOfColumnD, _Constants.ExprLabel, null, true, alias: usTitleDCtrl.Text);
 
-            usBuzzerForButtonD.AddBindings(ViewSource.BuzzerForButtonD, _Constants.ExprLabel, null, true, titleText: usTitleDBuzz.Text);
-            usBuzzerForFaultAlarmD.AddBindings(ViewSource.BuzzerForFaultAlarmD, _Constants.ExprLabel, null, true, titleText: usTitleDBuzz.Text);
-            usBuzzerPeriodD.AddBindings(ViewSource.BuzzerPeriodD, _Constants.ExprLabel, null, true, titleText: usTitleDBuzz.Text);
-            usBuzzerOnTimeD.AddBindings(ViewSource.BuzzerOnTimeD, _Constants.ExprLabel, null, true, titleText: usTitleDBuzz.Text);
+            usBuzzerForButtonD.AddBindings(ViewSource.BuzzerForButtonD, _Constants.ExprLabel, null, true, alias: usTitleDBuzz.Text);
+            usBuzzerForFaultAlarmD.AddBindings(ViewSource.BuzzerForFaultAlarmD, _Constants.ExprLabel, null, true, alias: usTitleDBuzz.Text);
+            usBuzzerPeriodD.AddBindings(ViewSource.BuzzerPeriodD, _Constants.ExprLabel, null, true, alias: usTitleDBuzz.Text);
+            usBuzzerOnTimeD.AddBindings(ViewSource.BuzzerOnTimeD, _Constants.ExprLabel, null, true, alias: usTitleDBuzz.Text);
 
-            usRun1LedColorLC.AddBindings(ViewSource.Run1LedColorLC, _Constants.ExprLabel, null, true, titleText: usTitleLCtrl.Text);
-            usRun2LedColorLC.AddBindings(ViewSource.Run2LedColorLC, _Constants.ExprLabel, null, true, titleText: usTitleLCtrl.Text);
-            usStopLedColorLC.AddBindings(ViewSource.StopLedColorLC, _Constants.ExprLabel, null, true, titleText: usTitleLCtrl.Text);
-            usTestResetLedColorLC.AddBindings(ViewSource.TestResetLedColorLC, _Constants.ExprLabel, null, true, titleText: usTitleLCtrl.Text);
+            usRun1LedColorLC.AddBindings(ViewSource.Run1LedColorLC, _Constants.ExprLabel, null, true, alias: usTitleLCtrl.Text);
+            usRun2LedColorLC.AddBindings(ViewSource.Run2LedColorLC, _Constants.ExprLabel, null, true, alias: usTitleLCtrl.Text);
+            usStopLedColorLC.AddBindings(ViewSource.StopLedColorLC, _Constants.ExprLabel, null, true, alias: usTitleLCtrl.Text);
+            usTestResetLedColorLC.AddBindings(ViewSource.TestResetLedColorLC, _Constants.ExprLabel, null, true, alias: usTitleLCtrl.Text);
 
-            usBuzzerForButtonLC.AddBindings(ViewSource.BuzzerForButtonLC, _Constants.ExprLabel, null, true, titleText: usTitleLBuzz.Text);
-            usBuzzerForFaultAlarmLC.AddBindings(ViewSource.BuzzerForFaultAlarmLC, _Constants.ExprLabel, null, true, titleText: usTitleLBuzz.Text);
-            usBuzzerPeriodLC.AddBindings(ViewSource.BuzzerPeriodLC, _Constants.ExprLabel, null, true, titleText: usTitleLBuzz.Text);
-            usBuzzerOnTimeLC.AddBindings(ViewSource.BuzzerOnTimeLC, _Constants.ExprLabel, null, true, titleText: usTitleLBuzz.Text);
+            usBuzzerForButtonLC.AddBindings(ViewSource.BuzzerForButtonLC, _Constants.ExprLabel, null, true, alias: usTitleLBuzz.Text);
+            usBuzzerForFaultAlarmLC.AddBindings(ViewSource.BuzzerForFaultAlarmLC, _Constants.ExprLabel, null, true, alias: usTitleLBuzz.Text);
+            usBuzzerPeriodLC.AddBindings(ViewSource.BuzzerPeriodLC, _Constants.ExprLabel, null, true, alias: usTitleLBuzz.Text);
+            usBuzzerOnTimeLC.AddBindings(ViewSource.BuzzerOnTimeLC, _Constants.ExprLabel, null, true, alias: usTitleLBuzz.Text);
 
-            usControlButtonTimeDelay.AddBindings(ViewSource.ControlButtonTimeDelay, _Constants.ExprLabel, null, true, titleText: usTitleButton.Text);
-            usRunConfirmWindow.AddBindings(ViewSource.RunConfirmWindow, _Constants.ExprLabel, null, true, titleText: usTitleButton.Text);
-            usStopConfirmWindow.AddBindings(ViewSource.StopConfirmWindow, _Constants.ExprLabel, null, true, titleText: usTitleButton.Text);
-            usStopExtensionTime.AddBindings(ViewSource.StopExtensionTime, _Constants.ExprLabel, null, true, titleText: usTitleButton.Text);
+            usControlButtonTimeDelay.AddBindings(ViewSource.ControlButtonTimeDelay, _Constants.ExprLabel, null, true, alias: usTitleButton.Text);
+            usRunConfirmWindow.AddBindings(ViewSource.RunConfirmWindow, _Constants.ExprLabel, null, true, alias: usTitleButton.Text);
+            usStopConfirmWindow.AddBindings(ViewSource.StopConfirmWindow, _Constants.ExprLabel, null, true, alias: usTitleButton.Text);
+            usStopExtensionTime.AddBindings(ViewSource.StopExtensionTime, _Constants.ExprLabel, null, true, alias: usTitleButton.Text);
 
 
 

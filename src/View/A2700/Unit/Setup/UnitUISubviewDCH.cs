@@ -216,46 +216,46 @@ namespace LanvoNix.View.A2700.Unit.Setup
             #endregion
             #region ShowComparisonOnLabels
             // This label gets no postfix, unlike every other comparison label below.
-            usMotorLedD.AddBindings(ViewSource.MotorLedD, _Constants.ExprLabel, showPostfix: true);
+            usMotorLedD.AddBindings(ViewSource.MotorLedD, _Constants.ExprLabel, isReferenceControl: true);
             
             // The postfix is the group title text read once at this point, which is the designer
             // text. Later changes made by UpdateTitleNames do not alter this string argument.
-            usEventLedPeriodC.AddBindings(ViewSource.EventLedPeriodC, _Constants.ExprLabel, showPostfix: true, postfix: usTitleLed.Text);
-            usEventLedOnTimeC.AddBindings(ViewSource.EventLedOnTimeC, _Constants.ExprLabel, showPostfix: true, postfix: usTitleLed.Text);
-            usCommLedPeriodC.AddBindings(ViewSource.CommLedPeriodC, _Constants.ExprLabel, showPostfix: true, postfix: usTitleLed.Text);
-            usCommLedOnTimeC.AddBindings(ViewSource.CommLedOnTimeC, _Constants.ExprLabel, showPostfix: true, postfix: usTitleLed.Text);
-            usAlarmLedPeriodC.AddBindings(ViewSource.AlarmLedPeriodC, _Constants.ExprLabel, showPostfix: true, postfix: usTitleLed.Text);
-            usAlarmLedOnTimeC.AddBindings(ViewSource.AlarmLedOnTimeC, _Constants.ExprLabel, showPostfix: true, postfix: usTitleLed.Text);
-            usFaultLedPeriodC.AddBindings(ViewSource.FaultLedPeriodC, _Constants.ExprLabel, showPostfix: true, postfix: usTitleLed.Text);
-            usFaultLedOnTimeC.AddBindings(ViewSource.FaultLedOnTimeC, _Constants.ExprLabel, showPostfix: true, postfix: usTitleLed.Text);
-            usDeviceLedPeriodC.AddBindings(ViewSource.DeviceLedPeriodC, _Constants.ExprLabel, showPostfix: true, postfix: usTitleLed.Text);
-            usDeviceLedOnTimeC.AddBindings(ViewSource.DeviceLedOnTimeC, _Constants.ExprLabel, showPostfix: true, postfix: usTitleLed.Text);
+            usEventLedPeriodC.AddBindings(ViewSource.EventLedPeriodC, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleLed.Text);
+            usEventLedOnTimeC.AddBindings(ViewSource.EventLedOnTimeC, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleLed.Text);
+            usCommLedPeriodC.AddBindings(ViewSource.CommLedPeriodC, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleLed.Text);
+            usCommLedOnTimeC.AddBindings(ViewSource.CommLedOnTimeC, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleLed.Text);
+            usAlarmLedPeriodC.AddBindings(ViewSource.AlarmLedPeriodC, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleLed.Text);
+            usAlarmLedOnTimeC.AddBindings(ViewSource.AlarmLedOnTimeC, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleLed.Text);
+            usFaultLedPeriodC.AddBindings(ViewSource.FaultLedPeriodC, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleLed.Text);
+            usFaultLedOnTimeC.AddBindings(ViewSource.FaultLedOnTimeC, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleLed.Text);
+            usDeviceLedPeriodC.AddBindings(ViewSource.DeviceLedPeriodC, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleLed.Text);
+            usDeviceLedOnTimeC.AddBindings(ViewSource.DeviceLedOnTimeC, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleLed.Text);
 
-            usLcdBacklightTimeoutP.AddBindings(ViewSource.LcdBacklightTimeoutP, _Constants.ExprLabel, showPostfix: true, postfix: usTitlePDisp.Text);
-            usSetupExitTimeoutP.AddBindings(ViewSource.SetupExitTimeoutP, _Constants.ExprLabel, showPostfix: true, postfix: usTitlePDisp.Text);
-            usSelfRotationDisplayP.AddBindings(ViewSource.SelfRotationDisplayP, _Constants.ExprLabel, showPostfix: true, postfix: usTitlePDisp.Text);
-            usPageOfRemoteControlP.AddBindings(ViewSource.PageOfRemoteControlP, _Constants.ExprLabel, showPostfix: true, postfix: usTitlePDisp.Text);
+            usLcdBacklightTimeoutP.AddBindings(ViewSource.LcdBacklightTimeoutP, _Constants.ExprLabel, isReferenceControl: true, alias: usTitlePDisp.Text);
+            usSetupExitTimeoutP.AddBindings(ViewSource.SetupExitTimeoutP, _Constants.ExprLabel, isReferenceControl: true, alias: usTitlePDisp.Text);
+            usSelfRotationDisplayP.AddBindings(ViewSource.SelfRotationDisplayP, _Constants.ExprLabel, isReferenceControl: true, alias: usTitlePDisp.Text);
+            usPageOfRemoteControlP.AddBindings(ViewSource.PageOfRemoteControlP, _Constants.ExprLabel, isReferenceControl: true, alias: usTitlePDisp.Text);
 
-            usLcdBacklightTimeoutD.AddBindings(ViewSource.LcdBacklightTimeoutD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDDisp.Text);
-            usLcdBacklightBrightnessD.AddBindings(ViewSource.LcdBacklightBrightnessD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDDisp.Text);
-            usLcdBacklightContrastD.AddBindings(ViewSource.LcdBacklightContrastD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDDisp.Text);
-            usLcdForcesBlinkD.AddBindings(ViewSource.LcdForcesBlinkD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDDisp.Text);
-            usSetupExitTimeoutD.AddBindings(ViewSource.SetupExitTimeoutD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDDisp.Text);
+            usLcdBacklightTimeoutD.AddBindings(ViewSource.LcdBacklightTimeoutD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDDisp.Text);
+            usLcdBacklightBrightnessD.AddBindings(ViewSource.LcdBacklightBrightnessD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDDisp.Text);
+            usLcdBacklightContrastD.AddBindings(ViewSource.LcdBacklightContrastD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDDisp.Text);
+            usLcdForcesBlinkD.AddBindings(ViewSource.LcdForcesBlinkD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDDisp.Text);
+            usSetupExitTimeoutD.AddBindings(ViewSource.SetupExitTimeoutD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDDisp.Text);
 
-            usLcdDisplayControlD.AddBindings(ViewSource.LcdDisplayControlD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDCtrl.Text);
-            usModeOfControlD.AddBindings(ViewSource.ModeOfControlD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDCtrl.Text);
-            usColumnOfModeD.AddBindings(ViewSource.ColumnOfModeD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDCtrl.Text);
-            usPageOfColumnD.AddBindings(ViewSource.PageOfColumnD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDCtrl.Text);
+            usLcdDisplayControlD.AddBindings(ViewSource.LcdDisplayControlD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDCtrl.Text);
+            usModeOfControlD.AddBindings(ViewSource.ModeOfControlD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDCtrl.Text);
+            usColumnOfModeD.AddBindings(ViewSource.ColumnOfModeD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDCtrl.Text);
+            usPageOfColumnD.AddBindings(ViewSource.PageOfColumnD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDCtrl.Text);
 
-            usBuzzerForButtonD.AddBindings(ViewSource.BuzzerForButtonD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDBuzz.Text);
-            usBuzzerForFaultAlarmD.AddBindings(ViewSource.BuzzerForFaultAlarmD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDBuzz.Text);
-            usBuzzerPeriodD.AddBindings(ViewSource.BuzzerPeriodD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDBuzz.Text);
-            usBuzzerOnTimeD.AddBindings(ViewSource.BuzzerOnTimeD, _Constants.ExprLabel, showPostfix: true, postfix: usTitleDBuzz.Text);
+            usBuzzerForButtonD.AddBindings(ViewSource.BuzzerForButtonD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDBuzz.Text);
+            usBuzzerForFaultAlarmD.AddBindings(ViewSource.BuzzerForFaultAlarmD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDBuzz.Text);
+            usBuzzerPeriodD.AddBindings(ViewSource.BuzzerPeriodD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDBuzz.Text);
+            usBuzzerOnTimeD.AddBindings(ViewSource.BuzzerOnTimeD, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleDBuzz.Text);
             
-            usControlButtonTimeDelay.AddBindings(ViewSource.ControlButtonTimeDelay, _Constants.ExprLabel, showPostfix: true, postfix: usTitleButton.Text);
-            usRunConfirmWindow.AddBindings(ViewSource.RunConfirmWindow, _Constants.ExprLabel, showPostfix: true, postfix: usTitleButton.Text);
-            usStopConfirmWindow.AddBindings(ViewSource.StopConfirmWindow, _Constants.ExprLabel, showPostfix: true, postfix: usTitleButton.Text);
-            usStopExtensionTime.AddBindings(ViewSource.StopExtensionTime, _Constants.ExprLabel, showPostfix: true, postfix: usTitleButton.Text);
+            usControlButtonTimeDelay.AddBindings(ViewSource.ControlButtonTimeDelay, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleButton.Text);
+            usRunConfirmWindow.AddBindings(ViewSource.RunConfirmWindow, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleButton.Text);
+            usStopConfirmWindow.AddBindings(ViewSource.StopConfirmWindow, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleButton.Text);
+            usStopExtensionTime.AddBindings(ViewSource.StopExtensionTime, _Constants.ExprLabel, isReferenceControl: true, alias: usTitleButton.Text);
 
             #endregion
         }

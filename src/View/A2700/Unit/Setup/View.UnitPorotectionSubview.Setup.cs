@@ -127,7 +127,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             // Unlike the other alarm boxes, load shed offers only Disable and LatchedAlarm. It is
             // filled by hand instead of through InitializeEnums, so any other AlarmEnableType
             // value cannot be picked here.
-            cboLsrAlarmEnable.InitializeNormal(null, null, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            _ExtensionsView.InitializeNormal(cboLsrAlarmEnable, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             cboLsrAlarmEnable.DisplayMember = "Display";
             cboLsrAlarmEnable.ValueMember = "Value";
             // DisplayMember and ValueMember are set before DataSource so the list binds once with
@@ -202,7 +202,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             // Instantaneous overcurrent offers only Disable and Alarm, not the full
             // AlarmEnableType list. It is built by hand in the same way as the load shed box
             // above.
-            cboIocrAlarmEnable.InitializeNormal(null, null, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            _ExtensionsView.InitializeNormal(cboIocrAlarmEnable, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             // These member names must match the anonymous type used for DataSource. They are set
             // before DataSource, as with the load shed box.
             cboIocrAlarmEnable.DisplayMember = "Display";

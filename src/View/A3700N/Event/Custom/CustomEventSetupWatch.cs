@@ -5,7 +5,6 @@ using LanvoNix.View.Parsers;
 using System;
 using System.ComponentModel;
 using static LanvoNix.Modbus.A3700N._MyConstants;
-using LanvoNix.Modbus.A2500.Custom;
 
 namespace LanvoNix.View.A3700N.Event.Custom
 {

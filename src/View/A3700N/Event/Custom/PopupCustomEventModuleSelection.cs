@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2500.Custom;
 
 namespace LanvoNix.View.A3700N.Event.Custom
 {
@@ -70,9 +69,9 @@ namespace LanvoNix.View.A3700N.Event.Custom
             // and its button. Value must be set, since its ID is read for every module. A row
             // break follows the default module and the last module, so the default sits on its own
             // row.
-            var flist = list.Select(f => new fn<bool, bool, Control>(f.ID == Value.ID,
-                                                                     f.Equals(main) || f.Equals(tempLast),
-                                                                     CreateControl(f, widthGrow))).ToList();
+            var flist = list.Select(f => (Selected: f.ID == Value.ID,
+                                                                     FlowBreak: f.Equals(main) || f.Equals(tempLast),
+                                                                     Ctrl: (Control)CreateControl(f, widthGrow))).ToList();
 
             // This check uses Equals rather than ID. The extra button has no Tag, so clicking it
             // leaves Value unchanged and does not close the popup. With an empty list this entry
@@ -80,7 +79,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
             if (!list.Contains(Value))
             {
                 var ctrlInvalid = CreateInvalidControl(Value);
-                flist.Add(new fn<bool, bool, Control>(true, false, ctrlInvalid));
+                flist.Add((true, false, ctrlInvalid));
             }
 
             bool selected = false;

@@ -108,11 +108,11 @@ namespace LanvoNix.View.A3700N.Event.Custom
       // Each entry records whether it matches the current value by ID and Channel, which drives
       // focus, and whether it starts a new row (equal to a default-constructed item or to the last
       // item).
-      List<fn<Boolean, Boolean, Control>> copted = whole.Select(f => new fn<Boolean, Boolean, Control>(f.ID == Value.ID && f.Channel == Value.Channel, f.Equals(main) || f.Equals(tempLast), _new(f, width))).ToList();
+      List<(Boolean Selected, Boolean FlowBreak, Control Ctrl)> copted = whole.Select(f => (f.ID == Value.ID && f.Channel == Value.Channel, f.Equals(main) || f.Equals(tempLast), (Control)_new(f, width))).ToList();
 
       // A current value missing from the list is appended as an invalid entry flagged selected. It
       // has no Tag or Click handler, so clicking it never changes Value.
-      if (!whole.Contains(Value)) { UserButton p = _newDif(Value); copted.Add(new fn<Boolean, Boolean, Control>(true, false, p)); }
+      if (!whole.Contains(Value)) { UserButton p = _newDif(Value); copted.Add((true, false, p)); }
 
 
       Boolean any = false;
@@ -120,7 +120,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
       // Restore the designer width before re-adding buttons, so wrapping does not depend on the
       // size from the previous opening.
       Width = _widthOrigin;
-      foreach (fn<Boolean, Boolean, Control> one in copted)
+      foreach (var one in copted)
       {
         pMain.Controls.Add(one.Ctrl);
         if (one.FlowBreak) pMain.SetFlowBreak(one.Ctrl, true);

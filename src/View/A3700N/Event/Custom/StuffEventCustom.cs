@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A3700N.Event;
 using System.Collections.Generic;
-using LanvoNix.Modbus.A2500.Custom;
 
 namespace LanvoNix.View.A3700N.Event.Custom {
 	/// <summary>

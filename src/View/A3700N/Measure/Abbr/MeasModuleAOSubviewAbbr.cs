@@ -8,7 +8,6 @@ using A3700NMV = LanvoNix.Modbus.A3700N.Measure.Abbr;
 using A3700NMO = LanvoNix.Modbus.A3700N.ModuleType;
 
 using LanvoNix.Presentation;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Abbr
 {

@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A3700N.Measure.Abbr;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Abbr
 {

@@ -11,7 +11,6 @@ using LanvoNix.Properties;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.A3700N.Popups;
 using DialogResult = System.Windows.Forms.DialogResult;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Abbr
 {

@@ -2,7 +2,6 @@ using System;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Abbr;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Abbr
 {

@@ -8,7 +8,6 @@ using LanvoNix.Modbus.A3700N.Measure.Abbr;
 using LanvoNix.Presentation;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Abbr
 {

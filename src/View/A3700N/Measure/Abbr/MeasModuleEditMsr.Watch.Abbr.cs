@@ -1,6 +1,5 @@
 using LanvoNix.Modbus.A3700N.Measure.Abbr;
 using System;
-using LanvoNix.View.A2500.Measure;
 
 
 namespace LanvoNix.View.A3700N.Measure.Abbr

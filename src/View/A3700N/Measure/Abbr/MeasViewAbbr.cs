@@ -265,7 +265,7 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
                 // get the same index, so both panels list modules in the same order.
                 var positions = listDone
                     .OrderBy(f => f.Item1.ModuleID != _MyConstants.MAIN)
-                    .Select((f, i) => new aw<Control, Control, int>(f.Item1 as Control, f.Item2 as Control, i));
+                    .Select((f, i) => new { Control = f.Item1 as Control, Link = f.Item2 as Control, Index = i });
                 foreach (var position in positions)
                 {
                     if (position.Control != null)
@@ -394,11 +394,11 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
                     FaultTestSelection.NTP,
                     FaultTestSelection.Heartbeat,
                 }
-                .Select(f => new av<string, FaultTestSelection>(f.ToDisplayString(), f));
+                .Select(f => new { Display = f.ToDisplayString(), Value = f });
 
             cboFaultTestSelection.InitializeNormal(null, StringAlignment.Center, 0);
-            cboFaultTestSelection.DisplayMember = nameof(av<string, FaultTestSelection>.Display);
-            cboFaultTestSelection.ValueMember = nameof(av<string, FaultTestSelection>.Value);
+            cboFaultTestSelection.DisplayMember = "Display";
+            cboFaultTestSelection.ValueMember = "Value";
             cboFaultTestSelection.DataSource = itemList.ToList();
             cboFaultTestSelection.SelectedValue = FaultTestSelection.Off;
 
@@ -597,7 +597,7 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
         {
             flpController.Controls.OfType<UserGroupCheckbox>()
                 .OrderBy(f => f.TabIndex)
-                .Select(f => new ax<UserGroupCheckbox, IMeasSubviewAbbr>(f, f.Tag as IMeasSubviewAbbr))
+                .Select(f => new { Ctrl = f, View = f.Tag as IMeasSubviewAbbr })
                 .Where(f => f.Ctrl != null && !f.Ctrl.IsDisposed && f.View != null && f.View.Shrinking != shrunk)
                 .ToList()
                 .ForEach(f => f.View.Shrinking = shrunk);

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {

@@ -6,7 +6,6 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
 using LanvoNix.Presentation;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {
@@ -35,7 +34,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
 				if (objData != null)
 				{
 					// Any unit other than Celcius is labelled Fahrenheit.
-					string strPhaseText = ((EnmTemperatureUnit)(objData.TemperatureUnit)) == EnmTemperatureUnit.Celcius ?
+					string strPhaseText = objData.TemperatureUnit == TempUnit.Celsius ?
 					 "Temperature [°C]" : "Temperature [°F]";
 					ulTemp_Peak.Text = strPhaseText;
 
@@ -222,55 +221,8 @@ namespace LanvoNix.View.A3700N.Measure.Peak
 				return;
 			}
 
-			// Fixed-time and continuous-time aggregation share one label set. Blocking uses longer
-			// wording.
-			if (type == AggregationType.FixedTime || type == AggregationType.ContinuousTime)
-			{
-				ugpDmd.Text = "Demand (since meas reset)";
-
-				ulIDmd.Text = "IDmd [A]";
-				ulIDmd.Text2nd = "IDmd_Min [A]";
-				ulIDmd.Text3rd = "IDmd_Max [A]";
-				ulIDmd.Text4th = "IDmd_DTime [dd:hh:mm:ss.ms]";
-				ulIDmd.Text5th = "IDmd_DDate";
-
-				ulPDmd.Text = "PDmd [W]";
-				ulPDmd.Text2nd = "PDmd_Min [W]";
-				ulPDmd.Text3rd = "PDmd_Max [W]";
-				ulPDmd.Text4th = "PDmd_DTime [dd:hh:mm:ss.ms]";
-				ulPDmd.Text5th = "PDmd_DDate";
-
-			}
-			else if (type == AggregationType.Blocking)
-			{
-				ugpDmd.Text = "Demand";
-
-				ulIDmd.Text = "Current demand [A]";
-				ulIDmd.Text2nd = "Min current demand [A]";
-				ulIDmd.Text3rd = "Max current demand [A]";
-				ulIDmd.Text4th = "Max current demand occurred time";
-				ulIDmd.Text5th = "Max current demand occurred date";
-
-				ulPDmd.Text = "Current demand [W]";
-				ulPDmd.Text2nd = "Min current demand [W]";
-				ulPDmd.Text3rd = "Max current demand [W]";
-				ulPDmd.Text4th = "Max current demand occurred time";
-				ulPDmd.Text5th = "Max current demand occurred date";
-			}
-			else
-			{
-				ulIDmd.Text = "IDmd [A]";
-				ulIDmd.Text2nd = "IDmd_Min [A]";
-				ulIDmd.Text3rd = "IDmd_Max [A]";
-				ulIDmd.Text4th = "IDmd_DTime [dd:hh:mm:ss.ms]";
-				ulIDmd.Text5th = "IDmd_DDate";
-
-				ulPDmd.Text = "PDmd [W]";
-				ulPDmd.Text2nd = "PDmd_Min [W]";
-				ulPDmd.Text3rd = "PDmd_Max [W]";
-				ulPDmd.Text4th = "PDmd_DTime [dd:hh:mm:ss.ms]";
-				ulPDmd.Text5th = "PDmd_DDate";
-			}
+			// The A3700N aggregation types name the demand labels through DemandLabelUpdater.
+			new DemandLabelUpdater { type = type, ugpDmd = ugpDmd, ulIDmd = ulIDmd, ulPDmd = ulPDmd }.UpdateLabels();
 
 		}
 

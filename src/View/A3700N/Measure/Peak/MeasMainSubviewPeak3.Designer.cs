@@ -1,7 +1,7 @@
 namespace LanvoNix.View.A3700N.Measure.Peak {
     
     
-    public partial class MeasMainSubviewPeak3 : global::System.Windows.Forms.UserControl, LanvoNix.View.A3700N.Measure.Peak.IMeasSubviewPeak, LanvoNix.View.A3700N.Measure.Peak.IMeasStuffPeak, LanvoNix.View.A3700N.Measure.Peak.IMeasStuff {
+    public partial class MeasMainSubviewPeak3 : global::System.Windows.Forms.UserControl, LanvoNix.View.A3700N.Measure.Peak.IMeasSubviewPeak, LanvoNix.View.A3700N.Measure.Peak.IMeasStuffPeak, LanvoNix.View.A3700N.Measure.IMeasStuff {
         
         #region Windows Form Designer generated code
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Presentation;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak {
     [ToolboxItem(false)]

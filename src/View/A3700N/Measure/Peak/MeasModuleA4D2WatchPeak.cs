@@ -1,6 +1,5 @@
 using System;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {

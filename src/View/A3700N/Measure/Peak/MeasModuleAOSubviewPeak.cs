@@ -11,7 +11,6 @@ using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
 using LanvoNix.Presentation;
 using LanvoNix.View;
-using LanvoNix.View.A2500.Measure;
 
 
 namespace LanvoNix.View.A3700N.Measure.Peak {

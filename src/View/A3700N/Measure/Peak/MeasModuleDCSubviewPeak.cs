@@ -8,7 +8,6 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak {
   [ToolboxItem(false)]
@@ -32,7 +31,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak {
       // This shrinks the control from its designer height of 162 to 120 + Padding.Vertical 2 =
       // 122. It also raises ShrinkingChanged before anyone can have subscribed.
       Shrinking = false;
-      this.SetStyleRoundedBorder(_ConstantsMeas.Boarder, noBottomRight:false);
+      this.SetStyleRoundedBorder(_ConstantsMeas.Boarder);
     }
     #endregion
 

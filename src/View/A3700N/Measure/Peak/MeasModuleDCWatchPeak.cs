@@ -1,7 +1,6 @@
 using System;
 
 using Device = LanvoNix.Modbus.A3700N.Measure.Peak.StuffMeasPeakDC;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {

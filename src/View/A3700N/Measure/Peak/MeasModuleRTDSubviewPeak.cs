@@ -1,4 +1,3 @@
-using LanvoNix.View.A2500.Measure;
 namespace LanvoNix.View.A3700N.Measure.Peak {
     using LanvoNix.Modbus;
     using LanvoNix.Modbus.A3700N;
@@ -143,7 +142,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak {
             }
             if (raw != null) {
                 // Any unit other than Celcius is shown as Fahrenheit.
-                string resTitle = raw.TemperatureUnit == TemperatureUnitCode.Celcius ? "Temperature [°C]" : "Temperature [°F]";
+                string resTitle = raw.TemperatureUnit == TempUnit.Celsius ? "Temperature [°C]" : "Temperature [°F]";
                 ulTemperature_Max.Text = resTitle;
                 ulTemperature_Min.Text = resTitle;
             }

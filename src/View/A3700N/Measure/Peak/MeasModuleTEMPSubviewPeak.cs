@@ -9,8 +9,6 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A2700.Main;
-using LanvoNix.View.A2500.Measure;
 
 #endregion
 
@@ -284,7 +282,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
             // unit shown.
             if (realdata != null)
             {
-                string temp_title = (realdata.TemperatureUnit == TemperatureUnit.Celsius)
+                string temp_title = (realdata.TemperatureUnit == TempUnit.Celsius)
                     ? "Temperature [°C]"
                     : "Temperature [°F]";
                 ulTemp_Max.Text = temp_title;

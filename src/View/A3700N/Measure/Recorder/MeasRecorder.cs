@@ -22,7 +22,7 @@ using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.View.Recorder;
 using LanvoNix.View.A2500;
-using LanvoNix.View.A3700.Measured.Recorder;
+using LanvoNix.View.A2500.Measure.Recorder;
 
 namespace LanvoNix.View.A3700N.Measure.Recorder
 {
@@ -409,7 +409,7 @@ namespace LanvoNix.View.A3700N.Measure.Recorder
                         try
                         {
                             // get data with index
-                            var list = modbus.GetMeasuredData_AutoIncrement(_aggr, _index);
+                            var list = ((A3700NMeasure)modbus).GetMeasuredData_AutoIncrement(_aggr, _index, CancellationToken.None);
 
                             // set next index
                             if (list.Any())
@@ -473,7 +473,7 @@ namespace LanvoNix.View.A3700N.Measure.Recorder
                         client =>
                         {
                             var modbus = new TamperedModbus(Alias, client);
-                            return modbus.GetMeasuredData(_aggr, _index, IndexUpdateType.AutoIncrement);
+                            return ((A3700NMeasure)modbus).GetMeasuredData(_aggr, _index, IndexUpdateType.AutoIncrement, CancellationToken.None);
                         }, (ts, data) =>
                         {
                             AResult.Try(Application.DoEvents);

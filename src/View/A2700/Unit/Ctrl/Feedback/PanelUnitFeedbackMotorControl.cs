@@ -93,7 +93,7 @@ namespace LanvoNix.View.A2700.Unit.Ctrl.Feedback
 			var elapsed = item.StopWatch.Elapsed.TotalSeconds.ToString( "F1" );
 			String resBit = String.Empty;
 
-			if ( item.Done && item.Cause != FeedbackResultType.NONE ) resBit = item.Cause.ToDisplayString();
+			if ( item.Done && item.Cause != FeedbackResultType.Empty ) resBit = item.Cause.ToDisplayString();
 
 			// Command and result appear only once the request is done and has data; otherwise
 			// those two cells stay null.

@@ -1,0 +1,88 @@
+namespace LanvoNix.View.A2700.Common.Measure
+{
+    /// <summary>
+    /// The fields of StuffMainMeasuredPeak the views bind, one XObject each.
+    /// </summary>
+    public class MeasurePeakWatchMain : Watchable<LanvoNix.Modbus.A2700.Main.StuffMainMeasuredPeak>
+    {
+        public XObject Voltage_LL_AB_Max { get; set; }
+        public XObject Voltage_LL_BC_Max { get; set; }
+        public XObject Voltage_LL_CA_Max { get; set; }
+        public XObject Voltage_LL_Average_Max { get; set; }
+        public XObject Voltage_LN_A_Max { get; set; }
+        public XObject Voltage_LN_B_Max { get; set; }
+        public XObject Voltage_LN_C_Max { get; set; }
+        public XObject Voltage_LN_Average_Max { get; set; }
+        public XObject Voltage_Positive_Sequence_Max { get; set; }
+        public XObject Voltage_Negative_Sequence_Max { get; set; }
+        public XObject Voltage_Zero_Sequence_Max { get; set; }
+        public XObject Voltage_LN_Unbalance_Max { get; set; }
+        public XObject Voltage_LL_Unbalance_Max { get; set; }
+        public XObject Voltage_U2_Unbalance_Max { get; set; }
+        public XObject Voltage_U0_Unbalance_Max { get; set; }
+        public XObject Voltage_A_Thd_Max { get; set; }
+        public XObject Voltage_B_Thd_Max { get; set; }
+        public XObject Voltage_C_Thd_Max { get; set; }
+        public XObject Frequency_Max { get; set; }
+        public XObject Frequency_Min { get; set; }
+        public XObject Current_A_Max { get; set; }
+        public XObject Current_B_Max { get; set; }
+        public XObject Current_C_Max { get; set; }
+        public XObject Current_Average_Max { get; set; }
+        public XObject Demand_Current_A_Max { get; set; }
+        public XObject Demand_Current_B_Max { get; set; }
+        public XObject Demand_Current_C_Max { get; set; }
+        public XObject Demand_Current_Average_Max { get; set; }
+        public XObject Current_Positive_Sequence_Max { get; set; }
+        public XObject Current_Negative_Sequence_Max { get; set; }
+        public XObject Current_Zero_Sequence_Max { get; set; }
+        public XObject Current_Unbalance_Max { get; set; }
+        public XObject Current_U2_Unbalance_Max { get; set; }
+        public XObject Current_U0_Unbalance_Max { get; set; }
+        public XObject Current_Phase_A_Thd_Max { get; set; }
+        public XObject Current_Phase_B_Thd_Max { get; set; }
+        public XObject Current_Phase_C_Thd_Max { get; set; }
+        public XObject Current_Phase_A_Tdd_Max { get; set; }
+        public XObject Current_Phase_B_Tdd_Max { get; set; }
+        public XObject Current_Phase_C_Tdd_Max { get; set; }
+        public XObject Current_Phase_A_Crest_Factor_Max { get; set; }
+        public XObject Current_Phase_B_Crest_Factor_Max { get; set; }
+        public XObject Current_Phase_C_Crest_Factor_Max { get; set; }
+        public XObject Current_Phase_A_K_Factor_Max { get; set; }
+        public XObject Current_Phase_B_K_Factor_Max { get; set; }
+        public XObject Current_Phase_C_K_Factor_Max { get; set; }
+        public XObject KW_A_Max { get; set; }
+        public XObject KW_B_Max { get; set; }
+        public XObject KW_C_Max { get; set; }
+        public XObject KW_Total_Max { get; set; }
+        public XObject KVAR_A_Max { get; set; }
+        public XObject KVAR_B_Max { get; set; }
+        public XObject KVAR_C_Max { get; set; }
+        public XObject KVAR_Total_Max { get; set; }
+        public XObject KVA_A_Max { get; set; }
+        public XObject KVA_B_Max { get; set; }
+        public XObject KVA_C_Max { get; set; }
+        public XObject KVA_Total_Max { get; set; }
+        public XObject Demand_KW_A_Max { get; set; }
+        public XObject Demand_KW_B_Max { get; set; }
+        public XObject Demand_KW_C_Max { get; set; }
+        public XObject Demand_KW_Total_Max { get; set; }
+
+        /// <summary>
+        /// Values show with a standard prefix, time stamps (the *_Time fields) as dates in the
+        /// meter's time zone once RenewTimezoneOffset sets it.
+        /// </summary>
+        public MeasurePeakWatchMain()
+        {
+            var converterValue = new Parsers.ProviderSingleStdPrefix();
+            var converterTime = new Parsers.ProviderUint2Datetime(null);
+            foreach (var info in GetType().GetProperties())
+            {
+                var xo = info.GetValue(this, null) as XObject;
+                if (xo == null || info.Name == "SubunitID")
+                    continue;
+                xo.Converter = info.Name.EndsWith("_Time") ? (Parsers.IParseProvider)converterTime : converterValue;
+            }
+        }
+    }
+}
