@@ -102,7 +102,13 @@ namespace LanvoNix.View
             {
                 PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
+            // Mono's simple binding listens to the <Property>Changed events only.
+            (propertyName == "Parameter" ? ParameterChanged : BackColorChanged)?.Invoke(this, EventArgs.Empty);
         }
+
+        public event EventHandler ParameterChanged;
+
+        public event EventHandler BackColorChanged;
 
         public override string ToString()
         {

@@ -20,24 +20,28 @@ namespace LanvoNix.Modbus.A2700
         // Information (read only).
         const ushort REG_INFO_M = 1, REG_INFO_M_PARTNER = 31, REG_INFO_D = 61, REG_INFO_LCG1 = 91, REG_INFO_LCG2 = 121;
         const ushort LEN_INFO_M = 22, LEN_INFO_D = 11, LEN_INFO_LCG = 11;
-        // Setups.
+        // Setups. They keep clear of the unit windows the unit setups share (51051, 51221, 51241,
+        // 51251, 51271, 51391: the first word selects the unit).
+        // The MCC name opens the description (A2700Summary.GetMainLayoutTwo reads it at 51001).
+        const ushort REG_DESC = 51001, LEN_DESC = 48;
         const ushort REG_TIMEZONE = 51121, LEN_TIMEZONE = 11;
         const ushort REG_NTP = 51141, LEN_NTP = 5;
         const ushort REG_NETWORK = 51151, LEN_NETWORK = 10;
         const ushort REG_MODBUS_SERIAL = 51171, LEN_MODBUS_SERIAL = 4;
-        const ushort REG_DESC = 51181, LEN_DESC = 48;
-        const ushort REG_UI = 51231, LEN_UI = 26;
-        const ushort REG_PROTECTION = 51261, LEN_PROTECTION = 6;
-        const ushort REG_ENERGY = 51271, LEN_ENERGY = 20;
+        const ushort REG_UI = 51181, LEN_UI = 26;
+        const ushort REG_ENERGY = 51281, LEN_ENERGY = 20;
         const ushort REG_RSTP = 51301, LEN_RSTP = 21;
         const ushort REG_REDUNDANCY = 51331, LEN_REDUNDANCY = 5;
         const ushort REG_TELNET = 51341, LEN_TELNET = 1;
-        // The wiring mode is the second word of this block (A2700View.GetMainWiringMode).
+        // The wiring mode is the second word of this block (A2700View.GetMainWiringMode), the
+        // reference current the 13th (GetMainLayoutTwo reads it at 51373).
         const ushort REG_MEASUREMENT = 51361, LEN_MEASUREMENT = 27;
-        const ushort REG_CLIENT_MODBUS = 51411, LEN_CLIENT_MODBUS = 12;
-        const ushort REG_CLIENT_S7 = 51431, LEN_CLIENT_S7 = 18;
+        // Dip function at the second word, swell function at the fifth (A2700Summary reads 51421).
+        const ushort REG_PROTECTION = 51421, LEN_PROTECTION = 7;
+        const ushort REG_CLIENT_MODBUS = 51431, LEN_CLIENT_MODBUS = 12;
+        const ushort REG_CLIENT_S7 = 51451, LEN_CLIENT_S7 = 18;
         // Time zone offset [min], then the device clock as UTC seconds since 1970.
-        const ushort REG_SYSTEM_TIME = 51461, LEN_SYSTEM_TIME = 3;
+        const ushort REG_SYSTEM_TIME = 51471, LEN_SYSTEM_TIME = 3;
         // Commands (write only) and test mode.
         const ushort REG_COMMAND_CLEAR = 55001, REG_COMMAND_DEMAND = 55002;
         const ushort REG_DEMO_MODE = 55891, LEN_DEMO_MODE = 2;
@@ -292,18 +296,19 @@ namespace LanvoNix.Modbus.A2700
             var b = Read(REG_PROTECTION, LEN_PROTECTION);
             return new StuffMainProtectionSetup
             {
-                DipAlarmFunction = (AlarmEnableType)b[0],
-                DipStartThreshold = b[1],
-                DipEndThreshold = b[2],
-                SwellAlarmFunction = (AlarmEnableType)b[3],
-                SwellStartThreshold = b[4],
-                SwellEndThreshold = b[5],
+                DipAlarmFunction = (AlarmEnableType)b[1],
+                DipStartThreshold = b[2],
+                DipEndThreshold = b[3],
+                SwellAlarmFunction = (AlarmEnableType)b[4],
+                SwellStartThreshold = b[5],
+                SwellEndThreshold = b[6],
             };
         }
 
         public void SetMainProtectionSetup(StuffMainProtectionSetup r)
         {
-            Write(REG_PROTECTION, new ushort[]
+            // The block's first word is left as it is.
+            Write(REG_PROTECTION + 1u, new ushort[]
             {
                 (ushort)r.DipAlarmFunction, r.DipStartThreshold, r.DipEndThreshold,
                 (ushort)r.SwellAlarmFunction, r.SwellStartThreshold, r.SwellEndThreshold,
