@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LanvoNix.Modbus.A2300.Extensions;
 
 namespace LanvoNix.Modbus
 {
@@ -89,13 +88,6 @@ namespace LanvoNix.Modbus
     public interface IModbusCompatible
     {
         bool GetCompatible(ModbusTcpClient d);
-    }
-
-    /// <summary>
-    /// A getter and setter over the same register areas.
-    /// </summary>
-    public interface IModbusHandler<T> : IModbusGetter<T>, IModbusSetter<T>
-    {
     }
 
     /// <summary>

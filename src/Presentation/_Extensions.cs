@@ -254,7 +254,7 @@ namespace LanvoNix.Presentation
             return lb;
         }
         internal static System.Drawing.Drawing2D.LinearGradientBrush GetLinearBrush(
-            System.Drawing.Drawing2D.ColorBlend cblend, System.Drawing.Rectangle rect,
+            this System.Drawing.Drawing2D.ColorBlend cblend, System.Drawing.Rectangle rect,
             System.Drawing.Drawing2D.LinearGradientMode mode)
         {
             // Uses the caller's blend with gamma correction. The blend's Positions must start at 0

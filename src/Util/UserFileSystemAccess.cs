@@ -44,13 +44,18 @@ namespace LanvoNix.Util
         {            
             // Inherited rules are included and identities come back as SIDs, so rules whose
             // identity is not a SID are skipped below.
-            var arc = info.GetAccessControl().GetAccessRules(true, true, typeof (SecurityIdentifier));
+            AuthorizationRuleCollection arc;
+            // Off Windows (Mono) there are no access rules to read: nothing denies the access.
+            try { arc = info.GetAccessControl().GetAccessRules(true, true, typeof (SecurityIdentifier)); }
+            catch (PlatformNotSupportedException) { return true; }
             return CanAccess(arc, rights);
         }
 
         public static bool CanAccess(FileInfo info, FileSystemRights rights)
         {
-            var arc = info.GetAccessControl().GetAccessRules(true, true, typeof (SecurityIdentifier));
+            AuthorizationRuleCollection arc;
+            try { arc = info.GetAccessControl().GetAccessRules(true, true, typeof (SecurityIdentifier)); }
+            catch (PlatformNotSupportedException) { return true; }
             return CanAccess(arc, rights);
         }
 

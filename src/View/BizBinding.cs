@@ -535,7 +535,7 @@ namespace LanvoNix.View
         internal static void AddBindings<T>(this T it, XObject dataSource, List<ExpressionPair<T>> list, Control ctrlRef, string alias, IParseProvider paramConverter = null) where T : Control
             => dataSource.AddBindings(list, it, ctrlRef, alias, paramConverter);
 
-        internal static void AddBindings<T>(this XObject dataSource, List<ExpressionPair<T>> list, T ctrl, Control ctrlRef, string alias, IParseProvider paramConverter, int[] indice = null) where T : Control
+        internal static void AddBindings<T>(this XObject dataSource, List<ExpressionPair<T>> list, T ctrl, Control ctrlRef, string alias = null, IParseProvider paramConverter = null, int[] indice = null) where T : Control
         {
             if (ctrl == null) return;
 

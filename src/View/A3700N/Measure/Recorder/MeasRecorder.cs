@@ -113,7 +113,7 @@ namespace LanvoNix.View.A3700N.Measure.Recorder
             _timRecord.Enabled = false;
 
             // browse data
-            BizBinding.AddBindings(
+            BizBinding.AddBindings<UserTextBox, AggregationType, string>(
                 _watch.Aggregation, txt => txt.Text, utbAggr,
                 f => f.ToDisplayString(" "));
             BizBinding.AddBindings(_watch.FetchedIndex, txt => txt.Text, utbIndex);

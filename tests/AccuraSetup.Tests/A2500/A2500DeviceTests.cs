@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Serialization;
+using DeviceStandIn;
+using LanvoNix.Modbus;
+using LanvoNix.Modbus.A2500;
+using LanvoNix.Modbus.A2500.DataBackup;
+using LanvoNix.Modbus.A2500.Custom;
+using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.Modbus.A2500.Measure;
+using LanvoNix.Modbus.A2500.Module;
+using LanvoNix.Modbus.A3500E;
+using LanvoNix.View.A2500.DataBackup;
+using Xunit;
+
+namespace AccuraSetup.Tests.A2500
+{
+    /// <summary>
+    /// The A2500 jobs through the model's own classes (A2500Measure, A2500Module, A2500Main,
+    /// A2500Backup, as the screens reach them through TamperedModbus) against the device stand-in
+    /// loaded with stubs/DeviceStandIn/images/a2500.txt.
+    /// </summary>
+    public class A2500DeviceTests : IDisposable
+    {
+        private readonly Device _device = new Device();
+        private readonly TcpServer _server;
+        private readonly ModbusTcpClient _client;
+        private readonly TamperedModbus _tampered;
+
+        public A2500DeviceTests()
+        {
+            _device.LoadImage(FindImage());
+            _server = TcpServer.Start(_device, "127.0.0.1:0");
+            _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
+            _tampered = new TamperedModbus(AccuraType.A2500, _client);
+        }
+
+        public void Dispose()
+        {
+            _client.Dispose();
+            _server.Dispose();
+        }
+
+        private static string FindImage()
+        {
+            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a2500.txt");
+            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
+                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
+                    foreach (var candidate in new[] { Path.Combine(dir.FullName, relative), Path.Combine(dir.FullName, "snap", relative) })
+                        if (File.Exists(candidate)) return candidate;
+            throw new FileNotFoundException("register image not found", relative);
+        }
+
+        private ushort Register(uint number)
+        {
+            var b = new ushort[1];
+            _client.ReadHoldingRegisters(number, 1, b);
+            return b[0];
+        }
+
+        // Measurement: the frame header, the MCU record (id 100, first) and the modules by slot.
+        [Fact]
+        public void MeasuredDataDecodesTheFrame()
+        {
+            A2500Measure measure = _tampered;
+            var data = measure.GetMeasuredData(AggregationType.Aggregation1, null, IndexUpdateType.Newest);
+
+            Assert.Equal(42, data.Info.FetchedIndex);
+            Assert.Equal(new DateTime(2023, 11, 14, 22, 13, 20, DateTimeKind.Utc), data.Info.StartUtc);
+            var mcu = Assert.IsType<StuffMeasMcuAc>(data.Modules[0]);
+            Assert.Equal(220.1f, mcu.VLNA);
+            Assert.Equal(60.0f, mcu.Frequency);
+            var cm = Assert.IsType<StuffMeasCm3PAc3Phase>(data.Modules.Single(f => f.ModuleID == 0));
+            Assert.Equal(10.2f, cm.IA);
+
+            // The same index again means nothing new.
+            Assert.Null(measure.GetMeasuredData(AggregationType.Aggregation1, 42, IndexUpdateType.Newest));
+        }
+
+        // Module setup: the identity slots decide the info class and its ratings.
+        [Fact]
+        public void UnitInfoReadsTheModuleSlots()
+        {
+            A2500Module module = _tampered;
+            var list = module.GetUnitInfo(out var voltage).Where(f => f.OperState != ModuleOperState.Unidentified).ToList();
+
+            Assert.Equal(VoltageType.AC, voltage);
+            Assert.Equal(2, list.Count);
+            var cm = Assert.IsType<StuffUnitInfoCm>(list[0]);
+            Assert.Equal(ModuleType.CM3P, cm.ModuleType);
+            Assert.Equal(5, cm.RatingCurrent);
+            var dcm = Assert.IsType<StuffUnitInfoDcm>(list[1]);
+            Assert.Equal(1, dcm.ModuleID);
+            Assert.Equal("DCM-500V-100A", dcm.Model);
+        }
+
+        // Main setup: read the aggregation block and write an edit back through its apply word.
+        [Fact]
+        public void AggregationSetupRoundTrip()
+        {
+            A2500Main main = _tampered;
+            var setup = main.GetMainAggregationSetup();
+            Assert.Equal(AggregationType.Aggregation1, setup.DefaultAggr);
+            Assert.Equal(60u, setup.Aggr11Interval);
+
+            setup.Aggr11Interval = 90000;
+            main.SetMainAggregationSetup(setup);
+            Assert.Equal(1, Register(4224));
+            Assert.Equal(0x5F90, Register(4225));
+            Assert.Equal(1, Register(4221));
+        }
+
+        // Backup: the file written by the backup job reads back (encrypted, hashed blocks), passes
+        // the restore check and puts the device back as it was.
+        [Fact]
+        public void BackupFileRoundTripRestoresTheDevice()
+        {
+            A2500Backup backup = _tampered;
+            var cates = new List<BackupCategory> { BackupCategory.MainAggr };
+            var data = backup.GetBackupData(cates);
+            Assert.Equal(VoltageType.AC, data.VoltageType);
+            Assert.Single(data.Blocks);
+
+            var xml = new XmlSerializer(typeof(BackupData));
+            var text = new StringWriter();
+            xml.Serialize(text, data);
+            var loaded = (BackupData)xml.Deserialize(new StringReader(text.ToString()));
+            Assert.Equal(data.Blocks[0].Data, loaded.Blocks[0].Data);
+            Assert.True(BizBackupData.CheckValidity(loaded.Blocks[0], loaded.VoltageType));
+
+            ((A2500Main)_tampered).SetMainAggregationSetup(new StuffMainAggregationSetup());
+            Assert.Equal(0, Register(4225));
+            backup.SetBackupData(loaded, cates);
+            Assert.Equal(60u, ((A2500Main)_tampered).GetMainAggregationSetup().Aggr11Interval);
+        }
+
+        // Validation: a custom event's phase is kept only where the module has that feeder.
+        [Fact]
+        public void CustomEventPhaseFitsTheFeederCount()
+        {
+            Assert.Equal(CustomEventPhaseType.B, CustomEventPhaseType.B.FitToRangeFeeder(2));
+            Assert.Equal(CustomEventPhaseType.A, CustomEventPhaseType.C.FitToRangeFeeder(2));
+            Assert.Equal(CustomEventPhaseType.A, CustomEventPhaseType.All.FitToRangeFeeder(3));
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanvoNix.Main;
+using LanvoNix.Util;
+using Microsoft.Win32;
+using Xunit;
+
+namespace AccuraSetup.Tests.Start
+{
+    /// <summary>
+    /// Program.Main's switches and arguments, run as the program runs them: the window it opens
+    /// is looked at from the message loop and then closed, so Main returns.
+    /// </summary>
+    public class ProgramTests
+    {
+        private static Form Run(params string[] argv) => Run(null, argv);
+
+        private static Form Run(Action<Form> look, params string[] argv)
+        {
+            Form seen = null;
+            EventHandler idle = null;
+            idle = (ss, ee) =>
+            {
+                Application.Idle -= idle;
+                seen = Application.OpenForms.OfType<Form>().FirstOrDefault();
+                if (seen != null) look?.Invoke(seen);
+                seen?.Close();
+            };
+            Application.Idle += idle;
+            var main = typeof(LanvoNix.Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            main.Invoke(null, new object[] { argv });
+            Application.Idle -= idle;
+            return seen;
+        }
+
+        [Fact]
+        public void Operator_WritesTheNameAndOpensNoWindow()
+        {
+            var name = "tester-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Assert.Null(Run("-operator", name));
+            using (var key = Registry.CurrentUser.OpenSubKey(@"Software\LanvoNix\AccuraSetup"))
+                Assert.Equal(name, key?.GetValue("Operator"));
+        }
+
+        [Theory]
+        [InlineData("-logfile", false)]
+        [InlineData("-logless", true)]
+        public void LogSwitch_SetsLoggingAndTheDefaultWindowOpensWithTheHiddenMenu(string sw, bool logless)
+        {
+            ToolStripMenuItem item = null;
+            var form = Run(f => item = f.Controls.OfType<MenuStrip>().SelectMany(g => g.Items.OfType<ToolStripMenuItem>()).FirstOrDefault(), sw);
+            Assert.Equal(logless, UserConstants.Logless);
+            Assert.Equal("FormAccuraSetupV9", form?.GetType().Name);
+            // No address argument: the hidden Ctrl+Shift+T menu is joined to the window.
+            Assert.Equal(Keys.Control | Keys.Shift | Keys.T, item?.ShortcutKeys);
+        }
+
+        [Fact]
+        public void Devlorrotix_RunsAsDeveloper()
+        {
+            try
+            {
+                Run("-devlorrotix");
+                Assert.Equal(AuthorityLevel.Developer, UserAuthority.Level);
+            }
+            finally
+            {
+                UserAuthority.SetLevel(AuthorityLevel.Zero);
+            }
+        }
+
+        [Fact]
+        public void AddressArguments_LandInTheModelWindowsAddressList()
+        {
+            // The first model switch picks the window; what follows it and parses as an address
+            // is kept, anything else is dropped.
+            string[] list = null;
+            string selected = null;
+            var form = Run(f =>
+            {
+                list = ((FormAccuraMain)f).Address.GetAllAddressList().OrderBy(g => g).ToArray();
+                selected = ((FormAccuraMain)f).Address.GetSelectedAddress();
+            }, "-a2500", "127.0.0.1:1502", "junk", "-a2700", "10.0.0.7");
+            Assert.IsType<FormA2500>(form);
+            Assert.Equal(new[] { "10.0.0.7", "127.0.0.1:1502" }, list);
+            Assert.Equal("127.0.0.1:1502", selected);
+        }
+    }
+}
