@@ -323,7 +323,8 @@ namespace LanvoNix
             if (frames != null)
             {
                 s.AppendLine(" ― Stack Trace");
-                foreach (var frame in frames) s.AppendFormat("{0,4}{1}\r\n", "", frame.GetMethod().GetSignature());
+                // Mono gives wrapper frames (remoting-invoke-with-check, managed-to-native) no method.
+                foreach (var frame in frames) s.AppendFormat("{0,4}{1}\r\n", "", frame.GetMethod()?.GetSignature());
             }
             var errorMessage = s.ToString();
 

@@ -1,6 +1,9 @@
+using System;
 using System.Linq;
+using System.Threading.Tasks;
 using LanvoNix.Menu;
 using LanvoNix.Modbus;
+using LanvoNix.Modbus.Shared;
 using LanvoNix.View.Borderless;
 
 namespace LanvoNix.Main
@@ -31,6 +34,20 @@ namespace LanvoNix.Main
             address.Range = d.Range;
             address.Append = d.Append;
             UseUpdater(AccuraType.A2300);
+            // A setup view reports the settings it wrote; SharedA2300 reads them again and the
+            // open views that show them are renewed.
+            pContent.ControlAdded += (ss, ee) =>
+            {
+                if (ee.Control is IReporter<SharedTypeA2300> reporter)
+                    reporter.OnReporting += (s, a) => Task.Run(() => SharedA2300.Update(a.IPAddresses, a.DataType));
+            };
+            EventHandler<SharedChangedArgs<SharedTypeA2300>> renew = (ss, ee) => BeginInvoke(new Action(() =>
+            {
+                foreach (var view in pContent.Controls.OfType<IReportee<SharedTypeA2300>>().ToList())
+                    view.RenewControl(ee.IPAddresses, ee.DataType);
+            }));
+            SharedA2300.OnReported += renew;
+            FormClosed += (ss, ee) => SharedA2300.OnReported -= renew;
             SaveSettings = () =>
             {
                 if (!IsSubstituted) d.IPAddressListAlter = AddressAreaTcp.ToSettingsAlter(Address.GetAllAddressList());

@@ -1,5 +1,9 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
 using LanvoNix.Menu;
 using LanvoNix.Modbus;
+using LanvoNix.Modbus.SharedV2;
 
 namespace LanvoNix.Main
 {
@@ -19,6 +23,23 @@ namespace LanvoNix.Main
             address.Range = d.Range;
             address.Append = d.Append;
             UseUpdater(AccuraType.A3500E);
+            // The views shared with other models read the meter by the model they are told
+            // (IPollableAlias.Alias); a setup view reports the settings it wrote, SharedAlias
+            // reads them again and the open views that show them are renewed.
+            pContent.ControlAdded += (ss, ee) =>
+            {
+                if (ee.Control is View.IPollableAlias pollable)
+                    pollable.Alias = AccuraType.A3500E;
+                if (ee.Control is IReporterAlias reporter)
+                    reporter.OnReporting += (s, a) => Task.Run(() => SharedAlias.Update(a.MapType, a.IPAddresses, a.DataType));
+            };
+            EventHandler<SharedAliasEventArgs> renew = (ss, ee) => BeginInvoke(new Action(() =>
+            {
+                foreach (var view in pContent.Controls.OfType<IReporteeAlias>().ToList())
+                    view.RenewControl(ee.MapType, ee.IPAddresses, ee.DataType);
+            }));
+            SharedAlias.OnReported += renew;
+            FormClosed += (ss, ee) => SharedAlias.OnReported -= renew;
             SaveSettings = () =>
             {
                 if (!IsSubstituted) d.IPAddressList = AddressAreaTcp.ToSettings(Address.GetAllAddressList());

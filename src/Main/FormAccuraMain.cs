@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.Developer;
 using LanvoNix.Menu;
+using LanvoNix.Modbus;
 using LanvoNix.Native;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
@@ -47,6 +48,11 @@ namespace LanvoNix.Main
         /// Program.cs gave the addresses: the saved list is left as it was.
         /// </summary>
         protected bool IsSubstituted { get; private set; }
+
+        /// <summary>
+        /// The model of the menu (AMenuInitializer.MapType): the views it opens read as that model.
+        /// </summary>
+        public AccuraType MapType { get; set; }
 
         /// <summary>
         /// Writes the model's settings; called when the window closes.
@@ -168,6 +174,7 @@ namespace LanvoNix.Main
                 view.Dock = DockStyle.Top;
                 if (!options.HasFlag(MenuOption.FixedHeight)) view.Height = Math.Max(view.Height, pContent.ClientSize.Height);
                 _views[view] = Tuple.Create(options, menu);
+                if (view is IPollableAlias alias) alias.Alias = MapType;
                 pContent.Controls.Add(view);
                 HandAddresses(view);
             }
@@ -187,6 +194,7 @@ namespace LanvoNix.Main
                 var view = popup.GetTargetControl();
                 if (view == null) return;
                 _views[view] = Tuple.Create(options, menu);
+                if (view is IPollableAlias alias) alias.Alias = MapType;
                 HandAddresses(view);
             };
             popup.FormClosed += (ss, ee) =>

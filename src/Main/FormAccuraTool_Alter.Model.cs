@@ -10,7 +10,7 @@ namespace LanvoNix.Main
     {
         /// <summary>
         /// The ports and device addresses from SettingsDaldadexTools, saved again when the window
-        /// closes; the measurement view opens with the window and stays open.
+        /// closes; the measurement view opens once the window is shown and stays open.
         /// </summary>
         partial void InitializeModel()
         {
@@ -20,7 +20,7 @@ namespace LanvoNix.Main
             address.SetDeviceAddresses(d.DeviceAddressList);
             address.Range = d.Range;
             address.Append = d.Append;
-            Load += (ss, ee) =>
+            Shown += (ss, ee) =>
             {
                 if (OpenView(typeof(MeasView), MenuOption.None) is IPollableRtu view) view.IsUserDisposable = false;
             };

@@ -64,17 +64,19 @@ namespace LanvoNix.Main
 
         /// <summary>
         /// Puts the menu into the window with the lists of the settings: the views of viewList open
-        /// when the window loads, and viewList holds the open views again when it closes.
+        /// once the window is shown (laid out at its size), and viewList holds the open views again
+        /// when it closes.
         /// </summary>
         public void Attach(FormAccuraMain form, List<uint> viewList, List<uint> collapsed, List<uint> invisible)
         {
             _form = form;
+            form.MapType = _initializer.MapType;
             _viewList = viewList ?? new List<uint>();
             ListCollapsed = collapsed ?? new List<uint>();
             ListInvisible = invisible ?? new List<uint>();
             form.SetMenu(this);
             Rebuild();
-            form.Load += (ss, ee) =>
+            form.Shown += (ss, ee) =>
             {
                 foreach (var id in _viewList.ToList())
                 {

@@ -3,7 +3,6 @@ using LanvoNix.View.A3000F.DataBackup;
 using LanvoNix.View.A3000F.Measure.Recorder;
 using LanvoNix.View.A3300EN.MainDsp;
 using System.Collections.Generic;
-using LanvoNix.View.A3300EN.Main;
 
 namespace LanvoNix.Menu
 {

@@ -7,8 +7,6 @@ using LanvoNix.View.A3700N.Event.Custom;
 using LanvoNix.View.A3700N.Measure;
 using LanvoNix.View.A3700N.Measure.Recorder;
 using System.Collections.Generic;
-using LanvoNix.View.A2700.Common.Measure;
-using LanvoNix.View.DaldadexTools;
 
 namespace LanvoNix.Menu
 {

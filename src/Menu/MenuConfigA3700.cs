@@ -1,6 +1,7 @@
 using LanvoNix.View.A3700.Basic;
 using LanvoNix.View.A3700.Measured.Abbr;
 using LanvoNix.View.A3700.Measured.Graph;
+using LanvoNix.View.A3700.Measured.Rms;
 using LanvoNix.View.A3700.Measured.Peak;
 using LanvoNix.View.A3700.Measured.Recorder;
 using LanvoNix.View.A3700.Module.Ctrl;
@@ -10,7 +11,6 @@ using LanvoNix.View.A3700.Wide;
 using LanvoNix.View.A3700.Measured;
 using System;
 using System.Collections.Generic;
-using LanvoNix.View.A2500.Measure.Recorder;
 
 namespace LanvoNix.Menu
 {
@@ -111,7 +111,7 @@ namespace LanvoNix.Menu
             // by Menu gets whichever view is paired with that value on this line.
             yield return new MenuConfigA3700("System Information", typeof(ViewSystemInfo), MenuTypeA3700.RingDiagram, MenuOption.FixedHeight);
             yield return new MenuConfigA3700("Module Information", typeof(ViewModuleInfo), MenuTypeA3700.ModuleInfo, MenuOption.None);
-            yield return new MenuConfigA3700("Ring Diagram", typeof(ViewRstpRingDiagram), MenuTypeA3700.SystemInfo, MenuOption.SingleIPAddr);
+            yield return new MenuConfigA3700("Ring Diagram", typeof(View.A3700N.Main.MainRstpRingDiagramView), MenuTypeA3700.SystemInfo, MenuOption.SingleIPAddr);
 
             yield break;
         }

@@ -14,11 +14,13 @@ namespace LanvoNix.Modbus
         const int BROADCAST_DELAY = 100;
 
         readonly Stream _stream;
+        readonly Action _discardIn;
 
-        public ModbusRtuClient(Stream stream, byte deviceAddr, object sync = null)
+        public ModbusRtuClient(Stream stream, byte deviceAddr, object sync = null, Action discardIn = null)
             : base(sync ?? stream)
         {
             _stream = stream;
+            _discardIn = discardIn;
             DeviceAddr = deviceAddr;
         }
 
@@ -47,6 +49,8 @@ namespace LanvoNix.Modbus
             var crc = Crc16(frame, 0, pdu.Length + 1);
             frame[pdu.Length + 1] = (byte)(crc & 0xFF);
             frame[pdu.Length + 2] = (byte)(crc >> 8);
+            // What a late answer left on the line would be read as the head of this one's.
+            _discardIn?.Invoke();
             _stream.Write(frame, 0, frame.Length);
             _stream.Flush();
 

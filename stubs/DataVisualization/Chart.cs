@@ -232,16 +232,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             public LegendCellCollection Cells;
         }
 
-        private sealed class LegendColumn
-        {
-            public bool Symbol;
-            public string Header = string.Empty;
-            public Font HeaderFont;
-            public StringAlignment HeaderAlignment = StringAlignment.Center;
-            public ContentAlignment Alignment = ContentAlignment.MiddleLeft;
-            public int MinimumWidth = -1;
-        }
-
         private List<LegendRow> LegendRows(Legend legend, int index)
         {
             var rows = new List<LegendRow>();
@@ -317,24 +307,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
 
             // A table: a row per item, a column per cell column (symbol and text without any).
-            var columns = new List<LegendColumn>();
-            for (var j = 0; j < legend.CellColumns.Count; j++)
-            {
-                var c = legend.CellColumns[j];
-                columns.Add(new LegendColumn
-                {
-                    Symbol = c.ColumnType == LegendCellColumnType.SeriesSymbol,
-                    Header = c.HeaderText ?? string.Empty,
-                    HeaderFont = c.HeaderFont,
-                    HeaderAlignment = c.HeaderAlignment,
-                    Alignment = c.Alignment,
-                    MinimumWidth = c.MinimumWidth,
-                });
-            }
+            var columns = new List<LegendCellColumn>(legend.CellColumns);
             if (columns.Count == 0)
             {
-                columns.Add(new LegendColumn { Symbol = true });
-                columns.Add(new LegendColumn());
+                columns.Add(new LegendCellColumn { ColumnType = LegendCellColumnType.SeriesSymbol });
+                columns.Add(new LegendCellColumn { Alignment = ContentAlignment.MiddleLeft });
             }
 
             var colWidths = new float[columns.Count];
@@ -343,9 +320,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 var c = columns[j];
                 var w = c.MinimumWidth > 0 ? c.MinimumWidth * fh / 100 : 0;
-                if (c.Header.Length > 0)
+                if (c.HeaderText.Length > 0)
                 {
-                    var size = g.MeasureString(c.Header, c.HeaderFont ?? font);
+                    var size = g.MeasureString(c.HeaderText, c.HeaderFont ?? font);
                     w = Math.Max(w, size.Width);
                     headerHeight = Math.Max(headerHeight, size.Height + 4);
                 }
@@ -378,7 +355,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 for (var j = 0; j < columns.Count; j++)
                 {
                     using (var format = new StringFormat { Alignment = columns[j].HeaderAlignment, LineAlignment = StringAlignment.Center })
-                        g.DrawString(columns[j].Header, columns[j].HeaderFont ?? font, Brushes.Black, new RectangleF(x, y0, colWidths[j], headerHeight), format);
+                        g.DrawString(columns[j].HeaderText, columns[j].HeaderFont ?? font, Brushes.Black, new RectangleF(x, y0, colWidths[j], headerHeight), format);
                     x += colWidths[j];
                 }
                 _legendHits.Add(new KeyValuePair<RectangleF, HitTestResult>(new RectangleF(box.X, y0, box.Width, headerHeight), new HitTestResult { ChartElementType = ChartElementType.LegendHeader, Object = legend }));
@@ -406,8 +383,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         private static LegendCell CellOf(LegendRow row, int column)
             => row.Cells == null ? null : column < row.Cells.Count ? row.Cells[column] : new LegendCell();
 
-        private static bool IsSymbol(LegendCell cell, LegendColumn column)
-            => cell != null ? cell.CellType == LegendCellType.SeriesSymbol : column.Symbol;
+        private static bool IsSymbol(LegendCell cell, LegendCellColumn column)
+            => cell != null ? cell.CellType == LegendCellType.SeriesSymbol : column.ColumnType == LegendCellColumnType.SeriesSymbol;
 
         private static string TextOf(LegendRow row, LegendCell cell) => cell != null ? cell.Text : row.Text;
 
@@ -475,12 +452,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
         private void ScaleAxis(ChartArea area, Axis axis, AxisType? yType)
         {
             double lo = double.PositiveInfinity, hi = double.NegativeInfinity;
-            var column = false;
+            bool column = false, point = false;
             for (var i = 0; i < Series.Count; i++)
             {
                 var s = Series[i];
                 if (!s.Enabled || AreaOf(s) != area || (yType != null && s.YAxisType != yType)) continue;
                 column |= s.ChartType == SeriesChartType.Column;
+                point |= s.ChartType == SeriesChartType.Point;
                 for (var j = 0; j < s.Points.Count; j++)
                 {
                     var p = s.Points[j];
@@ -491,7 +469,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
             if (lo > hi) { lo = 0; hi = 1; }
             if (yType != null && !axis.IsLogarithmic) { lo = Math.Min(lo, 0); hi = Math.Max(hi, 0); }
-            if (yType == null && column) { lo -= 0.5; hi += 0.5; }
+            // Columns and markers at the ends of an X axis are not cut in half.
+            var margin = column ? 0.5 : point ? (hi - lo) * 0.05 : 0;
+            if (yType == null) { lo -= margin; hi += margin; }
 
             var min = axis.ToPosition(axis.Minimum);
             var max = axis.ToPosition(axis.Maximum);
@@ -504,6 +484,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 else max = min + 1;
             }
             var interval = axis.Interval > 0 ? axis.Interval : Nice((max - min) / 5);
+            var zoomed = axis.ScaleView.IsZoomed && !(axis.Interval > 0);
             if (axis.IsLogarithmic && !(axis.Interval > 0)) interval = Math.Max(1, Math.Round(interval));
             if (yType != null || axis.IsLogarithmic)
             {
@@ -513,7 +494,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
             axis.ScaleMin = min;
             axis.ScaleMax = max;
-            axis.ScaleInterval = interval;
+            // A zoomed axis without an interval of its own gets one for the part it shows.
+            axis.ScaleInterval = zoomed ? Nice((axis.ViewMax - axis.ViewMin) / 5) : interval;
         }
 
         private static void Extend(double v, ref double lo, ref double hi)
@@ -693,20 +675,23 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 }
 
             var labelHeight = DefaultChartFont.GetHeight(g);
-            float lastEdge = float.NegativeInfinity;
+            // Labels that would overlap the one before are left out.
+            float lastRight = float.NegativeInfinity, lastTop = float.PositiveInfinity;
             foreach (var label in Labels(axis))
             {
                 var v = Px(axis, label.Key, plot);
                 var size = g.MeasureString(label.Value, DefaultChartFont);
                 if (vertical)
                 {
+                    if (v + size.Height / 2 > lastTop) continue;
                     var x = second ? line + 6 : line - 6 - size.Width;
                     g.DrawString(label.Value, DefaultChartFont, Brushes.Black, x, v - size.Height / 2);
+                    lastTop = v - size.Height / 2;
                 }
-                else if (v - size.Width / 2 >= lastEdge)
+                else if (v - size.Width / 2 >= lastRight)
                 {
                     g.DrawString(label.Value, DefaultChartFont, Brushes.Black, v - size.Width / 2, line + 5);
-                    lastEdge = v + size.Width / 2 + 2;
+                    lastRight = v + size.Width / 2 + 2;
                 }
             }
 
@@ -900,6 +885,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 a = Math.Floor(a / cursor.Interval) * cursor.Interval;
                 b = Math.Ceiling(b / cursor.Interval) * cursor.Interval;
             }
+            a = Math.Max(a, axis.ScaleMin);
+            b = Math.Min(b, axis.ScaleMax);
             if (!(b > a)) return;
             var e = new ViewEventArgs(axis, a, b - a);
             AxisViewChanging?.Invoke(this, e);

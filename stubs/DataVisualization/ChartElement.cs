@@ -31,7 +31,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         private string _name = string.Empty;
 
-        public virtual string Name
+        public string Name
         {
             get => _name;
             set => Set(ref _name, value ?? string.Empty);

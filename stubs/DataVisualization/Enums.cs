@@ -56,8 +56,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// </summary>
     public class HitTestResult
     {
-        public ChartElementType ChartElementType { get; set; }
-        public object Object { get; set; }
+        public ChartElementType ChartElementType { get; internal set; }
+        public object Object { get; internal set; }
     }
 
     /// <summary>

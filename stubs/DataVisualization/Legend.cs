@@ -75,10 +75,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// </summary>
     public class LegendCellColumn : ChartNamedElement
     {
+        private string _headerText = string.Empty;
+
         public LegendCellColumn() { }
 
         public LegendCellColumnType ColumnType { get; set; }
-        public string HeaderText { get; set; } = string.Empty;
+        public string HeaderText { get => _headerText; set => _headerText = value ?? string.Empty; }
         public Font HeaderFont { get; set; }
         public StringAlignment HeaderAlignment { get; set; } = StringAlignment.Center;
         public ContentAlignment Alignment { get; set; } = ContentAlignment.MiddleCenter;

@@ -1,5 +1,3 @@
-using LanvoNix.Modbus.A2300.Event;
-using LanvoNix.View.A2700.Common.Measure;
 namespace LanvoNix.Excel.A3700
 {
     using System;
@@ -11,6 +9,7 @@ namespace LanvoNix.Excel.A3700
     using Modbus.A3700.Waveform;
     using Modbus.Shared;
     using Properties;
+    using SmartXLS;
     using Util;
     using View.A3700.Wide;
 

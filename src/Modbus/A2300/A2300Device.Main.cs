@@ -168,7 +168,7 @@ namespace LanvoNix.Modbus.A2300
             return new StuffA2300GeneralConfig
             {
                 SystemUtc = utc,
-                SystemTimeLocal = utc,
+                SystemTimeLocal = new DateTime(utc.Ticks, DateTimeKind.Unspecified).AddMinutes((short)b[3]),
                 TimezoneOffset = (short)b[3],
                 Reserved1 = b[4],
                 TouchBeepSoundEnable = (EnableState)b[5],

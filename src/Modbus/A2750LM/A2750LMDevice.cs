@@ -10,11 +10,8 @@ using LanvoNix.Modbus.Serial;
 using LanvoNix.Modbus.A2750LM.Setup.IO;
 using System.Threading;
 using System.Linq;
-using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A2500.Measure;
-using LanvoNix.Modbus.A2700.Hull.Info;
-using LanvoNix.Modbus.A2700.Hull.Setup;
-using LanvoNix.Modbus.A2700.Hull.Unit.Chain;
+using LanvoNix.Modbus.A2750LM.Info;
+using StuffChainLIO = LanvoNix.Modbus.A2700.Hull.Unit.Chain.StuffChainLIO;
 
 namespace LanvoNix.Modbus.A2750LM
 {
@@ -417,7 +414,9 @@ namespace LanvoNix.Modbus.A2750LM
         {
 			ushort[] buffer = new ushort[98];
 			_client.ReadHoldingRegisters(4000, 98, buffer);
-			return StuffChainLIO.MakeStuff(buffer);
+			// The A2750LM block carries no separate status word: what it reads is the chain, so it
+			// is passed on as valid (status 2).
+			return StuffChainLIO.MakeStuff(buffer, new ushort[] { 2 });
         }
 
         public void SaveModuleChain()

@@ -124,7 +124,15 @@ namespace LanvoNix.Modbus.A2750LM
 		DO2,
 		AIO,
 		AI2,
-		RTD2
+		RTD2,
+		/// <summary>
+		/// The main unit itself, as the measurement titles name it.
+		/// </summary>
+		ONBOARD = LM,
+		/// <summary>
+		/// No module (a table row without a module behind it); never read from the device.
+		/// </summary>
+		None = -1
 	}
 
 

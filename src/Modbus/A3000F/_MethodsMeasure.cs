@@ -11,7 +11,7 @@ namespace LanvoNix.Modbus.A3000F
             return (float)Math.Round((Math.Atan2(y, x) * 180.0 / Math.PI), 1);
         }
 
-        internal static PhaseAngle From(XObject statusObj, XObject pfObj, int dp)
+        internal static PhaseAngle From(this XObject statusObj, XObject pfObj, int dp)
         {
             if (!(statusObj.Parameter is PhaseAngle status)) return PhaseAngle.Invalid;
             if (!(pfObj.Parameter is float pf)) return PhaseAngle.Invalid;

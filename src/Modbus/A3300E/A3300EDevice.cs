@@ -95,7 +95,7 @@ namespace LanvoNix.Modbus.A3300E
         public void LockCalibration() { }
 
         /// <summary>
-        /// Register 1 holds the model code, and only 3301 and 3302 count as valid. GetDaldadexType
+        /// Register 1 holds the model code, and only 3301 and 3302 count as valid. GetAccuraType
         /// maps 3301 only, so a 3302 meter passes this check but is not classed there.
         /// </summary>
         public bool IsValidDevice()
@@ -1097,7 +1097,7 @@ namespace LanvoNix.Modbus.A3300E
         /// Model code 3301 is split by the measuring-method register. A method code of 3302 gives
         /// A3300EN, and any other value gives A3300E.
         /// </summary>
-        public DaldadexType GetDaldadexType()
+        public DaldadexType GetAccuraType()
         {
             ushort[] DeviceModelCode = new ushort[1];
             ushort[] MeasuringMethodCode = new ushort[1];
@@ -1132,7 +1132,7 @@ namespace LanvoNix.Modbus.A3300E
         {
             try
             {
-                _client.WriteSingleRegister((ushort)SystemCommandAddressMapA3300E.Reboot, (ushort)SystemCommandType.Reboot);
+                _client.WriteSingleRegister((ushort)SystemCommandAddressMapA3300E.Reboot, (ushort)SystemCommand.Reboot);
             }
             catch
             {

@@ -16,6 +16,11 @@ namespace LanvoNix.Modbus.A3300E
         public const int SIZE = 32;
 
         /// <summary>
+        /// Registers per channel on the meter: SIZE floats of two registers each.
+        /// </summary>
+        public const int HARMONIC_COUNT = SIZE * 2;
+
+        /// <summary>
         /// Only set and read from outside; nothing in this class checks it.
         /// </summary>
         public Boolean Validity { get; set; }

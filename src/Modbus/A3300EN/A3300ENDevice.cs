@@ -209,7 +209,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMainInfo GetMainInfo()
         {
-            return IBizGetterEx.GetData<StuffMainInfo>(this._client, new BizMainInfo());          
+            return Serial.IBizGetterEx.GetData<StuffMainInfo>(this._client, new BizMainInfo());          
         }
 
         /// <summary>
@@ -218,7 +218,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <param name="data"></param>
         public void SetSerialSetup(StuffMainSerialSetup data)
         {
-            IBizSetterEx.SetData<StuffMainSerialSetup>(this._client, new BizSerialSetup(), data);
+            Serial.IBizSetterEx.SetData<StuffMainSerialSetup>(this._client, new BizSerialSetup(), data);
         }
 
         /// <summary>
@@ -227,7 +227,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMainSerialSetup GetSerialSetup()
         {
-           return  IBizGetterEx.GetData<StuffMainSerialSetup>(this._client, new BizSerialSetup());
+           return  Serial.IBizGetterEx.GetData<StuffMainSerialSetup>(this._client, new BizSerialSetup());
             
         }
 
@@ -237,7 +237,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMainUserInterfaceSetup GetUserInterfaceSetup()
         {
-            return IBizGetterEx.GetData<StuffMainUserInterfaceSetup>(this._client, new BizUserInterfaceSetup());
+            return Serial.IBizGetterEx.GetData<StuffMainUserInterfaceSetup>(this._client, new BizUserInterfaceSetup());
             
         }
 
@@ -247,7 +247,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <param name="data"></param>
         public void SetUserInterfaceSetup(StuffMainUserInterfaceSetup data)
         {
-            IBizSetterEx.SetData<StuffMainUserInterfaceSetup>(this._client, new BizUserInterfaceSetup(), data);
+            Serial.IBizSetterEx.SetData<StuffMainUserInterfaceSetup>(this._client, new BizUserInterfaceSetup(), data);
         }
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMainMeasSetup GetMeasSetup()
         {
-            return  IBizGetterEx.GetData<StuffMainMeasSetup>(this._client, new BizMeasSetup());
+            return  Serial.IBizGetterEx.GetData<StuffMainMeasSetup>(this._client, new BizMeasSetup());
             
         }
 
@@ -266,7 +266,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <param name="data"></param>
         public void SetMeasSetup(StuffMainMeasSetup data)
         {
-           IBizSetterEx.SetData<StuffMainMeasSetup>(this._client, new BizMeasSetup(), data);
+           Serial.IBizSetterEx.SetData<StuffMainMeasSetup>(this._client, new BizMeasSetup(), data);
         }
 
         /// <summary>
@@ -275,7 +275,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMainEnergyLevelSetup GetEnergyLevelSetup()
         {
-            return IBizGetterEx.GetData<StuffMainEnergyLevelSetup>(this._client, new BizEnergyLevelSetup());
+            return Serial.IBizGetterEx.GetData<StuffMainEnergyLevelSetup>(this._client, new BizEnergyLevelSetup());
             
         }
 
@@ -285,7 +285,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <param name="data"></param>
         public void SetEnergyLevelSetup(StuffMainEnergyLevelSetup data)
         {
-            IBizSetterEx.SetData<StuffMainEnergyLevelSetup>(this._client, new BizEnergyLevelSetup(), data);
+            Serial.IBizSetterEx.SetData<StuffMainEnergyLevelSetup>(this._client, new BizEnergyLevelSetup(), data);
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMainSourceSelectionSetup GetSourceSelectionSetup()
         {
-            return IBizGetterEx.GetData<StuffMainSourceSelectionSetup>(this._client, new BizSourceSelectionSetup());
+            return Serial.IBizGetterEx.GetData<StuffMainSourceSelectionSetup>(this._client, new BizSourceSelectionSetup());
             
         }
 
@@ -304,7 +304,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <param name="data"></param>
         public void SetSourceSelectionSetup(StuffMainSourceSelectionSetup data)
         {
-            IBizSetterEx.SetData<StuffMainSourceSelectionSetup>(this._client, new BizSourceSelectionSetup(), data);
+            Serial.IBizSetterEx.SetData<StuffMainSourceSelectionSetup>(this._client, new BizSourceSelectionSetup(), data);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMainAggregationSetup GetAggregationSetup()
         {
-           return  IBizGetterEx.GetData<StuffMainAggregationSetup>(this._client, new BizAggregationSetup());
+           return  Serial.IBizGetterEx.GetData<StuffMainAggregationSetup>(this._client, new BizAggregationSetup());
         }
 
         /// <summary>
@@ -322,7 +322,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <param name="data"></param>
         public void SetAggregationSetup(StuffMainAggregationSetup data)
         {
-            IBizSetterEx.SetData<StuffMainAggregationSetup>(this._client, new BizAggregationSetup(), data);
+            Serial.IBizSetterEx.SetData<StuffMainAggregationSetup>(this._client, new BizAggregationSetup(), data);
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMainRemoteLockSetup GetRemoteLockSetup()
         {
-            return  IBizGetterEx.GetData<StuffMainRemoteLockSetup>(this._client, new BizRemoteLockSetup());
+            return  Serial.IBizGetterEx.GetData<StuffMainRemoteLockSetup>(this._client, new BizRemoteLockSetup());
             
         }
 
@@ -341,7 +341,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMainEventSetup GetEventSetup()
         {
-            return IBizGetterEx.GetData<StuffMainEventSetup>(this._client, new BizEventSetup());
+            return Serial.IBizGetterEx.GetData<StuffMainEventSetup>(this._client, new BizEventSetup());
             
         }
 
@@ -351,7 +351,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <param name="data"></param>
         public void SetEventSetup(StuffMainEventSetup data)
         {
-            IBizSetterEx.SetData<StuffMainEventSetup>(this._client, new BizEventSetup(), data);
+            Serial.IBizSetterEx.SetData<StuffMainEventSetup>(this._client, new BizEventSetup(), data);
         }
 
         /// <summary>
@@ -389,7 +389,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMainControlSetup GetContorlSetup()
         {
-            return  IBizGetterEx.GetData<StuffMainControlSetup>(this._client, new BizControlSetup());
+            return  Serial.IBizGetterEx.GetData<StuffMainControlSetup>(this._client, new BizControlSetup());
 
         }
 
@@ -399,7 +399,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <param name="data"></param>
         public void SetContorlSetup(StuffMainControlSetup data)
         {
-            IBizSetterEx.SetData<StuffMainControlSetup>(this._client, new BizControlSetup(), data);
+            Serial.IBizSetterEx.SetData<StuffMainControlSetup>(this._client, new BizControlSetup(), data);
         }
 
         /// <summary>
@@ -450,7 +450,7 @@ namespace LanvoNix.Modbus.A3300EN
             
                 // A null result from the getter becomes an empty object, so callers never get
                 // null. GetMeasuredEvent has no such fallback.
-                return IBizGetterEx.GetData<StuffMeasBase>(this._client, new BizMeasBase()) ?? new StuffMeasBase();           
+                return Serial.IBizGetterEx.GetData<StuffMeasBase>(this._client, new BizMeasBase()) ?? new StuffMeasBase();           
             
         }
 
@@ -461,7 +461,7 @@ namespace LanvoNix.Modbus.A3300EN
         public StuffMeasNoVol GetA3300ENMeasuredNoVol()
         {
            
-           return  IBizGetterEx.GetData<StuffMeasNoVol>(this._client, new BizMeasNoVol()) ?? new StuffMeasNoVol();
+           return  Serial.IBizGetterEx.GetData<StuffMeasNoVol>(this._client, new BizMeasNoVol()) ?? new StuffMeasNoVol();
            
         }
 
@@ -471,7 +471,7 @@ namespace LanvoNix.Modbus.A3300EN
         /// <returns></returns>
         public StuffMeasEvent GetMeasuredEvent()
         {
-            return IBizGetterEx.GetData<StuffMeasEvent>(this._client, new BizMeasEvent());
+            return Serial.IBizGetterEx.GetData<StuffMeasEvent>(this._client, new BizMeasEvent());
         }
 
         /// <summary>

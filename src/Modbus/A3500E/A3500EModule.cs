@@ -9,7 +9,8 @@ using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.View.A3500E.Module;
 
 using A3500E = LanvoNix.Modbus.A3500E.Module;
-using LanvoNix.Modbus.A3700N.Module;
+using ItemTsenInfo = LanvoNix.Modbus.A3700N.Module.ItemTsenInfo;
+using BizStuffTsenInfo = LanvoNix.Modbus.A3700N.Module.BizStuffTsenInfo;
 
 namespace LanvoNix.Modbus.A3500E
 {
@@ -92,10 +93,10 @@ namespace LanvoNix.Modbus.A3500E
 
 		public List<StuffModuleSetup> GetModuleSetup()
 		{
-			// Only modules that are connected and not NonWorking are read, so the result may be
+			// Only modules that are connected and not Unidentified are read, so the result may be
 			// shorter than GetModuleIdSetup.
 			var read = GetModuleIdSetup()
-					.Where(f => f.OperState != A3700N.OperState.NonWorking
+					.Where(f => f.OperState != A3700N.OperationState.Unidentified
 							&& f.ConnState == A3700N.ConnectionState.Connected)
 					.Select(f => new { ModuleID = (ushort)f.ModuleID, f.ModuleType })
 					.ToList();

@@ -408,14 +408,18 @@ namespace LanvoNix.Modbus.A3700
 			// Main null and Modules empty.
 			switch (type)
 			{
-				case AggregationSelection.Diagreg:
-				case AggregationSelection.Input:
-				case AggregationSelection.Frequency:
-				case AggregationSelection.Netdata:
-				case AggregationSelection.AverageIntegral:
-				case AggregationSelection.MaximumliteralValue:
-				case AggregationSelection.MinimumliteralValue:
-				case AggregationSelection.Instant:
+				case AggregationSelection.Aggregation1: case AggregationSelection.Aggregation2:
+				case AggregationSelection.Aggregation3: case AggregationSelection.Aggregation4:
+				case AggregationSelection.Aggregation5: case AggregationSelection.Aggregation6:
+				case AggregationSelection.Aggregation11: case AggregationSelection.Aggregation12:
+				case AggregationSelection.Aggregation13: case AggregationSelection.Aggregation14:
+				case AggregationSelection.Aggregation15:
+				case AggregationSelection.Aggregation1UnreleasedPeak: case AggregationSelection.Aggregation2UnreleasedPeak:
+				case AggregationSelection.Aggregation3UnreleasedPeak: case AggregationSelection.Aggregation4UnreleasedPeak:
+				case AggregationSelection.Aggregation5UnreleasedPeak: case AggregationSelection.Aggregation6UnreleasedPeak:
+				case AggregationSelection.Aggregation11UnreleasedPeak: case AggregationSelection.Aggregation12UnreleasedPeak:
+				case AggregationSelection.Aggregation13UnreleasedPeak: case AggregationSelection.Aggregation14UnreleasedPeak:
+				case AggregationSelection.Aggregation15UnreleasedPeak:
 				case AggregationSelection.Event:
 					// параметры модулей
 					var measuredMain = new ushort[278];

@@ -506,5 +506,43 @@ namespace LanvoNix.Modbus.A3700
 
             return result;
         }
+
+        /// <summary>
+        /// Leakage-current peaks of the six channels in the layout of MakePeakAI: max at 2, min at
+        /// 26, max timestamps at 50, min timestamps at 74.
+        /// </summary>
+        private Measured.Peak.MeasuredPeakELD MakePeakELD(ushort[] data)
+        {
+            return new Measured.Peak.MeasuredPeakELD()
+            {
+                Channel1_Leakage_Current_Max = IDeviceEx.ToFloat(data, 2),
+                Channel2_Leakage_Current_Max = IDeviceEx.ToFloat(data, 4),
+                Channel3_Leakage_Current_Max = IDeviceEx.ToFloat(data, 6),
+                Channel4_Leakage_Current_Max = IDeviceEx.ToFloat(data, 8),
+                Channel5_Leakage_Current_Max = IDeviceEx.ToFloat(data, 10),
+                Channel6_Leakage_Current_Max = IDeviceEx.ToFloat(data, 12),
+
+                Channel1_Leakage_Current_Min = IDeviceEx.ToFloat(data, 26),
+                Channel2_Leakage_Current_Min = IDeviceEx.ToFloat(data, 28),
+                Channel3_Leakage_Current_Min = IDeviceEx.ToFloat(data, 30),
+                Channel4_Leakage_Current_Min = IDeviceEx.ToFloat(data, 32),
+                Channel5_Leakage_Current_Min = IDeviceEx.ToFloat(data, 34),
+                Channel6_Leakage_Current_Min = IDeviceEx.ToFloat(data, 36),
+
+                Channel1_Leakage_Current_Max_Timestamp = IDeviceEx.ToUInt32(data, 50),
+                Channel2_Leakage_Current_Max_Timestamp = IDeviceEx.ToUInt32(data, 52),
+                Channel3_Leakage_Current_Max_Timestamp = IDeviceEx.ToUInt32(data, 54),
+                Channel4_Leakage_Current_Max_Timestamp = IDeviceEx.ToUInt32(data, 56),
+                Channel5_Leakage_Current_Max_Timestamp = IDeviceEx.ToUInt32(data, 58),
+                Channel6_Leakage_Current_Max_Timestamp = IDeviceEx.ToUInt32(data, 60),
+
+                Channel1_Leakage_Current_Min_Timestamp = IDeviceEx.ToUInt32(data, 74),
+                Channel2_Leakage_Current_Min_Timestamp = IDeviceEx.ToUInt32(data, 76),
+                Channel3_Leakage_Current_Min_Timestamp = IDeviceEx.ToUInt32(data, 78),
+                Channel4_Leakage_Current_Min_Timestamp = IDeviceEx.ToUInt32(data, 80),
+                Channel5_Leakage_Current_Min_Timestamp = IDeviceEx.ToUInt32(data, 82),
+                Channel6_Leakage_Current_Min_Timestamp = IDeviceEx.ToUInt32(data, 84),
+            };
+        }
     }
 }

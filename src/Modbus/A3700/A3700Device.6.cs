@@ -128,7 +128,7 @@ namespace LanvoNix.Modbus.A3700
             // Only slots 1 to 9 holding a real module are kept. Distinct removes repeated IDs from
             // this list, but moduleData below still contains every matching entry, so a repeated
             // ID is read and added more than once.
-            var modulesID = moduleInfo.Where(f => f.ModuleType != ModuleTypeInfo.EMPTY && f.ModuleType != ModuleTypeInfo.INVALID)
+            var modulesID = moduleInfo.Where(f => f.ModuleType != ModuleTypeInfo.None && f.ModuleType != ModuleTypeInfo.INVALID)
                                       .Where(f => f.ModuleID >= 1 && f.ModuleID <= 9)
                                       .Select(f => f.ModuleID).ToList().Distinct();
             var moduleData = moduleInfo.Where(f => modulesID.Contains(f.ModuleID)).ToList();

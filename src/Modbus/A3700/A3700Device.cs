@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Modbus.A3700.Measured.Abbr;
-using LanvoNix.Modbus.A2300.Measured.Recorder;
+using LanvoNix.Modbus.A3700.Measured.Recorder;
 
 namespace LanvoNix.Modbus.A3700
 {

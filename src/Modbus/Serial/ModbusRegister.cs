@@ -49,17 +49,20 @@ namespace LanvoNix.Modbus.Serial
 	}
 
 	/// <summary>
-	/// A setup block whose last register applies it: ReadDatas reads all length registers,
-	/// WriteDatas writes the settings (all but the last) and then ok to the last one.
+	/// A setup block whose first register applies it: RegisterRead/RegisterWrite are the length-1
+	/// settings after it; WriteDatas writes them and then ok to the first register.
 	/// </summary>
 	public class ModbusRegisterReadWrite
 	{
 		readonly ushort _ok;
 
+		readonly uint _address;
+
 		public ModbusRegisterReadWrite(uint address, uint length, ushort ok)
 		{
-			RegisterRead = new ModbusRegisterRead(address, length);
-			RegisterWrite = new ModbusRegisterWrite(address, length);
+			RegisterRead = new ModbusRegisterRead(address + 1, length - 1);
+			RegisterWrite = new ModbusRegisterWrite(address + 1, length - 1);
+			_address = address;
 			_ok = ok;
 		}
 
@@ -74,9 +77,8 @@ namespace LanvoNix.Modbus.Serial
 
 		public void WriteDatas(IModbus client)
 		{
-			var w = RegisterWrite;
-			client.WriteMultipleRegisters(w.Address, w.Length - 1, w.Buffer);
-			client.WriteSingleRegister(w.Address + w.Length - 1, _ok);
+			RegisterWrite.WriteData(client);
+			client.WriteSingleRegister(_address, _ok);
 		}
 	}
 

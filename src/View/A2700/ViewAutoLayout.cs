@@ -63,6 +63,7 @@ namespace LanvoNix.View.A2700
             {
                 top.Text = ToTitle(view.GetType().Name);
                 top.Dock = DockStyle.Top;
+                top.Height = ROW_HEIGHT;
                 view.Controls.Add(top);
                 y = top.Height + MARGIN;
             }

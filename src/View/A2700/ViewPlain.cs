@@ -144,7 +144,7 @@ namespace LanvoNix.View.A2700
         int _count;
         bool _isUserDisposable;
 
-        protected readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top };
+        protected readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Height = 24 };
         protected readonly UserButtonExit ubClose = new UserButtonExit { Visible = false };
         protected readonly UserButtonTrail usReset = new UserButtonTrail { Text = "Refresh" };
         protected readonly UserButtonTrail ubCompare = new UserButtonTrail { Text = "Compare" };
@@ -284,7 +284,7 @@ namespace LanvoNix.View.A2700
         readonly string _format;
         List<T> _lastConfigItem = new List<T>();
 
-        protected readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top };
+        protected readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Height = 24 };
         protected readonly UserButtonExit ubClose = new UserButtonExit();
 
         public W ViewSource { get; set; } = new W();
@@ -363,7 +363,7 @@ namespace LanvoNix.View.A2700
     public class CardPlain<T, W> : UserControl where W : Watchable<T>, new()
     {
         readonly string _format;
-        protected readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top };
+        protected readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Height = 24 };
         protected readonly UserButtonExit ubClose = new UserButtonExit();
         protected int Bottom0 { get; }
 
@@ -407,7 +407,7 @@ namespace LanvoNix.View.A2700
         bool _isUserDisposable;
 
         protected List<string> LastIPAddress { get; private set; } = new List<string>();
-        protected readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top };
+        protected readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Height = 24 };
         protected readonly UserButtonExit ubClose = new UserButtonExit { Visible = false };
         protected readonly UserButtonTrail usReset = new UserButtonTrail { Text = "Refresh" };
         protected readonly UserShape usBottom = new UserShape { Dock = DockStyle.Bottom };

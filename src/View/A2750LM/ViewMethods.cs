@@ -90,7 +90,7 @@ namespace LanvoNix.View.A2750LM
         #region Methods
 
         /// <summary> Draws the '▼' shape on the comobox. </summary>
-        internal static void DrawComboMarker (Graphics graphics, Rectangle area, bool isSelected)
+        internal static void DrawComboMarker (this Graphics graphics, Rectangle area, bool isSelected)
         {
             // Marker points are offsets from the cell's top-right corner: for Right=100, Top=0 the
             // tip is (93, 6.75) and the base runs from 88.5 to 97.5 at y 2.25, a 9-wide, 4.5-tall
@@ -137,7 +137,7 @@ namespace LanvoNix.View.A2750LM
         }
 
         /// <summary> Draws the '―' line on the rectawangle area. </summary>
-        internal static void DrawGuideBorderHoriz (Graphics graphics, Rectangle area)
+        internal static void DrawGuideBorderHoriz (this Graphics graphics, Rectangle area)
         {
             using (var pen = new Pen (CellEmphasisBorderColor))
                 graphics.DrawLine (pen, area.Left, area.Bottom - 1, area.Right - 1, area.Bottom - 1);

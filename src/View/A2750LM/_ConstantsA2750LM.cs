@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using LanvoNix.Presentation.A2700;
 using LanvoNix.Presentation;
 using LanvoNix.Properties;
-using static LanvoNix.Properties.ResourceAccessor;
 
 namespace LanvoNix.View.A2750LM
 {

@@ -1,4 +1,3 @@
-using LanvoNix.View.A2500.Main;
 namespace LanvoNix.View.A3000F
 {
     partial class MainControlSetupView
@@ -24,7 +23,7 @@ namespace LanvoNix.View.A3000F
         private int _count;
 
         // Properties
-        public LanvoNix.Modbus.DaldadexType Alias { get; set; }
+        public DaldadexType Alias { get; set; }
         public MainControlSetupWatch Watch { get; set; } = new MainControlSetupWatch();
 
         private readonly object _syncObject = new object();

@@ -13,7 +13,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.View.A2500.Main;
 
 namespace LanvoNix.View.A3000F
 {

@@ -26,7 +26,7 @@ namespace LanvoNix.View.A3000F
 	{
 		// ReSharper disable once RedundantNameQualifier
 		// ReSharper disable once PreferConcreteValueOverDefault
-		public LanvoNix.Modbus.DaldadexType Alias { get; set; } = default(LanvoNix.Modbus.DaldadexType);
+		public DaldadexType Alias { get; set; } = default(DaldadexType);
 		/// <summary>
 		/// All bindings register against this instance, so replacing Watch after construction
 		/// leaves the controls bound to the old one.
@@ -72,31 +72,31 @@ namespace LanvoNix.View.A3000F
 		{
 			cboWiringMode.InitializeEnums<WiringMode>(
 				f => f.ToDisplayString(),
-				alignment: StringAlignment.Center);
+				align: StringAlignment.Center);
 
 			cboDemandPowerSource.InitializeEnums<DemandEvaluationPowerSource>(
 				f => f.ToDisplayString(),
-				alignment: StringAlignment.Center);
+				align: StringAlignment.Center);
 
 			cboPhasePowerCalc.InitializeEnums<QMethod>(
 				f => f.ToDisplayString(),
-				alignment: StringAlignment.Center);
+				align: StringAlignment.Center);
 
 			cboTotalPowerCalc.InitializeEnums<SMethod>(
 				f => f.ToDisplayString(),
-				alignment: StringAlignment.Center);
+				align: StringAlignment.Center);
 
 			cboPowerFactorSign.InitializeEnums<PowerFactorSign>(
 				f => f.ToDisplayString(),
-				alignment: StringAlignment.Center);
+				align: StringAlignment.Center);
 
 			cboPowerFactorNoLoad.InitializeEnums<PowerFactorInvalid>(
 				f => f.ToDisplayString(),
-				alignment: StringAlignment.Center);
+				align: StringAlignment.Center);
 
 			cboReactivePowerSign.InitializeEnums<ReactivePowerSign>(
 				f => f.ToDisplayString(),
-				alignment: StringAlignment.Center);
+				align: StringAlignment.Center);
 
 			// Text boxes bind Text to Parameter and mirror BackColor. Combo boxes below do the
 			// same with SelectedValue.
@@ -115,13 +115,13 @@ namespace LanvoNix.View.A3000F
 			BizBinding
 				.AddBindings(
 					Watch.WiringMode, forCombo, cboWiringMode, uslWiringMode, usSubVoltage.Text,
-					new ProviderEnum<WiringMode>(enumIndex: (WiringMode)3, f: f => f.ToDisplayString()));
+					new ProviderEnum<WiringMode>(@default: (WiringMode)3, format: f => f.ToDisplayString()));
 
 			// Minimum measured voltage is limited to 1..10 V and coerced to 5.
 			BizBinding
 				.AddBindings(
 					Watch.MinimumMeasuredVoltage, forText, utbVoltMinMeas, uslVoltMinMeas, usSubVoltage.Text,
-					new ProviderUshort(minimum: 1, maximum: 10, coerceValue: 5));
+					new ProviderUshort(minimum: 1, maximum: 10, @default: 5));
 
 			// C# has no octal literals, so the leading zeros change nothing: this is 1..999999
 			// with 380, and 0000_0001 is 1.
@@ -134,7 +134,7 @@ namespace LanvoNix.View.A3000F
 			BizBinding
 				.AddBindings(
 					Watch.SecondaryVoltage, forText, utbVoltSecondary, uslVoltSecondary, usSubVoltage.Text,
-					new ProviderUshort(00001, /****/ 00999, coerceValue: 0380));
+					new ProviderUshort(00001, /****/ 00999, @default: 0380));
 
 			// Primary current is 1..99999 with 50.
 			BizBinding
@@ -146,25 +146,25 @@ namespace LanvoNix.View.A3000F
 			BizBinding
 				.AddBindings(
 					Watch.SecondaryCurrent, forText, utbCurrSecondary, uslCurrSecondary, usSubCurrent.Text,
-					new ProviderUshort(00001, /****/ 00099, coerceValue: 0005));
+					new ProviderUshort(00001, /****/ 00099, @default: 0005));
 
 			// Minimum measured current, in mA, is 1..100 with 5.
 			BizBinding
 				.AddBindings(
 					Watch.MinimumMeasuredCurrent, forText, utbCurrMinMeas, uslCurrMinMeas, usSubCurrent.Text,
-					new ProviderUshort(00001, /****/ 00100, coerceValue: 0005));
+					new ProviderUshort(00001, /****/ 00100, @default: 0005));
 
 			// The number of sub-demand intervals is 1..12 with 1.
 			BizBinding
 				.AddBindings(
 					Watch.NumOfSubdemand, forText, utbDemandSubIntervalNum, uslDemandSubIntervalNum, usSubDemand.Text,
-					new ProviderUshort(1, /****/ 12, coerceValue: 1));
+					new ProviderUshort(1, /****/ 12, @default: 1));
 
 			// The sub-demand interval is 1..60 minutes with 15.
 			BizBinding
 				.AddBindings(
 					Watch.SubDemandUpdatePeriod, forText, utbDemandSubInterval, uslDemandSubInterval, usSubDemand.Text,
-					new ProviderUshort(1, /****/ 60, coerceValue: 15));
+					new ProviderUshort(1, /****/ 60, @default: 15));
 
 			BizBinding
 				.AddBindings(
@@ -174,27 +174,27 @@ namespace LanvoNix.View.A3000F
 			BizBinding
 				.AddBindings(
 					Watch.QMethod, forCombo, cboPhasePowerCalc, uslPhasePowerCalc, usSubPower.Text,
-					new ProviderEnum<QMethod>(enumIndex: 0, f => f.ToDisplayString()));
+					new ProviderEnum<QMethod>(@default: 0, f => f.ToDisplayString()));
 
 			BizBinding
 				.AddBindings(
 					Watch.SMethod, forCombo, cboTotalPowerCalc, uslTotalPowerCalc, usSubPower.Text,
-					new ProviderEnum<SMethod>(enumIndex: 0, f => f.ToDisplayString()));
+					new ProviderEnum<SMethod>(@default: 0, f => f.ToDisplayString()));
 
 			BizBinding
 				.AddBindings(
 					Watch.PowerFactorSign, forCombo, cboPowerFactorSign, uslPowerFactorSign, usSubPower.Text,
-					new ProviderEnum<PowerFactorSign>(enumIndex: (PowerFactorSign)1, f => f.ToDisplayString()));
+					new ProviderEnum<PowerFactorSign>(@default: (PowerFactorSign)1, f => f.ToDisplayString()));
 
 			BizBinding
 				.AddBindings(
 					Watch.PowerFactorInvalid, forCombo, cboPowerFactorNoLoad, uslPowerFactorNoLoad, usSubPower.Text,
-					new ProviderEnum<PowerFactorInvalid>(enumIndex: 0, f => f.ToDisplayString()));
+					new ProviderEnum<PowerFactorInvalid>(@default: 0, f => f.ToDisplayString()));
 
 			BizBinding
 				.AddBindings(
 					Watch.ReactivePowerSign, forCombo, cboReactivePowerSign, uslReactivePowerSign, usSubPower.Text,
-					new ProviderEnum<ReactivePowerSign>(enumIndex: 0, f => f.ToDisplayString()));
+					new ProviderEnum<ReactivePowerSign>(@default: 0, f => f.ToDisplayString()));
 		}
 
 		#endregion Constructor

@@ -48,8 +48,8 @@ namespace LanvoNix.View.A3000F
             };
 
             // Unlock is given to the binding provider for both combos.
-            BizBinding.AddBindings(Watch.ControlLock, pairs, cboControl, uslControlLock, provider: new ProviderEnum<LockType>(LockType.Unlock));
-            BizBinding.AddBindings(Watch.SetupLock, pairs, cboSetup, uslSetupLock, provider: new ProviderEnum<LockType>(LockType.Unlock));
+            BizBinding.AddBindings(Watch.ControlLock, pairs, cboControl, uslControlLock, paramConverter: new ProviderEnum<LockType>(LockType.Unlock));
+            BizBinding.AddBindings(Watch.SetupLock, pairs, cboSetup, uslSetupLock, paramConverter: new ProviderEnum<LockType>(LockType.Unlock));
         }
         #endregion
         public bool AssignMany(string deviceAddress, List<string> deviceAddresses)

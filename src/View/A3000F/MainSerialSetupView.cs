@@ -92,7 +92,7 @@ namespace LanvoNix.View.A3000F
             Watch.DeviceAddr.AddBindings(
                 partsOnText, utbDevAddr, uslDevAddr, null, new ProviderUshort(1, 247));
             Watch.BaudRate.AddBindings(
-                partsOnComboBox, cboBaudRate, uslBaudRate, null, new ProviderEnum<BaudRate>(BaudRate.BPS_38400, f => f.ToDisplayString()));
+                partsOnComboBox, cboBaudRate, uslBaudRate, null, new ProviderEnum<BaudRate>(BaudRate._38400, f => f.ToDisplayString()));
             Watch.Parity.AddBindings(
                 partsOnComboBox, cboParity, uslParity, null, new ProviderEnum<UserParity>(UserParity.Even));
             Watch.StopBits.AddBindings(

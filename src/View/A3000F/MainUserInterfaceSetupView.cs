@@ -76,12 +76,12 @@ namespace LanvoNix.View.A3000F {
 
             var providerBrightness = new ProviderUshortStep(3, 10, 10){Step = 10, DisplayFormat = "F0",};
 
-            BizBinding.AddBindings(Watch.FndBrightness , expressionsUTB, utbFndBirghtness, uslFndBrightness, provider: providerBrightness);
-            BizBinding.AddBindings(Watch.LedBrightness , expressionsUTB, utbLedBirghtness, uslLedBrightness, provider: providerBrightness);
-            BizBinding.AddBindings(Watch.EnergyDisplayType , expressionsCombo, cboEnergyDisplay, uslEnergyDisplay, provider: new ProviderEnum<EnergyDisplayType>(ff => ff.ToDisplayString()));
-            BizBinding.AddBindings(Watch.SetupExitTimeout, expressionsUTB, utbSetupExitTime, uslSetupExitTime, provider: new ProviderUshort(60, 3600, 600));
-            BizBinding.AddBindings(Watch.MaxMinMode , expressionsCombo, cboMaxMinMode, uslMaxMinMode, provider: new ProviderEnum<OnOffState>(ff => ff.ToString()));
-            BizBinding.AddBindings(Watch.MaxMinTimeout, expressionsUTB, utbMaxMinTimeout, uslMaxMinTimeout, provider:new ProviderUshort(0,60,10){Annotation = AnnotationRemark.NoTimeout.Desc});
+            BizBinding.AddBindings(Watch.FndBrightness , expressionsUTB, utbFndBirghtness, uslFndBrightness, paramConverter: providerBrightness);
+            BizBinding.AddBindings(Watch.LedBrightness , expressionsUTB, utbLedBirghtness, uslLedBrightness, paramConverter: providerBrightness);
+            BizBinding.AddBindings(Watch.EnergyDisplayType , expressionsCombo, cboEnergyDisplay, uslEnergyDisplay, paramConverter: new ProviderEnum<EnergyDisplayType>(ff => ff.ToDisplayString()));
+            BizBinding.AddBindings(Watch.SetupExitTimeout, expressionsUTB, utbSetupExitTime, uslSetupExitTime, paramConverter: new ProviderUshort(60, 3600, 600));
+            BizBinding.AddBindings(Watch.MaxMinMode , expressionsCombo, cboMaxMinMode, uslMaxMinMode, paramConverter: new ProviderEnum<OnOffState>(ff => ff.ToString()));
+            BizBinding.AddBindings(Watch.MaxMinTimeout, expressionsUTB, utbMaxMinTimeout, uslMaxMinTimeout, paramConverter: new ProviderUshort(0,60,10){Annotation = AnnotationRemark.NoTimeout.Desc});
 
             // Extends PaintDescs;
             utbMaxMinTimeout.PaintDescription = PaintTimeout;

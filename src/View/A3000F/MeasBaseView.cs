@@ -1,4 +1,3 @@
-using LanvoNix.View.A2500.Measure;
 namespace LanvoNix.View.A3000F {
   using System;
   using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using LanvoNix.Modbus.A3000F;
 using LanvoNix.View.Parsers;
 using System;
-using LanvoNix.View.A2500.Measure;
 
 namespace LanvoNix.View.A3000F
 {

@@ -1,12 +1,9 @@
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media;
 using LanvoNix.Menu;
 using LanvoNix.Modbus;
 using LanvoNix.Presentation;
 using LanvoNix.View.Common;
 using GDI = System.Drawing;
-using WPF = System.Windows.Media;
 
 namespace LanvoNix.View.A3300EN
 {

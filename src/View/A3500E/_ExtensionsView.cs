@@ -10,6 +10,11 @@ namespace LanvoNix.View.A3500E
     public static class _ExtensionsView
     {
         /// <summary>
+        /// string.Format with the receiver as the format, e.g. "#{0}".FormatValue(3) gives "#3".
+        /// </summary>
+        public static string FormatValue(this string format, params object[] args) => string.Format(format, args);
+
+        /// <summary>
         /// Styles a grid with middle-centred cells, a pale selection colour, right and bottom cell
         /// borders only, and an outline drawn around selected row blocks; call it once, since every
         /// call adds the event handlers again.
@@ -21,7 +26,7 @@ namespace LanvoNix.View.A3500E
                 ForeColor = SystemColors.WindowText,
                 BackColor = SystemColors.Window,
                 SelectionForeColor = SystemColors.WindowText,
-                SelectionBackColor = SystemColors.Window.BlendWith(Color.FromArgb(235, 240, 247), 50.0) };
+                SelectionBackColor = SystemColors.Window.BlendWith(Color.FromArgb(235, 240, 247), 50) };
             dv.DefaultCellStyle.ApplyStyle(style);
 
             dv.AdvancedColumnHeadersBorderStyle.Top = DataGridViewAdvancedCellBorderStyle.None;
@@ -86,7 +91,7 @@ namespace LanvoNix.View.A3500E
                 ForeColor = SystemColors.WindowText,
                 BackColor = SystemColors.Window,
                 SelectionForeColor = SystemColors.WindowText,
-                SelectionBackColor = SystemColors.Window.BlendWith(Color.FromArgb(235, 240, 247), 50.0)
+                SelectionBackColor = SystemColors.Window.BlendWith(Color.FromArgb(235, 240, 247), 50)
             };
             dv.DefaultCellStyle.ApplyStyle(style);
 

@@ -9,6 +9,7 @@ using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Event;
 using LanvoNix.Modbus.A2700.Main;
 using LanvoNix.Modbus.A2700.Main.Summary;
+using LanvoNix.Modbus.A2700.Main.UserMap;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Util;
 using LanvoNix.View.A2700.Main.Setup;
@@ -152,6 +153,42 @@ namespace AccuraSetup.Tests.A2700
                 wb.readXLSX(path);
                 Assert.Equal("127.0.0.1", wb.getText(2, 0));
                 Assert.Equal("2023-11-14 22:13:20.500", wb.getText(2, 4));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        // User map import: the register sheet becomes map text; a sheet without the validity
+        // code, or a missing sheet, is refused.
+        [Fact]
+        public void UserMapImportReadsTheWorkbook()
+        {
+            var path = Path.GetTempFileName() + ".xlsx";
+            try
+            {
+                using (var wb = new WorkBook())
+                {
+                    wb.setSheetName(0, "User Modbus Register Map");
+                    wb.setText("B1", "3");
+                    wb.setText("D1", "2");
+                    wb.setText("F1", "524F4F54454348");
+                    wb.setText(2, 3, "1"); wb.setText(2, 4, "2"); wb.setText(2, 5, "100");
+                    wb.writeXLSX(path);
+                }
+                Assert.Equal(ResultType.Successful, ImporterUserMap.MakeMapFile(path, UserFileType.Register, out var contents));
+                Assert.Equal("#VERSION 2\n#ELEMENT 0 2 3 100\n#END\n", contents.Replace("\r", ""));
+                Assert.Equal(ResultType.InvalidSheet, ImporterUserMap.MakeMapFile(path, UserFileType.Coil, out contents));
+
+                using (var wb = new WorkBook())
+                {
+                    wb.readXLSX(path);
+                    wb.setText("F1", "0");
+                    wb.writeXLSX(path);
+                }
+                Assert.Equal(ResultType.InvalidCode, ImporterUserMap.MakeMapFile(path, UserFileType.Register, out contents));
+                Assert.Null(contents);
             }
             finally
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using LanvoNix.Main;
 using LanvoNix.Util;
@@ -19,19 +20,30 @@ namespace AccuraSetup.Tests.Start
 
         private static Form Run(Action<Form> look, params string[] argv)
         {
+            // Every idle turn closes what is open, so an error box (modal) cannot hold Main; an
+            // error raised on the UI thread fails the test.
             Form seen = null;
-            EventHandler idle = null;
-            idle = (ss, ee) =>
+            Exception error = null;
+            ThreadExceptionEventHandler failed = (ss, ee) => error = error ?? ee.Exception;
+            EventHandler idle = (ss, ee) =>
+            {
+                var open = Application.OpenForms.OfType<Form>().ToList();
+                if (seen == null && open.Count > 0) look?.Invoke(seen = open[0]);
+                open.ForEach(f => f.Close());
+            };
+            Application.ThreadException += failed;
+            Application.Idle += idle;
+            try
+            {
+                var main = typeof(LanvoNix.Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+                main.Invoke(null, new object[] { argv });
+            }
+            finally
             {
                 Application.Idle -= idle;
-                seen = Application.OpenForms.OfType<Form>().FirstOrDefault();
-                if (seen != null) look?.Invoke(seen);
-                seen?.Close();
-            };
-            Application.Idle += idle;
-            var main = typeof(LanvoNix.Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-            main.Invoke(null, new object[] { argv });
-            Application.Idle -= idle;
+                Application.ThreadException -= failed;
+            }
+            Assert.Null(error);
             return seen;
         }
 
@@ -82,9 +94,9 @@ namespace AccuraSetup.Tests.Start
             {
                 list = ((FormAccuraMain)f).Address.GetAllAddressList().OrderBy(g => g).ToArray();
                 selected = ((FormAccuraMain)f).Address.GetSelectedAddress();
-            }, "-a2500", "127.0.0.1:1502", "junk", "-a2700", "10.0.0.7");
+            }, "-a2500", "127.0.0.1:1502", "junk", "-a2700", "127.0.0.7");
             Assert.IsType<FormA2500>(form);
-            Assert.Equal(new[] { "10.0.0.7", "127.0.0.1:1502" }, list);
+            Assert.Equal(new[] { "127.0.0.1:1502", "127.0.0.7" }, list);
             Assert.Equal("127.0.0.1:1502", selected);
         }
     }

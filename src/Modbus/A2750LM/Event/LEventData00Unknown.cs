@@ -5,7 +5,7 @@ namespace LanvoNix.Modbus.A2750LM.Event
 {
     public class LEventData00Unknown : LEventData
     {
-        public override LEventType EventType { get { return LEventType.Unknown; } }
+        public override LEventType EventType { get { return (LEventType)0; } }
         public override IEnumerable<string> GetDetails()
         {
             // Aggregate throws on an empty sequence, so the empty check must stay. Each word

@@ -126,7 +126,7 @@ namespace LanvoNix.Modbus.A3300EN.MainDsp
 
         public StuffMainDspLog GetA3300ENPrintLog()
         {
-            return IBizGetterEx.GetData<StuffMainDspLog>(_client, new BizDSPPrintLog());
+            return Serial.IBizGetterEx.GetData<StuffMainDspLog>(_client, new BizDSPPrintLog());
         }
     }
 

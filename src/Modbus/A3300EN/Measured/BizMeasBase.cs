@@ -41,7 +41,7 @@ namespace LanvoNix.Modbus.A3300EN.Measured
 
             // Only the low four bits of word 3 carry the sequence state. For example, 0x0012
             // becomes 2.
-            stuff.Phase_Sequence_Status = (PhaseSequenceMode)(ushort)( _rMeasData.Buffer[3] & 0x0f);
+            stuff.Phase_Sequence_Status = (A3300EN.PhaseSequenceMode)(ushort)( _rMeasData.Buffer[3] & 0x0f);
 
             // Each float takes two registers, so consecutive floats step the offset by 2. For
             // example, A, B, C and Average sit at 4, 6, 8 and 10.

@@ -30,8 +30,8 @@ namespace LanvoNix.Modbus.A3300EN.Measured
 
             switch (innerStatus)
             {
-                case LanvoNix.Modbus.A3300E.PhaseAngle.O:
-                case LanvoNix.Modbus.A3300E.PhaseAngle.I:
+                case LanvoNix.Modbus.A3300E.PhaseAngle.Lag:
+                case LanvoNix.Modbus.A3300E.PhaseAngle.Lead:
                     return 1 == Math.Round(innerPF, dp) ? LanvoNix.Modbus.A3300E.PhaseAngle.None : innerStatus;
                 default:
                     break;

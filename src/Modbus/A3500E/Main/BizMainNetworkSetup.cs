@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.Modbus.A3500E.Main
 {

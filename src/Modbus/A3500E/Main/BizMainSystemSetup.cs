@@ -3,7 +3,6 @@ using System.Linq;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A3700;
 
 namespace LanvoNix.Modbus.A3500E.Main
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using LanvoNix.Modbus.A2300.Event;
 
 namespace LanvoNix.Modbus.A3700.Event
 {

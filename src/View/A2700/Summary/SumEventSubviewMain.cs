@@ -106,13 +106,15 @@ namespace LanvoNix.View.A2700.Summary
 
         private object FormatHandler_ErrorCount(object value)
         {
+            // The label's Text takes a string: a number would make the binding show the item's
+            // type name instead.
             if (value is ItemEventMonitoring i)
             {
-                return i.Count;
+                return i.Count.ToString();
             }
 
             // With no event data the count shows 0.
-            return 0;
+            return "0";
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2750LM;
+using LanvoNix.Modbus.A2750LM.Info;
 using LanvoNix.Presentation;
 using LanvoNix.Presentation.A2700;
 using LanvoNix.View.Handler;

@@ -11,7 +11,7 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A2700.Hull.Info;
+using LanvoNix.Modbus.A2750LM.Info;
 
 namespace LanvoNix.View.A2750LM.Info
 {

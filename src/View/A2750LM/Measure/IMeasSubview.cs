@@ -2,7 +2,6 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2750LM;
 using LanvoNix.Modbus.A2750LM.Measure;
 using System;
-using LanvoNix.Modbus.A2500.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure
 {

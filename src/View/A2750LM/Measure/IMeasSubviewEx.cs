@@ -1,7 +1,6 @@
 using LanvoNix.Modbus.A2750LM;
 using System.Windows.Forms;
 using LanvoNix.Modbus.A2750LM.Measure;
-using LanvoNix.Modbus.A2500.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure
 {
@@ -14,7 +13,7 @@ namespace LanvoNix.View.A2750LM.Measure
         /// Returns a new panel already filled from data; the caller owns it and must add it to a
         /// form or dispose it.
         /// </summary>
-        internal static Control CreateControl(StuffMeas data)
+        internal static Control CreateControl(this StuffMeas data)
         {
             // Each module type maps to exactly one panel class; a new module type needs its own
             // case here or it gets no panel.
@@ -56,9 +55,10 @@ namespace LanvoNix.View.A2750LM.Measure
                         control.Apply(data);
                         return control;
                     }
+                // AI modules have no panel of their own: the AI2 panel shows their inputs.
                 case ModuleTypeLIO.AI:
                     {
-                        var control = new MeasModuleAISubView();
+                        var control = new MeasModuleAI2SubView();
                         control.Apply(data);
                         return control;
                     }

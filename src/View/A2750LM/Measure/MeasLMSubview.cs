@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.A2500.Measure;
  using System;
  using System.ComponentModel;
  using System.Windows.Forms;
@@ -47,48 +46,48 @@ using LanvoNix.Modbus.A2500.Measure;
          /// </summary>
          private void InitializeBindings() {
              //1
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus1To4, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch01)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus1To4, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch02)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text3, ulDIStatus1To4, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch03)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text4, ulDIStatus1To4, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch04)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus1To4, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch01)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus1To4, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch02)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text3, ulDIStatus1To4, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch03)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text4, ulDIStatus1To4, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch04)));
  
              //2
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus5To6, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch05)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus5To6, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch06)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus5To6, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch05)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus5To6, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch06)));
  
              //3
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus7To10, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch07)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus7To10, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch08)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text3, ulDIStatus7To10, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch09)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text4, ulDIStatus7To10, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch10)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus7To10, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch07)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus7To10, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch08)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text3, ulDIStatus7To10, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch09)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text4, ulDIStatus7To10, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch10)));
  
              //4
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus11To12, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch11)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus11To12, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch12)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus11To12, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch11)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus11To12, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch12)));
  
              //5
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus13To16, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch13)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus13To16, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch14)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text3, ulDIStatus13To16, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch15)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text4, ulDIStatus13To16, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch16)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus13To16, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch13)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus13To16, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch14)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text3, ulDIStatus13To16, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch15)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text4, ulDIStatus13To16, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch16)));
  
              //6
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus17To18, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch17)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus17To18, new ProviderViaMethod(setter: null, getter: v => GetDIStatusText(v, ChannelState.Ch18)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text1, ulDIStatus17To18, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch17)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DIStatus, f => f.Text2, ulDIStatus17To18, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDIStatusText(v, ChannelState.Ch18)));
  
              //Do
              //Physical Status
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text1, ulDOStatus1To4, new ProviderViaMethod(setter: null, getter: v => GetDOStatusText(v, ChannelState.Ch01)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text2, ulDOStatus1To4, new ProviderViaMethod(setter: null, getter: v => GetDOStatusText(v, ChannelState.Ch02)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text3, ulDOStatus1To4, new ProviderViaMethod(setter: null, getter: v => GetDOStatusText(v, ChannelState.Ch03)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text4, ulDOStatus1To4, new ProviderViaMethod(setter: null, getter: v => GetDOStatusText(v, ChannelState.Ch04)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text1, ulDOStatus1To4, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDOStatusText(v, ChannelState.Ch01)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text2, ulDOStatus1To4, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDOStatusText(v, ChannelState.Ch02)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text3, ulDOStatus1To4, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDOStatusText(v, ChannelState.Ch03)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text4, ulDOStatus1To4, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDOStatusText(v, ChannelState.Ch04)));
  
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text1, ulDOStatus5To6, new ProviderViaMethod(setter: null, getter: v => GetDOStatusText(v, ChannelState.Ch05)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text2, ulDOStatus5To6, new ProviderViaMethod(setter: null, getter: v => GetDOStatusText(v, ChannelState.Ch06)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text1, ulDOStatus5To6, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDOStatusText(v, ChannelState.Ch05)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text2, ulDOStatus5To6, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDOStatusText(v, ChannelState.Ch06)));
  
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text1, ulDOStatus7To9, new ProviderViaMethod(setter: null, getter: v => GetDOStatusText(v, ChannelState.Ch07)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text2, ulDOStatus7To9, new ProviderViaMethod(setter: null, getter: v => GetDOStatusText(v, ChannelState.Ch08)));
-             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text3, ulDOStatus7To9, new ProviderViaMethod(setter: null, getter: v => GetDOStatusText(v, ChannelState.Ch09)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text1, ulDOStatus7To9, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDOStatusText(v, ChannelState.Ch07)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text2, ulDOStatus7To9, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDOStatusText(v, ChannelState.Ch08)));
+             BizBinding.AddBindings<UserLabelQuintuple>(_watch.DOStatus, f => f.Text3, ulDOStatus7To9, new ProviderViaMethod(methodParse: null, methodFormat: v => GetDOStatusText(v, ChannelState.Ch09)));
          }
          //================================================================================
          // IMeasStuff Methods

@@ -5,7 +5,6 @@ using LanvoNix.Modbus.A2750LM;
 using LanvoNix.Modbus.A2750LM.Measure;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A2500.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure {
     [ToolboxItem(false)]

@@ -5,7 +5,6 @@ using LanvoNix.View.Parsers;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2500.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure
 {

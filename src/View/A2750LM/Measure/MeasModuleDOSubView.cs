@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.A2500.Measure;
 namespace LanvoNix.View.A2750LM.Measure
 {
     using System;

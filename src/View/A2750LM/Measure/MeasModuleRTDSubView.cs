@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using LanvoNix.Modbus.A2750LM;
 using LanvoNix.Modbus.A2750LM.Measure;
 using LanvoNix.Presentation;
-using LanvoNix.Modbus.A2500.Measure;
-using LanvoNix.View.A3700N.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure
 {
-    [ToolboxItem(false)]
     public partial class MeasModuleRTDSubView : UserControl, IMeasSubview, IMeasStuff
     {
         private readonly int _hMain;

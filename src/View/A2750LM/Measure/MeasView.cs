@@ -1,4 +1,3 @@
-using LanvoNix.Modbus.A2500.Measure;
 #pragma warning disable 1591
 
 namespace LanvoNix.View.A2750LM.Measure

@@ -2,7 +2,6 @@ using LanvoNix.Modbus.A2750LM.Measure;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows;
-using LanvoNix.Modbus.A3700N.Measure;
 
 namespace LanvoNix.View.A2750LM.Measure
 {
@@ -78,4 +77,41 @@ namespace LanvoNix.View.A2750LM.Measure
         public XObject DOStatus { get; set; }
     }
 
+}
+
+namespace LanvoNix.View.A2750LM.Measure
+{
+    /// <summary>
+    /// The RTD module's eight resistances and temperatures; the resistance scale follows the
+    /// sensor type (PT100 / PT1000).
+    /// </summary>
+    public class MeasModuleRTDWatch : Watchable<StuffMeasRTD>
+    {
+        public XObject ModuleID { get; set; }
+        public XObject SenseType { get; set; }
+        public XObject Resistance1 { get; set; }
+        public XObject Resistance2 { get; set; }
+        public XObject Resistance3 { get; set; }
+        public XObject Resistance4 { get; set; }
+        public XObject Resistance5 { get; set; }
+        public XObject Resistance6 { get; set; }
+        public XObject Resistance7 { get; set; }
+        public XObject Resistance8 { get; set; }
+        public XObject Temperature1 { get; set; }
+        public XObject Temperature2 { get; set; }
+        public XObject Temperature3 { get; set; }
+        public XObject Temperature4 { get; set; }
+        public XObject Temperature5 { get; set; }
+        public XObject Temperature6 { get; set; }
+        public XObject Temperature7 { get; set; }
+        public XObject Temperature8 { get; set; }
+
+        public MeasModuleRTDWatch()
+        {
+            foreach (var t in new[] { Temperature1, Temperature2, Temperature3, Temperature4, Temperature5, Temperature6, Temperature7, Temperature8 })
+                t.Converter = _ConstantsMeas.ConvTemperatureForRtd;
+            foreach (var r in new[] { Resistance1, Resistance2, Resistance3, Resistance4, Resistance5, Resistance6, Resistance7, Resistance8 })
+                r.Converter = _ConstantsMeas.CreateConverterByRtdSense(SenseType);
+        }
+    }
 }

@@ -13,7 +13,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2700.Hull.Setup;
 
 // ReSharper disable ArrangeObjectCreationWhenTypeEvident
 

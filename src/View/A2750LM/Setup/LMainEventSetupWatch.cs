@@ -1,5 +1,4 @@
 using LanvoNix.Modbus.A2750LM.Setup;
-using LanvoNix.Modbus.A2700.Hull.Setup;
 
 namespace LanvoNix.View.A2750LM.Setup
 {

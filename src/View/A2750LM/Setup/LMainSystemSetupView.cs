@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2700.Hull.Setup;
 
 namespace LanvoNix.View.A2750LM.Setup
 {
@@ -242,6 +241,12 @@ namespace LanvoNix.View.A2750LM.Setup
                 }, WatchableDiffType.All);
             }
         }
+
+        /// <summary>
+        /// Binds one watched value to its control, label and group title.
+        /// </summary>
+        private void AddBindings<T>(XObject data, List<ExpressionPair<T>> list, T ctrl, Control ctrlRef, string alias, IParseProvider converter, int[] indice) where T : Control
+            => data.AddBindings(list, ctrl, ctrlRef, alias, converter, indice);
 
         private StuffLMainSystemSetup GetLambda(ModbusRtuClient d)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using LanvoNix.Modbus.A2750LM.Setup;
-using LanvoNix.Modbus.A2700.Hull.Setup;
 
 namespace LanvoNix.View.A2750LM.Setup
 {

@@ -76,7 +76,7 @@ namespace LanvoNix.View.A2750LM.Setup
             BizBinding.AddBindings(Watch.BacklightTimeoutLD, _ConstantsA2750LM.ExprUtb, utbBackLightTimeoutLD, usBackLightTimeoutLD, usTitleLD.Text);
             BizBinding.AddBindings(Watch.BacklightLowLevelLD, _ConstantsA2750LM.ExprUtb, utbBackLightLowLevelLD, usBackLightLowLevelLD, usTitleLD.Text);
 
-            BizBinding.AddBindings(Watch.BuzzerLD, _ConstantsA2750LM.ExprCbo, cboBuzzer, usBuzzer, usTitleLD.Text, parseProvider: cboProviderEnum);
+            BizBinding.AddBindings(Watch.BuzzerLD, _ConstantsA2750LM.ExprCbo, cboBuzzer, usBuzzer, usTitleLD.Text, paramConverter: cboProviderEnum);
 
         }
 

@@ -15,7 +15,6 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3700N.Module;
 namespace LanvoNix.View.A2750LM.Setup
 {
 	[ToolboxItem(false)]

@@ -6,7 +6,6 @@ using LanvoNix.View.Parsers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using LanvoNix.Modbus.A3700N.Module;
 
 namespace LanvoNix.View.A2750LM.Setup
 {

@@ -16,7 +16,6 @@ using LanvoNix.Modbus.A3000F;
 using LanvoNix.Modbus.Common;
 using System.IO;
 using LanvoNix.Modbus;
-using LanvoNix.View.A3300EN.Main;
 
 namespace LanvoNix.View.A3000F.DataBackup
 {
@@ -353,11 +352,11 @@ namespace LanvoNix.View.A3000F.DataBackup
             // A group that is missing from the backup or could not be read adds no rows at all.
             if (curr == null || prev == null || view == null) return new List<XChangesForBackup>();
 
-            // By default only ValidFlat entries are listed. AllFlat, used when showAll is set,
+            // By default only the entries that differ are listed. All, used when showAll is set,
             // lists every entry.
             var type = showAll
-                ? WatchableDiffType.AllFlat
-                : WatchableDiffType.ValidFlat;
+                ? WatchableDiffType.All
+                : WatchableDiffType.Different;
 
             // A new view is created on each call and disposed here, once its rows have been copied
             // out.

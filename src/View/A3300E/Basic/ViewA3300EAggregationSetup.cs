@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
+using LanvoNix.Modbus;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Modbus.A3300E;
 using LanvoNix.View.Borderless;

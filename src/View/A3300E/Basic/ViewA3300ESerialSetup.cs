@@ -63,10 +63,10 @@ namespace LanvoNix.View.A3300E.Basic
             comboBox4.AddBindingWithEvents(f => f.BackColor, _info.StopBits, i => i.BackColor);
             // Each label takes the same back color as its field, so a changed value is marked on
             // both.
-            userShape1.AddBindingWithEvents(f => f.BackColor, _info.DeviceAddr, i => i.BackColor, b: true);
-            userShape2.AddBindingWithEvents(f => f.BackColor, _info.BaudRate, i => i.BackColor, b: true);
-            userShape3.AddBindingWithEvents(f => f.BackColor, _info.Parity, i => i.BackColor, b: true);
-            userShape4.AddBindingWithEvents(f => f.BackColor, _info.StopBits, i => i.BackColor, b: true);
+            userShape1.AddBindingWithEvents(f => f.BackColor, _info.DeviceAddr, i => i.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents(f => f.BackColor, _info.BaudRate, i => i.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents(f => f.BackColor, _info.Parity, i => i.BackColor, useLink: true);
+            userShape4.AddBindingWithEvents(f => f.BackColor, _info.StopBits, i => i.BackColor, useLink: true);
             #endregion
         }
         #endregion

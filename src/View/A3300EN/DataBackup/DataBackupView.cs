@@ -14,7 +14,7 @@ using LanvoNix.Util;
 using LanvoNix.View.A3300EN.Main;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
-using LanvoNix.View.A3000F.DataBackup;
+using LanvoNix.Modbus;
 
 namespace LanvoNix.View.A3300EN.DataBackup
 {
@@ -313,7 +313,7 @@ namespace LanvoNix.View.A3300EN.DataBackup
 				return new List<XChangesForBackup>();
 			}
 
-			WatchableDiffType type = showAll ? WatchableDiffType.All : WatchableDiffType.ChangesOnly;
+			WatchableDiffType type = showAll ? WatchableDiffType.All : WatchableDiffType.Different;
 
 			using (view)
 			{

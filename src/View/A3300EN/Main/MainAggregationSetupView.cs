@@ -59,7 +59,7 @@ namespace LanvoNix.View.A3300EN.Main
             };
 
             BizBinding.AddBindings(Watch.AggregationSelection, pairs, cboAggregation, uslAggregation, this.uglMain.Text,
-                new ProviderEnum<AggregationSource>(AggregationSource.Disable, f => f.ToDisplayString()), null);
+                new ProviderEnum<AggregationSource>(AggregationSource.Aggregation0, f => f.ToDisplayString()), null);
         }
 
         #endregion

@@ -51,9 +51,9 @@ namespace LanvoNix.View.A3300EN.Main
 
         private void InitializeBinding()
         {
-            cboFuseFailMode.InitializeEnums(f => f.ToDisplayString());
-            cboBlackoutMode.InitializeEnums(f => f.ToDisplayString());
-            cboOverTempMode.InitializeEnums(f => f.ToDisplayString());
+            cboFuseFailMode.InitializeEnums<OnOffState>(f => f.ToDisplayString());
+            cboBlackoutMode.InitializeEnums<OnOffState>(f => f.ToDisplayString());
+            cboOverTempMode.InitializeEnums<OnOffState>(f => f.ToDisplayString());
 
             // Text and SelectedValue bind to the field's Parameter, and BackColor binds to the
             // field's BackColor.
@@ -73,13 +73,13 @@ namespace LanvoNix.View.A3300EN.Main
 
             // Each mode combo is bound to its Watch field and falls back to off.
             BizBinding.AddBindings(Watch.FuseFailDetection, upComboBox, cboFuseFailMode, uslFuseFailMode, usTitleSetup.Title,
-                new ProviderEnum<OnOffState>(OnOffState.off, f => f.ToDisplayString()));
+                new ProviderEnum<OnOffState>(OnOffState.Off, f => f.ToDisplayString()));
 
             BizBinding.AddBindings(Watch.BlackOutDetection, upComboBox, cboBlackoutMode, uslBlackoutMode, usTitleSetup.Title,
-                new ProviderEnum<OnOffState>(OnOffState.off, f => f.ToDisplayString()));
+                new ProviderEnum<OnOffState>(OnOffState.Off, f => f.ToDisplayString()));
 
             BizBinding.AddBindings(Watch.TemperatureOverDetection, upComboBox, cboOverTempMode, uslOverTempMode, usTitleSetup.Title,
-                new ProviderEnum<OnOffState>(OnOffState.off, f => f.ToDisplayString()));
+                new ProviderEnum<OnOffState>(OnOffState.Off, f => f.ToDisplayString()));
 
             BizBinding.AddBindings(Watch.TemperatureEventStart, upTextbox, utbOverTempStart, uslOverTempStart, usTitleSetup.Title);
             BizBinding.AddBindings(Watch.TemperatrueEventEnd, upTextbox, utbOverTempEnd, uslOverTempEnd, usTitleSetup.Title);

@@ -12,7 +12,7 @@ using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.Util;
-using LanvoNix.View.A3000F;
+
 
 namespace LanvoNix.View.A3300EN.Main
 {
@@ -65,13 +65,13 @@ namespace LanvoNix.View.A3300EN.Main
             Watch.ProductID.AddBindings(pairs, utbMProductName, uslMProductName);
             Watch.SerialNumber.AddBindings(pairs, utbMSerialNumber, uslMSerialNumber);
             Watch.VendorName.AddBindings(pairs, utbMManufacture, uslMManufacutre);
-            Watch.BootloaderVersion.AddBindings(pairs, utbMBoot, uslMBoot, parser: parserMap);
-            Watch.FirmwareVersion.AddBindings(pairs, utbMFirmware, uslMFirmware, parser: parserMap);
-            Watch.HardwareVersion.AddBindings(pairs, utbMHardware, uslMHardware, parser: parserMap);
+            Watch.BootloaderVersion.AddBindings(pairs, utbMBoot, uslMBoot, paramConverter: parserMap);
+            Watch.FirmwareVersion.AddBindings(pairs, utbMFirmware, uslMFirmware, paramConverter: parserMap);
+            Watch.HardwareVersion.AddBindings(pairs, utbMHardware, uslMHardware, paramConverter: parserMap);
 
             Watch.PcbID1.AddBindings(pairs, utbMPcb1, uslMPcb1Version);
             Watch.PcbID2.AddBindings(pairs, utbMPcb2, uslMPcb2Version);
-            Watch.MapVersion.AddBindings(pairs, utbMMap, uslMMap, parser: parserMap);
+            Watch.MapVersion.AddBindings(pairs, utbMMap, uslMMap, paramConverter: parserMap);
             Watch.CtType.AddBindings(pairs, utbMCtType, uslMCtType);
 
             // Only shown to developers; Transform hides this row for every other level.

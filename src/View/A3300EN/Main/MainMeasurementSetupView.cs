@@ -96,7 +96,7 @@ namespace LanvoNix.View.A3300EN.Main
 
             // UserInterfaceSetup
             BizBinding.AddBindings(Watch.WiringMode, bindingExpComboAdapter, cboWiringMode, uslWiringMode, usSubVoltage.Text,
-                new ProviderEnum<WiringMode>(WiringMode.ThreePhaseThreeWire, EnumsA3300EExtension.ToDisplayString));
+                new ProviderEnum<WiringMode>(WiringMode.Wiring_3P3W, EnumsA3300EExtension.ToDisplayString));
             BizBinding.AddBindings(Watch.MinimumMeasuredVoltage, bindingExpAdapter, utbVoltMinMeas, uslVoltMinMeas, usSubVoltage.Text,
                 new ProviderUshort(1, 10, 5));
             BizBinding.AddBindings(Watch.PrimaryVoltage, bindingExpAdapter, utbVoltPrimary, uslVoltPrimary, usSubVoltage.Text,
@@ -106,7 +106,7 @@ namespace LanvoNix.View.A3300EN.Main
             BizBinding.AddBindings(Watch.RefVoltage, bindingExpAdapter, utbRefVoltage, uslRefVoltage, usSubVoltage.Text,
                 new ProviderUint(1, 999999, 380));
             BizBinding.AddBindings(Watch.PhaseSequence, bindingExpComboAdapter, cboPhaseSeq, uslPhaseSeq, usSubVoltage.Text,
-                new ProviderEnum<PhaseSequenceMode>(PhaseSequenceMode.A_B_C, EnumsA3300EExtension.ToDisplayString));
+                new ProviderEnum<PhaseSequenceMode>(PhaseSequenceMode.Positive, EnumsA3300EExtension.ToDisplayString));
             BizBinding.AddBindings(Watch.PrimaryCurrent, bindingExpAdapter, utbCurrPrimary, uslCurrPrimary, usSubCurrent.Text,
                 new ProviderUintExponent(1, 999999, 1, 500));
             BizBinding.AddBindings(Watch.SecondaryCurrent, bindingExpAdapter, utbCurrSecondary, uslCurrSecondary, usSubCurrent.Text,
@@ -124,19 +124,19 @@ namespace LanvoNix.View.A3300EN.Main
             BizBinding.AddBindings(Watch.SubDemandUpdatePeriod, bindingExpAdapter, utbDemandSubInterval, uslDemandSubInterval, usSubDemand.Text,
                 new ProviderUshort(1, 60, 15));
             BizBinding.AddBindings(Watch.DemandEvaluationPowerSource, bindingExpComboAdapter, cboDemandPowerSource, uslDemandPowerType, usSubDemand.Text,
-                new ProviderEnum<DemandEvaluationPowerSource>(DemandEvaluationPowerSource.Average, EnumsA3300EExtension.ToDisplayString));
+                new ProviderEnum<DemandEvaluationPowerSource>(DemandEvaluationPowerSource.Received, EnumsA3300EExtension.ToDisplayString));
             BizBinding.AddBindings(Watch.DemandPredictionResponse, bindingExpAdapter, utbDemandPredicRes, uslDemandPredicRes, usSubDemand.Text,
                 new ProviderUshort(1, 99, 90));
             BizBinding.AddBindings(Watch.QMethod, bindingExpComboAdapter, cboPhasePowerCalc, uslPhasePowerCalc, usSubPower.Text,
-                new ProviderEnum<QMethod>(QMethod.NewAlgorithm, EnumsA3300EExtension.ToDisplayString));
+                new ProviderEnum<QMethod>(QMethod.QMethod2, EnumsA3300EExtension.ToDisplayString));
             BizBinding.AddBindings(Watch.SMethod, bindingExpComboAdapter, cboTotalPowerCalc, uslTotalPowerCalc, usSubPower.Text,
-                new ProviderEnum<SMethod>(SMethod.ArithmeticSum, EnumsA3300EExtension.ToDisplayString));
+                new ProviderEnum<SMethod>(SMethod.SMethod2, EnumsA3300EExtension.ToDisplayString));
             BizBinding.AddBindings(Watch.PowerFactorSign, bindingExpComboAdapter, cboPowerFactorSign, uslPowerFactorSign, usSubPower.Text,
-                new ProviderEnum<PowerFactorSign>(PowerFactorSign.Lead_Neg, EnumsA3300EExtension.ToDisplayString));
+                new ProviderEnum<PowerFactorSign>(PowerFactorSign.On, EnumsA3300EExtension.ToDisplayString));
             BizBinding.AddBindings(Watch.PowerFactorInvalid, bindingExpComboAdapter, cboPowerFactorNoLoad, uslPowerFactorNoLoad, usSubPower.Text,
-                new ProviderEnum<PowerFactorInvalid>(PowerFactorInvalid.Four_Quad, EnumsA3300EExtension.ToDisplayString));
+                new ProviderEnum<PowerFactorInvalid>(PowerFactorInvalid.PF_1, EnumsA3300EExtension.ToDisplayString));
             BizBinding.AddBindings(Watch.ReactivePowerSign, bindingExpComboAdapter, cboReactivePowerSign, uslReactivePowerSign, usSubPower.Text,
-                new ProviderEnum<ReactivePowerSign>(ReactivePowerSign.Positive, EnumsA3300EExtension.ToDisplayString));
+                new ProviderEnum<ReactivePowerSign>(ReactivePowerSign.On, EnumsA3300EExtension.ToDisplayString));
         }
         #endregion
 

@@ -53,22 +53,22 @@ namespace LanvoNix.View.A3300EN.Main
         #region Binding
         protected void InitializeBinding()
         {
-            InitializeEnums(cboBaudRate,
+            cboBaudRate.InitializeEnums<BaudRate>(
                f => f.ToDisplayString(),
-               alignment: StringAlignment.Center);
-            InitializeEnums(cboParity, f => f.ToString(), alignment: StringAlignment.Center);
-            InitializeEnums(cboStopBit, f => f.ToString(), alignment: StringAlignment.Center);
+               align: StringAlignment.Center);
+            cboParity.InitializeEnums<UserParity>(f => f.ToString(), align: StringAlignment.Center);
+            cboStopBit.InitializeEnums<UserStopBits>(f => f.ToString(), align: StringAlignment.Center);
 
             var e_text = new List<ExpressionPair<UserTextBox>>() { new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, true, true), new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor) };
             var e_cb = new List<ExpressionPair<ComboBox>>() { new ExpressionPair<ComboBox>(c => c.SelectedValue, i => i.Parameter, true, true), new ExpressionPair<ComboBox>(c => c.BackColor, i => i.BackColor) };
             var ipAddrParser = new ProviderIPAddress();
 
             // Limits the address to 1–247, the Modbus RTU range for single-device addresses.
-            AddBindings(Watch.DeviceAddr, e_text, utbDevAddr, uslDevAddr, provider: new ProviderUshort(1, 247));
+            BizBinding.AddBindings(Watch.DeviceAddr, e_text, utbDevAddr, uslDevAddr, paramConverter: new ProviderUshort(1, 247));
 
-            AddBindings(Watch.BaudRate, e_cb, cboBaudRate, uslBaudRate, provider: new ProviderEnum<BaudRate>(BaudRate.BAUD_2400, f => f.ToDisplayString()));
-            AddBindings(Watch.Parity, e_cb, cboParity, uslParity, provider: new ProviderEnum<UserParity>(UserParity.EVEN));
-            AddBindings(Watch.StopBits, e_cb, cboStopBit, uslStopBit, provider: new ProviderEnum<UserStopBits>(UserStopBits.STOP2));
+            BizBinding.AddBindings(Watch.BaudRate, e_cb, cboBaudRate, uslBaudRate, paramConverter: new ProviderEnum<BaudRate>(BaudRate._2400, f => f.ToDisplayString()));
+            BizBinding.AddBindings(Watch.Parity, e_cb, cboParity, uslParity, paramConverter: new ProviderEnum<UserParity>(UserParity.Even));
+            BizBinding.AddBindings(Watch.StopBits, e_cb, cboStopBit, uslStopBit, paramConverter: new ProviderEnum<UserStopBits>(UserStopBits.Two));
         }
         #endregion
 

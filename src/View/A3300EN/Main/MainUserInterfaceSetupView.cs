@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.View.A3000F;
+
 using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A3300EN.Main
@@ -66,17 +66,17 @@ namespace LanvoNix.View.A3300EN.Main
                 new ExpressionPair<ComboBox>(
                     c => c.BackColor, i => i.BackColor, false, false)
             };
-            Watch.BacklightOffTimeout.AddBindings(bisText, utbLCDBrightTout, uslLCDBrightTout, new ProviderUshort(10, 300, 60));
-            Watch.BacklightDutyHigh.AddBindings(bisText, utbBacklightHigh, uslBacklightHigh, new ProviderUshort(80, 99, 99));
-            Watch.BacklightDutyMiddle.AddBindings(bisText, utbBacklightMiddle, uslBacklightMiddle, new ProviderUshort(50, 80, 80));
-            Watch.BacklightDutyLow.AddBindings(bisText, utbBacklightLow, uslBacklightLow, new ProviderUshort(0, 20, 0));
-            Watch.SetupExitTimeout.AddBindings(bisText, utbSetupExitTimeout, uslSetupExitTimeout, new ProviderUshort(60, 3600, 600));
+            Watch.BacklightOffTimeout.AddBindings(bisText, utbLCDBrightTout, uslLCDBrightTout, paramConverter: new ProviderUshort(10, 300, 60));
+            Watch.BacklightDutyHigh.AddBindings(bisText, utbBacklightHigh, uslBacklightHigh, paramConverter: new ProviderUshort(80, 99, 99));
+            Watch.BacklightDutyMiddle.AddBindings(bisText, utbBacklightMiddle, uslBacklightMiddle, paramConverter: new ProviderUshort(50, 80, 80));
+            Watch.BacklightDutyLow.AddBindings(bisText, utbBacklightLow, uslBacklightLow, paramConverter: new ProviderUshort(0, 20, 0));
+            Watch.SetupExitTimeout.AddBindings(bisText, utbSetupExitTimeout, uslSetupExitTimeout, paramConverter: new ProviderUshort(60, 3600, 600));
             
-            Watch.EventBacklightTime.AddBindings(bisText, utbEventBacklightTime, uslEventBacklightTime, new ProviderUshort(0, 10000, 0));
-            Watch.EnergyDisplayType.AddBindings(bisCombo, cboEnergyDisplayType, uslEnergyDisplayType, new ProviderEnum<EnergyDisplayType>(EnergyDisplayType.Total, f => f.ToDisplayString()));
-            Watch.EnergyDisplayDigit.AddBindings(bisCombo, cboEnergyDisplayDigit, uslEnergyDisplayDigit, new ProviderEnum<EnergyDisplayDigit>(EnergyDisplayDigit.Auto, f => f.ToDisplayString()));
-            Watch.LocalSetupLock.AddBindings(bisCombo, cboLocSetupLock, uslLocSetupLock, new ProviderEnum<AllowedState>(AllowedState.Allowed, f => f.ToDisplayString()));
-            Watch.BeepEnable.AddBindings(bisCombo, cboBeep, uslBeep, new ProviderEnum<OnOffState>(OnOffState.On, f => f.ToDisplayString()));
+            Watch.EventBacklightTime.AddBindings(bisText, utbEventBacklightTime, uslEventBacklightTime, paramConverter: new ProviderUshort(0, 10000, 0));
+            Watch.EnergyDisplayType.AddBindings(bisCombo, cboEnergyDisplayType, uslEnergyDisplayType, paramConverter: new ProviderEnum<EnergyDisplayType>(EnergyDisplayType.KWhSum, f => f.ToDisplayString()));
+            Watch.EnergyDisplayDigit.AddBindings(bisCombo, cboEnergyDisplayDigit, uslEnergyDisplayDigit, paramConverter: new ProviderEnum<EnergyDisplayDigit>(EnergyDisplayDigit.Auto, f => f.ToDisplayString()));
+            Watch.LocalSetupLock.AddBindings(bisCombo, cboLocSetupLock, uslLocSetupLock, paramConverter: new ProviderEnum<AllowedState>(AllowedState.Allowed, f => f.ToDisplayString()));
+            Watch.BeepEnable.AddBindings(bisCombo, cboBeep, uslBeep, paramConverter: new ProviderEnum<OnOffState>(OnOffState.On, f => f.ToDisplayString()));
         }
         public bool AssignMany(String deviceAddress, List<String> deviceAddresses)
         {
@@ -202,7 +202,7 @@ namespace LanvoNix.View.A3300EN.Main
         {
             // Both the warning and the password must be confirmed; any other answer leaves the
             // meters untouched.
-            if (MessageBox2.ShowWarning(isConfigurated: false) != DialogResult.Yes) return;
+            if (MessageBox2.ShowWarning(false) != DialogResult.Yes) return;
             if (MessageBox2.CheckPassword() != DialogResult.OK) return;
             ApplyMany();
         }

@@ -281,7 +281,7 @@ namespace LanvoNix.View.A3300EN.MainDsp {
         private readonly object _syncObject = new object();
         private bool _isUserDisposable = false;
         private System.Collections.Generic.List<string> _lastDeviceAddress = new System.Collections.Generic.List<string>();
-        private Modbus.DaldadexType _alias = Modbus.DaldadexType.None;
+        private DaldadexType _alias = DaldadexType.None;
 
         public bool IsUserDisposable {
             get {
@@ -371,7 +371,7 @@ namespace LanvoNix.View.A3300EN.MainDsp {
         }
 
         private void UtbInput_PreviewKeyDown(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) {
-            bool isDown = (Keyboard.GetKeyStates(Key.LeftCtrl) & KeyStates.Down) > 0;
+            bool isDown = e.Control;
             switch (e.KeyCode) {
             case System.Windows.Forms.Keys.Return:
                 var ctrl1 = sender as System.Windows.Forms.TextBox;
@@ -489,11 +489,11 @@ namespace LanvoNix.View.A3300EN.MainDsp {
             var getdata = Modbus.Shared.SharedA3300.GetData(firstAddress);
             if (getdata == null) return;
 
-            this._alias = getdata.Alias == null ? Modbus.DaldadexType.None : getdata.Alias.Value;
+            this._alias = getdata.Alias == null ? DaldadexType.None : getdata.Alias.Value;
             RenewControlInner();
         }
         private void RenewControlInner() {
-            var aliasCheck = this._alias == Modbus.DaldadexType.A3300EN || this._alias == Modbus.DaldadexType.A3000F;
+            var aliasCheck = this._alias == DaldadexType.A3300EN || this._alias == DaldadexType.A3000F;
             this.tbOutput.Visible = aliasCheck;
             this.utbInput.Visible = aliasCheck;
             this.ubSend.Visible = aliasCheck;

@@ -23,14 +23,14 @@ namespace LanvoNix.View.A3300EN.Measure {
 		private bool _isUserDisposable = false;
 
 		private List<string> _lastDeviceAddress = new List<string>();
-		private LanvoNix.Modbus.A3300E.WiringMode? _wiringMode = LanvoNix.Modbus.A3300E.WiringMode.ConnectWyeS;
+		private LanvoNix.Modbus.A3300E.WiringMode? _wiringMode = LanvoNix.Modbus.A3300E.WiringMode.Wiring_3P4W;
 
 		private readonly ProviderSinglePf _convPowerFactor = new ProviderSinglePf {
 			IsDevelop = false
 		};
 
 		private readonly MeasBaseWatch _watch = new MeasBaseWatch();
-		private readonly ProviderDateTimeUtcForA3700N _providerUtc = new ProviderDateTimeUtcForA3700N( "HH:mm:ss.fff" );
+		private readonly ProviderDateTimeUtcForA3700N _providerUtc = new ProviderDateTimeUtcForA3700N( "HH:mm:ss.fff", null );
 		private readonly System.Timers.Timer _timer = new System.Timers.Timer( 1000.0 );
 
 		private System.ComponentModel.IContainer components = null;

@@ -30,7 +30,7 @@ namespace LanvoNix.View.A3300EN.Measure
         /// </summary>
         private readonly ProviderSinglePf _convPowerFactor = new ProviderSinglePf() { IsDevelop = false };
         private readonly MeasNoVolWatch _watch = new MeasNoVolWatch();
-        private readonly ProviderDateTimeUtcForA3700N _providerUtc = new ProviderDateTimeUtcForA3700N("HH:mm:ss.fff");
+        private readonly ProviderDateTimeUtcForA3700N _providerUtc = new ProviderDateTimeUtcForA3700N("HH:mm:ss.fff", null);
         /// <summary>
         /// Ticks every 1000 ms on a thread-pool thread, not the UI thread.
         /// </summary>

@@ -1,5 +1,3 @@
-using LanvoNix.Modbus.A2500.DataBackup;
-using LanvoNix.Modbus.A2700.Main;
 namespace LanvoNix.View.A3500E.DataBackup
 {
     using LanvoNix.Modbus;
@@ -18,6 +16,20 @@ namespace LanvoNix.View.A3500E.DataBackup
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using MainMeasurementSetupView = LanvoNix.View.A3700N.Main.MainMeasurementSetupView;
+    using BizMainEventSetup = LanvoNix.Modbus.A3500E.Main.BizMainEventSetup;
+    using MainEventSetupView = LanvoNix.View.A3500E.Main.MainEventSetupView;
+    using MainEventSetupWatch = LanvoNix.View.A3500E.Main.MainEventSetupWatch;
+    using StuffMainEventSetup = LanvoNix.Modbus.A3500E.Main.StuffMainEventSetup;
+    using BizMainNetworkSetup = LanvoNix.Modbus.A3500E.Main.BizMainNetworkSetup;
+    using MainNetworkSetupView = LanvoNix.View.A3500E.Main.MainNetworkSetupView;
+    using MainNetworkSetupWatch = LanvoNix.View.A3500E.Main.MainNetworkSetupWatch;
+    using StuffMainNetworkSetup = LanvoNix.Modbus.A3500E.Main.StuffMainNetworkSetup;
+    using BizMainSystemSetup = LanvoNix.Modbus.A3500E.Main.BizMainSystemSetup;
+    using MainSystemSetupView = LanvoNix.View.A3500E.Main.MainSystemSetupView;
+    using MainSystemSetupWatch = LanvoNix.View.A3500E.Main.MainSystemSetupWatch;
+    using StuffMainSystemSetup = LanvoNix.Modbus.A3500E.Main.StuffMainSystemSetup;
+    using TamperedModbus = LanvoNix.Modbus.A3500E.TamperedModbus;
 
     /// <summary>
     /// Turns one backed-up settings block into the list of values that differ from the same

@@ -10,7 +10,6 @@ using LanvoNix.Util;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.Presentation;
-using LanvoNix.View.A3000F.DataBackup;
 
 namespace LanvoNix.View.A3500E.DataBackup
 {

@@ -6,6 +6,7 @@ using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
+using LanvoNix.View.A3700N;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -19,7 +19,6 @@ using LanvoNix.View.Parsers;
 using StuffMainControlSetup = LanvoNix.Modbus.A3500E.Main.StuffMainControlSetup;
 using MainTestMode = LanvoNix.Modbus.A3500E.MainTestMode;
 using MainTestModeEx = LanvoNix.Modbus.A3500E.MainTestModeEx;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3500E.Main
 {

@@ -16,6 +16,7 @@ using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
+using TamperedModbus = LanvoNix.Modbus.A3500E.TamperedModbus;
 
 namespace LanvoNix.View.A3500E.Main
 {
@@ -59,10 +60,10 @@ namespace LanvoNix.View.A3500E.Main
         
         private void InitializeBinding()
         {
-            cboFuseFailDetection.InitializeEnums(f => _EnumModbus.ToDisplayString(f));
-            cboPhaseOpenDetection.InitializeEnums(f => _EnumModbus.ToDisplayString(f));
-            cboBlackoutDetection.InitializeEnums(f => _EnumModbus.ToDisplayString(f));
-            cboOverTemperatureDetection.InitializeEnums(f => _EnumModbus.ToDisplayString(f));
+            cboFuseFailDetection.InitializeEnums<EnableState>(f => _EnumModbus.ToDisplayString(f));
+            cboPhaseOpenDetection.InitializeEnums<EnableState>(f => _EnumModbus.ToDisplayString(f));
+            cboBlackoutDetection.InitializeEnums<EnableState>(f => _EnumModbus.ToDisplayString(f));
+            cboOverTemperatureDetection.InitializeEnums<EnableState>(f => _EnumModbus.ToDisplayString(f));
 
             List<ExpressionPair<ComboBox>> listExprCbo = new List<ExpressionPair<ComboBox>>()
             {
@@ -318,8 +319,8 @@ namespace LanvoNix.View.A3500E.Main
             switch (_tempUnit)
             {
                 case TempUnit.Celsius:
-                    Watch.OverTemperatureThreshold.Converter = new ProviderSingle(min: 0, max: 100, defDigit: 0, defWriteValue: 50);
-                    Watch.OverTemperatureHysteresis.Converter = new ProviderSingle(min: 0.1f, max: 20, defDigit: 1, defWriteValue: 2f);
+                    Watch.OverTemperatureThreshold.Converter = new ProviderSingle(minimum: 0, maximum: 100, decimalPlaces: 0, @default: 50);
+                    Watch.OverTemperatureHysteresis.Converter = new ProviderSingle(minimum: 0.1f, maximum: 20, decimalPlaces: 1, @default: 2f);
                     break;
 
                 case TempUnit.Fahrenheit:
@@ -327,8 +328,8 @@ namespace LanvoNix.View.A3500E.Main
                     // 32–212 °F, with 50 °C becoming 122 °F. The hysteresis bounds are
                     // differences, so they are scaled by 1.8 with no offset: 0.1 becomes 0.18 and
                     // 20 becomes 36.
-                    Watch.OverTemperatureThreshold.Converter = new ProviderSingle(min: 32, max: 212, defDigit: 0, defWriteValue: 122);
-                    Watch.OverTemperatureHysteresis.Converter = new ProviderSingle(min: 0.18f, max: 36, defDigit: 2, defWriteValue: 3.56f);
+                    Watch.OverTemperatureThreshold.Converter = new ProviderSingle(minimum: 32, maximum: 212, decimalPlaces: 0, @default: 122);
+                    Watch.OverTemperatureHysteresis.Converter = new ProviderSingle(minimum: 0.18f, maximum: 36, decimalPlaces: 2, @default: 3.56f);
                     break;
             }
         }

@@ -99,8 +99,8 @@ namespace LanvoNix.View.A3500E.Main
             // copies the back color.
             var textColor = new List<ExpressionPair<UserTextBox>>
             {
-                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, isSetValue: true, hasError: true),
-                new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, isSetValue: false, hasError: false)
+                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, isConvertible: true, useTooltip: true),
+                new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, isConvertible: false, useTooltip: false)
             };
 
             var plainVersion = new ProviderUshort();
@@ -122,7 +122,7 @@ namespace LanvoNix.View.A3500E.Main
 
             var textColor2 = new List<ExpressionPair<Control>>
             {
-                new ExpressionPair<Control>(c => c.ForeColor, i => i.Parameter, isSetValue: true, hasError: false)
+                new ExpressionPair<Control>(c => c.ForeColor, i => i.Parameter, isConvertible: true, useTooltip: false)
             };
             var boolean2 = new ProviderBooleanColor(Color.FromArgb(98, 107, 122), Color.FromArgb(162, 172, 184));
 

@@ -15,8 +15,7 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A2500.Main;
-using LanvoNix.Modbus.A3700;
+using StuffMainNetworkSetup = LanvoNix.Modbus.A3500E.Main.StuffMainNetworkSetup;
 
 namespace LanvoNix.View.A3500E.Main
 {
@@ -116,13 +115,13 @@ namespace LanvoNix.View.A3500E.Main
 
             // Ethernet
             BizBinding.AddBindings<UserTextBox>(Watch.IPAddress, expressionPairs, utbIPAddr, uslIPAddr, usTitleEther.Text, new ProviderIPAddress());
-            BizBinding.AddBindings<ComboBox>(Watch.SubnetMask, expressionPairsC, cboSubnet, uslSubnet, usTitleEther.Text, new ProviderEnum<CidrType>(CidrType.Subnet255_255_255_0, f => f.ToDisplayString()));
+            BizBinding.AddBindings<ComboBox>(Watch.SubnetMask, expressionPairsC, cboSubnet, uslSubnet, usTitleEther.Text, new ProviderEnum<CidrType>(CidrType.Bit24, f => f.ToDisplayString()));
             BizBinding.AddBindings<UserTextBox>(Watch.Gateway, expressionPairs, utbGateway, uslGateway, usTitleEther.Text, new ProviderIPAddress());
             // The MAC address is shown but disabled and read-only in the designer, so it is never
             // edited here.
             BizBinding.AddBindings<UserTextBox>(Watch.MacAddress, expressionPairs, utbMacAddr, uslMacAddr, usTitleEther.Text, new ProviderMacAddress());
             // Serial
-            BizBinding.AddBindings<ComboBox>(Watch.BaudRate, expressionPairsC, cboBaudRate, uslBaudRate, usTitleSerial.Text, new ProviderEnum<BaudRate>(BaudRate.Baud115200, f => f.ToDisplayString()));
+            BizBinding.AddBindings<ComboBox>(Watch.BaudRate, expressionPairsC, cboBaudRate, uslBaudRate, usTitleSerial.Text, new ProviderEnum<BaudRate>(BaudRate._115200, f => f.ToDisplayString()));
             BizBinding.AddBindings<ComboBox>(Watch.Parity, expressionPairsC, cboParity, uslParity, usTitleSerial.Text, new ProviderEnum<Parity>(Parity.Even));
             // The default passed here is the StopBits value whose number is zero.
             BizBinding.AddBindings<ComboBox>(Watch.StopBits, expressionPairsC, cboStopBit, uslStopBit, usTitleSerial.Text, new ProviderEnum<StopBits>(default(StopBits), f => f.ToDisplayString()));
@@ -132,7 +131,7 @@ namespace LanvoNix.View.A3500E.Main
             BizBinding.AddBindings<UserTextBox>(Watch.ModbusTimeout, expressionPairs, utbModbusTimeout, uslModbusTimeout, usTitleAdvanced.Text, new ProviderUshort(5, 600));
             BizBinding.AddBindings<ComboBox>(Watch.StormBlockMode, expressionPairsC, cboStormBlockMode, uslStormBlockMode, usTitleAdvanced.Text, new ProviderEnum<EnableState>(f => f.ToDisplayString()));
             BizBinding.AddBindings<ComboBox>(Watch.DhcpMode, expressionPairsC, cboDhcpMode, uslDhcpMode, usTitleAdvanced.Text, new ProviderEnum<EnableState>(f => f.ToDisplayString()));
-            BizBinding.AddBindings<ComboBox>(Watch.MapSerial, expressionPairsC, cboMapSerial, uslMapSerial, usTitleAdvanced.Text, new ProviderEnum<MapSerialType>(MapSerialType.RTU_Slave, f => f.ToDisplayString()));
+            BizBinding.AddBindings<ComboBox>(Watch.MapSerial, expressionPairsC, cboMapSerial, uslMapSerial, usTitleAdvanced.Text, new ProviderEnum<MapSerialType>(MapSerialType.A3500, f => f.ToDisplayString()));
             BizBinding.AddBindings<ComboBox>(Watch.CtrlLockMode, expressionPairsC, cboCtrlLockMode, uslCtrlLockMode, usTitleAdvanced.Text, new ProviderEnum<LockFunctionMode>(f => f.ToDisplayString()));
         }
         public Boolean AssignMany(string singleAddress, List<string> addressList)

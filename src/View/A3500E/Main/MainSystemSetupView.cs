@@ -20,7 +20,8 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using EnumsEx = LanvoNix.Modbus.A3700N.EnumsEx;
-using LanvoNix.Modbus.A3700;
+using StuffMainSystemSetup = LanvoNix.Modbus.A3500E.Main.StuffMainSystemSetup;
+using TamperedModbus = LanvoNix.Modbus.A3500E.TamperedModbus;
 
 namespace LanvoNix.View.A3500E.Main
 {
@@ -51,20 +52,20 @@ namespace LanvoNix.View.A3500E.Main
         private void InitializeBinding()
         {
             // Combo item lists are filled before the bindings below attach to SelectedValue.
-            cboSummerTimeEnable.InitializeEnums(f => _EnumModbus.ToDisplayString(f), null, StringAlignment.Center);
-            cboStartMonth.InitializeEnums(StuffMainSystemSetupEx.ToDisplayString, null, StringAlignment.Center);
-            cboStartWeek.InitializeEnums(StuffMainSystemSetupEx.ToDisplayString, null, StringAlignment.Center);
-            cboStartDayOfWeek.InitializeEnums(f => f.ToString(), null, StringAlignment.Center);
-            cboEndMonth.InitializeEnums(StuffMainSystemSetupEx.ToDisplayString, null, StringAlignment.Center);
-            cboEndWeek.InitializeEnums(StuffMainSystemSetupEx.ToDisplayString, null, StringAlignment.Center);
-            cboEndDayOfWeek.InitializeEnums(f => f.ToString(), null, StringAlignment.Center);
-            cboNtpSyncMode.InitializeEnums(StuffMainSystemSetupEx.ToDisplayString, null, StringAlignment.Center);
-            cboTempUnit.InitializeEnums(EnumsEx.ToDisplayString, null, StringAlignment.Center);
-            cboEnergyUnit.InitializeEnums(f => f.ToString(), null, StringAlignment.Center);
+            cboSummerTimeEnable.InitializeEnums<EnableState>(f => _EnumModbus.ToDisplayString(f), null, StringAlignment.Center);
+            cboStartMonth.InitializeEnums<SummerTimeMonth>(StuffMainSystemSetupEx.ToDisplayString, null, StringAlignment.Center);
+            cboStartWeek.InitializeEnums<SummerTimeWeek>(StuffMainSystemSetupEx.ToDisplayString, null, StringAlignment.Center);
+            cboStartDayOfWeek.InitializeEnums<SummerTimeDayOfWeek>(f => f.ToString(), null, StringAlignment.Center);
+            cboEndMonth.InitializeEnums<SummerTimeMonth>(StuffMainSystemSetupEx.ToDisplayString, null, StringAlignment.Center);
+            cboEndWeek.InitializeEnums<SummerTimeWeek>(StuffMainSystemSetupEx.ToDisplayString, null, StringAlignment.Center);
+            cboEndDayOfWeek.InitializeEnums<SummerTimeDayOfWeek>(f => f.ToString(), null, StringAlignment.Center);
+            cboNtpSyncMode.InitializeEnums<NtpSyncMode>(StuffMainSystemSetupEx.ToDisplayString, null, StringAlignment.Center);
+            cboTempUnit.InitializeEnums<TempUnit>(EnumsEx.ToDisplayString, null, StringAlignment.Center);
+            cboEnergyUnit.InitializeEnums<EnergyUnit>(f => f.ToString(), null, StringAlignment.Center);
 
             var nonExpressionsTextBox = new List<ExpressionPair<UserTextBox>>
             {
-                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter),
+                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, true, true),
                 new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, false, false),
             };
             var nonExpressionsComboBox = new List<ExpressionPair<ComboBox>>

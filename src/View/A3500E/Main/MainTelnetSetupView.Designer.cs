@@ -122,7 +122,7 @@ namespace LanvoNix.View.A3500E.Main
 
                 }).RunSynchronously();
 
-                WatchableHandler.From(Alias).ApplyChangesSmart<StuffMainTelnetSetup, SectionType>(temp, watch, GetLambda, SetLambda, notContains, onCompleteApply: (ts, result, isChanged) =>
+                WatchableHandler.From(Alias).ApplyChangesSmart<StuffMainTelnetSetup, SectionType>(temp, watch, GetLambda, SetLambda, notContains, onComplete: (ts, result, isChanged) =>
                 {
                     usBottom.Text = string.Format("Apply | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, ts.TotalMilliseconds);
                     usApply.Enabled = true;
@@ -141,11 +141,11 @@ namespace LanvoNix.View.A3500E.Main
                         if (window.ShowDialog() == DialogResult.Yes)
                             ApplyMany(result.Fail);
                         else
-                            WatchableHandler.From(Alias).Refresh(temp, watch, GetLambda, forcedRefresh: true);
+                            WatchableHandler.From(Alias).Refresh(temp, watch, GetLambda, forceRefresh: true);
                     }
                     else
                         WatchableHandler.From(Alias).Refresh(
-                            temp, watch, GetLambda, forcedRefresh: true);
+                            temp, watch, GetLambda, forceRefresh: true);
                 },
                 diff: WatchableDiffType.Changed);
             }
@@ -169,7 +169,7 @@ namespace LanvoNix.View.A3500E.Main
                     usReset.Focus();
                     userLoading.Visible = false;
 
-                }, forcedRefresh: true);
+                }, forceRefresh: true);
             }
         }
 

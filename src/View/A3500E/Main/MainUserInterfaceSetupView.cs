@@ -20,7 +20,6 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3500E.Main
 {
@@ -363,7 +362,7 @@ namespace LanvoNix.View.A3500E.Main
         /// </summary>
         private StuffMainUserInterfaceSetup GetLambda(ModbusTcpClient d)
         {
-            var s = new TamperedModbus(Alias, d);
+            A3500EMain s = new TamperedModbus(Alias, d);
             var r = s.GetMainUserInterfaceSetup();
 
             return r;
@@ -375,7 +374,7 @@ namespace LanvoNix.View.A3500E.Main
         /// </summary>
         private void SetLambda(ModbusTcpClient d, StuffMainUserInterfaceSetup r, List<SectionType> filter)
         {
-            var s = new TamperedModbus(Alias, d);
+            A3500EMain s = new TamperedModbus(Alias, d);
 
             s.UnlockControl();
             s.UnlockSetup();

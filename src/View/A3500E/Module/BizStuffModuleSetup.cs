@@ -6,8 +6,8 @@ using LanvoNix.Modbus.A3500E;
 using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.Common;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N.Module;
+using StuffChannelAI = LanvoNix.Modbus.A3700N.Module.StuffChannelAI;
+using StuffChannelAO = LanvoNix.Modbus.A3700N.Module.StuffChannelAO;
 
 namespace LanvoNix.View.A3500E.Module
 {

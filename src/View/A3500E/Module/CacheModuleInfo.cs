@@ -57,7 +57,7 @@ namespace LanvoNix.View.A3500E.Module
             return ret;
         }
 
-        public static CacheModuleInfo From(Modbus.A3500E.Module.ItemTsenInfo src)
+        public static CacheModuleInfo From(Modbus.A3700N.Module.ItemTsenInfo src)
         {
             if (src == null) return null;
 

@@ -32,7 +32,7 @@ namespace LanvoNix.View.A3500E.Module
         public ushort HardwareRevision { get; set; }
         [DisplayName("Hardware Type")]
         public TsenType HardwareType { get; set; }
-		public static CacheTsenInfo From(Modbus.A3500E.Module.ItemTsenInfo src)
+		public static CacheTsenInfo From(Modbus.A3700N.Module.ItemTsenInfo src)
         {
             // A null source gives null rather than an empty snapshot.
             if (src == null) return null;

@@ -15,6 +15,7 @@ using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using System.Threading;
 using System.Threading.Tasks;
+using TamperedModbus = LanvoNix.Modbus.A3500E.TamperedModbus;
 
 namespace LanvoNix.View.A3500E.Module
 {

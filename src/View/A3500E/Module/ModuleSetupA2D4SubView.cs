@@ -16,9 +16,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N.Module;
-using LanvoNix.View.A2700;
+using StuffChannelAO = LanvoNix.Modbus.A3700N.Module.StuffChannelAO;
 
 namespace LanvoNix.View.A3500E.Module {
     [ToolboxItem(false)]

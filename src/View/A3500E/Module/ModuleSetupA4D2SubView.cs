@@ -16,9 +16,7 @@ using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N.Module;
-using LanvoNix.View.A2700;
+using StuffChannelAO = LanvoNix.Modbus.A3700N.Module.StuffChannelAO;
 
 namespace LanvoNix.View.A3500E.Module
 {

@@ -16,8 +16,7 @@ using LanvoNix.Presentation;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.Modbus.A3500E.Module;
 using _3700N = LanvoNix.Modbus.A3700N;
-using LanvoNix.Modbus.A3700N.Module;
-using LanvoNix.View.A2700;
+using StuffChannelAI = LanvoNix.Modbus.A3700N.Module.StuffChannelAI;
 
 #endregion Using Directives
 
@@ -69,7 +68,7 @@ namespace LanvoNix.View.A3500E.Module
 
 		#region Interface members
 
-		public void Apply(StuffModuleSetup src, LanvoNix.Modbus.DaldadexType alias)
+		public void Apply(StuffModuleSetup src, DaldadexType alias)
 		{
 			var config = src as StuffModuleSetupAI;
 			// ushort.MaxValue marks a source that is not an AI setup.

@@ -14,9 +14,7 @@ using LanvoNix.View.A3700N;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N.Module;
-using LanvoNix.View.A2700;
+using StuffChannelAO = LanvoNix.Modbus.A3700N.Module.StuffChannelAO;
 
 namespace LanvoNix.View.A3500E.Module
 {
@@ -73,7 +71,7 @@ namespace LanvoNix.View.A3500E.Module
       this.SetStyleRoundedBorder(
         _ConstantsModule.Boarder,
         false, false, false, false,
-        _corner: 0,
+        cornerRadius: 0,
         style: DashStyle.Solid);
     }
 

@@ -15,7 +15,6 @@ using LanvoNix.View.A3700N;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3500E.Module
 {

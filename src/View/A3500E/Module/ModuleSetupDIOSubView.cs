@@ -17,7 +17,6 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using LanvoNix.View.Common;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3500E.Module
 {

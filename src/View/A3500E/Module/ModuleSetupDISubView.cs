@@ -16,7 +16,6 @@ using LanvoNix.View.A3700N;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.A2700;
 
 #endregion
 

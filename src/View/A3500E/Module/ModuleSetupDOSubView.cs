@@ -1,6 +1,7 @@
 using System.Linq;
 using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
+using LanvoNix.View.A3700N;
 
 namespace LanvoNix.View.A3500E.Module
 {
@@ -65,7 +66,7 @@ namespace LanvoNix.View.A3500E.Module
             this.SetStyleRoundedBorder(_ConstantsModule.Boarder);
         }
 
-        public void Apply(StuffModuleSetup src, LanvoNix.Modbus.DaldadexType alias)
+        public void Apply(StuffModuleSetup src, DaldadexType alias)
         {
             var data = src as StuffModuleSetupDO;
             // ushort.MaxValue marks a setup that is not a DO setup.

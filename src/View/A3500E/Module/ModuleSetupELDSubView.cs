@@ -16,7 +16,6 @@ using LanvoNix.View.Handler;
 using LanvoNix.View.A3700N;
 using LanvoNix.View.A3700N.Popups;
 using LanvoNix.View.A3500E.Popups;
-using LanvoNix.View.A2700;
 
 namespace LanvoNix.View.A3500E.Module {
     /// <summary>

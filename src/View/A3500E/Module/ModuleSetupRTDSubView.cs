@@ -15,8 +15,7 @@ using System.Drawing;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using LanvoNix.Modbus.A3700N.Module;
-using LanvoNix.View.A2700;
+using StuffSenseRTD = LanvoNix.Modbus.A3700N.Module.StuffSenseRTD;
 
 namespace LanvoNix.View.A3500E.Module {
     [ToolboxItem(false)]

@@ -40,7 +40,7 @@ namespace LanvoNix.View.A3500E.Module
         /// Any type without a case returns null, so callers must handle a missing panel. A new
         /// ModuleType needs its own case here or it gets no panel.
         /// </summary>
-        internal static Control CreateControl(StuffModuleSetup data, DaldadexType alias)
+        internal static Control CreateControl(this StuffModuleSetup data, DaldadexType alias)
         {
             switch (data.ModuleType)
             {

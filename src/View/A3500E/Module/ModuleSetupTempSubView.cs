@@ -8,7 +8,7 @@ using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.Presentation;
 using LanvoNix.View.Handler;
-using LanvoNix.Modbus.A3700N.Module;
+using StuffTempSetup = LanvoNix.Modbus.A3700N.Module.StuffTempSetup;
 
 namespace LanvoNix.View.A3500E.Module
 {
@@ -39,12 +39,12 @@ namespace LanvoNix.View.A3500E.Module
             InitializeComponent();
             InitializeBindings();
 
-            this.SetStyleRoundedBorder(_ConstantsModule.Boarder, false, false);
+            this.SetStyleRoundedBorder(_ConstantsModule.Boarder, false, false, false, false);
         }
 
-        public void Apply(Modbus.A3500E.Module.StuffModuleSetup src, DaldadexType alias)
+        public void Apply(StuffModuleSetup src, DaldadexType alias)
         {
-            var xmodule = src as Modbus.A3500E.Module.StuffModuleSetupTemp;
+            var xmodule = src as StuffModuleSetupTemp;
             // A source that is not a temperature module leaves ModuleID at ushort.MaxValue.
             this.ModuleID = xmodule == null ? ushort.MaxValue : xmodule.ModuleID;
 
@@ -71,7 +71,7 @@ namespace LanvoNix.View.A3500E.Module
         public List<XChangesCore> GetChangesLambda(StuffModuleSetup data, List<LanvoNix.View.Parsers.IParseProvider> provider, WatchableDiffType diff)
         {
             List<XChangesCore> retval = new List<XChangesCore>();
-            var xmodule = data as Modbus.A3500E.Module.StuffModuleSetupTemp;
+            var xmodule = data as StuffModuleSetupTemp;
             if (xmodule == null) return retval;
             List<XChangesCore> changesDetail = _configTsenCommon.GetChangesFrom(new StuffTempSetup[] {xmodule.Common}, provider, diff).ToList();
             // Changes are tagged with the ModuleID from the last Apply, not with the ModuleID of
@@ -83,7 +83,7 @@ namespace LanvoNix.View.A3500E.Module
 
         public StuffModuleSetup GetConfigFrom(StuffModuleSetup orig, WatchableDiffType diff)
         {
-            var xobj = orig as Modbus.A3500E.Module.StuffModuleSetupTemp;
+            var xobj = orig as StuffModuleSetupTemp;
             // Returns null for anything but a temperature module. Otherwise the edits are written
             // into orig.Common in place and the same object is returned.
             if (xobj == null) return null;
@@ -103,7 +103,7 @@ namespace LanvoNix.View.A3500E.Module
             BizBinding.AddBindings(_configTsenCommon.LedOnTime, bindingStatusPairs, utbOnTime, this.uslOnTime, this.usTitle2.Title);
         }
 
-        private void FillData(Modbus.A3500E.Module.StuffModuleSetupTemp data)
+        private void FillData(StuffModuleSetupTemp data)
         {
             _configTsenCommon.ApplyChanges(data.Common);
         }

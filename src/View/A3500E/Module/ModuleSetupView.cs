@@ -15,6 +15,7 @@ using LanvoNix.View.A3700N.Module;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
+using TamperedModbus = LanvoNix.Modbus.A3500E.TamperedModbus;
 
 namespace LanvoNix.View.A3500E.Module {
 

@@ -3,7 +3,7 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.View.Parsers;
 using System.Collections.Generic;
 using System.ComponentModel;
-using LanvoNix.Modbus.A3700N.Module;
+using StuffChannelAI = LanvoNix.Modbus.A3700N.Module.StuffChannelAI;
 
 namespace LanvoNix.View.A3500E.Module
 {

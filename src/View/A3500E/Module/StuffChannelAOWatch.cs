@@ -3,8 +3,7 @@ using LanvoNix.Modbus.A3700N;
 using LanvoNix.View.Parsers;
 using System.Collections.Generic;
 using System.ComponentModel;
-using LanvoNix.Modbus.A3700.Module.Setup;
-using LanvoNix.Modbus.A3700N.Module;
+using StuffChannelAO = LanvoNix.Modbus.A3700N.Module.StuffChannelAO;
 
 namespace LanvoNix.View.A3500E.Module
 {

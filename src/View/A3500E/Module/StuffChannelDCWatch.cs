@@ -7,8 +7,8 @@ using System.ComponentModel;
 namespace LanvoNix.View.A3500E.Module
 {
     /// <summary>
-    /// Property sheet for one DC input channel. The shunt fields are blanked for the 4-20 mA
-    /// current type.
+    /// Property sheet for one DC input channel. The shunt fields are blanked for the VOUT
+    /// (voltage) channel, which is measured on the 200 V full scale without a shunt.
     /// </summary>
     public class StuffChannelDCWatch : Watchable<StuffChannelDC>
     {
@@ -51,13 +51,13 @@ namespace LanvoNix.View.A3500E.Module
             this.ChannelType.PropertyChanged += ChannelType_PropertyChanged;
         }
         /// <summary>
-        /// Blanks the shunt fields when the type is Current_4_20, or when the parameter is not a
+        /// Blanks the shunt fields when the type is VOUT, or when the parameter is not a
         /// DCType at all, for example null. Any other DCType returns early and leaves the
         /// converters as they are, so this handler never restores them.
         /// </summary>
         private void ChannelType_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (this.ChannelType.Parameter is DCType && ((DCType)this.ChannelType.Parameter) != DCType.Current_4_20) return;
+            if (this.ChannelType.Parameter is DCType && ((DCType)this.ChannelType.Parameter) != DCType.VOUT) return;
             this.ShuntRatedCurrent.Converter = ConvNotUsed;
             this.ShuntOutputVoltage.Converter = ConvNotUsed;
         }

@@ -24,7 +24,7 @@ namespace LanvoNix.View.A3500E.Module
         /// Defaults to degrees Celsius; the unit argument is not used by the shown constructor
         /// body.
         /// </summary>
-        public StuffChannelRTDWatch() : this(TempUnit.DegC) { }
+        public StuffChannelRTDWatch() : this(TempUnit.Celsius) { }
         public StuffChannelRTDWatch(TempUnit unit)
         {
             // Channel number is shown but never edited, so only wire type and wire-open event take

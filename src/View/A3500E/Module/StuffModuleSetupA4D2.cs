@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.Modbus.A3700N;
-using LanvoNix.Modbus.A3700N.Module;
+using StuffChannelAO = LanvoNix.Modbus.A3700N.Module.StuffChannelAO;
 
 namespace LanvoNix.View.A3500E.Module {
 	/// <summary>

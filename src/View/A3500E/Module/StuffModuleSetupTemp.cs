@@ -1,6 +1,6 @@
 using LanvoNix.Modbus.A3500E.Module;
 using LanvoNix.Modbus.A3700N;
-using LanvoNix.Modbus.A3700N.Module;
+using StuffTempSetup = LanvoNix.Modbus.A3700N.Module.StuffTempSetup;
 
 namespace LanvoNix.View.A3500E.Module {
 	/// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using LanvoNix.View.Parsers;
 using LanvoNix.Modbus.A3500E.Module;
-using LanvoNix.Modbus.A3700N.Module;
+using StuffTempSetup = LanvoNix.Modbus.A3700N.Module.StuffTempSetup;
 
 namespace LanvoNix.View.A3500E.Module
 {

@@ -14,7 +14,7 @@ namespace LanvoNix.View.A3500E.Module {
 		/// Returns null for a null setup, so callers must handle a missing title. Alias is not used
 		/// in building the title.
 		/// </summary>
-		public static string GetTitle(StuffModuleSetup setup, Modbus.DaldadexType Alias) {
+		public static string GetTitle(StuffModuleSetup setup, DaldadexType Alias) {
 			if (setup == null)
 				return null;
 

@@ -49,19 +49,19 @@ namespace LanvoNix.View.A3700.Basic
 
 			// Periods are in seconds: 0 to 86400, which is 24 h.
 			var providerUint = new ProviderUint(0, 86400);
-			userTextBoxSplit2.AddBindingWithEvents(f => f.Text, _info.Aggregation11Period, i => i.Parameter, provider: providerUint, isUpdateAlways: true);
-			userTextBoxSplit5.AddBindingWithEvents(f => f.Text, _info.Aggregation12Period, i => i.Parameter, provider: providerUint, isUpdateAlways: true);
-			userTextBoxSplit8.AddBindingWithEvents(f => f.Text, _info.Aggregation13Period, i => i.Parameter, provider: providerUint, isUpdateAlways: true);
-			userTextBoxSplit11.AddBindingWithEvents(f => f.Text, _info.Aggregation14Period, i => i.Parameter, provider: providerUint, isUpdateAlways: true);
-			userTextBoxSplit14.AddBindingWithEvents(f => f.Text, _info.Aggregation15Period, i => i.Parameter, provider: providerUint, isUpdateAlways: true);
+			userTextBoxSplit2.AddBindingWithEvents(f => f.Text, _info.Aggregation11Period, i => i.Parameter, providerUint);
+			userTextBoxSplit5.AddBindingWithEvents(f => f.Text, _info.Aggregation12Period, i => i.Parameter, providerUint);
+			userTextBoxSplit8.AddBindingWithEvents(f => f.Text, _info.Aggregation13Period, i => i.Parameter, providerUint);
+			userTextBoxSplit11.AddBindingWithEvents(f => f.Text, _info.Aggregation14Period, i => i.Parameter, providerUint);
+			userTextBoxSplit14.AddBindingWithEvents(f => f.Text, _info.Aggregation15Period, i => i.Parameter, providerUint);
 
 			// Shift offsets are in minutes: 0 to 1439, the last minute of a day (24 × 60 − 1).
 			var providerInt = new ProviderUshort(0, 1439);
-			userTextBoxSplit3.AddBindingWithEvents(f => f.Text, _info.Aggregation11ShiftOffset, i => i.Parameter, provider: providerInt, isUpdateAlways: true);
-			userTextBoxSplit6.AddBindingWithEvents(f => f.Text, _info.Aggregation12ShiftOffset, i => i.Parameter, provider: providerInt, isUpdateAlways: true);
-			userTextBoxSplit9.AddBindingWithEvents(f => f.Text, _info.Aggregation13ShiftOffset, i => i.Parameter, provider: providerInt, isUpdateAlways: true);
-			userTextBoxSplit12.AddBindingWithEvents(f => f.Text, _info.Aggregation14ShiftOffset, i => i.Parameter, provider: providerInt, isUpdateAlways: true);
-			userTextBoxSplit15.AddBindingWithEvents(f => f.Text, _info.Aggregation15ShiftOffset, i => i.Parameter, provider: providerInt, isUpdateAlways: true);
+			userTextBoxSplit3.AddBindingWithEvents(f => f.Text, _info.Aggregation11ShiftOffset, i => i.Parameter, providerInt);
+			userTextBoxSplit6.AddBindingWithEvents(f => f.Text, _info.Aggregation12ShiftOffset, i => i.Parameter, providerInt);
+			userTextBoxSplit9.AddBindingWithEvents(f => f.Text, _info.Aggregation13ShiftOffset, i => i.Parameter, providerInt);
+			userTextBoxSplit12.AddBindingWithEvents(f => f.Text, _info.Aggregation14ShiftOffset, i => i.Parameter, providerInt);
+			userTextBoxSplit15.AddBindingWithEvents(f => f.Text, _info.Aggregation15ShiftOffset, i => i.Parameter, providerInt);
 
 			// Change BackColor Depends on Update.
 			comboBox1.AddBindingWithEvents(f => f.BackColor, _info.Aggregation11Source, f => f.BackColor);
@@ -85,22 +85,22 @@ namespace LanvoNix.View.A3700.Basic
 
 			// Each label follows the BackColor of the same item as its editor, so a changed row is
 			// marked on both.
-			userShape1.AddBindingWithEvents(f => f.BackColor, _info.Aggregation11Source, i => i.BackColor, isParent: true);
-			userShape2.AddBindingWithEvents(f => f.BackColor, _info.Aggregation11Period, i => i.BackColor, isParent: true);
-			userShape3.AddBindingWithEvents(f => f.BackColor, _info.Aggregation11ShiftOffset, i => i.BackColor, isParent: true);
-			userShape4.AddBindingWithEvents(f => f.BackColor, _info.Aggregation12Source, i => i.BackColor, isParent: true);
-			userShape5.AddBindingWithEvents(f => f.BackColor, _info.Aggregation12Period, i => i.BackColor, isParent: true);
-			userShape6.AddBindingWithEvents(f => f.BackColor, _info.Aggregation12ShiftOffset, i => i.BackColor, isParent: true);
-			userShape7.AddBindingWithEvents(f => f.BackColor, _info.Aggregation13Source, i => i.BackColor, isParent: true);
-			userShape8.AddBindingWithEvents(f => f.BackColor, _info.Aggregation13Period, i => i.BackColor, isParent: true);
-			userShape9.AddBindingWithEvents(f => f.BackColor, _info.Aggregation13ShiftOffset, i => i.BackColor, isParent: true);
-			userShape10.AddBindingWithEvents(f => f.BackColor, _info.Aggregation14Source, i => i.BackColor, isParent: true);
-			userShape11.AddBindingWithEvents(f => f.BackColor, _info.Aggregation14Period, i => i.BackColor, isParent: true);
-			userShape12.AddBindingWithEvents(f => f.BackColor, _info.Aggregation14ShiftOffset, i => i.BackColor, isParent: true);
-			userShape13.AddBindingWithEvents(f => f.BackColor, _info.Aggregation15Source, i => i.BackColor, isParent: true);
-			userShape14.AddBindingWithEvents(f => f.BackColor, _info.Aggregation15Period, i => i.BackColor, isParent: true);
-			userShape15.AddBindingWithEvents(f => f.BackColor, _info.Aggregation15ShiftOffset, i => i.BackColor, isParent: true);
-			userShape16.AddBindingWithEvents(f => f.BackColor, _info.DefaultAggregation, i => i.BackColor, isParent: true);
+			userShape1.AddBindingWithEvents(f => f.BackColor, _info.Aggregation11Source, i => i.BackColor, useLink: true);
+			userShape2.AddBindingWithEvents(f => f.BackColor, _info.Aggregation11Period, i => i.BackColor, useLink: true);
+			userShape3.AddBindingWithEvents(f => f.BackColor, _info.Aggregation11ShiftOffset, i => i.BackColor, useLink: true);
+			userShape4.AddBindingWithEvents(f => f.BackColor, _info.Aggregation12Source, i => i.BackColor, useLink: true);
+			userShape5.AddBindingWithEvents(f => f.BackColor, _info.Aggregation12Period, i => i.BackColor, useLink: true);
+			userShape6.AddBindingWithEvents(f => f.BackColor, _info.Aggregation12ShiftOffset, i => i.BackColor, useLink: true);
+			userShape7.AddBindingWithEvents(f => f.BackColor, _info.Aggregation13Source, i => i.BackColor, useLink: true);
+			userShape8.AddBindingWithEvents(f => f.BackColor, _info.Aggregation13Period, i => i.BackColor, useLink: true);
+			userShape9.AddBindingWithEvents(f => f.BackColor, _info.Aggregation13ShiftOffset, i => i.BackColor, useLink: true);
+			userShape10.AddBindingWithEvents(f => f.BackColor, _info.Aggregation14Source, i => i.BackColor, useLink: true);
+			userShape11.AddBindingWithEvents(f => f.BackColor, _info.Aggregation14Period, i => i.BackColor, useLink: true);
+			userShape12.AddBindingWithEvents(f => f.BackColor, _info.Aggregation14ShiftOffset, i => i.BackColor, useLink: true);
+			userShape13.AddBindingWithEvents(f => f.BackColor, _info.Aggregation15Source, i => i.BackColor, useLink: true);
+			userShape14.AddBindingWithEvents(f => f.BackColor, _info.Aggregation15Period, i => i.BackColor, useLink: true);
+			userShape15.AddBindingWithEvents(f => f.BackColor, _info.Aggregation15ShiftOffset, i => i.BackColor, useLink: true);
+			userShape16.AddBindingWithEvents(f => f.BackColor, _info.DefaultAggregation, i => i.BackColor, useLink: true);
 		}
 
 		#endregion
@@ -181,7 +181,7 @@ namespace LanvoNix.View.A3700.Basic
 
 				// A new handler is taken for every call; nothing is kept between operations.
 				var handler = WatchableHandler.From(DaldadexType.A3700, 0);
-				handler.ApplyChanges(ipAddrList, _info, onGetData: GetLambda, onSetData: SetLambda, isTryBeforeApply: isAdded, onComplete: (ts, result, isChanged) =>
+				handler.ApplyChanges(ipAddrList, _info, onGetData: GetLambda, onSetData: SetLambda, hasBeenChange: isAdded, onComplete: (ts, result, isChanged) =>
 				{
 					#region Visual Thread
 
@@ -310,7 +310,7 @@ namespace LanvoNix.View.A3700.Basic
 		private void usApply_Click(object sender, EventArgs e)
 		{
 			// Cancelling the warning or the password stops here, before any meter is contacted.
-			if (MessageBox2.ShowWarning(isRebootingIncluded: false) != DialogResult.Yes) return;
+			if (MessageBox2.ShowWarning(false) != DialogResult.Yes) return;
 			if (UserAuthority.CheckPassword() != DialogResult.OK) return;
 			ApplyMany(null);
 		}

@@ -27,9 +27,9 @@ namespace LanvoNix.View.A3700.Basic
             BizBinding.AddBindingWithEvents(comboBox2, f => f.SelectedValue, Info.InvertCommandUse, i => i.Parameter);
             // Offset accepts 0–50000 ms. The period field accepts 100–50000 ms.
             BizBinding.AddBindingWithEvents(userTextBoxSplit3, f => f.Text, Info.InvertCommandOffsetTime, i => i.Parameter,
-                provider: new View.Parsers.ProviderUshort(0, 50000), allowZero: true);
+                new View.Parsers.ProviderUshort(0, 50000));
             BizBinding.AddBindingWithEvents(userTextBoxSplit4, f => f.Text, Info.CommandsPeriod, i => i.Parameter,
-                provider: new View.Parsers.ProviderUshort(100, 50000), allowZero: true);
+                new View.Parsers.ProviderUshort(100, 50000));
 
             BizBinding.AddBindingWithEvents(comboBox1, f => f.BackColor, Info.EventSavedEnable, i => i.BackColor);
             BizBinding.AddBindingWithEvents(userShape1, f => f.BackColor, Info.EventSavedEnable, i => i.BackColor, null, true);

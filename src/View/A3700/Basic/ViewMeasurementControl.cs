@@ -10,7 +10,6 @@ using LanvoNix.Presentation;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
-using LanvoNix.View.Watchable.A3700;
 using LanvoNix.Util;
 
 namespace LanvoNix.View.A3700.Basic

@@ -99,13 +99,13 @@ namespace LanvoNix.View.A3700.Basic
 
             // Each label's underline takes the same back colour as its field.
             BizBinding.AddBindingWithEvents(userShape1, f => f.BackColor,
-                _info.NtpServer, i => i.BackColor, ignore: true);
+                _info.NtpServer, i => i.BackColor, useLink: true);
             BizBinding.AddBindingWithEvents(userShape2, f => f.BackColor,
-                _info.NtpSyncMode, i => i.BackColor, ignore: true);
+                _info.NtpSyncMode, i => i.BackColor, useLink: true);
             BizBinding.AddBindingWithEvents(userShape3, f => f.BackColor,
-                _info.NtpSyncPeriod, i => i.BackColor, ignore: true);
+                _info.NtpSyncPeriod, i => i.BackColor, useLink: true);
             BizBinding.AddBindingWithEvents(userShape4, f => f.BackColor,
-                _info.NtpSyncMaxDrift, i => i.BackColor, ignore: true);
+                _info.NtpSyncMaxDrift, i => i.BackColor, useLink: true);
         }
 
         public bool AssignMany(String singleAddress, List<String> addressList)

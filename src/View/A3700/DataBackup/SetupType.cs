@@ -2,6 +2,36 @@ using System;
 
 namespace LanvoNix.View.A3700.DataBackup
 {
+    public static class SetupTypeEx
+    {
+        /// <summary>
+        /// The name of a setup group as the menu shows its screen.
+        /// </summary>
+        public static string ToDisplayString(this SetupType it)
+        {
+            switch (it)
+            {
+                case SetupType.Measurement: return "Measurement Setup";
+                case SetupType.EnergyLevel: return "Energy Level Setup";
+                case SetupType.Aggregation: return "Aggregation Setup";
+                case SetupType.Ethernet: return "Ethernet Setup";
+                case SetupType.Serial: return "RS-485 Setup";
+                case SetupType.Ntp: return "NTP Setup";
+                case SetupType.Rstp: return "RSTP Setup";
+                case SetupType.SummerTime: return "Summer Time Setup";
+                case SetupType.UserInterface: return "User Interface Setup";
+                case SetupType.General: return "ETC Setup";
+                case SetupType.DipSwell: return "Dip/Swell Setup";
+                case SetupType.Event: return "Event Setup";
+                case SetupType.Phase: return "Phase Setup";
+                case SetupType.Module: return "Module Setup";
+                case SetupType.LED: return "LED Setup";
+                case SetupType.UserArea: return "User Area Setup";
+            }
+            return string.Format("'{0}'", it);
+        }
+    }
+
     /// <summary>
     /// Flags over 16 single bits, 0x0001 to 0x8000, so the whole set fits in a ushort.
     /// </summary>

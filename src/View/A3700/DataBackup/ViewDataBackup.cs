@@ -495,7 +495,7 @@ namespace LanvoNix.View.A3700.DataBackup
             var rsp = result.OrderBy(f => f.IPAddress, _comparer).ToList();
 
             // Each error becomes one line: address, group display name and message.
-            var sensei = rsp.SelectMany(f => f.Errors, (f, g) => new hh<string, SetupType, string>(f.IPAddress, g.Src, g.Message));
+            var sensei = rsp.SelectMany(f => f.Errors, (f, g) => new { f.IPAddress, g.Src, g.Message });
             if (sensei.Count() > 0)
             {
               var message2 = sensei
@@ -799,8 +799,8 @@ namespace LanvoNix.View.A3700.DataBackup
       if (curr == null || prev == null || view == null) { return new List<XChangesForBackup>(); }
 
       var type = showAll
-        ? WatchableDiffType.ForRestoreAll
-        : WatchableDiffType.ForRestoreDiff;
+        ? WatchableDiffType.All
+        : WatchableDiffType.Different;
 
       // The view is created only to run the comparison and is disposed when this returns.
       using (view)
@@ -870,7 +870,7 @@ namespace LanvoNix.View.A3700.DataBackup
             Curr = m2 == null ? null : m2.ModuleType as Nullable<ModuleTypeInfo>,
             ModuleID = v,
             Title = title,
-            Tag = new _Int32[] { offset, ++index }
+            Tag = (XIndex)new _Int32[] { offset, ++index }
           });
           continue;
         }
@@ -894,7 +894,7 @@ namespace LanvoNix.View.A3700.DataBackup
         {
           w.ModuleID = v;
           w.Title = title2;
-          w.Tag = new _Int32[] { offset, ++index };
+          w.Tag = (XIndex)new _Int32[] { offset, ++index };
         }
         result.AddRange(extend);
       }
@@ -956,7 +956,7 @@ namespace LanvoNix.View.A3700.DataBackup
           var collB = ((IEnumerable)value2).OfType<object>();
           // Zip pairs items by position and stops at the shorter list. Extra items on either side
           // produce no rows.
-          var sensei = collA.Zip(collB, (p, c) => new hi<object, object>(p, c)).ToList();
+          var sensei = collA.Zip(collB, (p, c) => new { Curr = p, Prev = c }).ToList();
 
           for (var i = 0; i < sensei.Count; i++)
           {

@@ -226,7 +226,7 @@ namespace LanvoNix.View.A3700.Popups
             // userShape1
             // 
             userShape1.AllowNarrowSetWidth = true;
-            userShape1.BorderCorner = BorderCornerType.None;
+            userShape1.BorderCorner = 0;
             userShape1.CustomObject = null;
             userShape1.Dock = global::System.Windows.Forms.DockStyle.Top;
             userShape1.Font = new global::System.Drawing.Font("Segoe UI", 9F, global::System.Drawing.FontStyle.Bold);

@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using LanvoNix.Modbus.A2300.Event;
-using LanvoNix.View.A2700.Common.Measure;
 
 namespace LanvoNix.View.A3700.Wide
 {
@@ -170,7 +168,7 @@ namespace LanvoNix.View.A3700.Wide
                     var validSample = item.SavedCount > 0;
                     var visibleCondition = IsRowVisible(item, filterType);
 
-                    var values = new object[] { item.EventIndex, EventTypeEx.ToDisplayString(item.EventType), item.EventTimeUtc.AddMinutes(tz2).ToString(FORMAT_DATE_TIME), fzh(item.PreEventMeasuredDataStartIndex), fzh(item.MeasuredDataIndexOnEvent), fzh(item.PostEventMeasuredDataEndIndex), fzh(item.BaseAggregationMeasuredDataIndex), details, validSample ? "Valid" : "Invalid", validChart ? "Valid" : "Invalid" };
+                    var values = new object[] { item.EventIndex, EventTypeEx.ToDisplayString(item.EventType), item.EventTimeUtc.AddMinutes(tz2).ToString(FORMAT_DATE_TIME), NullIfMax(item.PreEventMeasuredDataStartIndex), NullIfMax(item.MeasuredDataIndexOnEvent), NullIfMax(item.PostEventMeasuredDataEndIndex), NullIfMax(item.BaseAggregationMeasuredDataIndex), details, validSample ? "Valid" : "Invalid", validChart ? "Valid" : "Invalid" };
 
                     row.SetValues(values);
 

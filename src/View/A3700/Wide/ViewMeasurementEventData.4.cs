@@ -13,8 +13,6 @@ using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
 using LanvoNix.View.Common;
-using LanvoNix.Modbus.A2300.Event;
-using LanvoNix.View.A2700.Common.Measure;
 
 namespace LanvoNix.View.A3700.Wide
 {
@@ -60,10 +58,10 @@ namespace LanvoNix.View.A3700.Wide
                     var values = new object[] { item.EventIndex,
                                                EventTypeEx.ToDisplayString(item.EventType),
                                                item.EventTimeUtc.AddMinutes(tz).ToString(FORMAT_DATE_TIME),
-                                               fzi(item.PreEventMeasuredDataStartIndex),
-                                               fzi(item.MeasuredDataIndexOnEvent),
-                                               fzi(item.PostEventMeasuredDataEndIndex),
-                                               fzi(item.BaseAggregationMeasuredDataIndex),
+                                               NullIfMaxValue(item.PreEventMeasuredDataStartIndex),
+                                               NullIfMaxValue(item.MeasuredDataIndexOnEvent),
+                                               NullIfMaxValue(item.PostEventMeasuredDataEndIndex),
+                                               NullIfMaxValue(item.BaseAggregationMeasuredDataIndex),
                                                tmp,
                                                validity ? "Valid" : "Invalid",
                                                indexValidity ? "Valid" : "Invalid"

@@ -20,8 +20,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using Config = LanvoNix.View.A3700.Comtrade.Configuration;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
-using LanvoNix.Modbus.A2300.Event;
-using LanvoNix.View.A2700.Common.Measure;
 
 namespace LanvoNix.View.A3700.Wide
 {

@@ -8,8 +8,6 @@ using LanvoNix.Modbus.A3700.Waveform;
 using LanvoNix.Modbus.Shared;
 using LanvoNix.Presentation;
 using LanvoNix.View.Borderless;
-using LanvoNix.Modbus.A2300.Event;
-using LanvoNix.View.A2700.Common.Measure;
 
 namespace LanvoNix.View.A3700.Wide
 {
@@ -35,7 +33,7 @@ namespace LanvoNix.View.A3700.Wide
             DataEventWaveform data = new DataEventWaveform()
             {
                 Waveform = tag,
-                ChartType = LanvoNix.Modbus.A3700.Waveform.ChartType.Frame6,
+                ChartType = ChartType.Frame6,
                 EventIndex = this._lastUserIndex.EventIndex,
                 EventUtc = this._lastUserIndex.EventUtc,
                 UtcOffset = this._lastUserIndex.UtcOffset,
@@ -72,7 +70,7 @@ namespace LanvoNix.View.A3700.Wide
             DataEventWaveform data = new DataEventWaveform()
             {
                 Waveform = tag,
-                ChartType = LanvoNix.Modbus.A3700.Waveform.ChartType.Frame3,
+                ChartType = ChartType.Frame3,
                 EventIndex = this._lastUserIndex.EventIndex,
                 EventUtc = this._lastUserIndex.EventUtc,
                 UtcOffset = this._lastUserIndex.UtcOffset,
@@ -116,14 +114,14 @@ namespace LanvoNix.View.A3700.Wide
                 EventData eventDatum = item.Tag as EventData;
                 if (eventDatum != null)
                 {
-                    // Export is allowed only for routine event kinds: start-up, regular, user
-                    // button and remote Modbus. Every other kind disables it.
+                    // Export is allowed only for the event kinds the report has a sheet for:
+                    // dip and swell start and end. Every other kind disables it.
                     switch (eventDatum.EventType)
                     {
-                        case EventType.StartUp:
-                        case EventType.Regular:
-                        case EventType.UserButton:
-                        case EventType.RemoteModbus:
+                        case EventType.DipStart:
+                        case EventType.DipEnd:
+                        case EventType.SwellStart:
+                        case EventType.SwellEnd:
                             {
                                 this._isEnableExportReport = true;
                                 break;

@@ -21,8 +21,6 @@ using LanvoNix.View.A3700.Filters;
 using LanvoNix.View.Common;
 using LanvoNix.View.Handler;
 using Microsoft.Win32;
-using LanvoNix.Modbus.A2300.Event;
-using LanvoNix.View.A2700.Common.Measure;
 namespace LanvoNix.View.A3700.Wide
 {
     [ToolboxItem(false)]

@@ -82,13 +82,13 @@ namespace LanvoNix.View.A3700N.Main
 
             List<ExpressionPair<UserTextBox>> list = new List<ExpressionPair<UserTextBox>>
             {
-                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter),
+                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, true, true),
                 new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, false, false)
             };
 
             List<ExpressionPair<ComboBox>> list2 = new List<ExpressionPair<ComboBox>>
             {
-                new ExpressionPair<ComboBox>(c => c.SelectedValue, i => i.Parameter),
+                new ExpressionPair<ComboBox>(c => c.SelectedValue, i => i.Parameter, true, true),
                 new ExpressionPair<ComboBox>(c => c.BackColor, i => i.BackColor, false, false)
             };
 

@@ -193,19 +193,19 @@ namespace LanvoNix.View.A3700N.Main
 
             var expControl = new List<ExpressionPair<UserTextBox>>
                 {
-                    new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter),
+                    new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, true, true),
                     new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, false, false)
                 };
 
             var expComboBox = new List<ExpressionPair<ComboBox>>
                 {
-                    new ExpressionPair<ComboBox>(c => c.SelectedValue, i => i.Parameter),
+                    new ExpressionPair<ComboBox>(c => c.SelectedValue, i => i.Parameter, true, true),
                     new ExpressionPair<ComboBox>(c => c.BackColor, i => i.BackColor, false, false)
                 };
 
             var expUserButtonThree = new List<ExpressionPair<UserButtonThree>>
                 {
-                    new ExpressionPair<UserButtonThree>(c => c.Text, i => i.Parameter),
+                    new ExpressionPair<UserButtonThree>(c => c.Text, i => i.Parameter, true, true),
                     new ExpressionPair<UserButtonThree>(c => c.BackColor, i => i.BackColor, false, false)
                 };
 
@@ -432,7 +432,7 @@ namespace LanvoNix.View.A3700N.Main
         {
             var expDI = new List<ExpressionPair<UserButtonThree>>
                 {
-                    new ExpressionPair<UserButtonThree>(c => c.Text, i => i.Parameter),
+                    new ExpressionPair<UserButtonThree>(c => c.Text, i => i.Parameter, true, true),
                     new ExpressionPair<UserButtonThree>(c => c.BackColor, i => i.BackColor, false, false)
                 };
 

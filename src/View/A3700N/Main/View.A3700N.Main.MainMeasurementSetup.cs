@@ -356,9 +356,9 @@ namespace LanvoNix.View.A3700N.Main
 
             cboRotatingSeq              .InitializeEnums<RotatingSequence   >(f => f.ToString         (                     ));
 
-            var ips                     = new List<ExpressionPair<UserTextBox>>{new ExpressionPair<UserTextBox>(   c => c.Text,                       i => i.Parameter),
+            var ips                     = new List<ExpressionPair<UserTextBox>>{new ExpressionPair<UserTextBox>(   c => c.Text,                       i => i.Parameter, true, true),
                                                                                  new ExpressionPair<UserTextBox>(   c => c.BackColor,                  i => i.BackColor, false, false)};
-            var cbo                     = new List<ExpressionPair<ComboBox>>   {new ExpressionPair<ComboBox>   (   c => c.SelectedValue,              i => i.Parameter),
+            var cbo                     = new List<ExpressionPair<ComboBox>>   {new ExpressionPair<ComboBox>   (   c => c.SelectedValue,              i => i.Parameter, true, true),
                                                                                  new ExpressionPair<ComboBox>(      c => c.BackColor,                  i => i.BackColor, false, false)};
 
             // In each numeric provider the third number always lies between the first two. TDD

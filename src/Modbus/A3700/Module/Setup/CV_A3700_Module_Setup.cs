@@ -11,30 +11,6 @@ namespace LanvoNix.Modbus.A3700.Module.Setup {
     }
 
     /// <summary>
-    /// Sets how the output value is laid out in registers. INT16 and UINT16 take one register, and
-    /// the 32-bit types take two.
-    /// </summary>
-    public enum AnalogOutputDataType {
-        INT16 = 0,
-        UINT16 = 1,
-        INT32 = 2,
-        UINT32 = 3,
-        FLOAT32 = 4
-    }
-
-    /// <summary>
-    /// Same numbers as ModuleTypeInfo, except that 0 is called MCU here. A cast between them keeps
-    /// the module kind.
-    /// </summary>
-    public enum AnalogOutputModuleType {
-        MCU = 0,
-        DIO = 1, DI = 2, DO = 3, AI = 4, AO = 5, A4D2 = 6, A2D4 = 7,
-        DC = 8,
-        RTD = 9,
-        ELD = 10,
-    }
-
-    /// <summary>
     /// Changes here must stay in step with the A3700N list. Both use 13–17 for the same quantities
     /// under different names, and only this one has UserDefined = 18.
     /// </summary>
@@ -45,14 +21,6 @@ namespace LanvoNix.Modbus.A3700.Module.Setup {
         CurrentA = 9, CurrentB = 10, CurrentC = 11, CurrentAverage = 12,
         KW = 13, PF = 14, KVAR = 15, KVA = 16, Frequency = 17,
         UserDefined = 18
-    }
-
-    /// <summary>
-    /// _4_20 is 0, so the 4–20 range is what an unset field gives.
-    /// </summary>
-    public enum AnalogRange {
-        _4_20 = 0,
-        _0_20 = 1
     }
 
     public enum CountablePulseParam {

@@ -31,7 +31,7 @@ namespace LanvoNix.View.A2700.Common.Graph
         int _count;
         bool _isUserDisposable;
 
-        readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top };
+        readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Height = 24 };
         readonly Panel pTop = new Panel { Dock = DockStyle.Top, Height = 34 };
         readonly UserButtonExit ubClose = new UserButtonExit { Visible = false };
         readonly UserButtonTrail ubReset = new UserButtonTrail { Text = "Refresh" };

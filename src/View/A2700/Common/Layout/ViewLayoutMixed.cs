@@ -31,7 +31,7 @@ namespace LanvoNix.View.A2700.Common.Layout
         int _count;
         bool _isUserDisposable;
 
-        readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Text = "MCC View" };
+        readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Height = 24, Text = "MCC View" };
         readonly Panel pTop = new Panel { Dock = DockStyle.Top, Height = 34 };
         readonly UserButtonExit ubClose = new UserButtonExit { Visible = false };
         readonly UserButtonTrail ubReset = new UserButtonTrail { Text = "Refresh" };

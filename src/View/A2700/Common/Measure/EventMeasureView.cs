@@ -31,7 +31,7 @@ namespace LanvoNix.View.A2700.Common.Measure
         int _count;
         bool _isUserDisposable;
 
-        protected readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top };
+        protected readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Height = 24 };
         protected readonly Panel pTop = new Panel { Dock = DockStyle.Top, Height = 34 };
         readonly UserButtonExit ubClose = new UserButtonExit { Visible = false };
         readonly UserButtonTrail ubReset = new UserButtonTrail { Text = "Refresh" };

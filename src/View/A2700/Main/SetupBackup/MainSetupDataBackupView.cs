@@ -29,7 +29,7 @@ namespace LanvoNix.View.A2700.Main.SetupBackup
         List<string> _lastIPAddress = new List<string>();
         bool _isUserDisposable;
 
-        readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Text = "Data Backup" };
+        readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Height = 24, Text = "Data Backup" };
         readonly UserButtonExit ubClose = new UserButtonExit { Visible = false };
         readonly UserButtonTrail ubBackup = new UserButtonTrail { Text = "Backup" };
         readonly UserButtonTrail ubRestore = new UserButtonTrail { Text = "Restore" };

@@ -41,6 +41,9 @@ namespace LanvoNix.View.A2700.Unit.Ctrl
 
         protected override void OnLoad(EventArgs e)
         {
+            // Unticked boxes until Apply brings the unit's row, as MainDataClearView starts: a
+            // check box bound to no value yet is refused under Mono.
+            ViewSource.ApplyChanges(new UnitDataClearStuff { SubunitID = SubunitID });
             // The Unit ID header uses FORMAT_A2750, with TEXT_ALL as the alternative text.
             BizBinding.AddBindingsAlter(usTop, ViewSource.SubunitID, c => c.Text, i => i.Parameter, SkipCompare.From(new ProviderViaFormat(FORMAT_A2750, TEXT_ALL)), false, "Unit ID");
 

@@ -12,7 +12,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
             _ExtensionsView.InitializeNarrow(cboStarterFunc, 0.9f);
 
-            cboStarterFunc.DisplayMember = "Display";
+            cboStarterFunc.DisplayMember = "Name";
             cboStarterFunc.ValueMember = "Value";
 
             _ExtensionsView.InitializeEnums<Modbus.EnableState>(cboEmergencyStartFunction, f => Modbus._EnumModbus.ToDisplayString(f));

@@ -19,7 +19,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             _starterFunc = new System.Collections.Generic.Dictionary<StarterType, string>();
 
             _ExtensionsView.InitializeNarrow(cboStarterFunc, 0.9f, null);
-            cboStarterFunc.DisplayMember = "Display";
+            cboStarterFunc.DisplayMember = "Key";
             cboStarterFunc.ValueMember = "Value";
 
 

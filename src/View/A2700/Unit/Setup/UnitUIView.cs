@@ -32,7 +32,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
         int _currentPage;
         bool _isUserDisposable;
 
-        readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Text = "User Interface Setup" };
+        readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Height = 24, Text = "User Interface Setup" };
         readonly UserButtonExit ubClose = new UserButtonExit { Visible = false };
         readonly UserButtonTrail usReset = new UserButtonTrail { Text = "Refresh" };
         readonly UserButtonTrail ubCompare = new UserButtonTrail { Text = "Compare" };

@@ -30,7 +30,7 @@ namespace LanvoNix.View.A2700.Unit.SetupBackup
         List<string> _lastIPAddress = new List<string>();
         bool _isUserDisposable;
 
-        readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Text = "Data Backup" };
+        readonly UserMenuTitle usTop = new UserMenuTitle { Dock = DockStyle.Top, Height = 24, Text = "Data Backup" };
         readonly UserButtonExit ubClose = new UserButtonExit { Visible = false };
         readonly ComboBox cboUnit = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
         readonly UserButtonTrail usReset = new UserButtonTrail { Text = "Refresh" };

@@ -9,6 +9,11 @@ using LanvoNix.Modbus.A2750LM.Common.Chain;
 using LanvoNix.Presentation;
 using LanvoNix.Modbus.A2750LM;
 using LanvoNix.Modbus.A2700.Hull.Unit.Chain;
+using ShapeBodyLIO = LanvoNix.Modbus.A2700.Hull.Unit.Chain.ShapeBodyLIO;
+using ShapeLineLIO = LanvoNix.Modbus.A2700.Hull.Unit.Chain.ShapeLineLIO;
+using RingStateLIO = LanvoNix.Modbus.A2700.Hull.Unit.Chain.RingStateLIO;
+using ChangedStateChainLIO = LanvoNix.Modbus.A2700.Hull.Unit.Chain.ChangedStateChainLIO;
+using ModuleTypeLIO = LanvoNix.Modbus.A2700.Hull.ModuleTypeLIO;
 
 namespace LanvoNix.View.A2750LM.Common.Chain
 {

@@ -3,6 +3,8 @@ namespace LanvoNix.View.A2750LM.Common.Chain {
     using LanvoNix.Modbus;
     using LanvoNix.Modbus.A2750LM;
     using LanvoNix.Modbus.A2750LM.Common.Chain;
+    using ChangedStateChainLIO = LanvoNix.Modbus.A2700.Hull.Unit.Chain.ChangedStateChainLIO;
+    using RingStateLIO = LanvoNix.Modbus.A2700.Hull.Unit.Chain.RingStateLIO;
     using LanvoNix.Presentation;
     using LanvoNix.View.Borderless;
     using LanvoNix.View.Handler;

@@ -22,7 +22,6 @@ using System.Timers;
 using System.Windows.Forms;
 using LanvoNix.View.A2500;
 using LanvoNix.View.A2500.Measure.Recorder;
-using LanvoNix.View.A3700.Measured.Recorder;
 
 namespace LanvoNix.View.A3000F.Measure.Recorder
 {

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Presentation;
 
 namespace LanvoNix.View.A3700.Measured.Peak
@@ -193,7 +194,7 @@ namespace LanvoNix.View.A3700.Measured.Peak
                 // Refresh stays disabled until the completion callback enables it again.
                 new Task(new System.Action(() => this.usReset.Enabled = false)).RunSynchronously();
 
-                Handler.WatchableHandler.From(Modbus.DaldadexType.A3700, 0)
+                Handler.WatchableHandler.From(DaldadexType.A3700, 0)
                     .Refresh<Modbus.A3700.Measured.Peak.MeasuredPeak>(
                     _lastIPAddress,
                     new Handler.OnGetData<Modbus.A3700.Measured.Peak.MeasuredPeak>(GetLambda),

@@ -12,7 +12,6 @@ using LanvoNix.View.Parsers;
 
 namespace LanvoNix.View.A3700.Measured.Peak
 {
-    [ToolboxItem(false)]
     public partial class ViewSubPeakMain : UserControl
     {
         /// <summary>

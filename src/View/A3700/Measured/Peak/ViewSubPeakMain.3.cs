@@ -5,15 +5,8 @@ using LanvoNix.Modbus.A3700.Measured.Peak;
 
 namespace LanvoNix.View.A3700.Measured.Peak
 {
-    [ToolboxItem(false)]
     public partial class ViewSubPeakMain : UserControl
     {
-        public ViewSubPeakMain()
-        {
-            InitializeComponent();
-            
-        }
-        
         /// <summary>
         /// A null reading means none are available, so the display is cleared instead of left
         /// stale.

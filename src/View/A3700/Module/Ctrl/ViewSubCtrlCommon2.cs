@@ -390,10 +390,10 @@ namespace LanvoNix.View.A3700.Module.Ctrl
             // Compares the DO channels' ID and format pairs in list order, so a reordering counts
             // as a change.
             var old = _data.Channels.Where(f => f.ChannelType == ControlChannelType.DO)
-                .Select(f => new hk<int, ControlValueFormat>(f.ChannelID, f.Format))
+                .Select(f => new { f.ChannelID, f.Format })
                 .ToList();
             var neo = data.Channels.Where(f => f.ChannelType == ControlChannelType.DO)
-                .Select(f => new hk<int, ControlValueFormat>(f.ChannelID, f.Format))
+                .Select(f => new { f.ChannelID, f.Format })
                 .ToList();
 
 

@@ -29,7 +29,7 @@ namespace LanvoNix.View.A3700.Module.Setup
         /// returning it. Returns null for None and INVALID, so callers must handle having no panel.
         /// Any other unlisted type gets a placeholder panel that is told its type.
         /// </summary>
-        internal static Control CreateControl(SetupModule sub)
+        internal static Control CreateControl(this SetupModule sub)
         {
             switch (sub.ModuleType)
             {

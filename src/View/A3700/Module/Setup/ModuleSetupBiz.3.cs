@@ -287,7 +287,7 @@ namespace LanvoNix.View.A3700.Module.Setup
 
         #region Methods - Events -DC
         /// <summary>
-        /// Styles one DC row by channel type. For the CT1 and CT5 types, ShuntRatingCurrent and
+        /// Styles one DC row by channel type. For the current and battery channels, ShuntRatingCurrent and
         /// ShuntVoltageDrop also become active and editable.
         /// </summary>
         private void SetStyleColumnsDC(DataGridView dv, DataGridViewRow row)
@@ -304,7 +304,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             var columnsReadOnly = new ModuleSetupBiz.IdxColumnDC[0];
             switch (cvDC.ChannelType)
             {
-                case DCType.DC:                                       
+                case DCType.Voltage:
                     columnsReadOnly = new ModuleSetupBiz.IdxColumnDC[] {
                         IdxColumnDC.Channel,                                // 채널 
                         IdxColumnDC.EventEnable,                            // 이벤트 사용 여부
@@ -314,8 +314,8 @@ namespace LanvoNix.View.A3700.Module.Setup
                         IdxColumnDC.MinMeasurementValue,                    // 최소 측정값(실효값 기준) (0~100%)
                     };
                     break;
-                case DCType.CT1:                                      
-                case DCType.CT5:                                      
+                case DCType.Current:
+                case DCType.Battery:
                     columnsReadOnly = new ModuleSetupBiz.IdxColumnDC[] {    // AC
                         IdxColumnDC.Channel,                                    // 채널 
                         IdxColumnDC.EventEnable,                                // 이벤트 사용 여부

@@ -540,6 +540,11 @@ namespace LanvoNix.View.A3700.Module.Setup
         /// <summary>
         /// These are column positions in the RTD grid, in display order.
         /// </summary>
+        enum IdxColumnRTD2
+        {
+            Type = 0
+        }
+
         enum IdxColumnRTD
         {
             Channel = 0,

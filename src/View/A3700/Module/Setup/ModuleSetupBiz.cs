@@ -57,8 +57,8 @@ namespace LanvoNix.View.A3700.Module.Setup
             this._dvAO.Columns[(int)IdxColumnAO.Channel].DataPropertyName = BizBinding.GetPropertyName<ChannelAO>(f => f.ChannelID);
             this._dvAO.Columns[(int)IdxColumnAO.OutputParameter].DataPropertyName = BizBinding.GetPropertyName<ChannelAO>(f => f.AnalogOutputParam);
             this._dvAO.Columns[(int)IdxColumnAO.Range].DataPropertyName = BizBinding.GetPropertyName<ChannelAO>(f => f.AnalogRange);
-            this._dvAO.Columns[(int)IdxColumnAO.MinValue].DataPropertyName = BizBinding.GetPropertyName<ChannelAO>(f => f.LowValue);
-            this._dvAO.Columns[(int)IdxColumnAO.MaxValue].DataPropertyName = BizBinding.GetPropertyName<ChannelAO>(f => f.HighValue);
+            this._dvAO.Columns[(int)IdxColumnAO.LowValue].DataPropertyName = BizBinding.GetPropertyName<ChannelAO>(f => f.LowValue);
+            this._dvAO.Columns[(int)IdxColumnAO.HighValue].DataPropertyName = BizBinding.GetPropertyName<ChannelAO>(f => f.HighValue);
             this._dvAO.Columns[(int)IdxColumnAO.ModuleID].DataPropertyName = BizBinding.GetPropertyName<ChannelAO>(f => f.ModuleID);
             this._dvAO.Columns[(int)IdxColumnAO.ModuleType].DataPropertyName = BizBinding.GetPropertyName<ChannelAO>(f => f.ModuleType);
             this._dvAO.Columns[(int)IdxColumnAO.Offset].DataPropertyName = BizBinding.GetPropertyName<ChannelAO>(f => f.Offset);
@@ -135,8 +135,8 @@ namespace LanvoNix.View.A3700.Module.Setup
             this._dvAI.Columns[(int)IdxColumnAI.Channel].DataPropertyName = BizBinding.GetPropertyName<ChannelAI>(f => f.ChannelID);
             this._dvAI.Columns[(int)IdxColumnAI.EventEnable].DataPropertyName = BizBinding.GetPropertyName<ChannelAI>(f => f.EventEnableType);
             this._dvAI.Columns[(int)IdxColumnAI.Range].DataPropertyName = BizBinding.GetPropertyName<ChannelAI>(f => f.AnalogRange);
-            this._dvAI.Columns[(int)IdxColumnAI.MinValue].DataPropertyName = BizBinding.GetPropertyName<ChannelAI>(f => f.LowValue);
-            this._dvAI.Columns[(int)IdxColumnAI.MaxValue].DataPropertyName = BizBinding.GetPropertyName<ChannelAI>(f => f.HighValue);
+            this._dvAI.Columns[(int)IdxColumnAI.LowValue].DataPropertyName = BizBinding.GetPropertyName<ChannelAI>(f => f.LowValue);
+            this._dvAI.Columns[(int)IdxColumnAI.HighValue].DataPropertyName = BizBinding.GetPropertyName<ChannelAI>(f => f.HighValue);
             this._dvAI.Columns[(int)IdxColumnAI.MovingAverage].DataPropertyName = BizBinding.GetPropertyName<ChannelAI>(f => f.MovingAverageSize);
             this._dvAI.Columns[(int)IdxColumnAI.AbsoluteEnable].DataPropertyName = BizBinding.GetPropertyName<ChannelAI>(f => f.AbsoluteEnable);
             this._dvAI.Columns[(int)IdxColumnAI.Threshold].DataPropertyName = BizBinding.GetPropertyName<ChannelAI>(f => f.Threshold);
@@ -215,7 +215,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             this._dvDC.Columns[(int)IdxColumnDC.AbsoluteEnable].DataPropertyName = BizBinding.GetPropertyName<ChannelDC>(f => f.AbsoluteEnable);
             this._dvDC.Columns[(int)IdxColumnDC.Threshold].DataPropertyName = BizBinding.GetPropertyName<ChannelDC>(f => f.Threshold);
             this._dvDC.Columns[(int)IdxColumnDC.Hysteresis].DataPropertyName = BizBinding.GetPropertyName<ChannelDC>(f => f.Hysteresis);
-            this._dvDC.Columns[(int)IdxColumnDC.MinMeasurement].DataPropertyName = BizBinding.GetPropertyName<ChannelDC>(f => f.MinMeasurementValue);
+            this._dvDC.Columns[(int)IdxColumnDC.MinMeasurementValue].DataPropertyName = BizBinding.GetPropertyName<ChannelDC>(f => f.MinMeasurementValue);
             this._dvDC.Columns[(int)IdxColumnDC.ShuntRatingCurrent].DataPropertyName = BizBinding.GetPropertyName<ChannelDC>(f => f.ShuntRatingCurrent);
             this._dvDC.Columns[(int)IdxColumnDC.ShuntVoltageDrop].DataPropertyName = BizBinding.GetPropertyName<ChannelDC>(f => f.ShuntVoltageDrop);
 
@@ -281,8 +281,8 @@ namespace LanvoNix.View.A3700.Module.Setup
             this._dvELD.Columns[(int)IdxColumnELD.Channel].DataPropertyName = BizBinding.GetPropertyName<ChannelELD>(f => f.ChannelID);
             this._dvELD.Columns[(int)IdxColumnELD.EventEnable].DataPropertyName = BizBinding.GetPropertyName<ChannelELD>(f => f.EventEnableType);
             // Burden and Internal map to the ZCT resistance properties of ChannelELD.
-            this._dvELD.Columns[(int)IdxColumnELD.Burden].DataPropertyName = BizBinding.GetPropertyName<ChannelELD>(f => f.ZCT_BurdenResistance);
-            this._dvELD.Columns[(int)IdxColumnELD.Internal].DataPropertyName = BizBinding.GetPropertyName<ChannelELD>(f => f.ZCT_InternalResistance);
+            this._dvELD.Columns[(int)IdxColumnELD.ZCTBurdenResistance].DataPropertyName = BizBinding.GetPropertyName<ChannelELD>(f => f.ZCT_BurdenResistance);
+            this._dvELD.Columns[(int)IdxColumnELD.ZCTInternalResistance].DataPropertyName = BizBinding.GetPropertyName<ChannelELD>(f => f.ZCT_InternalResistance);
             this._dvELD.Columns[(int)IdxColumnELD.RMSType].DataPropertyName = BizBinding.GetPropertyName<ChannelELD>(f => f.Rms);
             this._dvELD.Columns[(int)IdxColumnELD.Threshold].DataPropertyName = BizBinding.GetPropertyName<ChannelELD>(f => f.Threshold);
             this._dvELD.Columns[(int)IdxColumnELD.Hysteresis].DataPropertyName = BizBinding.GetPropertyName<ChannelELD>(f => f.Hysteresis);

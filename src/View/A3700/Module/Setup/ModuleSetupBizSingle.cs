@@ -302,21 +302,21 @@ namespace LanvoNix.View.A3700.Module.Setup
             InitializeDataGridView(_dvDO, listColumn);
 
             // Property Binding : Column
-            _dvDO.Columns[0].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.ChannelID);
+            _dvDO.Columns[0].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.ChannelID);
             // The column indices here are literal, not taken from IdxColumnDO, and they follow the
             // order of _exprGetValueDO. A grid with fewer than 12 columns throws
             // ArgumentOutOfRangeException on these lines.
-            _dvDO.Columns[1].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.OutputPolarity);
-            _dvDO.Columns[2].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.DigitalOutputMode);
-            _dvDO.Columns[3].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.DigitalOutputInterruptState);
-            _dvDO.Columns[4].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.DigitalOutputParam);
-            _dvDO.Columns[5].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.Period);
-            _dvDO.Columns[6].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.OnTime);
-            _dvDO.Columns[7].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.CountablePulseParam);
-            _dvDO.Columns[8].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.CountablePulseValue);
-            _dvDO.Columns[9].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.MaxPulseCommand);
-            _dvDO.Columns[10].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.CountablePulseLimit);
-            _dvDO.Columns[11].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDO>(f => f.TimedLatchTimeout);
+            _dvDO.Columns[1].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.OutputPolarity);
+            _dvDO.Columns[2].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.DigitalOutputMode);
+            _dvDO.Columns[3].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.DigitalOutputInterruptState);
+            _dvDO.Columns[4].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.DigitalOutputParam);
+            _dvDO.Columns[5].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.Period);
+            _dvDO.Columns[6].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.OnTime);
+            _dvDO.Columns[7].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.CountablePulseParam);
+            _dvDO.Columns[8].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.CountablePulseValue);
+            _dvDO.Columns[9].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.MaxPulseCommand);
+            _dvDO.Columns[10].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.CountablePulseLimit);
+            _dvDO.Columns[11].DataPropertyName = BizBinding.GetPropertyName<ChannelDO>(f => f.TimedLatchTimeout);
 
             // Handlers are added with +=. Calling InitializeDO twice on the same grid attaches
             // every handler twice, so each event runs its handler twice.
@@ -397,13 +397,13 @@ namespace LanvoNix.View.A3700.Module.Setup
             InitializeDataGridView(_dvDI, listColumn);
 
             // Property Binding
-            _dvDI.Columns[(int)(IdxColumnDI.Channel)].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDI>(f => f.ChannelID);
+            _dvDI.Columns[(int)(IdxColumnDI.Channel)].DataPropertyName = BizBinding.GetPropertyName<ChannelDI>(f => f.ChannelID);
             // Here the column indices come from IdxColumnDI, so the enum values must match the
             // grid's column positions.
-            _dvDI.Columns[(int)(IdxColumnDI.Polarity)].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDI>(f => f.InputPolarity);
-            _dvDI.Columns[(int)(IdxColumnDI.ActiveWidth)].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDI>(f => f.ActiveWidth);
-            _dvDI.Columns[(int)(IdxColumnDI.InputEvent)].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDI>(f => f.DigitalInputEvent);
-            _dvDI.Columns[(int)(IdxColumnDI.ChangeHoldTime)].DataPropertyName = LanvoNix.View.A3700.Module.Setup.BizBinding.GetPropertyName<ChannelDI>(f => f.DigitalInputChangeHoldTime);
+            _dvDI.Columns[(int)(IdxColumnDI.Polarity)].DataPropertyName = BizBinding.GetPropertyName<ChannelDI>(f => f.InputPolarity);
+            _dvDI.Columns[(int)(IdxColumnDI.ActiveWidth)].DataPropertyName = BizBinding.GetPropertyName<ChannelDI>(f => f.ActiveWidth);
+            _dvDI.Columns[(int)(IdxColumnDI.InputEvent)].DataPropertyName = BizBinding.GetPropertyName<ChannelDI>(f => f.DigitalInputEvent);
+            _dvDI.Columns[(int)(IdxColumnDI.HoldTime)].DataPropertyName = BizBinding.GetPropertyName<ChannelDI>(f => f.DigitalInputChangeHoldTime);
 
             // Handlers are added with +=, so calling InitializeDI again doubles each DI handler.
             _dvDI.CellFormatting += DvDI_CellFormatting;

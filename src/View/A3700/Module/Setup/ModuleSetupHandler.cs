@@ -538,7 +538,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                         },
                         it.DiffType, it.IgnoreType
                     ).ToList();
-                    return new ep<WatchableHelper.InnerOrder, List<XChangesCore>>(idx, stChanges);
+                    return new { Order = idx, Data = stChanges };
                 })
                 .OrderBy(f => f.Order.Index1).ThenBy(f => f.Order.Index2)
                 .SelectMany(f => f.Data)

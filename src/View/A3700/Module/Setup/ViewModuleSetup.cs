@@ -156,7 +156,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                         // Starts an empty list whose element type is taken from the seed value;
                         // Repeat with a count of 0 yields nothing. It records each editor and tab
                         // pair matched in this pass.
-                        var listDone = Enumerable.Repeat(new ModuleLink<Control, Control, ushort>(null, null, 0), 0).ToList();
+                        var listDone = Enumerable.Repeat(new { View = (Control)null, Link = (Control)null, ModuleID = (ushort)0 }, 0).ToList();
 
                         var subModules = data.Modules.Where(f => f != null).OrderBy(f => f.ModuleID).ToList();
 
@@ -226,7 +226,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                             flpModules.Controls.SetChildIndex((item as Control), i);
                             flpMinimized.Controls.SetChildIndex(under, i);
 
-                            listDone.Add(new ModuleLink<Control, Control, ushort>(item as Control, under, item.ModuleID));
+                            listDone.Add(new { View = item as Control, Link = (Control)under, ModuleID = (ushort)item.ModuleID });
                         }
 
 

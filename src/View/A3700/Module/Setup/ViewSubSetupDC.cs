@@ -16,7 +16,7 @@ namespace LanvoNix.View.A3700.Module.Setup {
 	public partial class ViewSubSetupDC : UserControl, IModuleSetup, IPropertyDictionary {
 		private readonly ModuleSetupBizDC _bizModule;
 
-		public Measured.ModuleTypeInfo ModuleType => Measured.ModuleTypeInfo.DC;
+		public Modbus.A3700.Measured.ModuleTypeInfo ModuleType => Modbus.A3700.Measured.ModuleTypeInfo.DC;
 		public ushort ModuleID {
 			get => _bizModule.ID;
 			set => _bizModule.ID = value;

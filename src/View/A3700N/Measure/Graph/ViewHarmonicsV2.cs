@@ -36,6 +36,8 @@ namespace LanvoNix.View.A3700N.Measure.Graph
         {
             FillPhases(0, "V", data.VSingle);
             FillPhases(3, "I", data.ISingle);
+            foreach (var area in chtHarmonics.ChartAreas)
+                area.RecalculateAxesScale();
         }
 
         private void FillPhases(int first, string kind, ItemHarmonics item)

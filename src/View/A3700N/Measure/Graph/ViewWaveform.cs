@@ -44,6 +44,8 @@ namespace LanvoNix.View.A3700N.Measure.Graph
             chtWave.Series[2].LegendText = is3P3W ? "V CA" : "V C";
             FillPhases(0, data.VList);
             FillPhases(3, data.IList);
+            foreach (var area in chtWave.ChartAreas)
+                area.RecalculateAxesScale();
         }
 
         private void FillPhases(int first, System.Collections.Generic.List<ItemWaveform> cycles)

@@ -1,0 +1,18 @@
+namespace LanvoNix.View.A3300EN.MainDsp
+{
+    /// <summary>
+    /// A command token paired with its position, as InputToDataSet enumerates the tokens of a DSP
+    /// test command line.
+    /// </summary>
+    internal class fr<T, TIndex>
+    {
+        public fr(T value, TIndex idx)
+        {
+            this.value = value;
+            this.idx = idx;
+        }
+
+        public T value;
+        public TIndex idx;
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using DeviceStandIn;
+using LanvoNix.Modbus;
+using LanvoNix.Modbus.A3500E;
+using LanvoNix.Modbus.A3500E.DataBackup;
+using LanvoNix.Modbus.A3700N;
+using LanvoNix.Modbus.Common;
+using Xunit;
+using TamperedModbus = LanvoNix.Modbus.A3500E.TamperedModbus;
+
+namespace AccuraSetup.Tests.A3500E
+{
+    /// <summary>
+    /// The A3500E jobs through the model's own classes (A3500EMain, A3500EModule, A3500EBackup on
+    /// TamperedModbus, as the screens reach them) against the device stand-in loaded with
+    /// stubs/DeviceStandIn/images/a3500e.txt.
+    /// </summary>
+    public class A3500EDeviceTests : IDisposable
+    {
+        private readonly Device _device = new Device();
+        private readonly TcpServer _server;
+        private readonly ModbusTcpClient _client;
+        private readonly TamperedModbus _tampered;
+
+        public A3500EDeviceTests()
+        {
+            _device.LoadImage(FindImage());
+            _server = TcpServer.Start(_device, "127.0.0.1:0");
+            _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
+            _tampered = new TamperedModbus(AccuraType.A3500E, _client);
+        }
+
+        public void Dispose()
+        {
+            _client.Dispose();
+            _server.Dispose();
+        }
+
+        private static string FindImage()
+        {
+            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a3500e.txt");
+            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
+                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
+                    foreach (var candidate in new[] { Path.Combine(dir.FullName, relative), Path.Combine(dir.FullName, "snap", relative) })
+                        if (File.Exists(candidate)) return candidate;
+            throw new FileNotFoundException("register image not found", relative);
+        }
+
+        private ushort Register(ModbusTcpClient client, uint number)
+        {
+            var b = new ushort[1];
+            client.ReadHoldingRegisters(number, 1, b);
+            return b[0];
+        }
+
+        // Information: the identity block and the module list, read 10000 higher than the code
+        // numbers them.
+        [Fact]
+        public void InformationReadsTheShiftedBlocks()
+        {
+            var info = ((A3500EMain)_tampered).GetMainInfo();
+            Assert.Equal(3501, info.ProductID);
+            Assert.Equal("GE001234", info.SerialNumber);
+
+            var module = Assert.Single(((A3500EModule)_tampered).GetModuleInfo(), f => f.ConnState == ConnectionState.Connected);
+            Assert.Equal(1, module.ModuleID);
+            Assert.Equal(ModuleType.DIO, module.ModuleType);
+        }
+
+        // Setup: Apply writes only the sections that changed; Refresh reads them back.
+        [Fact]
+        public void SystemSetupWritesItsSectionAndReadsBack()
+        {
+            var main = (A3500EMain)_tampered;
+            var setup = main.GetMainSystemSetup();
+            Assert.Equal(540, setup.TimezoneOffset);
+            setup.TimezoneOffset = -300;
+            setup.NtpSyncPeriod = 1;
+
+            main.UnlockSetup();
+            main.SetMainSystemSetup(setup, new List<SectionType> { SectionType.Main_Locale });
+
+            var back = main.GetMainSystemSetup();
+            Assert.Equal(-300, back.TimezoneOffset);
+            Assert.Equal(600, back.NtpSyncPeriod);
+        }
+
+        // Data backup: the main unit's and the module's blocks go to an XML file and back onto a
+        // meter whose setup changed since.
+        [Fact]
+        public void BackupFileRestoresTheSetup()
+        {
+            var all = Enum.GetValues(typeof(BackupCategory)).Cast<BackupCategory>().ToList();
+            var data = ((A3500EBackup)_tampered).GetBackupDataWhole(all);
+            Assert.Contains(data.Blocks, f => f.Category == BackupCategory.Module && f.ModuleID == 1 && f.ModuleType == ModuleType.DIO);
+
+            var path = Path.GetTempFileName();
+            try
+            {
+                Assert.True(LanvoNix.Util.XmlSerializer<BackupData>.TrySaveData(path, data));
+                Assert.True(LanvoNix.Util.XmlSerializer<BackupData>.TryLoadData(path, out var loaded));
+
+                var other = new Device();
+                other.LoadImage(FindImage());
+                using (var server = TcpServer.Start(other, "127.0.0.1:0"))
+                using (var client = ModbusTcpClient.Create("127.0.0.1", server.Endpoint.Port))
+                {
+                    client.WriteSingleRegister(13022, 0);
+                    ((A3500EBackup)new TamperedModbus(AccuraType.A3500E, client)).SetBackupDataWhole(loaded, all);
+                    Assert.Equal(540, Register(client, 13022));
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        // Register map rule: page-0 blocks from 44101 up to 54100 would land on shifted ones and
+        // are refused before anything is sent.
+        [Fact]
+        public void TamperedModbusRefusesTheShiftedRange()
+        {
+            var blocks = new IModbusBlock[] { new ModbusBlockRead(0, 44101, 4) };
+            Assert.Throws<IndexOutOfRangeException>(() => _tampered.ReadWriteExpandedMultiblockRegisters(blocks));
+        }
+    }
+}
