@@ -1,15 +1,15 @@
 namespace LanvoNix.Modbus.A3300E
 {
-    // Register addresses of the A3300E holding map, as A3300EDevice uses them. One window and one
-    // product code (3301) serve both the A3300E and the A3300EN, and SharedA3300 reads an A3300EN's
-    // wiring and aggregation through A3300EDevice, so the numbers are those the A3300EN Biz classes
-    // name for the same settings (wiring 10150, UI 10200, RS-485 10250, event setup 10350, energy
-    // 10400, aggregation 11000, energy digit 19100, event status 10380, measured data 11010,
-    // no-volatile max/min 15000, phase selection 10177), with a block's Execute register just before
-    // its first setting as A3300EDevice reads it. Commands follow A3000FDevice of the same family
-    // (10310.., 10330, reboot 65001 = 512; demo timeout 19102). Where
-    // no file names a number (the calculated max/min, harmonics, waveform, display page and the old
-    // reboot register) the value is this map's own choice.
+    // Register addresses of the A3300E holding map, as A3300EDevice uses them. A setup block has its
+    // Execute (apply) register at the base and its settings from base + 1, as A3000FDevice of the
+    // same family writes them (settings to base + 1, then 1 to the base) and as the A3300EN Biz
+    // classes address the same blocks (10150 measurement, 10200 UI, 10250 RS-485, 10350 event,
+    // 10400 energy, 11000 aggregation, 19100 energy digit; phase selection 10177, event status
+    // 10380, measured data 11010, non-volatile max/min 15000). SharedA3300 reads an A3300EN's
+    // wiring and aggregation through this map. Commands follow A3000FDevice (10310.., 10330,
+    // reboot 65001 = 512, demo timeout 19102). Where no file names a number (the calculated
+    // max/min, harmonics, waveform, display page and the old reboot register) the value is this
+    // map's own choice.
 
     public enum LogInOutAddressMapA3300E : ushort
     {
@@ -25,8 +25,8 @@ namespace LanvoNix.Modbus.A3300E
 
     public enum SystemCfgAddressMapA3300E : ushort
     {
-        Execute = 10149,
-        Cfg_WiringMode = 10150,
+        Execute = 10150,
+        Cfg_WiringMode = 10151,
     }
 
     public enum PhaseSelectAddressMapA3300E : ushort
@@ -37,14 +37,14 @@ namespace LanvoNix.Modbus.A3300E
 
     public enum UserInterfaceAddressMapA3300E : ushort
     {
-        Execute = 10199,
-        Cfg_BackLightOffTimeout = 10200,
+        Execute = 10200,
+        Cfg_BackLightOffTimeout = 10201,
     }
 
     public enum SerialAddressMapA3300E : ushort
     {
-        Execute = 10249,
-        Cfg_System_ComAddress = 10250,
+        Execute = 10250,
+        Cfg_System_ComAddress = 10251,
     }
 
     public enum MeasurementControlAddressMapA3300E : ushort
@@ -70,21 +70,21 @@ namespace LanvoNix.Modbus.A3300E
 
     public enum MeasurementEventAddressMapA3300E : ushort
     {
-        Execute = 10349,
-        Cfg_OL = 10350,
+        Execute = 10350,
+        Cfg_OL = 10351,
         Status = 10380,
     }
 
     public enum EnergyCfgAddressMapA3300E : ushort
     {
-        Execute = 10399,
-        Calibration_KWHRECA_High = 10400,
+        Execute = 10400,
+        Calibration_KWHRECA_High = 10401,
     }
 
     public enum AggregationExecCfgAddressMapA3300E : ushort
     {
-        Execute = 10999,
-        Cfg_AggregationSource = 11000,
+        Execute = 11000,
+        Cfg_AggregationSource = 11001,
     }
 
     public enum PhasorAddressMapA3300E : ushort
@@ -115,15 +115,14 @@ namespace LanvoNix.Modbus.A3300E
 
     public enum MeasurementControlB_AddressMapA3300E : ushort
     {
-        // the apply register after the energy digit (as the A3300EN writes 19100..19101)
-        AM = 19101,
+        AM = 19100,
         DemoModeTimeout = 19102,
     }
 
     public enum EnergyDisplayAddressMapA3300E : ushort
     {
-        Execute = 19099,
-        Cfg_EnergyDigit = 19100,
+        Execute = 19100,
+        Cfg_EnergyDigit = 19101,
     }
 
     public enum SystemCommandAddressMapA3300ENx : ushort

@@ -36,7 +36,8 @@ namespace LanvoNix.View.Common {
             if (offset == 0) return;
             var visible = dv.Rows.OfType<DataGridViewRow>().Where(f => f.Visible).ToList();
             if (!visible.Any()) return;
-            if (dv.FirstDisplayedScrollingRowIndex < 0) return;
+            // Mono keeps the index of a grid whose rows are gone.
+            if (dv.FirstDisplayedScrollingRowIndex < 0 || dv.FirstDisplayedScrollingRowIndex >= dv.Rows.Count) return;
             // Positions are counted among visible rows only, so the first displayed row is looked
             // up in the filtered list rather than used as a raw index.
             var index = visible.IndexOf(dv.Rows[dv.FirstDisplayedScrollingRowIndex]);
@@ -70,7 +71,7 @@ namespace LanvoNix.View.Common {
 
         private Thingy Translate(DataGridView dv) {
             if (dv == null) return null;
-            if (dv.FirstDisplayedScrollingRowIndex < 0) return null;
+            if (dv.FirstDisplayedScrollingRowIndex < 0 || dv.FirstDisplayedScrollingRowIndex >= dv.Rows.Count) return null;
             var visible = dv.Rows.OfType<DataGridViewRow>().Where(f => f.Visible).ToList();
             var location = visible.IndexOf(dv.Rows[dv.FirstDisplayedScrollingRowIndex]);
             var displayed = dv.DisplayedRowCount(true);

@@ -43,14 +43,14 @@ namespace LanvoNix.View.Parsers
         }
 
         /// <summary>
-        /// With ForceDefault, unmatched input parses to DefaultDisplay and unmatched values format
-        /// to DefaultValue; the two defaults are swapped relative to their types.
+        /// With ForceDefault, unmatched input parses to DefaultValue and unmatched values format
+        /// to DefaultDisplay.
         /// </summary>
         public object ParseHandler(object value) => value is TDisplay && Parse != null ? Parse((TDisplay)value) :
-            (this.ForceDefault ? this.DefaultDisplay : value);
+            (this.ForceDefault ? this.DefaultValue : value);
 
         public object FormatHandler(object value) => value is TValue && Format != null ? Format((TValue)value) :
-            (this.ForceDefault ? this.DefaultValue : value);
+            (this.ForceDefault ? this.DefaultDisplay : value);
 
         /// <summary>
         /// With ForceDefault and no FitToRange delegate, calling the null delegate throws.
