@@ -84,6 +84,24 @@ namespace AccuraSetup.Tests.Start
         }
 
         [Fact]
+        public void Tools_OpensTheConnectionCheckToolWithItsMeasurementView()
+        {
+            bool hasView = false;
+            try
+            {
+                var form = Run(f => hasView = All(f).OfType<LanvoNix.View.DaldadexTools.MeasView>().Any(), "-tools");
+                Assert.IsType<FormAccuraTool_Alter>(form);
+                Assert.True(hasView);
+            }
+            finally
+            {
+                SettingsDaldadexTools.RemoveSettings();
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control c) => c.Controls.OfType<Control>().SelectMany(f => new[] { f }.Concat(All(f)));
+
+        [Fact]
         public void AddressArguments_LandInTheModelWindowsAddressList()
         {
             // The first model switch picks the window; what follows it and parses as an address
