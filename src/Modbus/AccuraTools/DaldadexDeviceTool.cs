@@ -101,7 +101,8 @@ namespace LanvoNix.Modbus.AccuraTools
                 case AccuraModel.A2700:
                     {
                         var m = new A2700.A2700Summary(_client).GetMeasuredData(new List<ushort>()).Main;
-                        Assign(data, m.Voltage_LN_A, m.Voltage_LN_B, m.Voltage_LN_C, m.Voltage_LN_Average, m.Current_A, m.Current_B, m.Current_C, m.Current_Average);
+                        AssignVoltage(data, m.Voltage_LN_A, m.Voltage_LN_B, m.Voltage_LN_C, m.Voltage_LN_Average);
+                        AssignCurrent(data, m.Current_A, m.Current_B, m.Current_C, m.Current_Average);
                         AssignPower(data, m.KW_A, m.KW_B, m.KW_C, m.KW_Total);
                         data.ETot = m.KWh_Received;
                     }
@@ -109,7 +110,8 @@ namespace LanvoNix.Modbus.AccuraTools
                 case AccuraModel.A3000F:
                     {
                         var m = new A3000F.A3000FDevice(_client).GetMeasData();
-                        Assign(data, m.VLNA, m.VLNB, m.VLNC, m.VLNAverage, m.IA, m.IB, m.IC, m.IAverage);
+                        AssignVoltage(data, m.VLNA, m.VLNB, m.VLNC, m.VLNAverage);
+                        AssignCurrent(data, m.IA, m.IB, m.IC, m.IAverage);
                         AssignPower(data, m.PA, m.PB, m.PC, m.PTotal);
                         AssignEnergy(data, m.PERecA, m.PERecB, m.PERecC, m.PERec);
                     }
@@ -117,7 +119,8 @@ namespace LanvoNix.Modbus.AccuraTools
                 case AccuraModel.A3300E:
                     {
                         var m = new A3300E.A3300EDevice(_client).GetMeasuredDataBase();
-                        Assign(data, m.Voltage_LN_A, m.Voltage_LN_B, m.Voltage_LN_C, m.Voltage_LN_Average, m.Current_A, m.Current_B, m.Current_C, m.Current_Average);
+                        AssignVoltage(data, m.Voltage_LN_A, m.Voltage_LN_B, m.Voltage_LN_C, m.Voltage_LN_Average);
+                        AssignCurrent(data, m.Current_A, m.Current_B, m.Current_C, m.Current_Average);
                         AssignPower(data, m.KW_A, m.KW_B, m.KW_C, m.KW_Total);
                         AssignEnergy(data, m.KWh_Received_A, m.KWh_Received_B, m.KWh_Received_C, m.KWh_Received);
                     }
@@ -132,7 +135,8 @@ namespace LanvoNix.Modbus.AccuraTools
                         var whole = ((A37N.A3700NMeasure)new A37N.TamperedModbus(alias, _client)).GetMeasuredData(A37N.AggregationType.BaseAggregation, null, A37N.IndexUpdateType.Newest, CancellationToken.None);
                         var m = whole?.Modules.FirstOrDefault(f => f.ModuleID == 0) as A37N.Measure.StuffMeasMain;
                         if (m == null) break;
-                        Assign(data, m.VLNA, m.VLNB, m.VLNC, m.VLNAverage, m.IA, m.IB, m.IC, m.IAverage);
+                        AssignVoltage(data, m.VLNA, m.VLNB, m.VLNC, m.VLNAverage);
+                        AssignCurrent(data, m.IA, m.IB, m.IC, m.IAverage);
                         // These meters give power in W.
                         AssignPower(data, m.PA / 1000F, m.PB / 1000F, m.PC / 1000F, m.PTotal / 1000F);
                         data.ETot = m.PERec;
@@ -142,7 +146,8 @@ namespace LanvoNix.Modbus.AccuraTools
                     {
                         var m = new A3700.A3700Device(_client).GetMeasuredData().Main;
                         if (m == null) break;
-                        Assign(data, m.Voltage_A, m.Voltage_B, m.Voltage_C, m.Voltage_LN_Average, m.Current_A, m.Current_B, m.Current_C, m.Current_Average);
+                        AssignVoltage(data, m.Voltage_A, m.Voltage_B, m.Voltage_C, m.Voltage_LN_Average);
+                        AssignCurrent(data, m.Current_A, m.Current_B, m.Current_C, m.Current_Average);
                         AssignPower(data, m.KW_A, m.KW_B, m.KW_C, m.KW_Total);
                         AssignEnergy(data, m.KWh_Received_A, m.KWh_Received_B, m.KWh_Received_C, m.KWh_Received);
                     }
@@ -163,14 +168,14 @@ namespace LanvoNix.Modbus.AccuraTools
             var md = new A23.A2300Device(_client).GetMeasuredData();
             data.Module = AccuraModule.None;
             if (md.PT != null)
-                Assign(data, md.PT.Voltage_A, md.PT.Voltage_B, md.PT.Voltage_C, md.PT.Voltage_LN_Average, null, null, null, null);
+                AssignVoltage(data, md.PT.Voltage_A, md.PT.Voltage_B, md.PT.Voltage_C, md.PT.Voltage_LN_Average);
             foreach (var sub in md.Subunits)
             {
                 switch (sub)
                 {
                     case A23M.MeasuredDataCT3P ct:
                         data.Module = AccuraModule._3Phase;
-                        Assign(data, data.V1, data.V2, data.V3, data.VAvg, ct.Current_A, ct.Current_B, ct.Current_C, ct.Current_Average);
+                        AssignCurrent(data, ct.Current_A, ct.Current_B, ct.Current_C, ct.Current_Average);
                         AssignPower(data, ct.KW_A, ct.KW_B, ct.KW_C, ct.KW_Total);
                         data.ETot = ct.KWh_Received;
                         return;
@@ -182,13 +187,13 @@ namespace LanvoNix.Modbus.AccuraTools
                         return;
                     case A23M.MeasuredDataCT1P3F ct:
                         data.Module = AccuraModule._3FeederType2;
-                        Assign(data, data.V1, data.V2, data.V3, data.VAvg, ct.Current_1st, ct.Current_2nd, ct.Current_3rd, null);
+                        AssignCurrent(data, ct.Current_1st, ct.Current_2nd, ct.Current_3rd, null);
                         AssignPower(data, ct.KW_1st, ct.KW_2nd, ct.KW_3rd, null);
                         AssignEnergy(data, ct.KWh_Received_1st, ct.KWh_Received_2nd, ct.KWh_Received_3rd, null);
                         return;
                     case A23M.MeasuredDataCT1P2F ct:
                         data.Module = AccuraModule._2Feeder;
-                        Assign(data, data.V1, data.V2, data.V3, data.VAvg, ct.Current_1st, ct.Current_2nd, null, null);
+                        AssignCurrent(data, ct.Current_1st, ct.Current_2nd, null, null);
                         AssignPower(data, ct.KW_1st, ct.KW_2nd, null, null);
                         AssignEnergy(data, ct.KWh_Received_1st, ct.KWh_Received_2nd, null, null);
                         return;
@@ -209,20 +214,20 @@ namespace LanvoNix.Modbus.AccuraTools
             foreach (var record in whole.Modules)
             {
                 if (record is A25M.StuffMeasMcuAc mcu)
-                    Assign(data, mcu.VLNA, mcu.VLNB, mcu.VLNC, mcu.VLNAverage, null, null, null, null);
+                    AssignVoltage(data, mcu.VLNA, mcu.VLNB, mcu.VLNC, mcu.VLNAverage);
                 if (data.Module != AccuraModule.None)
                     continue;
                 switch (record)
                 {
                     case A25M.StuffMeasCm3PAc3Phase cm:
                         data.Module = AccuraModule._3Phase;
-                        Assign(data, data.V1, data.V2, data.V3, data.VAvg, cm.IA, cm.IB, cm.IC, cm.IAverage);
+                        AssignCurrent(data, cm.IA, cm.IB, cm.IC, cm.IAverage);
                         AssignPower(data, cm.PA, cm.PB, cm.PC, cm.PTotal);
                         data.ETot = cm.PERec;
                         break;
                     case A25M.StuffMeasCm3PAc3Feeder cm:
                         data.Module = AccuraModule._3Feeder;
-                        Assign(data, data.V1, data.V2, data.V3, data.VAvg, cm.I1, cm.I2, cm.I3, cm.IAverage);
+                        AssignCurrent(data, cm.I1, cm.I2, cm.I3, cm.IAverage);
                         AssignPower(data, cm.P1, cm.P2, cm.P3, cm.PTotal);
                         AssignEnergy(data, cm.PERec1, cm.PERec2, cm.PERec3, null);
                         break;
@@ -234,13 +239,13 @@ namespace LanvoNix.Modbus.AccuraTools
                         break;
                     case A25M.StuffMeasCm1P3FAc cm:
                         data.Module = AccuraModule._3FeederType2;
-                        Assign(data, data.V1, data.V2, data.V3, data.VAvg, cm.I1, cm.I2, cm.I3, cm.IAverage);
+                        AssignCurrent(data, cm.I1, cm.I2, cm.I3, cm.IAverage);
                         AssignPower(data, cm.P1, cm.P2, cm.P3, cm.PTotal);
                         AssignEnergy(data, cm.PERec1, cm.PERec2, cm.PERec3, null);
                         break;
                     case A25M.StuffMeasCm1P2FAc cm:
                         data.Module = AccuraModule._2Feeder;
-                        Assign(data, data.V1, data.V2, data.V3, data.VAvg, cm.I1, cm.I2, null, cm.IAverage);
+                        AssignCurrent(data, cm.I1, cm.I2, null, cm.IAverage);
                         AssignPower(data, cm.P1, cm.P2, null, cm.PTotal);
                         AssignEnergy(data, cm.PERec1, cm.PERec2, null, null);
                         break;
@@ -248,9 +253,13 @@ namespace LanvoNix.Modbus.AccuraTools
             }
         }
 
-        private static void Assign(StuffMeasureData data, float? v1, float? v2, float? v3, float? vAvg, float? i1, float? i2, float? i3, float? iAvg)
+        private static void AssignVoltage(StuffMeasureData data, float? v1, float? v2, float? v3, float? vAvg)
         {
             data.V1 = v1; data.V2 = v2; data.V3 = v3; data.VAvg = vAvg;
+        }
+
+        private static void AssignCurrent(StuffMeasureData data, float? i1, float? i2, float? i3, float? iAvg)
+        {
             data.I1 = i1; data.I2 = i2; data.I3 = i3; data.IAvg = iAvg;
         }
 
