@@ -1,8 +1,9 @@
 // Stand-in for a power meter's Modbus register map: per unit id, 65536 holding registers for
 // each page (page 0 is what the plain function codes reach; the expanded function 0x68 names a
-// page per block) and 65536 coils. Every answer comes from this memory: what the image file set
-// at power-up, or what a client wrote since. Addresses in the image file are numbered as the
-// program's code numbers them (from 1); on the wire the client sends that number less one.
+// page per block), the blocks that a selecting register picks (one copy per value it holds) and
+// 65536 coils. Every answer comes from this memory: what the image file set at power-up, or what
+// a client wrote since. Addresses in the image file are numbered as the program's code numbers
+// them (from 1); on the wire the client sends that number less one.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -23,6 +24,8 @@ namespace DeviceStandIn
         const int MaxBlockLength = 1500;
 
         readonly Dictionary<long, ushort[]> _registers = new Dictionary<long, ushort[]>();
+        // Per unit and page: selecting register (from 0) -> the block after it, one copy per value.
+        readonly Dictionary<long, Dictionary<int, Selected>> _selected = new Dictionary<long, Dictionary<int, Selected>>();
         readonly Dictionary<int, bool[]> _coils = new Dictionary<int, bool[]>();
         readonly HashSet<int> _units = new HashSet<int>();
         readonly object _sync = new object();
@@ -33,12 +36,54 @@ namespace DeviceStandIn
 
         int Unit(byte unit) => _units.Contains(unit) ? unit : AnyUnit;
 
+        static long Key(int unit, int page) => ((long)unit << 16) | (uint)page;
+
         ushort[] Registers(int unit, int page)
         {
-            var key = ((long)unit << 16) | (uint)page;
-            if (!_registers.TryGetValue(key, out var memory))
-                _registers[key] = memory = new ushort[0x10000];
+            if (!_registers.TryGetValue(Key(unit, page), out var memory))
+                _registers[Key(unit, page)] = memory = new ushort[0x10000];
             return memory;
+        }
+
+        /// <summary>The Length registers after a selecting register, kept once per value it holds
+        /// (as a meter keeps one setup per unit, module or record it selects); a new one reads 0.</summary>
+        sealed class Selected
+        {
+            public readonly int Length;
+            readonly Dictionary<ushort, ushort[]> _copies = new Dictionary<ushort, ushort[]>();
+
+            public Selected(int length) { Length = length; }
+
+            public ushort[] Copy(ushort value)
+            {
+                if (!_copies.TryGetValue(value, out var copy))
+                    _copies[value] = copy = new ushort[Length];
+                return copy;
+            }
+        }
+
+        Selected Select(int unit, int page, int address, int length)
+        {
+            if (!_selected.TryGetValue(Key(unit, page), out var blocks))
+                _selected[Key(unit, page)] = blocks = new Dictionary<int, Selected>();
+            if (!blocks.TryGetValue(address, out var block))
+                blocks[address] = block = new Selected(length);
+            if (block.Length != length) throw new FormatException("another length for the block selected by " + (address + 1));
+            return block;
+        }
+
+        /// <summary>
+        /// The register at address (from 0) of a unit's page: in a selected block, that of the copy
+        /// for the value its selecting register holds now; else the page's own.
+        /// </summary>
+        ref ushort Register(int unit, int page, int address)
+        {
+            var memory = Registers(unit, page);
+            if (_selected.TryGetValue(Key(unit, page), out var blocks))
+                foreach (var block in blocks)
+                    if (address > block.Key && address <= block.Key + block.Value.Length)
+                        return ref block.Value.Copy(memory[block.Key])[address - block.Key - 1];
+            return ref memory[address];
         }
 
         bool[] Coils(int unit)
@@ -54,6 +99,12 @@ namespace DeviceStandIn
         /// Lines: "address value [value ...]" sets consecutive registers (or coils) from address on;
         /// "#" starts a comment; "[unit N]" starts the lines of unit id N, "[page N]" those of an
         /// expanded page (0 again after each [unit N]), "[coils]" those of the unit's coils.
+        /// "[select A N V]": the N registers after register A (of the unit and page in force) are
+        /// kept one copy per value of register A, so a client that writes a unit, module or record
+        /// number to A and then reads or writes the block reaches that one's copy; the lines that
+        /// follow (addresses inside the block only) fill the copy for value V. Each [select] of one
+        /// register gives the same N; a copy no line fills reads 0. Plain lines after a [select]
+        /// section need a [page N] or [unit N] line before them.
         /// A value is 0..65535, -32768..-1, 0xHHHH, a float "1.5f" (two registers, high word first),
         /// a 32-bit number "70000L" (two registers, high word first) or "text" in quotes (two ASCII
         /// characters per register, high byte first, NUL-padded).
@@ -63,6 +114,8 @@ namespace DeviceStandIn
             var unit = AnyUnit;
             var page = 0;
             var coils = false;
+            Selected selected = null;
+            int selectAddress = 0, selectValue = 0;
             var lineNo = 0;
             var anyLine = false;
             foreach (var raw in File.ReadAllLines(path))
@@ -77,9 +130,15 @@ namespace DeviceStandIn
                         var words = line.Trim('[', ']').Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                         switch (words[0].ToLowerInvariant())
                         {
-                            case "unit": unit = ParseInt(words[1]); page = 0; coils = false; _units.Add(unit); break;
-                            case "page": page = ParseInt(words[1]); coils = false; break;
-                            case "coils": coils = true; break;
+                            case "unit": unit = ParseInt(words[1]); page = 0; coils = false; selected = null; _units.Add(unit); break;
+                            case "page": page = ParseInt(words[1]); coils = false; selected = null; break;
+                            case "coils": coils = true; selected = null; break;
+                            case "select":
+                                selectAddress = ParseInt(words[1]) - 1;
+                                selected = Select(unit, page, selectAddress, ParseInt(words[2]));
+                                selectValue = ParseInt(words[3]);
+                                coils = false;
+                                break;
                             default: throw new FormatException("unknown section " + line);
                         }
                         continue;
@@ -91,6 +150,12 @@ namespace DeviceStandIn
                     if (unit == AnyUnit) anyLine = true;
                     if (coils)
                         for (var i = 0; i < values.Length; i++) Coils(unit)[address + i] = values[i] != 0;
+                    else if (selected != null)
+                    {
+                        if (address <= selectAddress || address + values.Length > selectAddress + 1 + selected.Length)
+                            throw new FormatException("address outside the block selected by " + (selectAddress + 1));
+                        Array.Copy(values, 0, selected.Copy((ushort)selectValue), address - selectAddress - 1, values.Length);
+                    }
                     else
                         Array.Copy(values, 0, Registers(unit, page), address, values.Length);
                 }
@@ -190,9 +255,7 @@ namespace DeviceStandIn
                         case 0x03: return ReadHolding(unit, pdu);
                         case 0x05: return WriteSingleCoil(unit, pdu);
                         case 0x06: return WriteSingle(unit, pdu);
-                        case 0x0F: return WriteMultipleCoils(unit, pdu);
                         case 0x10: return WriteMultiple(unit, pdu);
-                        case 0x17: return ReadWriteMultiple(unit, pdu);
                         case ExpandedMultiblock: return ReadWriteExpanded(unit, pdu);
                         default: return Exception(function, 0x01);
                     }
@@ -226,38 +289,26 @@ namespace DeviceStandIn
             if (address + quantity > 0x10000) throw new ModbusError(0x02);
         }
 
-        byte[] ReadRegisters(byte function, byte unit, int address, int quantity)
-        {
-            var memory = Registers(Unit(unit), 0);
-            var response = new byte[2 + quantity * 2];
-            response[0] = function;
-            response[1] = (byte)(quantity * 2);
-            for (var i = 0; i < quantity; i++)
-            {
-                response[2 + i * 2] = (byte)(memory[address + i] >> 8);
-                response[3 + i * 2] = (byte)memory[address + i];
-            }
-            return response;
-        }
-
         byte[] ReadHolding(byte unit, byte[] pdu)
         {
             int address = Word(pdu, 1), quantity = Word(pdu, 3);
             Check(address, quantity, 125);
-            return ReadRegisters(0x03, unit, address, quantity);
+            var response = new byte[2 + quantity * 2];
+            response[0] = 0x03;
+            response[1] = (byte)(quantity * 2);
+            for (var i = 0; i < quantity; i++)
+            {
+                var value = Register(Unit(unit), 0, address + i);
+                response[2 + i * 2] = (byte)(value >> 8);
+                response[3 + i * 2] = (byte)value;
+            }
+            return response;
         }
 
         byte[] WriteSingle(byte unit, byte[] pdu)
         {
-            Registers(Unit(unit), 0)[Word(pdu, 1)] = (ushort)Word(pdu, 3);
+            Register(Unit(unit), 0, Word(pdu, 1)) = (ushort)Word(pdu, 3);
             return pdu.Take(5).ToArray();
-        }
-
-        void WriteRegisters(byte unit, int address, int quantity, byte[] pdu, int offset)
-        {
-            var memory = Registers(Unit(unit), 0);
-            for (var i = 0; i < quantity; i++)
-                memory[address + i] = (ushort)Word(pdu, offset + i * 2);
         }
 
         byte[] WriteMultiple(byte unit, byte[] pdu)
@@ -265,20 +316,11 @@ namespace DeviceStandIn
             int address = Word(pdu, 1), quantity = Word(pdu, 3);
             Check(address, quantity, 123);
             if (pdu[5] != quantity * 2) throw new ModbusError(0x03);
-            WriteRegisters(unit, address, quantity, pdu, 6);
+            // In address order: a write that sets a selecting register and its block reaches the
+            // copy it selects.
+            for (var i = 0; i < quantity; i++)
+                Register(Unit(unit), 0, address + i) = (ushort)Word(pdu, 6 + i * 2);
             return pdu.Take(5).ToArray();
-        }
-
-        byte[] ReadWriteMultiple(byte unit, byte[] pdu)
-        {
-            int readAddress = Word(pdu, 1), readQuantity = Word(pdu, 3);
-            int writeAddress = Word(pdu, 5), writeQuantity = Word(pdu, 7);
-            Check(readAddress, readQuantity, 125);
-            Check(writeAddress, writeQuantity, 121);
-            if (pdu[9] != writeQuantity * 2) throw new ModbusError(0x03);
-            // The write is carried out before the read.
-            WriteRegisters(unit, writeAddress, writeQuantity, pdu, 10);
-            return ReadRegisters(0x17, unit, readAddress, readQuantity);
         }
 
         byte[] ReadCoils(byte unit, byte[] pdu)
@@ -302,17 +344,6 @@ namespace DeviceStandIn
             return pdu.Take(5).ToArray();
         }
 
-        byte[] WriteMultipleCoils(byte unit, byte[] pdu)
-        {
-            int address = Word(pdu, 1), quantity = Word(pdu, 3);
-            Check(address, quantity, 1968);
-            if (pdu[5] != (quantity + 7) / 8) throw new ModbusError(0x03);
-            var memory = Coils(Unit(unit));
-            for (var i = 0; i < quantity; i++)
-                memory[address + i] = (pdu[6 + i / 8] & (1 << (i % 8))) != 0;
-            return pdu.Take(5).ToArray();
-        }
-
         /// <summary>
         /// Function 0x68, as the program's own probe (Main/Biz/Setup/_ExtensionsSetup.cs) and
         /// LanvoNix.Modbus.ModbusBlockRead/ModbusBlockWrite frame it. Request: 0x68, block count
@@ -333,20 +364,19 @@ namespace DeviceStandIn
                 offset += 8;
                 if (option != OptionRead && option != OptionWrite) throw new ModbusError(0x03);
                 var valid = length <= MaxBlockLength && address + length <= 0x10000;
-                var memory = Registers(Unit(unit), page);
                 response.Add(0x00);
                 response.Add((byte)(valid ? 0x00 : 0x02));
                 if (option == OptionWrite)
                 {
                     if (offset + length * 2 > pdu.Length) throw new ModbusError(0x03);
                     if (valid)
-                        for (var i = 0; i < length; i++) memory[address + i] = (ushort)Word(pdu, offset + i * 2);
+                        for (var i = 0; i < length; i++) Register(Unit(unit), page, address + i) = (ushort)Word(pdu, offset + i * 2);
                     offset += length * 2;
                 }
                 else
                     for (var i = 0; i < length; i++)
                     {
-                        var value = valid ? memory[address + i] : 0;
+                        var value = valid ? Register(Unit(unit), page, address + i) : 0;
                         response.Add((byte)(value >> 8));
                         response.Add((byte)value);
                     }
@@ -356,8 +386,8 @@ namespace DeviceStandIn
 
         /// <summary>
         /// The length of the request frame (unit id to CRC) that starts a serial buffer, once enough
-        /// of it is there to tell; 0 while more bytes are needed, -1 for a function code that has no
-        /// known length (such a frame ends at the line's silence).
+        /// of it is there to tell; 0 while more bytes are needed, -1 for a function code the
+        /// program's client does not send (dropped at the line's silence).
         /// </summary>
         public static int RtuRequestLength(IList<byte> frame)
         {
@@ -365,8 +395,7 @@ namespace DeviceStandIn
             switch (frame[1])
             {
                 case 0x01: case 0x03: case 0x05: case 0x06: return 8;
-                case 0x0F: case 0x10: return frame.Count < 7 ? 0 : 9 + frame[6];
-                case 0x17: return frame.Count < 11 ? 0 : 13 + frame[10];
+                case 0x10: return frame.Count < 7 ? 0 : 9 + frame[6];
                 case ExpandedMultiblock:
                     if (frame.Count < 4) return 0;
                     var count = (frame[2] << 8) | frame[3];

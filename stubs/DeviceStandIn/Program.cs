@@ -11,7 +11,7 @@ namespace DeviceStandIn
     {
         const string Usage =
             "usage: DeviceStandIn.exe --image FILE [--listen ADDRESS:PORT]... [--serial PATH]...\n" +
-            "  --image   register image (lines 'address value ...', sections [unit N], [page N], [coils])\n" +
+            "  --image   register image (lines 'address value ...', sections [unit N], [page N], [select A N V], [coils])\n" +
             "  --listen  Modbus TCP, e.g. 127.0.0.1:502\n" +
             "  --serial  Modbus RTU on a serial line or pty end, e.g. /tmp/ttyS10";
 

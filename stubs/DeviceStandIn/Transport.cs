@@ -145,10 +145,8 @@ namespace DeviceStandIn
                 if (_received.TryTake(out var chunk, SilenceMs)) frame.AddRange(chunk);
                 else if (frame.Count > 0)
                 {
-                    // Silence: a frame of a function with no known length ends here; anything
-                    // else left over is a broken frame and is dropped.
-                    if (Device.RtuRequestLength(frame) == -1 && frame.Count >= 4 && Crc(frame, frame.Count - 2) == Crc16At(frame, frame.Count - 2))
-                        Answer(frame[0], frame.Skip(1).Take(frame.Count - 3).ToArray());
+                    // Silence: what is left over is a broken frame, or one of a function the
+                    // program does not send, and is dropped.
                     frame.Clear();
                     continue;
                 }
