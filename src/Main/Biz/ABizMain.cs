@@ -225,13 +225,12 @@ namespace LanvoNix.Main.Biz {
             if (dictionary == null) return;
             if (!(dictionary.Count > 0)) return;
 
-            // Rows are visited on up to 16 worker threads. Everything this lambda does to a cell
-            // must tolerate running off the UI thread and concurrently with other rows.
+            // Rows are visited one after another on the calling (UI) thread: a cell's style and
+            // value repaint the grid, which only its own thread may do.
             _gridView
             .Rows.OfType<DataGridViewRow>()
-            .AsParallel()
-            .WithDegreeOfParallelism(16)
-            .ForAll(row => {
+            .ToList()
+            .ForEach(row => {
                 if (row.IsNewRow) return;
 
                 AResult.Try(() => {
@@ -261,8 +260,7 @@ namespace LanvoNix.Main.Biz {
 
             });
 
-            // Runs after ForAll has finished, so the overview reads the Tag values that were just
-            // written.
+            // Runs after every row, so the overview reads the Tag values that were just written.
             this.UpdateMinimap();
         }
 
@@ -270,15 +268,12 @@ namespace LanvoNix.Main.Biz {
             if (dictionary == null) return;
             if (!(dictionary.Count > 0)) return;
 
-            // Set from several worker threads. The only write is to true, so whichever thread
-            // writes last, the result is the same.
             var isChanged = false;
 
             _gridView
             .Rows.OfType<DataGridViewRow>()
-            .AsParallel()
-            .WithDegreeOfParallelism(16)
-            .ForAll(row => {
+            .ToList()
+            .ForEach(row => {
                 if (row.IsNewRow) return;
 
                 AResult.Try(() => {

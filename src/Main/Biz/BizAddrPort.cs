@@ -291,8 +291,8 @@ namespace LanvoNix.Main.Biz
             if (!(items.Count > 0)) return;
 
             var dv = this._gridViewAddr;
-            dv.Rows.OfType<DataGridViewRow>().AsParallel().WithDegreeOfParallelism(16)
-                .ForAll(row =>
+            dv.Rows.OfType<DataGridViewRow>().ToList()
+                .ForEach(row =>
                 {
                     AResult.Try(() =>
                     {
@@ -347,8 +347,8 @@ namespace LanvoNix.Main.Biz
             if (port == null) return;
 
             var dv = this._gridViewPort;
-            dv.Rows.OfType<DataGridViewRow>().AsParallel().WithDegreeOfParallelism(16)
-                .ForAll(row =>
+            dv.Rows.OfType<DataGridViewRow>().ToList()
+                .ForEach(row =>
                 {
                     AResult.Try(() =>
                     {
@@ -377,8 +377,8 @@ namespace LanvoNix.Main.Biz
         public void UpdatePortState()
         {
             var dv = this._gridViewPort;
-            dv.Rows.OfType<DataGridViewRow>().AsParallel().WithDegreeOfParallelism(16)
-                .ForAll(row =>
+            dv.Rows.OfType<DataGridViewRow>().ToList()
+                .ForEach(row =>
                 {
                     AResult.Try(() =>
                     {
