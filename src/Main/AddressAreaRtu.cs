@@ -19,6 +19,7 @@ namespace LanvoNix.Main
     public class AddressAreaRtu : AddressArea
     {
         private const int INTERVAL_CHECK = 3000;
+        private const int INTERVAL_GIVE_WAY = 200;
 
         private readonly BizAddrPort _biz = new BizAddrPort();
         private readonly DataGridView dvAddr;
@@ -27,7 +28,7 @@ namespace LanvoNix.Main
         private readonly UserMinimap mmPort = new UserMinimap { Dock = DockStyle.Right, Width = 14 };
         private readonly Timer _timer = new Timer { Interval = INTERVAL_CHECK };
         private PortEntry _openPort;
-        private bool _isChecking;
+        private System.Threading.CancellationTokenSource _checking;
 
         public List<byte> Range { get; set; }
 
@@ -60,7 +61,13 @@ namespace LanvoNix.Main
 
             _biz.Initialize(dvAddr, dvPort, mmAddr, mmPort);
             _biz.RequestUpdateData += (ss, ee) => RaiseAddressChanged();
-            _biz.RequestUpdateManager += (ss, ee) => OpenSelectedPort();
+            _biz.RequestUpdateManager += (ss, ee) =>
+            {
+                // The list or the port changed: the pass under way gives way to one over the new list.
+                StopChecking();
+                OpenSelectedPort();
+                CheckStates();
+            };
             _timer.Tick += (ss, ee) => CheckStates();
             _timer.Start();
         }
@@ -121,36 +128,55 @@ namespace LanvoNix.Main
             try { ManagerSerialPort.Open(port); }
             catch { isOpen = false; }
             _biz.UpdatePortState(port, isOpen);
-            CheckStates();
         }
 
         /// <summary>
-        /// Reads register 1 of each listed device on the open line, one after another.
+        /// Reads register 1 (the product code) of each listed device on the open line, one after
+        /// another on a worker thread; each answer goes to the list on the UI thread. Between two
+        /// addresses the line is left free for a while, so that a view waiting for it goes first;
+        /// the pass ends early when StopChecking is called.
         /// </summary>
         private void CheckStates()
         {
-            if (_isChecking || IsDisposed || _openPort == null) return;
-            _isChecking = true;
+            if (_checking != null || IsDisposed || _openPort == null) return;
+            var checking = _checking = new System.Threading.CancellationTokenSource();
+            var token = checking.Token;
+            var ui = TaskScheduler.FromCurrentSynchronizationContext();
             var list = _biz.GetAllAddressList();
-            Task.Factory.StartNew(() => list.Select(addr =>
+            Task.Factory.StartNew(() =>
             {
-                bool ok = false;
-                try
+                foreach (var addr in list)
                 {
-                    var d = ManagerSerialPort.GetDevice(addr);
-                    if (d != null)
+                    System.Threading.Thread.Sleep(INTERVAL_GIVE_WAY);
+                    if (token.IsCancellationRequested) return;
+                    string code = null;
+                    try
                     {
-                        d.ReadHoldingRegisters(1, 1, new ushort[1]);
-                        ok = true;
+                        var d = ManagerSerialPort.GetDevice(addr);
+                        if (d != null)
+                        {
+                            var buffer = new ushort[1];
+                            d.ReadHoldingRegisters(1, 1, buffer);
+                            code = buffer[0].ToString();
+                        }
                     }
+                    catch { /* no answer counts as disconnected */ }
+                    var state = new DeviceState(addr, code != null, AccuraType.None, code);
+                    Task.Factory.StartNew(() => _biz.UpdateDeviceState(new List<DeviceState> { state }), token, TaskCreationOptions.None, ui);
                 }
-                catch { /* no answer counts as disconnected */ }
-                return new DeviceState(addr, ok, AccuraType.None, null);
-            }).ToList()).ContinueWith(t =>
+            }, token, TaskCreationOptions.LongRunning, TaskScheduler.Default).ContinueWith(t =>
             {
-                _isChecking = false;
-                if (!IsDisposed) _biz.UpdateDeviceState(t.Result);
-            }, TaskScheduler.FromCurrentSynchronizationContext());
+                if (_checking == checking) _checking = null;
+            }, ui);
+        }
+
+        /// <summary>
+        /// Ends the pass under way after the address it is reading; what it read after this is not shown.
+        /// </summary>
+        private void StopChecking()
+        {
+            _checking?.Cancel();
+            _checking = null;
         }
 
         private void UbPort_Click(object sender, EventArgs e)
@@ -180,6 +206,7 @@ namespace LanvoNix.Main
         {
             if (disposing)
             {
+                StopChecking();
                 _timer.Dispose();
                 _biz.Dispose();
             }

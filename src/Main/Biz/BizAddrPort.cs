@@ -315,6 +315,10 @@ namespace LanvoNix.Main.Biz
                             var device = items.Where(f => f.Address == addr).FirstOrDefault();
                             if (device == null) return;
 
+                            // The model number the check read, painted on the address cell.
+                            row.Cells[_idxUserState].Value = device.UserState;
+                            dv.InvalidateCell(row.Cells[_idxAddr]);
+
                             // A null IsConnected means unknown, which is shown as empty. False is
                             // shown as disconnected and true as connected.
                             if (device.IsConnected == null)
@@ -693,13 +697,15 @@ namespace LanvoNix.Main.Biz
 
         /// <summary>
         /// The default cell is painted first, and the address header then has the current sort
-        /// label drawn over it, aligned to the right.
+        /// label drawn over it, aligned to the right (an address, its model number).
         /// </summary>
         private void DvAddress_CellPainting(Object sender, DataGridViewCellPaintingEventArgs e)
         {
             e.Paint(e.ClipBounds, e.PaintParts);
             e.Handled = true;
 
+            if (e.RowIndex >= 0 && e.ColumnIndex == _idxAddr && _gridViewAddr.Rows[e.RowIndex].Cells[_idxUserState].Value is String model)
+                TextRenderer.DrawText(e.Graphics, model, SystemFonts.SmallCaptionFont, e.CellBounds, Color.Gainsboro, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
             if (e.RowIndex >= 0 || !(e.ColumnIndex == _idxAddr)) return;
             var rect = e.CellBounds;
             rect.Inflate(-2, 0);
