@@ -291,8 +291,8 @@ namespace LanvoNix.Main.Biz
             if (!(items.Count > 0)) return;
 
             var dv = this._gridViewAddr;
-            dv.Rows.OfType<DataGridViewRow>().AsParallel().WithDegreeOfParallelism(16)
-                .ForAll(row =>
+            dv.Rows.OfType<DataGridViewRow>().ToList()
+                .ForEach(row =>
                 {
                     AResult.Try(() =>
                     {
@@ -314,6 +314,10 @@ namespace LanvoNix.Main.Biz
                             // their previous colour.
                             var device = items.Where(f => f.Address == addr).FirstOrDefault();
                             if (device == null) return;
+
+                            // The model number the check read, painted on the address cell.
+                            row.Cells[_idxUserState].Value = device.UserState;
+                            dv.InvalidateCell(row.Cells[_idxAddr]);
 
                             // A null IsConnected means unknown, which is shown as empty. False is
                             // shown as disconnected and true as connected.
@@ -347,8 +351,8 @@ namespace LanvoNix.Main.Biz
             if (port == null) return;
 
             var dv = this._gridViewPort;
-            dv.Rows.OfType<DataGridViewRow>().AsParallel().WithDegreeOfParallelism(16)
-                .ForAll(row =>
+            dv.Rows.OfType<DataGridViewRow>().ToList()
+                .ForEach(row =>
                 {
                     AResult.Try(() =>
                     {
@@ -377,8 +381,8 @@ namespace LanvoNix.Main.Biz
         public void UpdatePortState()
         {
             var dv = this._gridViewPort;
-            dv.Rows.OfType<DataGridViewRow>().AsParallel().WithDegreeOfParallelism(16)
-                .ForAll(row =>
+            dv.Rows.OfType<DataGridViewRow>().ToList()
+                .ForEach(row =>
                 {
                     AResult.Try(() =>
                     {
@@ -693,13 +697,15 @@ namespace LanvoNix.Main.Biz
 
         /// <summary>
         /// The default cell is painted first, and the address header then has the current sort
-        /// label drawn over it, aligned to the right.
+        /// label drawn over it, aligned to the right (an address, its model number).
         /// </summary>
         private void DvAddress_CellPainting(Object sender, DataGridViewCellPaintingEventArgs e)
         {
             e.Paint(e.ClipBounds, e.PaintParts);
             e.Handled = true;
 
+            if (e.RowIndex >= 0 && e.ColumnIndex == _idxAddr && _gridViewAddr.Rows[e.RowIndex].Cells[_idxUserState].Value is String model)
+                TextRenderer.DrawText(e.Graphics, model, SystemFonts.SmallCaptionFont, e.CellBounds, Color.Gainsboro, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
             if (e.RowIndex >= 0 || !(e.ColumnIndex == _idxAddr)) return;
             var rect = e.CellBounds;
             rect.Inflate(-2, 0);
