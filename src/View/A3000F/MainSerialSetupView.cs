@@ -78,7 +78,7 @@ namespace LanvoNix.View.A3000F
 
             var partsOnText = new List<ExpressionPair<UserTextBox>>
             {
-                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter),
+                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, true, true),
                 new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, false, false)
             };
 

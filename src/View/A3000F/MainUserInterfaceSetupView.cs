@@ -65,7 +65,7 @@ namespace LanvoNix.View.A3000F {
             cboEnergyDisplay.InitializeEnums<EnergyDisplayType>(ff => ff.ToDisplayString());
 
             var expressionsUTB = new List<ExpressionPair<UserTextBox>> {
-                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter),
+                new ExpressionPair<UserTextBox>(c => c.Text, i => i.Parameter, true, true),
                 new ExpressionPair<UserTextBox>(c => c.BackColor, i => i.BackColor, false),
             };
 
