@@ -334,7 +334,7 @@ namespace LanvoNix.View.A3000F.Measure.Recorder
 
             var inner = new StuffInner()
             {
-                EndTime = DateTime.Now.ToString("yyyyMMdd_hhmmss"),
+                EndTime = DateTime.Now.ToString("yyyyMMdd_HHmmss"),
             };
 
             if (h == null)
