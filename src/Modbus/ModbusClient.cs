@@ -26,6 +26,8 @@ namespace LanvoNix.Modbus
         const int MAX_WRITE = 123;
         const int MAX_COILS = 2000;
         const int MAX_BLOCK = 1500;
+        // The answer to 0x68 counts its blocks in one byte, so one request carries at most 255.
+        const int MAX_BLOCKS = 255;
 
         /// <summary>
         /// Serializes the exchanges on one line; RTU clients of one port share it.
@@ -149,13 +151,20 @@ namespace LanvoNix.Modbus
         #region Function 0x68 (multiblock)
 
         /// <summary>
-        /// Sends all blocks in one request, in order, and fills the read blocks from the answer. A
-        /// block whose error word is not zero raises ModbusException after all were filled.
+        /// Sends the blocks in order, up to MAX_BLOCKS a request, and fills the read blocks from the
+        /// answer. A block whose error word is not zero raises ModbusException after all of its
+        /// request were filled.
         /// </summary>
         public void ReadWriteExpandedMultiblockRegisters(params IModbusBlock[] blocks)
         {
             if (blocks == null || blocks.Length == 0)
                 return;
+            if (blocks.Length > MAX_BLOCKS)
+            {
+                for (var done = 0; done < blocks.Length; done += MAX_BLOCKS)
+                    ReadWriteExpandedMultiblockRegisters(blocks.Skip(done).Take(MAX_BLOCKS).ToArray());
+                return;
+            }
 
             var body = blocks.SelectMany(f => f.GetRequestData()).ToArray();
             var pdu = new byte[3 + body.Length];

@@ -55,7 +55,7 @@ namespace LanvoNix.Modbus.A2500.DataBackup
                     return blk;
                 })
                 .ToList();
-            units.Insert(0, new BackupBlock("A2500M", _MyConstants.MCU_ID, ModuleType.MCU, BackupCategory.None));
+            units.Insert(0, new BackupBlock("Main", _MyConstants.MCU_ID, ModuleType.MCU, BackupCategory.None));
 
             return units.SelectMany(u => u.ModuleType.MakeCategory()
                     .Where(c => listAllowed == null || listAllowed.Contains(c))

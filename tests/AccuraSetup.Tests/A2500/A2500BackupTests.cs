@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using DeviceStandIn;
+using LanvoNix.Modbus;
+using LanvoNix.Modbus.A2500.DataBackup;
+using LanvoNix.Modbus.A3500E;
+using LanvoNix.Util;
+using Xunit;
+
+namespace AccuraSetup.Tests.A2500
+{
+    /// <summary>
+    /// The A2500 Data Backup job with every category, as DataBackupView runs it through
+    /// A2500Backup: the 60 custom expressions alone take 360 blocks of function 0x68, more than one
+    /// request can answer (its block count is one byte).
+    /// </summary>
+    public class A2500BackupTests : IDisposable
+    {
+        private readonly List<TcpServer> _servers = new List<TcpServer>();
+        private readonly List<ModbusTcpClient> _clients = new List<ModbusTcpClient>();
+
+        public void Dispose()
+        {
+            _clients.ForEach(f => f.Dispose());
+            _servers.ForEach(f => f.Dispose());
+        }
+
+        private ModbusTcpClient StartDevice()
+        {
+            var device = new Device();
+            device.LoadImage(FindImage());
+            var server = TcpServer.Start(device, "127.0.0.1:0");
+            _servers.Add(server);
+            var client = ModbusTcpClient.Create("127.0.0.1", server.Endpoint.Port);
+            _clients.Add(client);
+            return client;
+        }
+
+        private static string FindImage()
+        {
+            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a2500.txt");
+            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
+                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
+                    if (File.Exists(Path.Combine(dir.FullName, relative))) return Path.Combine(dir.FullName, relative);
+            throw new FileNotFoundException("register image not found", relative);
+        }
+
+        private static ushort Register(ModbusTcpClient client, uint number)
+        {
+            var b = new ushort[1];
+            client.ReadHoldingRegisters(number, 1, b);
+            return b[0];
+        }
+
+        [Fact]
+        public void BackupOfEveryCategoryWritesItsFileAndRestoresToAnotherDevice()
+        {
+            var source = StartDevice();
+            var target = StartDevice();
+            // A custom expression enabled, with its annotation's unique number.
+            source.WriteSingleRegister(60003, 1);
+            source.WriteSingleRegister(60404, 4321);
+            var every = Enum.GetValues(typeof(BackupCategory)).Cast<BackupCategory>().Where(f => f != BackupCategory.None).ToList();
+
+            A2500Backup backup = new TamperedModbus(AccuraType.A2500, source);
+            var path = Path.Combine(Path.GetTempPath(), "a2500-backup-" + Guid.NewGuid().ToString("N") + ".xml");
+            try
+            {
+                Assert.True(XmlSerializer<BackupData>.TrySaveData(path, backup.GetBackupData(every)));
+                Assert.True(XmlSerializer<BackupData>.TryLoadData(path, out var loaded));
+                Assert.Contains(loaded.Blocks, f => f.Category == BackupCategory.CustomExpr);
+
+                A2500Backup restore = new TamperedModbus(AccuraType.A2500, target);
+                restore.SetBackupData(loaded, every);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+            Assert.Equal(1, Register(target, 60003));
+            Assert.Equal(4321, Register(target, 60404));
+        }
+    }
+}
