@@ -11,7 +11,7 @@ using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Unit.Setup
 {
-    public partial class UnitProtectionSubviewPC : UserControl, IViewGroup<StuffUnitProtectionSetup, UnitProtectionWatch>
+    public partial class UnitProtectionSubviewPC : UserControl, IViewGroup<StuffUnitProtectionSetup, UnitProtectionWatch>, IViewAlterable<StuffUnitProtectionSetup>
     {
         public void Apply(List<StuffUnitProtectionSetup> data)
         {
