@@ -73,9 +73,8 @@ namespace LanvoNix.View.A2500.Measure.Abbr
             // 
             // flpController
             // 
-            this.flpController.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-            | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.flpController.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)));
             this.flpController.BackColor = System.Drawing.Color.FromArgb(235, 240, 247);
             this.flpController.Font = new System.Drawing.Font("Segoe UI", 8F);
             this.flpController.ForeColor = System.Drawing.Color.FromArgb(34, 41, 59);
