@@ -241,12 +241,11 @@ namespace AccuraSetup.Tests.A2300
             }
         }
 
-        // Register decoding: the subunit type code's bit fields.
+        // Register decoding: the subunit type code's bit fields (CT3P and TEMPV2 come from the
+        // image in ModuleSetupListsUnitsAndWritesDOChannels).
         [Theory]
-        [InlineData(0x0064, ManagedSubunitType.CT3P, 100)]
         [InlineData(0x1232, ManagedSubunitType.CT1P3, 0x32)]
         [InlineData(0x2400, ManagedSubunitType.SMOKE, 0)]
-        [InlineData(0x6001, ManagedSubunitType.TEMPV2, 0)]
         public void SubunitTypeCodeDecodes(int code, ManagedSubunitType type, int ratedCurrent)
         {
             Assert.Equal(type, ((ushort)code).GetProductType());

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Xml.Serialization;
+using System.Threading;
 using DeviceStandIn;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2500;
@@ -12,6 +12,7 @@ using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.Modbus.A3500E;
+using LanvoNix.Util;
 using LanvoNix.View.A2500.DataBackup;
 using Xunit;
 
@@ -112,28 +113,38 @@ namespace AccuraSetup.Tests.A2500
             Assert.Equal(1, Register(4221));
         }
 
-        // Backup: the file written by the backup job reads back (encrypted, hashed blocks), passes
-        // the restore check and puts the device back as it was.
+        // Backup: the backup view writes the file (encrypted, hashed blocks); what Restore loads
+        // from it passes the restore check and puts the device back as it was.
         [Fact]
         public void BackupFileRoundTripRestoresTheDevice()
         {
-            A2500Backup backup = _tampered;
             var cates = new List<BackupCategory> { BackupCategory.MainAggr };
-            var data = backup.GetBackupData(cates);
-            Assert.Equal(VoltageType.AC, data.VoltageType);
-            Assert.Single(data.Blocks);
+            var path = Path.Combine(Path.GetTempPath(), "a2500-backup-" + Guid.NewGuid().ToString("N") + ".xml");
+            var address = "127.0.0.1:" + _server.Endpoint.Port;
+            try
+            {
+                var view = new DataBackupView { Alias = AccuraType.A2500 };
+                // The view hears back through the caller's synchronization context (its first
+                // control installed the WinForms one, which only a message loop would run).
+                SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+                view.AssignMany(address, new List<string> { address });
+                view.BackupAsync(path, cates);
+                BackupData loaded = null;
+                for (var i = 0; i < 100 && !XmlSerializer<BackupData>.TryLoadData(path, out loaded); i++) Thread.Sleep(100);
+                Assert.NotNull(loaded);
+                Assert.Equal(VoltageType.AC, loaded.VoltageType);
+                Assert.True(BizBackupData.CheckValidity(Assert.Single(loaded.Blocks), loaded.VoltageType));
 
-            var xml = new XmlSerializer(typeof(BackupData));
-            var text = new StringWriter();
-            xml.Serialize(text, data);
-            var loaded = (BackupData)xml.Deserialize(new StringReader(text.ToString()));
-            Assert.Equal(data.Blocks[0].Data, loaded.Blocks[0].Data);
-            Assert.True(BizBackupData.CheckValidity(loaded.Blocks[0], loaded.VoltageType));
-
-            ((A2500Main)_tampered).SetMainAggregationSetup(new StuffMainAggregationSetup());
-            Assert.Equal(0, Register(4225));
-            backup.SetBackupData(loaded, cates);
-            Assert.Equal(60u, ((A2500Main)_tampered).GetMainAggregationSetup().Aggr11Interval);
+                ((A2500Main)_tampered).SetMainAggregationSetup(new StuffMainAggregationSetup());
+                Assert.Equal(0, Register(4225));
+                ((A2500Backup)_tampered).SetBackupData(loaded, cates);
+                Assert.Equal(60u, ((A2500Main)_tampered).GetMainAggregationSetup().Aggr11Interval);
+            }
+            finally
+            {
+                File.Delete(path);
+                ManagerTcpClientWithPort.Stop();
+            }
         }
 
         // Validation: a custom event's phase is kept only where the module has that feeder.

@@ -238,16 +238,14 @@ namespace AccuraSetup.Tests.A2700
         [InlineData(MainLogicDataType.Int32, "x", 0)]
         [InlineData(MainLogicDataType.UInt32, "-3", 5u)]
         [InlineData(MainLogicDataType.Float, "0.5", 1.0f)]
-        public void LogicParameterInputIsClamped(MainLogicDataType type, string text, object expected)
+        [InlineData(MainLogicDataType.Int32, "50", null, EnableState.Disable)]
+        public void LogicParameterInputIsClamped(MainLogicDataType type, string text, object expected, EnableState enable = EnableState.Enable)
         {
             object min = type == MainLogicDataType.UInt32 ? 5u : type == MainLogicDataType.Float ? (object)1.0f : -10;
             object max = type == MainLogicDataType.UInt32 ? 50u : type == MainLogicDataType.Float ? (object)9.5f : 100;
-            var row = new ItemMainLogicParam { Enable = EnableState.Enable, DataType = type, Min = min, Max = max };
+            var row = new ItemMainLogicParam { Enable = enable, DataType = type, Min = min, Max = max };
             var provider = new ProviderMainLogicParam { Source = row };
             Assert.Equal(expected, provider.ParseHandler(text));
-
-            row.Enable = EnableState.Disable;
-            Assert.Null(provider.ParseHandler(text));
         }
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Threading;
 using DeviceStandIn;
 using LanvoNix.Modbus;
@@ -90,13 +92,35 @@ namespace AccuraSetup.Tests.A2750LM
             Assert.Empty(_lm.GetLEventList(1, CancellationToken.None, 0));
         }
 
-        // Setup screens: Apply unlocks, writes, and Refresh reads the same values back.
+        // Records the single-register writes a device class sends, passing every call on.
+        private sealed class WriteLog : RealProxy
+        {
+            private readonly IModbus _client;
+            public readonly List<string> Writes = new List<string>();
+
+            public WriteLog(IModbus client) : base(typeof(IModbus)) { _client = client; }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                if (call.MethodName == nameof(IModbus.WriteSingleRegister)) Writes.Add(call.Args[0] + "=" + call.Args[1]);
+                return new ReturnMessage(call.MethodBase.Invoke(_client, call.Args), call.Args, call.ArgCount, call.LogicalCallContext, call);
+            }
+        }
+
+        // Setup screens: Apply unlocks (the four-write key sequence on a locked word, nothing on
+        // an open one), writes, and Refresh reads the same values back.
         [Fact]
         public void SetupApplyIsReadBack()
         {
+            var log = new WriteLog(_client);
+            var logged = new A2750LMDevice((IModbus)log.GetTransparentProxy());
             _client.WriteSingleRegister(1000, 1);
-            _lm.UnlockSetup();
-            Assert.Equal(1, Register(1000));   // the unlock sequence ends by writing 1
+            logged.UnlockSetup();
+            Assert.Equal(new[] { "1000=2700", "1000=0", "1000=700", "1000=1" }, log.Writes);
+            _client.WriteSingleRegister(1000, 0);
+            logged.UnlockSetup();
+            Assert.Equal(4, log.Writes.Count);
 
             var rs = _lm.GetMainRS485Setup();
             rs.BaudRate = BaudRate._19200;
@@ -158,7 +182,7 @@ namespace AccuraSetup.Tests.A2750LM
 
             words[4] = 0xA000 | (11 << 7);
             var unknown = Assert.IsType<LEventData00Unknown>(A2750LMDevice.MakeEventData(words));
-            Assert.NotEmpty(unknown.GetDetails());
+            Assert.Equal("Bytes = A580 0401" + string.Concat(Enumerable.Repeat(" 0000", 14)), Assert.Single(unknown.GetDetails()));
         }
 
         // System Setup keeps local time and UTC apart by the timezone offset in minutes.

@@ -79,7 +79,8 @@ namespace AccuraSetup.Tests.A3000F
         public void InvalidMeasuredBlockIsRefused()
         {
             _client.WriteSingleRegister(11010, 0);
-            Assert.ThrowsAny<Exception>(() => _a3000f.GetMeasData());
+            // Exactly Exception: the validity check's own throw, not a read or decode error.
+            Assert.Throws<Exception>(() => _a3000f.GetMeasData());
         }
 
         // Setup: what Apply writes is what Refresh reads back, each field at its own register.
@@ -141,6 +142,12 @@ namespace AccuraSetup.Tests.A3000F
                 var energy = _a3000f.GetEnergyLevelSetup();
                 energy.KVAhRecC = 5;
                 _a3000f.SetEnergyLevelSetup(energy);
+                var ui = _a3000f.GetUserInterfaceSetup();
+                ui.SetupExitTimeout = 30;
+                _a3000f.SetUserInterfaceSetup(ui);
+                var meas = _a3000f.GetMeasurementSetup();
+                meas.PrimaryVoltage = 6600;
+                _a3000f.SetMeasurementSetup(meas);
 
                 Assert.True(XmlSerializer<BackupDataCollection>.TryLoadData(path, out var loaded));
                 var data = loaded.Data.Single(d => d.DeviceAddress == 1);

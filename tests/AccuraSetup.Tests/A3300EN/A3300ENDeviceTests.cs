@@ -72,7 +72,8 @@ namespace AccuraSetup.Tests.A3300EN
         public void MeasuredBaseRefusesAnInvalidBlock()
         {
             _client.WriteSingleRegister(11010, 0);
-            Assert.ThrowsAny<Exception>(() => new A3300ENDevice(_client).GetA3300ENMeasuredBase());
+            // Exactly Exception: the validity check's own throw, not a read or decode error.
+            Assert.Throws<Exception>(() => new A3300ENDevice(_client).GetA3300ENMeasuredBase());
         }
 
         // Information: identity, model code and the product check of both constructors.

@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using DeviceStandIn;
 using LanvoNix.Excel.A3700;
 using LanvoNix.Modbus;
@@ -11,13 +16,15 @@ using LanvoNix.Modbus.A3700.Event;
 using LanvoNix.Modbus.A3700.Measured;
 using LanvoNix.Modbus.A3700.Module.Ctrl;
 using LanvoNix.Modbus.A3700.Module.Setup;
+using LanvoNix.Modbus.A3700.Waveform;
+using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.A3700.Comtrade;
 using LanvoNix.View.A3700.DataBackup;
 using LanvoNix.View.A3700.Module.Ctrl;
 using LanvoNix.View.A3700.Wide;
+using LanvoNix.View.Borderless;
 using Xunit;
-using Config = LanvoNix.View.A3700.Comtrade.Configuration;
 
 namespace AccuraSetup.Tests.A3700
 {
@@ -158,76 +165,141 @@ namespace AccuraSetup.Tests.A3700
             Assert.False(reporter.TryMake(Path.Combine(_dir, "x.xlsx"), "127.0.0.1", events[0], new UserIndex(events[0], 0), new DataMeasuredChart()));
         }
 
-        // COMTRADE: the waveform of the event's frame written as .CFG/.DAT and read back.
-        [Fact]
-        public void ComtradeOfTheWaveformReadsBack()
+        private static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+        private static object Call(object owner, string name, params object[] args) => owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+
+        /// <summary>
+        /// The UI thread's queue of the view's awaits, run by Pump (Mono's WinForms context posts
+        /// to the thread that first made one, which need not be this test's).
+        /// </summary>
+        private sealed class UiQueue : SynchronizationContext
         {
-            _meter.SetAggregationSelection(AggregationSelection.Event, 1);
-            var waves = _meter.GetWaveformData().Waveforms;
-            Assert.Equal(12, waves.Count);
-            Assert.All(waves, f => Assert.True(f.Validity));
+            private readonly ConcurrentQueue<Action> _posts = new ConcurrentQueue<Action>();
 
-            var comtrade = new Comtrade1999();
-            var cfg = comtrade.Configuration;
-            cfg.StationName = "Station";
-            cfg.DeviceID = "127.0.0.1";
-            cfg.RevisionYear = RevisionYear.Rev1999;
-            cfg.ChannelTotal = 1;
-            cfg.AnalogChannelCount = 1;
-            cfg.AnalogChannelInfoList.Add(new Config.AnalogChannelInfo(1, "VoltageA", "V", 0.01f, 0f, 22900f, 110f, DataScalingIndentifier.Primary));
-            cfg.LineFrequency = 60f;
-            cfg.SampleRateCount = 1;
-            cfg.SamplingRateList.Add(new Config.SamplingRate(3840, 768));
-            cfg.DataRecordStartTime = cfg.DataRecordTriggerTime = new DateTime(2023, 11, 14, 22, 15, 0);
-            cfg.SaveFileType = FileType.ASCII;
-            cfg.TimeMultiplier = 1;
-            var samples = waves.SelectMany(f => f.Voltage_PhaseA_Waveform).ToList();
-            for (int i = 0; i < samples.Count; i++)
+            public override void Post(SendOrPostCallback d, object state) => _posts.Enqueue(() => d(state));
+
+            public void Pump(Func<bool> done)
             {
-                var unit = new SampleDataUnit { Index = i + 1, TimeStamp = (long)(260.4 * (i + 1)) };
-                unit.AnalogValues.Add((int)Math.Round(samples[i] / 0.01f));
-                comtrade.Data.SampleDataList.Add(unit);
+                var watch = Stopwatch.StartNew();
+                while (!done())
+                {
+                    Assert.True(watch.Elapsed < TimeSpan.FromSeconds(20), "the view did not finish");
+                    while (_posts.TryDequeue(out var post)) post();
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
             }
-            var prefix = Path.Combine(_dir, "A3700.DipStart");
-            using (var fs = new FileStream(prefix + Comtrade1999.EXTENSION_CONFIGURATION, FileMode.Create))
-                comtrade.WriteConfiguration(fs);
-            using (var fs = new FileStream(prefix + Comtrade1999.EXTENSION_DATA, FileMode.Create))
-                comtrade.WriteData(fs);
-
-            var back = new Comtrade1999().ReadCOMTRADE(prefix + Comtrade1999.EXTENSION_CONFIGURATION);
-            Assert.Equal(768, back.Data.SampleDataList.Count);
-            Assert.Equal("VoltageA", back.Configuration.AnalogChannelInfoList[0].ChannelID);
-            Assert.Equal(comtrade.Data.SampleDataList[16].AnalogValues[0], back.Data.SampleDataList[16].AnalogValues[0]);
         }
 
-        // Backup: the setups and modules of a meter saved to a file and loaded back whole.
-        [Fact]
-        public void BackupFileRoundTrip()
+        // The views reach the meter through the pool of the program's connections, by address.
+        private string Pool()
         {
-            var backup = new DataBackup
+            ManagerTcpClient.Stop();
+            Assert.True(ManagerTcpClient.AddConnectionIfNotExist("127.0.0.1", _client, true));
+            return "127.0.0.1";
+        }
+
+        // COMTRADE: the event screen lists the events, the dip start is selected, its three-frame
+        // waveform exported with the info box's OK and the file dialog's Save; the .CFG/.DAT
+        // written read back as the waveform shown.
+        [Fact]
+        public void ComtradeExportOfTheSelectedEventReadsBack()
+        {
+            _client.WriteMultipleRegisters(2043, 2, new ushort[] { 127 << 8, 1 });   // device ID: its address
+            var address = Pool();
+            var cwd = Environment.CurrentDirectory;
+            var answered = new HashSet<Form>();
+            EventHandler idle = (ss, ee) =>
             {
-                IPAddress = "127.0.0.1",
-                IPAddressBytes = new byte[] { 127, 0, 0, 1 },
-                Serial = _meter.GetSerialSetup(),
-                DipSwell = _meter.GetDipSwellSetup(),
-                Module = _meter.GetSetupModule().Modules,
+                foreach (var f in Application.OpenForms.OfType<Form>().Where(answered.Add).ToList())
+                    if (f is FormPopupBox box && box.Ctrl is PanelComtradeInfo info)
+                        Call(info.Controls.OfType<UserButtonTrail>().Single(b => b.Text == "OK"), "OnClick", EventArgs.Empty);
+                    else if (f.AcceptButton != null)
+                        f.AcceptButton.PerformClick();   // the file dialog's Save, in the working directory
             };
-            var path = Path.Combine(_dir, "backup.xml");
-            Assert.True(XmlSerializer<DataBackupCollection>.TrySaveData(path, new DataBackupCollection { CreationTime = DateTime.Now, Data = new List<DataBackup> { backup } }));
+            WaveformDataAltered shown;
+            var ui = new UiQueue();
+            var context = SynchronizationContext.Current;
+            try
+            {
+                Environment.CurrentDirectory = _dir;
+                using (var form = new Form { Width = 1400, Height = 900 })
+                {
+                    var view = new ViewMeasurementEventData { Dock = DockStyle.Fill };
+                    form.Controls.Add(view);
+                    form.Show();
+                    answered.Add(form);
+                    SynchronizationContext.SetSynchronizationContext(ui);
+                    view.AssignMany(address, new List<string> { address });
+                    view.RefreshMany();
+                    var grid = Field<DataGridView>(view, "dvManaged");
+                    ui.Pump(() => grid.Rows.Count == 3);
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(f => ((EventData)f.Tag).EventType == EventType.DipStart).Cells[0];
+                    var chart = Field<Chart>(view, "chtWaveformFrame3");
+                    ui.Pump(() => chart.Tag is WaveformDataAltered);
+                    shown = (WaveformDataAltered)chart.Tag;
+                    Application.Idle += idle;
+                    Call(Field<Control>(view, "ubComtradeFrame3"), "OnClick", EventArgs.Empty);
+                }
+            }
+            finally
+            {
+                Application.Idle -= idle;
+                SynchronizationContext.SetSynchronizationContext(context);
+                Environment.CurrentDirectory = cwd;
+                ManagerTcpClient.Stop();
+            }
 
-            Assert.True(XmlSerializer<DataBackupCollection>.TryLoadData(path, out var loaded));
-            var item = Assert.Single(loaded.Data);
-            Assert.Equal(BaudRate._9600, item.Serial.BaudRate);
-            Assert.Equal((ushort)900, item.DipSwell.DipStartVoltageRatio);
-            Assert.IsType<SetupDIO>(item.Module[0]);
-            Assert.IsType<SetupAI>(item.Module[1]);
-            Assert.Null(item.Ntp);
+            var back = new Comtrade1999().ReadCOMTRADE(Directory.GetFiles(_dir, "A3700.DipStart.*" + Comtrade1999.EXTENSION_CONFIGURATION).Single());
+            var channels = back.Configuration.AnalogChannelInfoList;
+            Assert.Equal("VoltageA,VoltageB,VoltageC,CurrentA,CurrentB,CurrentC", string.Join(",", channels.Select(f => f.ChannelID)));
+            Assert.Equal(64 * 12 * 3, back.Data.SampleDataList.Count);
+            var wave = shown.WaveformCollection.SelectMany(f => f.Waveforms).SelectMany(f => f.Current_PhaseB_Waveform).ToList();
+            foreach (var i in new[] { 0, 16, 1000 })
+                Assert.Equal(wave[i], back.Data.SampleDataList[i].AnalogValues[4].Value * channels[4].ValueMuliplier, channels[4].ValueMuliplier);
+        }
 
-            // What is read back from the file writes the meter as it was.
-            var dip = item.DipSwell;
-            dip.DipStartVoltageRatio = 850;
-            _meter.SetDipSwellSetup(dip);
-            Assert.Equal((ushort)850, _meter.GetDipSwellSetup().DipStartVoltageRatio);
+        // Backup and restore as the backup screen runs them: SaveBackupData writes the chosen
+        // groups of the selected meter to a file, RestorBackupData_SetMethod writes a file's groups
+        // back to the meter it names.
+        [Fact]
+        public void BackupFileRestoresTheMeter()
+        {
+            var address = Pool();
+            var path = Path.Combine(_dir, "backup.bak");
+            try
+            {
+                var view = new ViewDataBackup();
+                // The view hears back through the caller's synchronization context (its first
+                // control installed the WinForms one, which only a message loop would run).
+                SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+                view.AssignMany(address, new List<string> { address });
+                Call(view, "SaveBackupData", SetupType.Serial | SetupType.DipSwell | SetupType.Module, path);
+                DataBackupCollection loaded = null;
+                for (var i = 0; i < 100 && !XmlSerializer<DataBackupCollection>.TryLoadData(path, out loaded); i++) Thread.Sleep(100);
+                var item = Assert.Single(loaded.Data);
+                Assert.Equal(address, item.IPAddress);
+                Assert.Equal((ushort)900, item.DipSwell.DipStartVoltageRatio);
+                Assert.IsType<SetupDIO>(item.Module[0]);
+                Assert.IsType<SetupAI>(item.Module[1]);
+                Assert.Null(item.Ntp);
+
+                var dip = _meter.GetDipSwellSetup();
+                dip.DipStartVoltageRatio = 850;
+                _meter.SetDipSwellSetup(dip);
+                var serial = _meter.GetSerialSetup();
+                serial.DeviceAddr = (ushort)(item.Serial.DeviceAddr + 1);
+                _meter.SetSerialSetup(serial);
+
+                Call(view, "RestorBackupData_SetMethod", _client, loaded.Data);
+                Assert.Equal((ushort)900, _meter.GetDipSwellSetup().DipStartVoltageRatio);
+                Assert.Equal(item.Serial.DeviceAddr, _meter.GetSerialSetup().DeviceAddr);
+            }
+            finally
+            {
+                ManagerTcpClient.Stop();
+            }
         }
     }
 }

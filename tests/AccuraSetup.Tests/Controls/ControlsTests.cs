@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using LanvoNix.Presentation;
 using LanvoNix.Util;
 using LanvoNix.View.Borderless;
+using Microsoft.Win32;
 using Xunit;
-using UserButtonToggle = LanvoNix.Presentation.A2700.UserButtonToggle;
 
 namespace AccuraSetup.Tests.Controls
 {
@@ -57,49 +57,59 @@ namespace AccuraSetup.Tests.Controls
             Assert.Equal("Confirm", title);
         }
 
-        [Fact]
-        public void UserButtonToggle_ClickChecksOrUnchecksBeforeClickHandlersRun()
+        /// <summary>
+        /// Runs UserAuthority.CheckPassword as Apply does, typing the password into its popup and
+        /// closing the "not correct" box that follows a refusal.
+        /// </summary>
+        private static DialogResult CheckPassword(string typed)
         {
-            var states = new List<CheckState>();
-            var atClick = new List<CheckState>();
+            var result = DialogResult.None;
             RunOnUiThread(() =>
             {
-                using (var form = new Form())
+                using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
                 {
-                    var toggle = new UserButtonToggle { TextChecked = "O", TextUnchecked = "X" };
-                    toggle.CheckedChanged += (ss, ee) => states.Add(toggle.Checked);
-                    toggle.Click += (ss, ee) => atClick.Add(toggle.Checked);
-                    form.Controls.Add(toggle);
-                    form.Show();
-                    toggle.PerformClick();
-                    toggle.PerformClick();
-                    // A state with no value read (indeterminate) turns checked on a click.
-                    toggle.Checked = CheckState.Indeterminate;
-                    toggle.PerformClick();
+                    timer.Tick += (ss, ee) =>
+                    {
+                        var form = Application.OpenForms.OfType<FormPopupBox>().FirstOrDefault(f => f.Visible);
+                        if (form == null) return;
+                        var panel = Descendants(form).OfType<PanelPassword>().FirstOrDefault();
+                        if (panel == null)
+                        {
+                            Descendants(form).OfType<UserButtonTrail>().Single().PerformClick();
+                            return;
+                        }
+                        Descendants(panel).OfType<TextBox>().Single().Text = typed;
+                        Descendants(panel).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                    };
+                    timer.Start();
+                    result = UserAuthority.CheckPassword();
                 }
             });
-            Assert.Equal(new[] { CheckState.Checked, CheckState.Unchecked, CheckState.Indeterminate, CheckState.Checked }, states.ToArray());
-            Assert.Equal(new[] { CheckState.Checked, CheckState.Unchecked, CheckState.Checked }, atClick.ToArray());
+            return result;
         }
 
-        public class Saved { public string Name { get; set; } public List<int> Values { get; set; } }
-
+        // Apply's password check: refused while none is stored, refused when wrong, accepted when
+        // it is the stored one (stored as the program compares it, encrypted by CryptoCore).
         [Fact]
-        public void XmlSerializer_SavesAndLoadsSettingsAndTellsAMissingFile()
+        public void CheckPassword_AcceptsOnlyTheStoredPassword()
         {
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "settings.config");
-            try
+            var encrypt = typeof(UserAuthority).Assembly.GetType("LanvoNix.Util.CryptoCore").GetMethod("Encrypt", BindingFlags.NonPublic | BindingFlags.Static);
+            using (var key = Registry.CurrentUser.CreateSubKey(@"Software\LanvoNix\AccuraSetup"))
             {
-                Assert.False(XmlSerializer<Saved>.TryLoadData(path, out var none));
-                Assert.Null(none);
-                Assert.True(XmlSerializer<Saved>.TrySaveData(path, new Saved { Name = "A2300", Values = new List<int> { 1, 502 } }));
-                Assert.True(XmlSerializer<Saved>.TryLoadData(path, out var loaded));
-                Assert.Equal("A2300", loaded.Name);
-                Assert.Equal(new[] { 1, 502 }, loaded.Values.ToArray());
-            }
-            finally
-            {
-                Directory.Delete(Path.GetDirectoryName(path), true);
+                var kept = key.GetValue("Password");
+                try
+                {
+                    key.DeleteValue("Password", false);
+                    Assert.Equal(DialogResult.Cancel, CheckPassword("1234"));
+                    key.SetValue("Password", encrypt.Invoke(null, new object[] { "1234" }));
+                    Assert.Equal(DialogResult.Cancel, CheckPassword("4321"));
+                    Assert.Equal(DialogResult.OK, CheckPassword("1234"));
+                }
+                finally
+                {
+                    if (kept != null) key.SetValue("Password", kept);
+                    else key.DeleteValue("Password", false);
+                }
             }
         }
     }

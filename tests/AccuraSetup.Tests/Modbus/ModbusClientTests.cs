@@ -119,13 +119,16 @@ namespace AccuraSetup.Tests.Modbus
                 var address = (AddressPair)("127.0.0.1:" + server.Endpoint.Port);
                 var info = ManagerTcpClientWithPort.GetDevice(AccuraType.A3700N, address);
                 Assert.Same(info, ManagerTcpClientWithPort.GetDevice(AccuraType.A3700N, address));
-                Assert.Equal("127.0.0.1:" + server.Endpoint.Port, info.IPAddress);
 
                 var state = ((AccuraDevice)info.Device).GetRstpState();
                 Assert.Equal("3701", state.Model);
                 Assert.Equal("RING", state.UserArea);
+                // Stop closes and forgets the pooled connection: the next request connects anew.
                 ManagerTcpClientWithPort.Stop();
-                Assert.Null(ManagerTcpClientWithPort.GetDevice(AccuraType.A3700N, "127.0.0.1:1"));
+                Assert.False(info.Device.IsConnected);
+                var again = ManagerTcpClientWithPort.GetDevice(AccuraType.A3700N, address);
+                Assert.NotSame(info, again);
+                ManagerTcpClientWithPort.Stop();
             }
         }
     }

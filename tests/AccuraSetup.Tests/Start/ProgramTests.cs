@@ -50,19 +50,33 @@ namespace AccuraSetup.Tests.Start
         [Fact]
         public void Operator_WritesTheNameAndOpensNoWindow()
         {
+            const string path = @"Software\LanvoNix\AccuraSetup";
             var name = "tester-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Assert.Null(Run("-operator", name));
-            using (var key = Registry.CurrentUser.OpenSubKey(@"Software\LanvoNix\AccuraSetup"))
-                Assert.Equal(name, key?.GetValue("Operator"));
+            object kept;
+            using (var key = Registry.CurrentUser.CreateSubKey(path))
+                kept = key.GetValue("Operator");
+            try
+            {
+                Assert.Null(Run("-operator", name));
+                using (var key = Registry.CurrentUser.OpenSubKey(path))
+                    Assert.Equal(name, key?.GetValue("Operator"));
+            }
+            finally
+            {
+                using (var key = Registry.CurrentUser.CreateSubKey(path))
+                    if (kept != null) key.SetValue("Operator", kept);
+                    else key.DeleteValue("Operator", false);
+            }
         }
 
+        // Logging is off until a switch says otherwise; the last log switch wins.
         [Theory]
-        [InlineData("-logfile", false)]
-        [InlineData("-logless", true)]
-        public void LogSwitch_SetsLoggingAndTheDefaultWindowOpensWithTheHiddenMenu(string sw, bool logless)
+        [InlineData(false, "-logless", "-logfile")]
+        [InlineData(true, "-logfile", "-logless")]
+        public void LogSwitch_SetsLoggingAndTheDefaultWindowOpensWithTheHiddenMenu(bool logless, params string[] switches)
         {
             ToolStripMenuItem item = null;
-            var form = Run(f => item = f.Controls.OfType<MenuStrip>().SelectMany(g => g.Items.OfType<ToolStripMenuItem>()).FirstOrDefault(), sw);
+            var form = Run(f => item = f.Controls.OfType<MenuStrip>().SelectMany(g => g.Items.OfType<ToolStripMenuItem>()).FirstOrDefault(), switches);
             Assert.Equal(logless, UserConstants.Logless);
             Assert.Equal("FormAccuraSetupV9", form?.GetType().Name);
             // No address argument: the hidden Ctrl+Shift+T menu is joined to the window.
