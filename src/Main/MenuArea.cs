@@ -58,8 +58,6 @@ namespace LanvoNix.Main
             pTools.Visible = false;
         }
 
-        public IReadOnlyList<TConfig> Menus => _menus;
-
         public static uint ToId(TType type) => Convert.ToUInt32(type);
 
         /// <summary>

@@ -46,8 +46,6 @@ namespace LanvoNix.Modbus
         ModbusBlockOption Option { get; }
         uint Page { get; }
         uint Address { get; }
-        uint Length { get; }
-        ushort[] Buffer { get; set; }
 
         byte[] GetRequestData();
         bool SetResponseData(byte[] buffer, int offset, int length);
@@ -80,14 +78,6 @@ namespace LanvoNix.Modbus
             this.Address = address;
             this.Length = length;
         }
-    }
-
-    /// <summary>
-    /// Tells whether the device behind a connection is one the window can handle.
-    /// </summary>
-    public interface IModbusCompatible
-    {
-        bool GetCompatible(ModbusTcpClient d);
     }
 
     /// <summary>

@@ -10,7 +10,6 @@ namespace LanvoNix.Modbus
     /// </summary>
     public interface ITcpClientInfo
     {
-        string IPAddress { get; }
         ModbusTcpClient Device { get; }
     }
 
@@ -24,7 +23,6 @@ namespace LanvoNix.Modbus
         }
 
         public AddressPair Address { get; private set; }
-        public string IPAddress { get { return (string)Address; } }
         public ModbusTcpClient Device { get; private set; }
 
         /// <summary>

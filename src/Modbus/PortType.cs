@@ -16,10 +16,5 @@ namespace LanvoNix.Modbus
     /// </summary>
     public interface IPortEntry
     {
-        string PortName { get; set; }
-        int BaudRate { get; set; }
-        int DataBits { get; set; }
-        Parity Parity { get; set; }
-        StopBits StopBits { get; set; }
     }
 }

@@ -28,13 +28,6 @@ namespace LanvoNix.Presentation
       return result;
     }
 
-    public static RectangleF OffsetEx(this RectangleF it, float x, float y)
-    {
-      var result = it;
-      result.Offset(x, y);
-      return result;
-    }
-
     /// <summary>
     /// Cuts the rectangle from left to right into parts as wide as the weights say, each the
     /// full height. For example, weights 2, 3, 3, 2 on a 100-wide rectangle give parts 20, 30,

@@ -65,9 +65,7 @@ namespace LanvoNix.Modbus.A2300
         }
 
         public void UnlockSetup() => Unlock(AddrLockSetup, 700);
-        public void LockSetup() => _client.WriteSingleRegister(AddrLockSetup, 65535);
         public void UnlockControl() => Unlock(AddrLockControl, 1600);
-        public void LockControl() => _client.WriteSingleRegister(AddrLockControl, 65535);
         public void UnlockCalibration() => Unlock(AddrLockCalibration, 2600);
         public void LockCalibration() => _client.WriteSingleRegister(AddrLockCalibration, 65535);
         public void UnlockSetupForSystem() => Unlock(AddrLockSystem, 2700);

@@ -55,16 +55,5 @@ namespace LanvoNix.Modbus.A2750LM
             var bytes = data.Skip(start).Take(count).SelectMany(f => new[] { (byte)(f >> 8), (byte)(f & 0xff) }).ToArray();
             return Encoding.ASCII.GetString(bytes).TrimEnd('\0', ' ');
         }
-
-        internal static void FromText(string text, ushort[] data, int start, int count)
-        {
-            var bytes = Encoding.ASCII.GetBytes(text ?? string.Empty);
-            for (int i = 0; i < count; i++)
-            {
-                var hi = 2 * i < bytes.Length ? bytes[2 * i] : (byte)0;
-                var lo = 2 * i + 1 < bytes.Length ? bytes[2 * i + 1] : (byte)0;
-                data[start + i] = (ushort)((hi << 8) | lo);
-            }
-        }
     }
 }

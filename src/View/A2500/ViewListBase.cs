@@ -41,8 +41,6 @@ namespace LanvoNix.View.A2500
             set { _isUserDisposable = value; ubClose.Visible = value; }
         }
 
-        protected IReadOnlyList<string> Addresses => _ipList;
-
         protected ViewListBase(string title, params string[] columns)
         {
             SuspendLayout();

@@ -94,8 +94,6 @@ namespace LanvoNix.Modbus.A2750LM.Info
         public ushort BootloaderVersion { get; set; }
         public ushort HardwareRevision { get; set; }
         public ushort PcbVersion { get; set; }
-
-        public bool IsValid => OperationState == OperStateLIO.Operating || OperationState == OperStateLIO.Bootloader;
     }
 
     /// <summary>

@@ -51,11 +51,6 @@ namespace LanvoNix.View.A2500.Module
             set { _isUserDisposable = value; ubClose.Visible = value; }
         }
 
-        /// <summary>
-        /// Rows currently shown, one watch per record.
-        /// </summary>
-        protected IList<TWatch> Configs => _configs;
-
         protected UnitSetupTableBase(string title, bool hasApply = true)
         {
             SuspendLayout();
