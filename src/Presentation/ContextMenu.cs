@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -12,6 +13,7 @@ namespace LanvoNix.Presentation
   {
     private readonly ToolStripControlHost _host;
     private bool _isOpening = false;
+    private Control _focusBefore;
 
     public event EventHandler Confirmed;
 
@@ -106,6 +108,10 @@ namespace LanvoNix.Presentation
 
     protected override void OnOpened(System.EventArgs e)
     {
+      // The focused control, found down the open forms, gets the focus back on closing.
+      this._focusBefore = Application.OpenForms.Cast<Control>().FirstOrDefault(f => f.ContainsFocus);
+      while (this._focusBefore != null && !this._focusBefore.Focused)
+        this._focusBefore = this._focusBefore.Controls.Cast<Control>().FirstOrDefault(f => f.ContainsFocus);
       this._host.Control.Focus();
       // True only between OnOpened and OnClosing.
       this._isOpening = true;
@@ -119,7 +125,12 @@ namespace LanvoNix.Presentation
       // then cancelled.
       this.Confirmed?.Invoke((object) this, System.EventArgs.Empty);
       if (!e.Cancel)
+      {
         this.Hide();
+        // Mono's drop-down keeps the focus once hidden, and there the next key press fails.
+        if (this._host.Control.ContainsFocus)
+          this._focusBefore?.Focus();
+      }
       this._isOpening = false;
       base.OnClosing(e);
     }

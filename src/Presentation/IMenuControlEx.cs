@@ -17,8 +17,9 @@ namespace LanvoNix.Presentation
 			var ctrl = (Control)t;
 			// Removes every handler currently attached to Paint, using Control's private event
 			// key, so that a repeated call leaves only the newest marker. The control's own
-			// OnPaint drawing is not affected.
-			var propertyInfo = typeof(Control).GetField("EventPaint", BindingFlags.NonPublic | BindingFlags.Static);
+			// OnPaint drawing is not affected. Mono's Control names the key PaintEvent.
+			var propertyInfo = typeof(Control).GetField("EventPaint", BindingFlags.NonPublic | BindingFlags.Static)
+				?? typeof(Control).GetField("PaintEvent", BindingFlags.NonPublic | BindingFlags.Static);
 			var eventPaint = propertyInfo.GetValue(ctrl);
 			var propInfo = ctrl.GetType().GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
 			var ctrlEvents = (EventHandlerList)propInfo.GetValue(ctrl, null);
