@@ -664,6 +664,35 @@ namespace LanvoNix.View
                 ee.ParsingApplied = true;
                 it.InvalidateRow(ee.RowIndex);
             };
+            it.RaiseCellParsingUnderMono();
+        }
+
+        /// <summary>
+        /// Mono's DataGridView commits typed text through its own conversion and never raises
+        /// CellParsing. There the grid's CellParsing runs from what Mono raises on a commit
+        /// (CellValidating after its conversion, DataError after a failed one), and a parsed value
+        /// is stored and the edit ended as on .NET. On .NET nothing is attached.
+        /// </summary>
+        internal static void RaiseCellParsingUnderMono(this DataGridView it)
+        {
+            if (Type.GetType("Mono.Runtime") == null) return;
+            it.CellValidating += (ss, ee) => ee.Cancel = CommitParsedUnderMono(it);
+            it.DataError += (ss, ee) => CommitParsedUnderMono(it);
+        }
+
+        private static bool CommitParsedUnderMono(DataGridView it)
+        {
+            if (!it.IsCurrentCellInEditMode) return false;
+            var cell = it.CurrentCell;
+            var args = new DataGridViewCellParsingEventArgs(cell.RowIndex, cell.ColumnIndex, cell.EditedFormattedValue, cell.ValueType, cell.InheritedStyle);
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(DataGridView).GetMethod("OnCellParsing", flags).Invoke(it, new object[] { args });
+            // Unparsed text is left to Mono's own conversion, as .NET leaves it to its own.
+            if (!args.ParsingApplied) return false;
+            it.CancelEdit();
+            cell.Value = args.Value;
+            typeof(DataGridView).GetMethod("OnCellEndEdit", flags).Invoke(it, new object[] { new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
+            return true;
         }
         #endregion
     }

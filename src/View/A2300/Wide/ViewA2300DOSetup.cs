@@ -76,6 +76,7 @@ namespace LanvoNix.View.A2300.Wide
         public ViewA2300DOSetup()
         {
             InitializeComponent();
+            dvSetup.RaiseCellParsingUnderMono();
 
             _menuSameValue = new ContextMenu<PopupSameValue>();
             _menuSameValue.Closing += MenuSameValue_Closing;

@@ -64,6 +64,7 @@ namespace LanvoNix.View.A3700.Module.Ctrl
         public ViewSubCtrlCommon2()
         {
             InitializeComponent();
+            dvValue.RaiseCellParsingUnderMono();
 
             // Marks that no module has been shown yet. RefreshData with null data sets 0 instead.
             this.ModuleID = 0xFFFF; // init
