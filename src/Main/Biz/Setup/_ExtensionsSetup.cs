@@ -99,8 +99,19 @@ namespace LanvoNix.Main.Biz.Setup
             // match is stripped to leave the description.
             var rx = new Regex(@"\(\s*(COM(25[0-6]|2[0-4][0-9]|1[0-9][0-9]|[1-9][0-9]|[1-9]))\s*\)",
                 RegexOptions.Compiled);
-            using (var query = new ManagementObjectSearcher("root\\CIMV2",
-                "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'"))
+            ManagementObjectSearcher searcher;
+            try
+            {
+                searcher = new ManagementObjectSearcher("root\\CIMV2",
+                    "SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
+            }
+            // Mono has no WMI (the searcher throws): no port gets a description, and the port
+            // name pop-up still lists COM1 and up.
+            catch (NotImplementedException)
+            {
+                return res;
+            }
+            using (var query = searcher)
             {
                 foreach (var queryObj in query.Get())
                 {
