@@ -467,7 +467,10 @@ namespace LanvoNix.View.A3300EN.MainDsp {
                 System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
             var tbRef = fi1.GetValue(tb);
 
+            // Mono's Control names the key PreviewKeyDownEvent.
             System.Reflection.FieldInfo fi2 = typeof(System.Windows.Forms.Control).GetField("EventPreviewKeyDown",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                ?? typeof(System.Windows.Forms.Control).GetField("PreviewKeyDownEvent",
                 System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
             var obj = fi2.GetValue(tbRef);
 
