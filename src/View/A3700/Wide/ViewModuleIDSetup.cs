@@ -223,10 +223,12 @@ namespace LanvoNix.View.A3700.Wide
                     var row = new DataGridViewRow();
                     row.CreateCells(dvSource);
 
+                    // One value a column: Mono's SetValues adds a cell for each extra value,
+                    // and the grid then refuses the row.
                     row.SetValues(ipAddr,
                         ModulePositionEx.ToDisplayString(subItem.Position),
                         subItem.ModuleID,
-                        subItem.ModuleType, null, null);
+                        subItem.ModuleType);
 
                     row.Height = 25;
                     // The ID cell's Tag holds the last accepted ID, which edits and the drop-down
