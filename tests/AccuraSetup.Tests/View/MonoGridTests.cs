@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using LanvoNix.Main.Biz.Setup;
+using LanvoNix.Modbus;
+using LanvoNix.Presentation;
+using LanvoNix.View;
+using LanvoNix.View.A3700N.Main;
+using Xunit;
+
+namespace AccuraSetup.Tests.View
+{
+    /// <summary>
+    /// The grids' own pop-ups and typed values under Mono's WinForms, which the tests run on.
+    /// </summary>
+    public class MonoGridTests
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>Runs WinForms code on its own STA thread; fails if it takes over 20 s.</summary>
+        private static void RunOnUiThread(Action action)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(20)), "the window did not close");
+            if (error != null) throw new Exception("on the UI thread", error);
+        }
+
+        private static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, Private).GetValue(owner);
+
+        // A right click on the Port dialog's parity cell opens its choice pop-up; a choice lands in
+        // the port's row, and the focus goes back to the grid for the next key.
+        [Fact]
+        public void PortDialog_ParityCellPopupOpensAndItsChoiceLandsInTheRow()
+        {
+            bool opened = false, gridFocusedAfter = false;
+            object parity = null;
+            RunOnUiThread(() =>
+            {
+                using (var form = new Form { Width = 800, Height = 400 })
+                {
+                    var port = new PortEntry { PortType = PortType.Serial, PortName = "COM3", BaudRate = 9600, DataBits = 8, Parity = Parity.Even, StopBits = StopBits.One };
+                    var panel = new PanelSetupConnectionV3 { PortList = new List<PortEntry> { port }, Dock = DockStyle.Fill };
+                    form.Controls.Add(panel);
+                    form.Show();
+                    panel.DoPrerequisites();
+                    Application.DoEvents();
+
+                    var grid = Field<DataGridView>(panel, "dvPortCom");
+                    var column = grid.Columns.Cast<DataGridViewColumn>().Single(f => f.DataPropertyName == "Parity").Index;
+                    grid.Focus();
+                    Application.DoEvents();
+                    var click = new DataGridViewCellMouseEventArgs(column, 0, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+                    typeof(DataGridView).GetMethod("OnCellMouseClick", Private).Invoke(grid, new object[] { click });
+                    Application.DoEvents();
+
+                    var menu = Field<ContextMenu<PopupPortParity>>(panel, "_menuParity");
+                    opened = menu.Visible;
+                    menu.InnerControl.Controls.OfType<Panel>().Single().Controls.OfType<UserButton>().Single(f => Equals(f.Tag, Parity.None)).PerformClick();
+                    Application.DoEvents();
+                    parity = ((XObject)grid[column, 0].Value).Parameter;
+                    gridFocusedAfter = grid.Focused;
+                }
+            });
+            Assert.True(opened);
+            Assert.Equal(Parity.None, parity);
+            Assert.True(gridFocusedAfter);
+        }
+
+        // Text typed into an energy counter cell reaches the row's XObject through the grid's
+        // CellParsing binding (BizBinding.AddEventCellParsing_XObject), and the edit ends.
+        [Fact]
+        public void EnergyGrid_TypedCounterReachesItsXObject()
+        {
+            object counter = null;
+            bool stillEditing = true;
+            RunOnUiThread(() =>
+            {
+                using (var form = new Form())
+                {
+                    var grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false };
+                    grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = nameof(MainEnergySetupWatch.EnergyPRec) });
+                    typeof(BizBinding).GetMethod("AddEventCellParsing_XObject", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { grid });
+                    form.Controls.Add(grid);
+                    var row = new MainEnergySetupWatch();
+                    row.EnergyPRec.Parameter = 0L;
+                    grid.DataSource = new BindingList<MainEnergySetupWatch> { row };
+                    form.Show();
+                    Application.DoEvents();
+
+                    grid.CurrentCell = grid[0, 0];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "5000";
+                    grid.EndEdit();
+                    stillEditing = grid.IsCurrentCellInEditMode;
+                    counter = row.EnergyPRec.Parameter;
+                }
+            });
+            Assert.False(stillEditing);
+            Assert.Equal(5000L, counter);
+        }
+    }
+}
