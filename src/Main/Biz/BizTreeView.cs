@@ -341,9 +341,8 @@ namespace LanvoNix.Main.Biz {
 
             _gridView.Rows
                 .OfType<DataGridViewRow>()
-                .AsParallel()
-                .WithDegreeOfParallelism(16)
-                .ForAll(row => {
+                .ToList()
+                .ForEach(row => {
                     if (row.IsNewRow)
                         return;
                     AResult.Try(() => {
@@ -480,9 +479,8 @@ namespace LanvoNix.Main.Biz {
 
             _gridView.Rows
                 .OfType<DataGridViewRow>()
-                .AsParallel()
-                .WithDegreeOfParallelism(16)
-                .ForAll(row => {
+                .ToList()
+                .ForEach(row => {
                     if (row.IsNewRow)
                         return;
                     AResult.Try(() => {
