@@ -1409,6 +1409,7 @@ namespace LanvoNix.View.A2300.Wide
             this.dvSource.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DvSource_CellMouseDoubleClick);
             this.dvSource.CellPainting += new DataGridViewCellPaintingEventHandler(this.DvSource_CellPainting);
             this.dvSource.CellParsing += new DataGridViewCellParsingEventHandler(this.DvSource_CellParsing);
+            this.dvSource.RaiseCellParsingUnderMono();
             this.dvSource.CellValueChanged += new DataGridViewCellEventHandler(this.DvSource_CellValueChanged);
             this.dvSource.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.DvSource_EditingControlShowing);
             // 

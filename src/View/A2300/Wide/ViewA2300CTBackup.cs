@@ -707,6 +707,7 @@ namespace LanvoNix.View.A2300.Wide
 			this.dvBackup.CellMouseClick += new DataGridViewCellMouseEventHandler(this.DvBackup_CellMouseClick);
 			this.dvBackup.CellPainting += new DataGridViewCellPaintingEventHandler(this.DvSource_CellPainting);
 			this.dvBackup.CellParsing += new DataGridViewCellParsingEventHandler(this.DvBackup_CellParsing);
+			this.dvBackup.RaiseCellParsingUnderMono();
 			this.dvBackup.CellValueChanged += new DataGridViewCellEventHandler(this.DvBackup_CellValueChanged);
 			this.dvBackup.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.DvBackup_EditingControlShowing);
 			// 

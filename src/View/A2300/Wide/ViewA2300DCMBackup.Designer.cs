@@ -72,6 +72,7 @@ namespace LanvoNix.View.A2300.Wide
             this.dvBackup.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.DvBackup_CellMouseClick);
             this.dvBackup.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.DvSource_CellPainting);
             this.dvBackup.CellParsing += new System.Windows.Forms.DataGridViewCellParsingEventHandler(this.DvBackup_CellParsing);
+            this.dvBackup.RaiseCellParsingUnderMono();
             this.dvBackup.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DvBackup_CellValueChanged);
             this.dvBackup.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.DvBackup_EditingControlShowing);
             // 

@@ -821,6 +821,7 @@ namespace LanvoNix.View.A2300.Wide
             this.dvSetup.CellMouseDoubleClick += this.DvSetup_CellMouseDoubleClick;
             this.dvSetup.CellPainting += this.DvSetup_CellPainting;
             this.dvSetup.CellParsing += this.DvSetup_CellParsing;
+            this.dvSetup.RaiseCellParsingUnderMono();
             this.dvSetup.CellValueChanged += this.DvSetup_CellValueChanged;
             this.dvSetup.EditingControlShowing += this.DvSetup_EditingControlShowing;
             // 

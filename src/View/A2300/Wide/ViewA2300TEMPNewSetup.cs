@@ -2157,6 +2157,7 @@ namespace LanvoNix.View.A2300.Wide
             this.dvSetup.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DvSetup_CellMouseDoubleClick);
             this.dvSetup.CellPainting += new DataGridViewCellPaintingEventHandler(this.DvSetup_CellPainting);
             this.dvSetup.CellParsing += new DataGridViewCellParsingEventHandler(this.DvSetup_CellParsing);
+            this.dvSetup.RaiseCellParsingUnderMono();
             this.dvSetup.CellValueChanged += new DataGridViewCellEventHandler(this.DvSetup_CellValueChanged);
             this.dvSetup.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.DvSetup_EditingControlShowing);
             // 
@@ -2310,6 +2311,7 @@ namespace LanvoNix.View.A2300.Wide
             this.dvThr.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DvThr_CellMouseDoubleClick);
             this.dvThr.CellPainting += new DataGridViewCellPaintingEventHandler(this.DvThr_CellPainting);
             this.dvThr.CellParsing += new DataGridViewCellParsingEventHandler(this.DvThr_CellParsing);
+            this.dvThr.RaiseCellParsingUnderMono();
             this.dvThr.CellValueChanged += new DataGridViewCellEventHandler(this.DvThr_CellValueChanged);
             this.dvThr.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.DvThr_EditingControlShowing);
             // 
@@ -2382,6 +2384,7 @@ namespace LanvoNix.View.A2300.Wide
             this.dvDiff.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DvDiff_CellMouseDoubleClick);
             this.dvDiff.CellPainting += new DataGridViewCellPaintingEventHandler(this.DvDiff_CellPainting);
             this.dvDiff.CellParsing += new DataGridViewCellParsingEventHandler(this.DvDiff_CellParsing);
+            this.dvDiff.RaiseCellParsingUnderMono();
             this.dvDiff.CellValueChanged += new DataGridViewCellEventHandler(this.DvDiff_CellValueChanged);
             this.dvDiff.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.DvDiff_EditingControlShowing);
             // 

@@ -767,6 +767,7 @@ namespace LanvoNix.View.A2300.Wide
       dvSetup.CellMouseDoubleClick += DvSetup_CellMouseDoubleClick;
       dvSetup.CellPainting += DvSetup_CellPainting;
       dvSetup.CellParsing += DvSetup_CellParsing;
+      dvSetup.RaiseCellParsingUnderMono();
       dvSetup.CellValueChanged += DvSetup_CellValueChanged;
       dvSetup.EditingControlShowing += DvSetup_EditingControlShowing;
       // 

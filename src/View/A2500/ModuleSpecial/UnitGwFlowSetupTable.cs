@@ -3190,6 +3190,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
             this.dvSetup.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DvSetup_CellMouseDoubleClick);
             this.dvSetup.CellPainting += new DataGridViewCellPaintingEventHandler(this.DvSetup_CellPainting);
             this.dvSetup.CellParsing += new DataGridViewCellParsingEventHandler(this.DvSetup_CellParsing);
+            this.dvSetup.RaiseCellParsingUnderMono();
             this.dvSetup.CellValueChanged += new DataGridViewCellEventHandler(this.DvSetup_CellValueChanged);
             this.dvSetup.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.DvSetup_EditingControlShowing);
             this.dvSetup.RowsAdded += new DataGridViewRowsAddedEventHandler(this.DvSetup_RowsAdded);
@@ -3443,6 +3444,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
             this.dvBase.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(this.DvBase_CellMouseDoubleClick);
             this.dvBase.CellPainting += new DataGridViewCellPaintingEventHandler(this.DvBase_CellPainting);
             this.dvBase.CellParsing += new DataGridViewCellParsingEventHandler(this.DvBase_CellParsing);
+            this.dvBase.RaiseCellParsingUnderMono();
             this.dvBase.CellValueChanged += new DataGridViewCellEventHandler(this.DvBase_CellValueChanged);
             this.dvBase.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.DvBase_EditingControlShowing);
             // 

@@ -119,6 +119,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
             this.dvSetup.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.DvSetup_CellMouseDoubleClick);
             this.dvSetup.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.DvSetup_CellPainting);
             this.dvSetup.CellParsing += new System.Windows.Forms.DataGridViewCellParsingEventHandler(this.DvSetup_CellParsing);
+            this.dvSetup.RaiseCellParsingUnderMono();
             this.dvSetup.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DvSetup_CellValueChanged);
             this.dvSetup.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.DvSetup_EditingControlShowing);
             // 
@@ -398,6 +399,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
             this.dvBase.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.DvBase_CellMouseDoubleClick);
             this.dvBase.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.DvBase_CellPainting);
             this.dvBase.CellParsing += new System.Windows.Forms.DataGridViewCellParsingEventHandler(this.DvBase_CellParsing);
+            this.dvBase.RaiseCellParsingUnderMono();
             this.dvBase.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.DvBase_CellValueChanged);
             this.dvBase.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.DvBase_EditingControlShowing);
             // 

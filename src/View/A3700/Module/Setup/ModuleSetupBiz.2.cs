@@ -73,6 +73,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             _dvRTD1.CellMouseDoubleClick += DvRTD1_CellMouseDoubleClick;
             _dvRTD1.CellPainting += DvRTD1_CellPainting;
             _dvRTD1.CellParsing += DvRTD1_CellParsing;
+            _dvRTD1.RaiseCellParsingUnderMono();
             _dvRTD1.CellValueChanged += DvRTD1_CellValueChanged;
             _dvRTD1.EditingControlShowing += DvRTD1_EditingControlShowing;
             _dvRTD1.CellEnter += DvRTD1_CellEnter;
@@ -83,6 +84,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             _dvRTD2.CellMouseDoubleClick += DvRTD2_CellMouseDoubleClick;
             _dvRTD2.CellPainting += DvRTD2_CellPainting;
             _dvRTD2.CellParsing += DvRTD2_CellParsing;
+            _dvRTD2.RaiseCellParsingUnderMono();
             _dvRTD2.CellValueChanged += DvRTD2_CellValueChanged;
             _dvRTD2.EditingControlShowing += DvRTD2_EditingControlShowing;
             _dvRTD2.CellEndEdit += DvRTD2_CellEndEdit;

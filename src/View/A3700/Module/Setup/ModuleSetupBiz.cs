@@ -71,6 +71,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             this._dvAO.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(DvAO_CellMouseDoubleClick);
             this._dvAO.CellPainting += new DataGridViewCellPaintingEventHandler(DvAO_CellPainting);
             this._dvAO.CellParsing += new DataGridViewCellParsingEventHandler(DvAO_CellParsing);
+            this._dvAO.RaiseCellParsingUnderMono();
             this._dvAO.CellValueChanged += new DataGridViewCellEventHandler(DvAO_CellValueChanged);
             this._dvAO.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(DvAO_EditingControlShowing);
             this._dvAO.CellEnter += new DataGridViewCellEventHandler(DvAO_CellEnter);
@@ -148,6 +149,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             this._dvAI.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(DvAI_CellMouseDoubleClick);
             this._dvAI.CellPainting += new DataGridViewCellPaintingEventHandler(DvAI_CellPainting);
             this._dvAI.CellParsing += new DataGridViewCellParsingEventHandler(DvAI_CellParsing);
+            this._dvAI.RaiseCellParsingUnderMono();
             this._dvAI.CellValueChanged += new DataGridViewCellEventHandler(DvAI_CellValueChanged);
             this._dvAI.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(DvAI_EditingControlShowing);
             this._dvAI.CellEnter += new DataGridViewCellEventHandler(DvAI_CellEnter);
@@ -225,6 +227,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             this._dvDC.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(DvDC_CellMouseDoubleClick);
             this._dvDC.CellPainting += new DataGridViewCellPaintingEventHandler(DvDC_CellPainting);
             this._dvDC.CellParsing += new DataGridViewCellParsingEventHandler(DvDC_CellParsing);
+            this._dvDC.RaiseCellParsingUnderMono();
             this._dvDC.CellValueChanged += new DataGridViewCellEventHandler(DvDC_CellValueChanged);
             this._dvDC.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(DvDC_EditingControlShowing);
             this._dvDC.CellEnter += new DataGridViewCellEventHandler(DvDC_CellEnter);
@@ -294,6 +297,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             this._dvELD.CellMouseDoubleClick += new DataGridViewCellMouseEventHandler(dvELD_CellMouseDoubleClick);
             this._dvELD.CellPainting += new DataGridViewCellPaintingEventHandler(dvELD_CellPainting);
             this._dvELD.CellParsing += new DataGridViewCellParsingEventHandler(dvELD_CellParsing);
+            this._dvELD.RaiseCellParsingUnderMono();
             this._dvELD.CellValueChanged += new DataGridViewCellEventHandler(dvELD_CellValueChanged);
             this._dvELD.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(dvELD_EditingControlShowing);
             this._dvELD.CellEnter += new DataGridViewCellEventHandler(dvELD_CellEnter);

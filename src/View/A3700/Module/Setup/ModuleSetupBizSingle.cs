@@ -326,6 +326,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             _dvDO.CellMouseDoubleClick += DvDO_CellMouseDoubleClick;
             _dvDO.CellPainting += DvDO_CellPainting;
             _dvDO.CellParsing += DvDO_CellParsing;
+            _dvDO.RaiseCellParsingUnderMono();
             _dvDO.CellValueChanged += DvDO_CellValueChanged;
             _dvDO.EditingControlShowing += DvDO_EditingControlShowing;
 
@@ -412,6 +413,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             _dvDI.CellMouseDoubleClick += DvDI_CellMouseDoubleClick;
             _dvDI.CellPainting += DvDI_CellPainting;
             _dvDI.CellParsing += DvDI_CellParsing;
+            _dvDI.RaiseCellParsingUnderMono();
             _dvDI.CellValueChanged += DvDI_CellValueChanged;
             _dvDI.EditingControlShowing += DvDI_EditingControlShowing;
 
