@@ -468,6 +468,9 @@ namespace LanvoNix.View.A3300EN.MainDsp {
             var tbRef = fi1.GetValue(tb);
 
             System.Reflection.FieldInfo fi2 = typeof(System.Windows.Forms.Control).GetField("EventPreviewKeyDown",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                // Mono's Control keeps the same event key under another name.
+                ?? typeof(System.Windows.Forms.Control).GetField("PreviewKeyDownEvent",
                 System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
             var obj = fi2.GetValue(tbRef);
 
