@@ -122,11 +122,11 @@ namespace LanvoNix.View.A3700.Wide
             this.dvManaged.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
             this.dvManaged.BackgroundColor = SystemColors.Window;
             this.dvManaged.SelectionChanged += new System.EventHandler(this.DvManaged_SelectionChanged);
+            this.panel1.Size = new Size(560, 600);
             this.panel1.Controls.Add(this.dvManaged);
             this.panel1.Controls.Add(this.ubFilterType);
             this.panel1.Controls.Add(this.usTitle4);
             this.panel1.Dock = DockStyle.Left;
-            this.panel1.Size = new Size(560, 600);
             this.ubFilterType.BringToFront();
 
             // Charts of the selected event.
@@ -168,6 +168,7 @@ namespace LanvoNix.View.A3700.Wide
             this.ubExport.Enabled = false;
             this.ubExport.Click += new System.EventHandler(this.UbExport_Click);
             this.pAuto.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.pAuto.ForeColor = Color.White;
             this.pAuto.Controls.Add(this.usReset);
             this.pAuto.Controls.Add(this.ubExport);
             this.pAuto.Location = new Point(1050, 7);
@@ -190,13 +191,13 @@ namespace LanvoNix.View.A3700.Wide
             this.usBottom.ForeColor = Color.White;
             this.usBottom.BackColorAlternative = Color.FromArgb(88, 115, 144);
             this.usBottom.Size = new Size(1176, 15);
+            this.pBottom.Size = new Size(1200, 48);
             this.pBottom.Controls.Add(this.cbAutoRefresh);
             this.pBottom.Controls.Add(this.userLoading);
             this.pBottom.Controls.Add(this.pAuto);
             this.pBottom.Controls.Add(this.usBottom);
             this.pBottom.Dock = DockStyle.Bottom;
             this.pBottom.Padding = new Padding(12, 4, 12, 1);
-            this.pBottom.Size = new Size(1200, 48);
             this.pBottom.SizeChanged += new System.EventHandler(this.PBottom_SizeChanged);
 
             this.timUpdate.Interval = 5000;
@@ -253,6 +254,7 @@ namespace LanvoNix.View.A3700.Wide
             title.Text = text;
             panel.Dock = DockStyle.Fill;
             panel.Margin = new Padding(2);
+            panel.Size = new Size(600, 200);
             panel.Controls.Add(chart);
             if (comtrade != null)
             {
