@@ -440,9 +440,9 @@ namespace LanvoNix.View
             };
 
             dataSource.Alias = alias;
-            // Converter is assigned even when null, which clears any converter set earlier on this
-            // XObject.
-            dataSource.Converter = converter;
+            // A binding without a converter (a back colour) keeps the one the value's own binding
+            // set, so values compare and list by their text (an address, not its array).
+            if (converter != null) dataSource.Converter = converter;
             dataSource.DisplayIndex = displayIndex;
             it.DataBindings.Add(bd);
         }
