@@ -503,7 +503,8 @@ namespace LanvoNix.Modbus.A3700
         public List<SystemEventData> GetSystemEventList(bool isFirst, ref uint lastIndex, CancellationToken token)
         {
             var h = Read(AddrSystemEvents, 3);
-            var refresh = lastIndex;
+            // A system event comes whole: none is read again.
+            var refresh = uint.MaxValue;
             var list = new List<SystemEventData>();
             foreach (var index in IndicesToRead(isFirst, h.ToUInt32(0), h[2], CountSystemEvents, ref refresh, ref lastIndex))
             {

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using DeviceStandIn;
+using LanvoNix.Modbus;
+using LanvoNix.Modbus.A3700;
+using LanvoNix.View;
+using LanvoNix.View.A3700.Basic;
+using LanvoNix.View.Handler;
+using LanvoNix.View.Parsers;
+using Xunit;
+
+namespace AccuraSetup.Tests.A3700
+{
+    /// <summary>
+    /// The A3700 system event polling and the setup screens' merge of several meters, against the
+    /// device stand-in loaded with stubs/DeviceStandIn/images/a3700.txt.
+    /// </summary>
+    public class A3700EventTests : IDisposable
+    {
+        private readonly Device _device = new Device();
+        private readonly TcpServer _server;
+        private readonly ModbusTcpClient _client;
+
+        public A3700EventTests()
+        {
+            _device.LoadImage(FindImage());
+            _server = TcpServer.Start(_device, "127.0.0.1:0");
+            _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
+        }
+
+        public void Dispose()
+        {
+            _client.Dispose();
+            _server.Dispose();
+        }
+
+        private static string FindImage()
+        {
+            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a3700.txt");
+            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
+                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
+                    foreach (var candidate in new[] { Path.Combine(dir.FullName, relative), Path.Combine(dir.FullName, "snap", relative) })
+                        if (File.Exists(candidate)) return candidate;
+            throw new FileNotFoundException("register image not found", relative);
+        }
+
+        // Polling System Events: each poll brings only the events after the last one read, so the
+        // list (and its CSV export) holds each event once.
+        [Fact]
+        public void SystemEventsPollReadsEachEventOnce()
+        {
+            A3700Device meter = _client;
+            var last = uint.MaxValue;
+            var first = meter.GetSystemEventList(true, ref last, CancellationToken.None);
+            Assert.Equal(new uint[] { 2, 1 }, first.Select(f => f.EventIndex));
+
+            Assert.Empty(meter.GetSystemEventList(false, ref last, CancellationToken.None));
+
+            // A third event "New": its record in slot 3, then the header's newest index and count.
+            _client.WriteMultipleRegisters(31059, 7, new ushort[] { 0, 3, 0x6553, 0xF4E8, 0, 0x4E65, 0x7700 });
+            _client.WriteMultipleRegisters(31001, 3, new ushort[] { 0, 3, 3 });
+            var next = meter.GetSystemEventList(false, ref last, CancellationToken.None);
+            Assert.Equal("3 New", string.Join(",", next.Select(f => f.EventIndex + " " + f.EventMessage)));
+        }
+
+        // Ethernet Setup with two meters checked: equal addresses show (they compare by their
+        // text, not by their arrays), and a restore of the same values lists no change.
+        [Fact]
+        public void SetupAddressesCompareByValue()
+        {
+            A3700Device meter = _client;
+            using (var view = new ViewNetworkSetup())
+            {
+                view.Info.SetData(new[] { meter.GetNetworkSetup(), meter.GetNetworkSetup() });
+                Assert.Equal("192.168.0.100", view.Info.IPAddress.ToString());
+                Assert.Equal("192.168.0.1", view.Info.Gateway.ToString());
+                Assert.Equal("00:11:22:33:44:55", view.Info.EthernetMacAddress.ToString());
+
+                view.Info.ApplyChanges(meter.GetNetworkSetup());
+                Assert.Empty(view.Info.GetChangesFrom(new[] { meter.GetNetworkSetup() }, new List<IParseProvider>(), WatchableDiffType.Different));
+            }
+        }
+    }
+}
