@@ -11,7 +11,8 @@ using System.Drawing;
 namespace LanvoNix.View.A3700N.Measure
 {
     /// <summary>
-    /// Colours, titles and converters shared by the A3700N (and A3500E) measurement screens.
+    /// Colours, titles and converters shared by the A3700N (and A3500E) measurement screens; these
+    /// meters give power in W (VAR, VA).
     /// </summary>
     public static class _ConstantsMeas
     {
@@ -40,7 +41,7 @@ namespace LanvoNix.View.A3700N.Measure
         public static readonly ProviderIntComma ConvEnergy3 = new ProviderIntComma();
 
         public static readonly ProviderSingleAssociated ConvStdUnitCommon = new ProviderSingleAssociated();
-        public static readonly ProviderSingleAssociated ConvStdUnitPower = new ProviderSingleAssociated(3);
+        public static readonly ProviderSingleAssociated ConvStdUnitPower = new ProviderSingleAssociated();
 
         /// <summary>
         /// Value and unit of voltage, current and power are formatted in pairs: the Digits instance
@@ -48,10 +49,10 @@ namespace LanvoNix.View.A3700N.Measure
         /// </summary>
         public static readonly ProviderSingleAssociated ConvVValue = new ProviderSingleAssociated { DisplayType = ProviderDisplayType.Digits };
         public static readonly ProviderSingleAssociated ConvIValue = new ProviderSingleAssociated { DisplayType = ProviderDisplayType.Digits };
-        public static readonly ProviderSingleAssociated ConvPValue = new ProviderSingleAssociated(3) { DisplayType = ProviderDisplayType.Digits };
+        public static readonly ProviderSingleAssociated ConvPValue = new ProviderSingleAssociated { DisplayType = ProviderDisplayType.Digits };
         public static readonly ProviderSingleAssociated ConvVUnit = new ProviderSingleAssociated { DisplayType = ProviderDisplayType.Prefix_Unit, Unit = "V" };
         public static readonly ProviderSingleAssociated ConvIUnit = new ProviderSingleAssociated { DisplayType = ProviderDisplayType.Prefix_Unit, Unit = "A" };
-        public static readonly ProviderSingleAssociated ConvPUnit = new ProviderSingleAssociated(3) { DisplayType = ProviderDisplayType.Prefix_Unit, Unit = "W" };
+        public static readonly ProviderSingleAssociated ConvPUnit = new ProviderSingleAssociated { DisplayType = ProviderDisplayType.Prefix_Unit, Unit = "W" };
 
         public static readonly ProviderEnum<ContactStatus> ConvContactStatus = new ProviderEnum<ContactStatus>(f => f.ToDisplayString());
         public static readonly ProviderEnum<HoldingStatus> ConvHoldingStatus = new ProviderEnum<HoldingStatus>(f => f.ToDisplayString());
@@ -117,9 +118,9 @@ namespace LanvoNix.View.A3700N.Measure
         {
             var v = new ProviderSingleAssociated { Unit = "V" };
             var i = new ProviderSingleAssociated { Unit = "A" };
-            var p = new ProviderSingleAssociated(3) { Unit = "W" };
-            var q = new ProviderSingleAssociated(3) { Unit = "VAR" };
-            var s = new ProviderSingleAssociated(3) { Unit = "VA" };
+            var p = new ProviderSingleAssociated { Unit = "W" };
+            var q = new ProviderSingleAssociated { Unit = "VAR" };
+            var s = new ProviderSingleAssociated { Unit = "VA" };
             return new Provider<object, object>(
                 src =>
                 {
