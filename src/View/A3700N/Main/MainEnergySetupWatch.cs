@@ -20,6 +20,9 @@ namespace LanvoNix.View.A3700N.Main
 
         public MainEnergySetupWatch()
         {
+            // The address names the row's meter: it is no setting to compare.
+            IPAddress.DisplayOnly = true;
+            IPAddress.ShowComparison = false;
             // Counters are kept from 0 up to 999,999,999,999 (twelve digits on the meter).
             var conv = new ProviderLongForEnergy { Minimum = 0, Maximum = 999999999999L };
             EnergyPRec.Converter = conv;
