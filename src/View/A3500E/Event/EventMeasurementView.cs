@@ -281,7 +281,6 @@ namespace LanvoNix.View.A3500E.Event
                     {
                         var row = new DataGridViewRow();
                         row.CreateCells(dvEvent);
-                        row.Selected = false;
                         // The stored time is UTC; the device's offset is in minutes, and without
                         // converter data the time is shown unshifted. For example an offset of 540
                         // turns 00:00 UTC into 09:00.

@@ -507,7 +507,6 @@ namespace LanvoNix.View.A3700N.Event
                     {
                         var row = new DataGridViewRow();
                         row.CreateCells(dvEvent);
-                        row.Selected = false;
 
                         var td = sh?.TimeConverter?.GetTimeOffset(item.EventUtc) ?? 0;
                         var localTime = item.EventUtc.AddMinutes(td).ToString(FormatDateTime);
@@ -2499,7 +2498,7 @@ namespace LanvoNix.View.A3700N.Event
             Controls.Add(pBottom);
             Font = new Font("Segoe UI", 9F);
             MaximumSize = new Size(1750, 9999);
-            MinimumSize = new Size(1250, 0);
+            MinimumSize = new Size(850, 0);
             Name = "EventPowerQualityView3";
             Size = new Size(1250, 600);
             ((ISupportInitialize)dvEvent).EndInit();
