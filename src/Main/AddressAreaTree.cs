@@ -43,6 +43,7 @@ namespace LanvoNix.Main
         public AddressAreaTree()
         {
             var columns = AddressColumns("IP Address").ToList();
+            columns[2].MinimumWidth = 100;
             columns.Insert(3, new DataGridViewTextBoxColumn { HeaderText = "Alias", Width = 70, SortMode = DataGridViewColumnSortMode.NotSortable });
             for (int i = 1; i <= 4; i++)
                 columns.Insert(3 + i, new DataGridViewTextBoxColumn { HeaderText = $"Level {i}", Width = 50, SortMode = DataGridViewColumnSortMode.NotSortable });
