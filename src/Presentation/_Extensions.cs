@@ -44,10 +44,11 @@ namespace LanvoNix.Presentation
         /// subscribed after this call still run.
         /// </summary>
         public static void SetStyleRoundedBorder(this Control ctrl, System.Drawing.Color borderColor, bool topLeft, bool topRight, bool bottomLeft, bool bottomRight,  int cornerRadius = 8, System.Drawing.Drawing2D.DashStyle style = System.Drawing.Drawing2D.DashStyle.Solid) {
-            // EventPaint is the private static key Control uses for its Paint entry in the Events
-            // list; if it is not found, the control is left unchanged.
+            // EventPaint (Mono: PaintEvent) is the private static key Control uses for its Paint entry
+            // in the Events list; if it is not found, the control is left unchanged.
             var fieldPaintEvent = typeof(Control).GetField("EventPaint",
-                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                ?? typeof(Control).GetField("PaintEvent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
             // https://stackoverflow.com/questions/1125390/c-sharp-how-to-remove-paint-event-handler
             if (fieldPaintEvent == null)
                 return;

@@ -15,7 +15,8 @@ namespace LanvoNix.View.Borderless
             // Paint handlers already on ctrl are removed through the private event key, so the
             // frame is the only paint handler left; if either reflected member cannot be found,
             // the method returns and leaves ctrl untouched.
-            FieldInfo fieldEventPaint = typeof(Control).GetField("EventPaint", BindingFlags.NonPublic | BindingFlags.Static);
+            FieldInfo fieldEventPaint = typeof(Control).GetField("EventPaint", BindingFlags.NonPublic | BindingFlags.Static)
+                ?? typeof(Control).GetField("PaintEvent", BindingFlags.NonPublic | BindingFlags.Static);
             if (fieldEventPaint == null) { return; }
             object eventPaint = fieldEventPaint.GetValue(ctrl);
             PropertyInfo propEvents = ctrl.GetType().GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
