@@ -98,7 +98,7 @@ namespace LanvoNix.Main
         {
             return new DataGridViewColumn[]
             {
-                new DataGridViewCheckBoxColumn { Width = 28, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable },
+                new DataGridViewCheckBoxColumn { Width = 28, ReadOnly = true, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable },
                 new DataGridViewTextBoxColumn { Width = 20, ReadOnly = true, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable },
                 new DataGridViewTextBoxColumn { HeaderText = header, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill, SortMode = DataGridViewColumnSortMode.NotSortable },
                 new DataGridViewTextBoxColumn { Visible = false },
