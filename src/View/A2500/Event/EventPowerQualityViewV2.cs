@@ -382,7 +382,6 @@ namespace LanvoNix.View.A2500.Event
 					{
 						var row = new DataGridViewRow();
 						row.CreateCells(dvEvent);
-						row.Selected = false;
 
 						MakeTimeInfo(item.EventUtc, shared?.TimeConverter, out var str1, out var str2);
 
