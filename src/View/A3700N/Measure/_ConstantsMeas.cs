@@ -62,10 +62,11 @@ namespace LanvoNix.View.A3700N.Measure
         public static readonly ProviderEnum<AnalogOutputParam> ConvParamUnit = new ProviderEnum<AnalogOutputParam>(f => f.ToDisplayString());
 
         /// <summary>
-        /// Max/min timestamps (UTC seconds) shown as local month-day and time.
+        /// Max/min time stamps: with StartUtc (set by MeasViewPeak) shown as local month-day and
+        /// time, else as a time span. The demand stamps (ConvTimespanForPeak2) are int.
         /// </summary>
         public static readonly ProviderUint2TimespanAlter ConvTimespanForPeak = new ProviderUint2TimespanAlter { DisplayPeak = false, FormatPeak = "MM-dd HH:mm:ss" };
-        public static readonly ProviderUint2TimespanAlter ConvTimespanForPeak2 = new ProviderUint2TimespanAlter { DisplayPeak = true, FormatPeak = "MM-dd HH:mm:ss" };
+        public static readonly ProviderInt2TimespanAlter ConvTimespanForPeak2 = new ProviderInt2TimespanAlter { DisplayPeak = true, FormatPeak = "MM-dd HH:mm:ss" };
 
         public static readonly A2750LM.Measure.ProviderResistanceForRTD ConvResistanceForRtd1000 = new A2750LM.Measure.ProviderResistanceForRTD(0);
         public static readonly A2750LM.Measure.ProviderResistanceForRTD ConvResistanceForRtd100 = new A2750LM.Measure.ProviderResistanceForRTD(1);

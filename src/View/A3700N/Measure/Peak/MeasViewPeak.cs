@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Threading;
@@ -5,6 +6,7 @@ using System.Windows.Forms;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.A3700N.Measure.Peak;
+using LanvoNix.Modbus.SharedV2;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {
@@ -33,6 +35,13 @@ namespace LanvoNix.View.A3700N.Measure.Peak
 
         protected override void Fill(StuffMeasWholePeak data)
         {
+            // As the A2500 screen: Display peaks are stamped in seconds from the frame's start,
+            // shown in the meter's local time; other aggregations show the stamps as time spans.
+            var display = data.Info?.Aggregation == AggregationType.Display;
+            var time = display ? (SharedAlias.GetData(Alias, IPSelected) as SharedData_BasedOnA3700N)?.TimeConverter : null;
+            _ConstantsMeas.ConvTimespanForPeak.DisplayPeak = display;
+            _ConstantsMeas.ConvTimespanForPeak.Converter = _ConstantsMeas.ConvTimespanForPeak2.Converter = time;
+            _ConstantsMeas.ConvTimespanForPeak.StartUtc = _ConstantsMeas.ConvTimespanForPeak2.StartUtc = display ? data.Info.StartUtc : (DateTime?)null;
             var views = flpSubunits.Controls.OfType<IMeasSubviewPeak>().ToList();
             var shown = data.Modules.OfType<StuffMeasPeak>().Select((meas, i) =>
             {
