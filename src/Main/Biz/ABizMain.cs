@@ -477,9 +477,9 @@ namespace LanvoNix.Main.Biz {
             }
 
             // Distinct only removes repeats inside this drop. Addresses already in the grid are
-            // caught later by CheckDuplication. The row array has five values, more than the four
-            // columns the indices refer to.
-            foreach (var address in list1.Distinct()) _gridView.Rows.Add(new object[] { false, NOT_SELECTED, address, string.Empty, false });
+            // caught later by CheckDuplication. One value a column: Mono refuses a row with more
+            // values than the grid's four columns.
+            foreach (var address in list1.Distinct()) _gridView.Rows.Add(new object[] { false, NOT_SELECTED, address, string.Empty });
 
             CheckDuplication(_gridView);
             UpdateMinimap();

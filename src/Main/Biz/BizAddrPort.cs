@@ -580,9 +580,10 @@ namespace LanvoNix.Main.Biz
             }
 
             // Distinct removes repeats only within this drop. Repeats of rows already in the grid
-            // are flagged by CheckDuplication.
+            // are flagged by CheckDuplication. One value a column: Mono refuses a row with more
+            // values than the grid's four columns.
             foreach (var addr in addrs.Distinct())
-                this._gridViewAddr.Rows.Add(false, NOT_SELECTED, addr, String.Empty, false);
+                this._gridViewAddr.Rows.Add(false, NOT_SELECTED, addr, String.Empty);
 
             CheckDuplication();
             UpdateMinimapAddr();

@@ -397,7 +397,8 @@ namespace LanvoNix.View.A2300.Measured.Other
 
             if (v == null)
             {
-                dv.Rows[0].SetValues(new object[6]);
+                // One value a column (five): Mono refuses more values than the grid has columns.
+                dv.Rows[0].SetValues(new object[5]);
                 dv.Rows[0].Cells[1].Style.ApplyStyle(_styleDefault);
             }
             else if (v is MeasuredDataCT3P)
