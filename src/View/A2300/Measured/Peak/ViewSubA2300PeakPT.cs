@@ -27,13 +27,13 @@ namespace LanvoNix.View.A2300.Measured.Peak
             usTop.Dock = DockStyle.Top;
             usTop.Alignment = StringAlignment.Near;
             usTop.Font = new Font("Segoe UI", 10F, FontStyle.Bold);
+            usTop.Offset = new Point(4, 0);
             usTop.Size = new Size(360, 24);
             usTop.Text = "A2300";
             table.Dock = DockStyle.Fill;
-            table.ColumnCount = 3;
-            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 34));
-            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33));
-            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33));
+            table.ColumnCount = 5;
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 24));
+            for (int i = 0; i < 4; i++) table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 19));
             Controls.Add(table);
             Controls.Add(usTop);
             ResumeLayout(false);
@@ -67,29 +67,27 @@ namespace LanvoNix.View.A2300.Measured.Peak
         }
 
         /// <summary>
-        /// A caption, then the max and the min, each above the time it was recorded. The first
-        /// row (no fields) is the header.
+        /// A caption, then the max and the min, each beside the time it was recorded. The first
+        /// row (no fields) is the header; the header and the 17 rows share the panel's height.
         /// </summary>
         private void AddRow(string caption, XObject max, XObject min, XObject maxTime, XObject minTime, IParseProvider conv)
         {
-            table.RowStyles.Add(new RowStyle(SizeType.Absolute, max == null ? 22 : 36));
-            table.Controls.Add(new UserShape { Dock = DockStyle.Fill, Alignment = StringAlignment.Near, Text = caption }, 0, table.RowCount);
+            table.RowStyles.Add(new RowStyle(SizeType.Percent, 1));
+            table.Controls.Add(new Label { Dock = DockStyle.Fill, Margin = new Padding(1), TextAlign = ContentAlignment.MiddleLeft, Text = caption }, 0, table.RowCount);
             var columns = new[] { new { Value = max, Time = maxTime, Head = "Max" }, new { Value = min, Time = minTime, Head = "Min" } };
             for (int i = 0; i < 2; i++)
             {
-                var cell = new UserLabelUnderline { Dock = DockStyle.Fill, Alignment = StringAlignment.Far };
+                if (max != null && columns[i].Value == null) continue;
+                var cell = new UserLabelUnderline { Dock = DockStyle.Fill, Margin = new Padding(1), Padding = new Padding(0, 0, 3, 0), Alignment = StringAlignment.Far };
                 if (max == null) cell.Text = columns[i].Head;
-                else if (columns[i].Value != null)
+                else
                 {
                     cell.AddBindingWithEvents(f => f.Text, columns[i].Value, f => f.Parameter, conv);
-                    if (columns[i].Time != null)
-                    {
-                        var time = new Label { Dock = DockStyle.Bottom, Height = 14, TextAlign = ContentAlignment.MiddleRight, Font = new Font("Segoe UI", 7F) };
-                        time.AddBindingWithEvents(f => f.Text, columns[i].Time, f => f.Parameter, _ConstantsMeas.ConvTimespanForPeak);
-                        cell.Controls.Add(time);
-                    }
+                    var time = new Label { Dock = DockStyle.Fill, Margin = new Padding(1), TextAlign = ContentAlignment.MiddleRight, ForeColor = SystemColors.GrayText, Font = new Font("Segoe UI", 8F, FontStyle.Italic) };
+                    time.AddBindingWithEvents(f => f.Text, columns[i].Time, f => f.Parameter, _ConstantsMeas.ConvTimespanForPeak);
+                    table.Controls.Add(time, 2 * i + 2, table.RowCount);
                 }
-                table.Controls.Add(cell, i + 1, table.RowCount);
+                table.Controls.Add(cell, 2 * i + 1, table.RowCount);
             }
             table.RowCount++;
         }
