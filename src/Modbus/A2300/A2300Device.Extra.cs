@@ -73,9 +73,16 @@ namespace LanvoNix.Modbus.A2300
 
         #region Measured data forms
 
+        /// <summary>
+        /// The measured data with each subunit's RJ12 port, as the unit table's states give it.
+        /// </summary>
         public MeasuredData GetMeasuredData_ForPanelView(ushort? prevIndex = null)
         {
-            return GetMeasuredData(prevIndex);
+            var md = GetMeasuredData(prevIndex);
+            if (md == null) return null;
+            var states = GetSubunitStateInfoList();
+            md.Subunits.ForEach(s => s.Port = states.FirstOrDefault(f => f.UnitID == s.SubunitID)?.Port);
+            return md;
         }
 
         /// <summary>
