@@ -27,6 +27,10 @@ namespace DeviceStandIn
         // Per unit and page: selecting register (from 0) -> the block after it, one copy per value.
         readonly Dictionary<long, Dictionary<int, Selected>> _selected = new Dictionary<long, Dictionary<int, Selected>>();
         readonly Dictionary<int, bool[]> _coils = new Dictionary<int, bool[]>();
+        // Per unit, page and register: registers that keep their value when written ([keep]), and
+        // the registers that a write steps and by how much ([step]).
+        readonly HashSet<long> _kept = new HashSet<long>();
+        readonly Dictionary<long, List<KeyValuePair<int, int>>> _steps = new Dictionary<long, List<KeyValuePair<int, int>>>();
         readonly HashSet<int> _units = new HashSet<int>();
         readonly object _sync = new object();
 
@@ -37,6 +41,8 @@ namespace DeviceStandIn
         int Unit(byte unit) => _units.Contains(unit) ? unit : AnyUnit;
 
         static long Key(int unit, int page) => ((long)unit << 16) | (uint)page;
+
+        static long Key(int unit, int page, int address) => (Key(unit, page) << 16) | (uint)address;
 
         ushort[] Registers(int unit, int page)
         {
@@ -86,6 +92,22 @@ namespace DeviceStandIn
             return ref memory[address];
         }
 
+        /// <summary>
+        /// A client's write of one register (from 0): a kept register answers the write and keeps
+        /// its value; then each register that the written one steps moves by its step, within
+        /// 0..65535.
+        /// </summary>
+        void Write(int unit, int page, int address, ushort value)
+        {
+            if (!_kept.Contains(Key(unit, page, address))) Register(unit, page, address) = value;
+            if (_steps.TryGetValue(Key(unit, page, address), out var steps))
+                foreach (var step in steps)
+                {
+                    ref var register = ref Register(unit, page, step.Key);
+                    register = (ushort)Math.Max(0, Math.Min(0xFFFF, register + step.Value));
+                }
+        }
+
         bool[] Coils(int unit)
         {
             if (!_coils.TryGetValue(unit, out var memory))
@@ -108,6 +130,11 @@ namespace DeviceStandIn
         /// A value is 0..65535, -32768..-1, 0xHHHH, a float "1.5f" (two registers, high word first),
         /// a 32-bit number "70000L" (two registers, high word first) or "text" in quotes (two ASCII
         /// characters per register, high byte first, NUL-padded).
+        /// "[keep A N]": the N registers from A keep their value when a client writes them (the
+        /// program writes a request there and reads back what the device answers in its place).
+        /// "[step W R K]": each write to register W adds K to register R, within 0..65535 (as an
+        /// acknowledgement moves a device's page on). Both act on the unit and page in force and
+        /// leave the section as it is.
         /// </summary>
         public void LoadImage(string path)
         {
@@ -138,6 +165,14 @@ namespace DeviceStandIn
                                 selected = Select(unit, page, selectAddress, ParseInt(words[2]));
                                 selectValue = ParseInt(words[3]);
                                 coils = false;
+                                break;
+                            case "keep":
+                                for (var i = 0; i < ParseInt(words[2]); i++) _kept.Add(Key(unit, page, ParseInt(words[1]) - 1 + i));
+                                break;
+                            case "step":
+                                var written = Key(unit, page, ParseInt(words[1]) - 1);
+                                if (!_steps.ContainsKey(written)) _steps[written] = new List<KeyValuePair<int, int>>();
+                                _steps[written].Add(new KeyValuePair<int, int>(ParseInt(words[2]) - 1, ParseInt(words[3])));
                                 break;
                             default: throw new FormatException("unknown section " + line);
                         }
@@ -307,7 +342,7 @@ namespace DeviceStandIn
 
         byte[] WriteSingle(byte unit, byte[] pdu)
         {
-            Register(Unit(unit), 0, Word(pdu, 1)) = (ushort)Word(pdu, 3);
+            Write(Unit(unit), 0, Word(pdu, 1), (ushort)Word(pdu, 3));
             return pdu.Take(5).ToArray();
         }
 
@@ -319,7 +354,7 @@ namespace DeviceStandIn
             // In address order: a write that sets a selecting register and its block reaches the
             // copy it selects.
             for (var i = 0; i < quantity; i++)
-                Register(Unit(unit), 0, address + i) = (ushort)Word(pdu, 6 + i * 2);
+                Write(Unit(unit), 0, address + i, (ushort)Word(pdu, 6 + i * 2));
             return pdu.Take(5).ToArray();
         }
 
@@ -370,7 +405,7 @@ namespace DeviceStandIn
                 {
                     if (offset + length * 2 > pdu.Length) throw new ModbusError(0x03);
                     if (valid)
-                        for (var i = 0; i < length; i++) Register(Unit(unit), page, address + i) = (ushort)Word(pdu, offset + i * 2);
+                        for (var i = 0; i < length; i++) Write(Unit(unit), page, address + i, (ushort)Word(pdu, offset + i * 2));
                     offset += length * 2;
                 }
                 else

@@ -11,7 +11,8 @@ namespace DeviceStandIn
     {
         const string Usage =
             "usage: DeviceStandIn.exe --image FILE [--listen ADDRESS:PORT]... [--serial PATH]...\n" +
-            "  --image   register image (lines 'address value ...', sections [unit N], [page N], [select A N V], [coils])\n" +
+            "  --image   register image (lines 'address value ...', sections [unit N], [page N], [select A N V], [coils];\n" +
+            "            [keep A N], [step W R K])\n" +
             "  --listen  Modbus TCP, e.g. 127.0.0.1:502\n" +
             "  --serial  Modbus RTU on a serial line or pty end, e.g. /tmp/ttyS10";
 
