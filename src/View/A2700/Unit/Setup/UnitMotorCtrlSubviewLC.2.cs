@@ -283,7 +283,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             var name2 = String.Join(" ", controls.Select(f => f.Text).ToList());
             // For example, a group "Motor" with labels "Local" and "Remote" gives "Motor ― Local
             // Remote".
-            return String.Format("{0} ― {1}", name1, name2);
+            return ViewAutoLayout.Cell(String.Format("{0} ― {1}", name1, name2), groupLabel, controls);
         }
 
         /// <summary>

@@ -178,6 +178,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             InitializeBinding();
             InitializeBinding_MotorControlMode();
             InitializeBinding_UserStarterVariables();
+            ViewAutoLayout.Arrange(this);
             // The LoLo_ and ReLo_ permission objects are set to display-only here, so these twenty
             // permissions can be seen in the panel but not edited through it. The LoRe_ and ReRe_
             // sets are not in this list and keep their default behaviour.
@@ -233,7 +234,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// The panel's controls, laid out in rows of label and editor.
+        /// The panel's controls; ViewAutoLayout.Arrange places them once they are bound.
         /// </summary>
         private void InitializeComponent() => ViewAutoLayout.Build(this);
     }

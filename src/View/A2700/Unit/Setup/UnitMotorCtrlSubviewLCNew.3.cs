@@ -33,8 +33,8 @@ namespace LanvoNix.View.A2700.Unit.Setup
         private static string GetString(UserGroupLabel groupLabel, params UserLabel[] controls) {
             // Matches of _regex in the group title become single spaces, then the label texts are
             // appended, joined by spaces.
-            return _regex.Replace(groupLabel.Text, " ") + " ― " +
-                   string.Join(" ", controls.Select(f => f.Text).ToList());
+            return ViewAutoLayout.Cell(_regex.Replace(groupLabel.Text, " ") + " ― " +
+                   string.Join(" ", controls.Select(f => f.Text).ToList()), groupLabel, controls);
         }
 
         private void UpdateVariable(StuffUnitMotorControlSetup curr) {

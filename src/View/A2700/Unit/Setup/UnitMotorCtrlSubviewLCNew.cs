@@ -22,6 +22,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             InitializeBinding();
             InitializeBinding_MotorControlMode();
             InitializeBinding_UserStarterVariables();
+            ViewAutoLayout.Arrange(this);
         }
 
         List<StuffUnitMotorControlSetup> _lastConfigItem = null;
@@ -228,7 +229,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
         private UserLabel usMotorControlBlocking;
 
         /// <summary>
-        /// The panel's controls, laid out in rows of label and editor.
+        /// The panel's controls; ViewAutoLayout.Arrange places them once they are bound.
         /// </summary>
         private void InitializeComponent() => ViewAutoLayout.Build(this);
     }
