@@ -67,6 +67,9 @@ namespace LanvoNix.Presentation
       this.InnerControl = new T();
       // Lets the hosted control close the menu by raising its own Closing event.
       this.InnerControl.Closing += (ToolStripDropDownClosingEventHandler) ((ss, ee) => this.OnClosing(ee));
+      // The host takes the control's later sizes (.NET's host does; Mono's keeps its first size
+      // and re-centres the control in it): set before the host's own Resize handler runs.
+      this.InnerControl.Resize += (ss, ee) => this._host.Size = this.InnerControl.Size;
       // AutoSize is off so the host keeps the inner control's own size instead of measuring it.
       this._host = new ToolStripControlHost((Control) this.InnerControl)
       {
