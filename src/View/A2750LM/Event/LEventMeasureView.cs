@@ -148,7 +148,7 @@ namespace LanvoNix.View.A2750LM.Event
             using (var sfd = new SaveFileDialog { Filter = "Excel (*.xlsx)|*.xlsx", FileName = "A2750LM_Event.xlsx" })
             {
                 if (sfd.ShowDialog(this) != DialogResult.OK) return;
-                new ReporteLEvent().Make(sfd.FileName, data, rows[0].Item1);
+                new ReporteLEvent().Make(sfd.FileName, data, rows.Select(f => f.Item1).ToList());
             }
         }
     }

@@ -16,7 +16,7 @@ namespace LanvoNix.View.A2750LM.Event
     {
         public readonly static string FORMAT_DATE_TIME = "yyyy-MM-dd HH:mm:ss.fff";
 
-        public void Make(string fileName, List<LEventData> data, string ipAddr = null)
+        public void Make(string fileName, List<LEventData> data, IList<string> ipAddrs = null)
         {
             string tempDir = Path.Combine(UserFileSystemAccess.GetMyDocuments(), "Temporary");
             if (!Directory.Exists(tempDir))
@@ -36,9 +36,9 @@ namespace LanvoNix.View.A2750LM.Event
                 LEventData itemLEvent = data[i];
                 int rowIndex = 2 + i;
                 
-                // The same address fills every row so each row still identifies its device after
-                // filtering or merging sheets.
-                wb.setText(rowIndex, 0, ipAddr ?? string.Empty);
+                // Each row carries its own device's address (ipAddrs[i] for data[i]), so it still
+                // identifies its device after filtering or merging sheets.
+                wb.setText(rowIndex, 0, ipAddrs?[i] ?? string.Empty);
                 wb.setNumber(rowIndex, 1, itemLEvent.FetchedIndex);
                 wb.setText(rowIndex, 2, itemLEvent.EventType.ToDisplayString());
                 wb.setText(rowIndex, 3, itemLEvent.EventTime.ToString(FORMAT_DATE_TIME));
