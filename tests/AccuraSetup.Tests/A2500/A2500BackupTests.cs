@@ -59,9 +59,10 @@ namespace AccuraSetup.Tests.A2500
         {
             var source = StartDevice();
             var target = StartDevice();
-            // A custom expression enabled, with its annotation's unique number.
-            source.WriteSingleRegister(60003, 1);
-            source.WriteSingleRegister(60404, 4321);
+            // Custom expression 7 enabled, with its annotation's unique number (the index written
+            // to 60001/60401 selects the record).
+            source.WriteMultipleRegisters(60001, 3, new ushort[] { 7, 0, 1 });
+            source.WriteMultipleRegisters(60401, 4, new ushort[] { 7, 0, 0, 4321 });
             var every = Enum.GetValues(typeof(BackupCategory)).Cast<BackupCategory>().Where(f => f != BackupCategory.None).ToList();
 
             A2500Backup backup = new TamperedModbus(AccuraType.A2500, source);
@@ -79,6 +80,8 @@ namespace AccuraSetup.Tests.A2500
             {
                 File.Delete(path);
             }
+            target.WriteSingleRegister(60001, 7);
+            target.WriteSingleRegister(60401, 7);
             Assert.Equal(1, Register(target, 60003));
             Assert.Equal(4321, Register(target, 60404));
         }
