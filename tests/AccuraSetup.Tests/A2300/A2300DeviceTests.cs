@@ -30,7 +30,7 @@ namespace AccuraSetup.Tests.A2300
 
         public A2300DeviceTests()
         {
-            _device.LoadImage(FindImage());
+            _device.LoadImage(StandInImages.Find("a2300.txt"));
             _server = TcpServer.Start(_device, "127.0.0.1:0");
             _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
         }
@@ -39,20 +39,6 @@ namespace AccuraSetup.Tests.A2300
         {
             _client.Dispose();
             _server.Dispose();
-        }
-
-        /// <summary>
-        /// The image in the tree the tests were built from: up from the working directory or the
-        /// output directory (hbuild builds from a snapshot next to its output).
-        /// </summary>
-        internal static string FindImage()
-        {
-            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a2300.txt");
-            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
-                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                    foreach (var candidate in new[] { Path.Combine(dir.FullName, relative), Path.Combine(dir.FullName, "snap", relative) })
-                        if (File.Exists(candidate)) return candidate;
-            throw new FileNotFoundException("register image not found", relative);
         }
 
         private ushort Register(uint number)

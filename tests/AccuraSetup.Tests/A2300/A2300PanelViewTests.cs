@@ -20,7 +20,7 @@ namespace AccuraSetup.Tests.A2300
 
         public A2300PanelViewTests()
         {
-            _device.LoadImage(A2300DeviceTests.FindImage());
+            _device.LoadImage(StandInImages.Find("a2300.txt"));
             _server = TcpServer.Start(_device, "127.0.0.1:0");
             _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
         }

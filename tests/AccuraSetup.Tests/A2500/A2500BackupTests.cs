@@ -30,21 +30,12 @@ namespace AccuraSetup.Tests.A2500
         private ModbusTcpClient StartDevice()
         {
             var device = new Device();
-            device.LoadImage(FindImage());
+            device.LoadImage(StandInImages.Find("a2500.txt"));
             var server = TcpServer.Start(device, "127.0.0.1:0");
             _servers.Add(server);
             var client = ModbusTcpClient.Create("127.0.0.1", server.Endpoint.Port);
             _clients.Add(client);
             return client;
-        }
-
-        private static string FindImage()
-        {
-            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a2500.txt");
-            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
-                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                    if (File.Exists(Path.Combine(dir.FullName, relative))) return Path.Combine(dir.FullName, relative);
-            throw new FileNotFoundException("register image not found", relative);
         }
 
         private static ushort Register(ModbusTcpClient client, uint number)

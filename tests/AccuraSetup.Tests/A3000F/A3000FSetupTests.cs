@@ -24,7 +24,7 @@ namespace AccuraSetup.Tests.A3000F
 
         public A3000FSetupTests()
         {
-            _device.LoadImage(FindImage());
+            _device.LoadImage(StandInImages.Find("a3000f.txt"));
             _server = TcpServer.Start(_device, "127.0.0.1:0");
             _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
         }
@@ -33,15 +33,6 @@ namespace AccuraSetup.Tests.A3000F
         {
             _client.Dispose();
             _server.Dispose();
-        }
-
-        private static string FindImage()
-        {
-            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a3000f.txt");
-            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
-                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                    if (File.Exists(Path.Combine(dir.FullName, relative))) return Path.Combine(dir.FullName, relative);
-            throw new FileNotFoundException("register image not found", relative);
         }
 
         [Fact]

@@ -22,7 +22,7 @@ namespace AccuraSetup.Tests.A3300E
 
         public A3300EDeviceTests()
         {
-            _device.LoadImage(FindImage());
+            _device.LoadImage(StandInImages.Find("a3300e.txt"));
             _server = TcpServer.Start(_device, "127.0.0.1:0");
             _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
             _meter = new A3300EDevice(_client);
@@ -32,16 +32,6 @@ namespace AccuraSetup.Tests.A3300E
         {
             _client.Dispose();
             _server.Dispose();
-        }
-
-        private static string FindImage()
-        {
-            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a3300e.txt");
-            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
-                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                    foreach (var candidate in new[] { Path.Combine(dir.FullName, relative), Path.Combine(dir.FullName, "snap", relative) })
-                        if (File.Exists(candidate)) return candidate;
-            throw new FileNotFoundException("register image not found", relative);
         }
 
         [Fact]

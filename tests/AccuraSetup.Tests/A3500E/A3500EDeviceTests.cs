@@ -27,7 +27,7 @@ namespace AccuraSetup.Tests.A3500E
 
         public A3500EDeviceTests()
         {
-            _device.LoadImage(FindImage());
+            _device.LoadImage(StandInImages.Find("a3500e.txt"));
             _server = TcpServer.Start(_device, "127.0.0.1:0");
             _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
             _tampered = new TamperedModbus(AccuraType.A3500E, _client);
@@ -37,16 +37,6 @@ namespace AccuraSetup.Tests.A3500E
         {
             _client.Dispose();
             _server.Dispose();
-        }
-
-        private static string FindImage()
-        {
-            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a3500e.txt");
-            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
-                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                    foreach (var candidate in new[] { Path.Combine(dir.FullName, relative), Path.Combine(dir.FullName, "snap", relative) })
-                        if (File.Exists(candidate)) return candidate;
-            throw new FileNotFoundException("register image not found", relative);
         }
 
         private ushort Register(ModbusTcpClient client, uint number)
@@ -104,7 +94,7 @@ namespace AccuraSetup.Tests.A3500E
                 Assert.True(LanvoNix.Util.XmlSerializer<BackupData>.TryLoadData(path, out var loaded));
 
                 var other = new Device();
-                other.LoadImage(FindImage());
+                other.LoadImage(StandInImages.Find("a3500e.txt"));
                 using (var server = TcpServer.Start(other, "127.0.0.1:0"))
                 using (var client = ModbusTcpClient.Create("127.0.0.1", server.Endpoint.Port))
                 {

@@ -26,7 +26,7 @@ namespace AccuraSetup.Tests.A3700
 
         public A3700EventTests()
         {
-            _device.LoadImage(FindImage());
+            _device.LoadImage(StandInImages.Find("a3700.txt"));
             _server = TcpServer.Start(_device, "127.0.0.1:0");
             _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
         }
@@ -35,16 +35,6 @@ namespace AccuraSetup.Tests.A3700
         {
             _client.Dispose();
             _server.Dispose();
-        }
-
-        private static string FindImage()
-        {
-            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a3700.txt");
-            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
-                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                    foreach (var candidate in new[] { Path.Combine(dir.FullName, relative), Path.Combine(dir.FullName, "snap", relative) })
-                        if (File.Exists(candidate)) return candidate;
-            throw new FileNotFoundException("register image not found", relative);
         }
 
         // Polling System Events: each poll brings only the events after the last one read, so the

@@ -31,7 +31,7 @@ namespace AccuraSetup.Tests.A3700N
 
         public A3700NDeviceTests()
         {
-            _device.LoadImage(FindImage());
+            _device.LoadImage(StandInImages.Find("a3700n.txt"));
             _server = TcpServer.Start(_device, "127.0.0.1:0");
             _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
             _tampered = new TamperedModbus(AccuraType.A3700N, _client);
@@ -41,16 +41,6 @@ namespace AccuraSetup.Tests.A3700N
         {
             _client.Dispose();
             _server.Dispose();
-        }
-
-        private static string FindImage()
-        {
-            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a3700n.txt");
-            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
-                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                    foreach (var candidate in new[] { Path.Combine(dir.FullName, relative), Path.Combine(dir.FullName, "snap", relative) })
-                        if (File.Exists(candidate)) return candidate;
-            throw new FileNotFoundException("register image not found", relative);
         }
 
         private ushort[] Registers(uint number, uint length)
@@ -148,7 +138,7 @@ namespace AccuraSetup.Tests.A3700N
                 Assert.True(LanvoNix.Util.XmlSerializer<BackupData>.TryLoadData(path, out var loaded));
 
                 var other = new Device();
-                other.LoadImage(FindImage());
+                other.LoadImage(StandInImages.Find("a3700n.txt"));
                 using (var server = TcpServer.Start(other, "127.0.0.1:0"))
                 using (var client = ModbusTcpClient.Create("127.0.0.1", server.Endpoint.Port))
                 {

@@ -24,11 +24,7 @@ namespace AccuraSetup.Tests.A3700N
 
         public A3700NPeakTests()
         {
-            var relative = Path.Combine("stubs", "DeviceStandIn", "images", "a3700n.txt");
-            var dir = new DirectoryInfo(Environment.CurrentDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, relative)))
-                dir = dir.Parent;
-            _device.LoadImage(Path.Combine(dir.FullName, relative));
+            _device.LoadImage(StandInImages.Find("a3700n.txt"));
             _server = TcpServer.Start(_device, "127.0.0.1:0");
             _client = ModbusTcpClient.Create("127.0.0.1", _server.Endpoint.Port);
         }

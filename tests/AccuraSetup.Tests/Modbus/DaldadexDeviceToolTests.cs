@@ -31,15 +31,7 @@ namespace AccuraSetup.Tests.Modbus
             Directory.Delete(_dir, true);
         }
 
-        static string ImageText(string name)
-        {
-            var relative = Path.Combine("stubs", "DeviceStandIn", "images", name);
-            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
-                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                    foreach (var candidate in new[] { Path.Combine(dir.FullName, relative), Path.Combine(dir.FullName, "snap", relative) })
-                        if (File.Exists(candidate)) return File.ReadAllText(candidate);
-            throw new FileNotFoundException("register image not found", relative);
-        }
+        static string ImageText(string name) => File.ReadAllText(StandInImages.Find(name));
 
         [Fact]
         public void EachMeterOnTheLineIsReadByItsModel()

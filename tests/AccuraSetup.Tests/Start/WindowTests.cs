@@ -24,7 +24,7 @@ namespace AccuraSetup.Tests.Start
 
         public WindowTests()
         {
-            _device.LoadImage(FindImage("a2500.txt"));
+            _device.LoadImage(StandInImages.Find("a2500.txt"));
             _server = TcpServer.Start(_device, "127.0.0.1:0");
         }
 
@@ -34,16 +34,6 @@ namespace AccuraSetup.Tests.Start
             // The window saved its open view: the next A2500 window starts from the defaults again.
             SettingsA2500.RemoveSettings();
             SettingsA2500.LoadSettings();
-        }
-
-        private static string FindImage(string name)
-        {
-            var relative = Path.Combine("stubs", "DeviceStandIn", "images", name);
-            foreach (var start in new[] { Environment.CurrentDirectory, AppDomain.CurrentDomain.BaseDirectory })
-                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-                    foreach (var candidate in new[] { Path.Combine(dir.FullName, relative), Path.Combine(dir.FullName, "snap", relative) })
-                        if (File.Exists(candidate)) return candidate;
-            throw new FileNotFoundException("register image not found", relative);
         }
 
         private static IEnumerable<Control> All(Control c) => c.Controls.OfType<Control>().SelectMany(f => new[] { f }.Concat(All(f)));
