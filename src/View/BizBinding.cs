@@ -575,7 +575,10 @@ namespace LanvoNix.View
         {
             binding.Format += (ss, ee) =>
             {
-                if (converter == null) return;
+                // A property of type object (a combo's SelectedValue) takes the value itself, as
+                // .NET's binding passes it there; Mono's would pass the display text, which
+                // matches no item of the list.
+                if (converter == null || ee.DesiredType == typeof(object)) return;
                 ee.Value = converter.FormatHandler(ee.Value);
             };
             binding.Parse += (ss, ee) =>
