@@ -677,7 +677,7 @@ namespace LanvoNix.View.A2300.DataBackup
                     // disposed right after.
                     view.Info.ApplyChanges(restoreData.Measurement);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -698,7 +698,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.Aggregation);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -717,7 +717,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.DIDO);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -740,7 +740,7 @@ namespace LanvoNix.View.A2300.DataBackup
 
                     // Ethernet is the only view-based group that passes an extra parse provider to
                     // the diff.
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, new IParseProvider[] { cp }).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, new IParseProvider[] { cp }, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -759,7 +759,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.Serial);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -778,7 +778,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.Ntp);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -797,7 +797,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.UI);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -815,8 +815,10 @@ namespace LanvoNix.View.A2300.DataBackup
                 using (ViewA2300GeneralConfigV3 view = new ViewA2300GeneralConfigV3())
                 {
                     view.Info.ApplyChanges(restoreData.General);
+                    // SetGeneralConfig never writes the backup's clock, so it is not listed.
+                    view.Info.SystemUtc.DisplayOnly = true;
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -835,7 +837,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.DipSwell);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -854,7 +856,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.Event);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -1333,7 +1335,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.SummerTime);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
@@ -1352,7 +1354,7 @@ namespace LanvoNix.View.A2300.DataBackup
                 {
                     view.Info.ApplyChanges(restoreData.LedControl);
 
-                    var changes = view.Info.GetChangesFrom(new[] { exists }, null).ToList();
+                    var changes = view.Info.GetChangesFrom(new[] { exists }, null, DIFF_MODE).ToList();
 
                     foreach (XChangesCore change in changes)
                     {
