@@ -78,6 +78,10 @@ namespace LanvoNix.Presentation
         Margin = Padding.Empty
       };
       this.Items.Add((ToolStripItem) this._host);
+      // The views never dispose their menus. Mono's host, when finalized, disposes the shown
+      // control on the finalizer thread, where its X11 code fails and ends the process; .NET's
+      // host frees nothing there. A disposed menu still disposes its host and control.
+      GC.SuppressFinalize((object) this._host);
       // Disposing the inner control also disposes this menu; InnerControl is cleared first so
       // later code sees null.
       this.InnerControl.Disposed += (EventHandler) ((ss, ee) =>
