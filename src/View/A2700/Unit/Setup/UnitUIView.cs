@@ -192,16 +192,10 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
         List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> providers)
         {
-            var changes = new List<XChangesCore>();
-            foreach (var config in GetLambda(d))
-            {
-                var watch = new UnitUIWatch();
-                watch.ApplyChanges(config, _alterations);
-                var list = watch.GetChangesFrom(new[] { config }, providers ?? new List<IParseProvider>(), WatchableDiffType.Changed).ToList();
-                foreach (var g in list) g.ModuleID = config.SubunitID;
-                changes.AddRange(list);
-            }
-            return changes;
+            var src = GetLambda(d).ToLookup(f => Maker(f).Type == typeof(UnitUISubviewDCH));
+            return flpSubunits.GetChangesPaging_Alter<StuffUnitUISetupWhole, UnitUIWatch, UnitUISubview>(providers, src[false].ToList(), _alterations, WatchableDiffType.Changed)
+                .Concat(flpSubunits.GetChangesPaging_Alter<StuffUnitUISetupWhole, UnitUIWatch, UnitUISubviewDCH>(providers, src[true].ToList(), _alterations, WatchableDiffType.Changed))
+                .ToList();
         }
 
         void SetLambda(ModbusTcpClient d)

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DeviceStandIn;
+using LanvoNix.Modbus;
+using LanvoNix.View.A2700.Unit.Setup;
+using LanvoNix.View.Handler;
+using Xunit;
+
+namespace AccuraSetup.Tests.A2700
+{
+    /// <summary>
+    /// Motor > User Interface Setup: after Refresh from the device stand-in, an edit of unit 1 is
+    /// listed by the change list Apply shows (GetChangesLambda) under its setting's name.
+    /// </summary>
+    public class UnitUIChangesTests : IDisposable
+    {
+        private readonly Device _device = new Device();
+        private readonly TcpServer _server;
+
+        public UnitUIChangesTests()
+        {
+            _device.LoadImage(StandInImages.Find("a2700.txt"));
+            _server = TcpServer.Start(_device, "127.0.0.1:0");
+        }
+
+        public void Dispose()
+        {
+            ManagerTcpClientWithPort.Stop();
+            _server.Dispose();
+        }
+
+        // The view's callbacks, posted to the test thread.
+        private sealed class UiQueue : SynchronizationContext
+        {
+            public readonly BlockingCollection<Action> Posts = new BlockingCollection<Action>();
+
+            public override void Post(SendOrPostCallback d, object state) => Posts.Add(() => d(state));
+        }
+
+        private static object Call(object owner, string name, params object[] args) => owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+
+        [Fact]
+        public void ChangedRowNamesItsSetting()
+        {
+            var address = "127.0.0.1:" + _server.Endpoint.Port;
+            var context = SynchronizationContext.Current;
+            var ui = new UiQueue();
+            try
+            {
+                using (var form = new Form())
+                {
+                    var view = new UnitUIView();
+                    form.Controls.Add(view);
+                    form.Show();
+                    SynchronizationContext.SetSynchronizationContext(ui);
+                    view.AssignMany(address, new List<string> { address });
+                    view.RefreshMany();
+                    Assert.True(ui.Posts.TryTake(out var post, 20000));
+                    post();
+
+                    var panel = (FlowLayoutPanel)typeof(UnitUIView).GetField("flpSubunits", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+                    var unit1 = panel.Controls.OfType<UnitUISubview>().Single(f => f.SubunitID == 1);
+                    unit1.ViewSource.BuzzerForButtonD.Parameter = EnableState.Enable;
+                    Call(view, "UpdateReservedConfigs");
+                    var changes = (List<XChangesCore>)Call(view, "GetChangesLambda", ManagerTcpClientWithPort.GetDevice(AccuraType.A2700, address).Device, null);
+
+                    var row = Assert.Single(changes);
+                    Assert.Equal((ushort)1, (ushort)row.ModuleID);
+                    Assert.Contains("Buzzer for Button", row.Name);
+                    Assert.Equal("Disable -> Enable", row.Prev + " -> " + row.Curr);
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
+    }
+}
