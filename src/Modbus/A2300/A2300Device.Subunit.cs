@@ -788,7 +788,7 @@ namespace LanvoNix.Modbus.A2300
             WriteSetup(unitID, new ushort[]
             {
                 (ushort)c.InsideOverTempEvent, (ushort)c.OutsideOverTempEvent, (ushort)c.TemperatureThreshold, c.TemperatureHysteresis,
-                (ushort)c.OverDiffTempEvent, (ushort)c.DiffTemperatureThreshold, c.DiffTemperatureHysteresis, (ushort)c.TempUnit, (ushort)c.RemoteSetupEnable,
+                (ushort)c.OverDiffTempEvent, (ushort)c.DiffTemperatureThreshold, c.DiffTemperatureHysteresis,
             });
         }
 

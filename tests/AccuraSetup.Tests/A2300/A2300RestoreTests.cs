@@ -4,6 +4,7 @@ using DeviceStandIn;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Backup;
+using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.View.Handler;
 using LanvoNix.View.A2300.DataBackup;
 using Xunit;
@@ -44,6 +45,32 @@ namespace AccuraSetup.Tests.A2300
                 Assert.Contains("Primary Voltage", row.Name);
                 Assert.Equal("380", row.Prev?.ToString());
                 Assert.Equal("410", row.Curr?.ToString());
+            }
+        }
+
+        // A backup's TEMP unit (4) writes its threshold; the watch-only unit and remote setup words
+        // (image 33609/33610), which a backup does not hold, keep the device's 0 and 1.
+        [Fact]
+        public void RestoreOfTheTempUnitLeavesItsWatchOnlyWords()
+        {
+            var device = new Device();
+            device.LoadImage(StandInImages.Find("a2300.txt"));
+            using (var server = TcpServer.Start(device, "127.0.0.1:0"))
+            using (var client = ModbusTcpClient.Create("127.0.0.1", server.Endpoint.Port))
+            {
+                var temp = new ConfigTEMP { SubunitID = 4, InsideOverTempEvent = EnableState.Enable, TemperatureThreshold = 70 };
+                var backup = new List<DataA2300Backup>
+                {
+                    new DataA2300Backup { IPAddressBytes = new byte[] { 127, 0, 0, 1 }, Module = new DataModuleSetup { TEMP = new List<ConfigTEMP> { temp } } }
+                };
+
+                var restore = typeof(ViewA2300DataBackup2).GetMethod("RestoreBackupData_SetMethod", BindingFlags.NonPublic | BindingFlags.Static);
+                restore.Invoke(null, new object[] { client, backup });
+
+                var b = new ushort[2];
+                client.ReadHoldingRegisters(33609, 2, b);
+                Assert.Equal(new ushort[] { 0, 1 }, b);
+                Assert.Equal(70, ((A2300Device)client).MakeConfigTEMP(4).TemperatureThreshold);
             }
         }
     }
