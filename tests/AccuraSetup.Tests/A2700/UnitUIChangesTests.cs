@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -34,14 +33,6 @@ namespace AccuraSetup.Tests.A2700
             _server.Dispose();
         }
 
-        // The view's callbacks, posted to the test thread.
-        private sealed class UiQueue : SynchronizationContext
-        {
-            public readonly BlockingCollection<Action> Posts = new BlockingCollection<Action>();
-
-            public override void Post(SendOrPostCallback d, object state) => Posts.Add(() => d(state));
-        }
-
         private static object Call(object owner, string name, params object[] args) => owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
 
         [Fact]
@@ -60,10 +51,8 @@ namespace AccuraSetup.Tests.A2700
                     SynchronizationContext.SetSynchronizationContext(ui);
                     view.AssignMany(address, new List<string> { address });
                     view.RefreshMany();
-                    Assert.True(ui.Posts.TryTake(out var post, 20000));
-                    post();
-
                     var panel = (FlowLayoutPanel)typeof(UnitUIView).GetField("flpSubunits", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+                    ui.Pump(() => panel.Controls.OfType<UnitUISubview>().Any(f => f.SubunitID == 1));
                     var unit1 = panel.Controls.OfType<UnitUISubview>().Single(f => f.SubunitID == 1);
                     unit1.ViewSource.BuzzerForButtonD.Parameter = EnableState.Enable;
                     Call(view, "UpdateReservedConfigs");

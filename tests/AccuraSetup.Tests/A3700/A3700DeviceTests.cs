@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -158,29 +157,6 @@ namespace AccuraSetup.Tests.A3700
         private static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 
         private static object Call(object owner, string name, params object[] args) => owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
-
-        /// <summary>
-        /// The UI thread's queue of the view's awaits, run by Pump (Mono's WinForms context posts
-        /// to the thread that first made one, which need not be this test's).
-        /// </summary>
-        private sealed class UiQueue : SynchronizationContext
-        {
-            private readonly ConcurrentQueue<Action> _posts = new ConcurrentQueue<Action>();
-
-            public override void Post(SendOrPostCallback d, object state) => _posts.Enqueue(() => d(state));
-
-            public void Pump(Func<bool> done)
-            {
-                var watch = Stopwatch.StartNew();
-                while (!done())
-                {
-                    Assert.True(watch.Elapsed < TimeSpan.FromSeconds(20), "the view did not finish");
-                    while (_posts.TryDequeue(out var post)) post();
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
-            }
-        }
 
         // The views reach the meter through the pool of the program's connections, by address.
         private string Pool()
