@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using LanvoNix.View.Borderless;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.Parsers.Comparison;
 
 namespace LanvoNix.View.Handler
 {
@@ -195,7 +196,7 @@ namespace LanvoNix.View.Handler
             Run(() => Collect(addresses, get), (list, elapsed) =>
             {
                 var data = list
-                    .SelectMany(w => (w.Data ?? new List<T>()).SelectMany((item, i) => item == null ? new XNameValueCore[0] : watch.GetNameValuesAlter(new[] { item }, null)
+                    .SelectMany(w => (w.Data ?? new List<T>()).SelectMany((item, i) => item == null ? new XNameValueCore[0] : watch.GetNameValuesAlter(new[] { item }, new[] { new ProviderForWatchable() })
                         .Select(f =>
                         {
                             f.Address = w.IPAddress;
@@ -210,7 +211,7 @@ namespace LanvoNix.View.Handler
 
         protected void CompareCore(IEnumerable<string> addresses, Func<TClient, List<IParseProvider>, List<XNameValueCore>> get, OnComplete onComplete, string title)
         {
-            Run(() => Collect(addresses, d => get(d, new List<IParseProvider>())), (list, elapsed) =>
+            Run(() => Collect(addresses, d => get(d, new List<IParseProvider> { new ProviderForWatchable() })), (list, elapsed) =>
             {
                 var data = list.SelectMany(w => (w.Data ?? new List<XNameValueCore>()).Select(f =>
                 {
@@ -229,7 +230,7 @@ namespace LanvoNix.View.Handler
         {
             return Collect(addresses, get)
                 .Where(w => w.Data != null)
-                .SelectMany(w => info.GetChangesFrom(new[] { w.Data }, null, diff).Select(f =>
+                .SelectMany(w => info.GetChangesFrom(new[] { w.Data }, new[] { new ProviderForWatchable() }, diff).Select(f =>
                 {
                     f.Address = w.IPAddress;
                     return f;
@@ -260,7 +261,7 @@ namespace LanvoNix.View.Handler
             where TChange : XChangesCore
         {
             var list = addresses.ToList();
-            RunApply(() => Collect(list, d => getChanges(d, new List<IParseProvider>()))
+            RunApply(() => Collect(list, d => getChanges(d, new List<IParseProvider> { new ProviderForWatchable() }))
                     .SelectMany(w => (w.Data ?? new List<TChange>()).Select(f =>
                     {
                         if (string.IsNullOrEmpty(f.Address))
