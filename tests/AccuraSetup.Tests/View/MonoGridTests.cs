@@ -10,6 +10,7 @@ using LanvoNix.Main.Biz.Setup;
 using LanvoNix.Modbus;
 using LanvoNix.Presentation;
 using LanvoNix.View;
+using LanvoNix.View.A2300.Basic;
 using LanvoNix.View.A3700N.Main;
 using Xunit;
 
@@ -109,6 +110,27 @@ namespace AccuraSetup.Tests.View
             });
             Assert.False(stillEditing);
             Assert.Equal(5000L, counter);
+        }
+
+        // The A2300 Ethernet setup's combos, made before the view holds them, list their values
+        // once the view is shown (Mono filled only the first of them).
+        [Fact]
+        public void A2300EthernetSetup_EveryComboListsItsValues()
+        {
+            var counts = new List<int>();
+            RunOnUiThread(() =>
+            {
+                using (var form = new Form())
+                {
+                    var view = new ViewA2300NetworkConfigV2();
+                    form.Controls.Add(view);
+                    form.Show();
+                    Application.DoEvents();
+                    counts.AddRange(view.Controls.OfType<ComboBox>().Select(f => f.Items.Count));
+                }
+            });
+            Assert.Equal(4, counts.Count);
+            Assert.DoesNotContain(0, counts);
         }
     }
 }
