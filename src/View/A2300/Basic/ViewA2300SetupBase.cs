@@ -141,7 +141,8 @@ namespace LanvoNix.View.A2300.Basic
             switch (editor)
             {
                 case ComboBox combo:
-                    // Under Mono a combo given its DataSource before it had a parent lists nothing until its BindingContext is set.
+                    // Under Mono a combo given its DataSource before it had a parent lists nothing
+                    // until its BindingContext is set.
                     combo.BindingContext = BindingContext;
                     combo.AddBindingWithEvents(f => f.SelectedValue, field, i => i.Parameter);
                     break;
