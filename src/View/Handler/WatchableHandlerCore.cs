@@ -22,7 +22,7 @@ namespace LanvoNix.View.Handler
         where TClient : class
     {
         /// <summary>
-        /// Asks the user to confirm the changes; Yes writes them. Empty lists are confirmed unasked.
+        /// Asks the user to confirm the changes; Yes writes them. An empty list is not confirmed.
         /// </summary>
         public OnShowingChanges ShowChanges { get; set; } = ShowChangesDefault;
 
@@ -128,7 +128,7 @@ namespace LanvoNix.View.Handler
 
         /// <summary>
         /// Reads the changes, asks for them on the calling thread, writes them when confirmed, and
-        /// reports the batch result. With no changes nothing is asked or written unless
+        /// reports the batch result. With no changes nothing is asked, and nothing is written unless
         /// hasBeenChange says the addresses changed (then the write runs, to find the failures).
         /// </summary>
         protected void RunApply<TChange>(Func<List<TChange>> getChanges, Func<List<TChange>, DialogResult> show, Func<XBatchResult> setChanges, bool hasBeenChange, OnCompleteApply onComplete)
@@ -151,7 +151,7 @@ namespace LanvoNix.View.Handler
                 .ContinueWith(t =>
                     {
                         var changes = t.Result.Item1;
-                        var dr = changes.Count > 0 || hasBeenChange ? show(changes) : DialogResult.None;
+                        var dr = changes.Count > 0 ? show(changes) : hasBeenChange ? DialogResult.Yes : DialogResult.None;
                         return Tuple.Create(dr == DialogResult.Yes, t.Result.Item2);
                     }, ui)
                 .ContinueWith(t =>
@@ -282,7 +282,7 @@ namespace LanvoNix.View.Handler
 
         private static DialogResult ShowChangesDefault(List<XChangesCore> data)
         {
-            return data.Count == 0 ? DialogResult.Yes : FormPopupBox.ShowDialogAlter(new PanelChanges { Changes = data });
+            return data.Count == 0 ? DialogResult.None : FormPopupBox.ShowDialogAlter(new PanelChanges { Changes = data });
         }
 
         private static DialogResult ShowChangesForBackupDefault(List<XChangesForBackup> data)
