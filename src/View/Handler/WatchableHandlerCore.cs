@@ -22,9 +22,10 @@ namespace LanvoNix.View.Handler
         where TClient : class
     {
         /// <summary>
-        /// Asks the user to confirm the changes; Yes writes them. An empty list is not confirmed.
+        /// Asks the user to confirm the changes; Yes writes them. An empty list is confirmed only when
+        /// no address answered the read of the changes (then the write runs, to find the failures).
         /// </summary>
-        public OnShowingChanges ShowChanges { get; set; } = ShowChangesDefault;
+        public OnShowingChanges ShowChanges { get; set; }
 
         public OnShowingChangesForBackup ShowChangesForBackup { get; set; } = ShowChangesForBackupDefault;
 
@@ -36,6 +37,16 @@ namespace LanvoNix.View.Handler
         public OnUsingSemaphore WaitSemaphore { get; set; }
 
         public OnUsingSemaphore ReleaseSemaphore { get; set; }
+
+        /// <summary>
+        /// Whether any address answered the last read of the changes.
+        /// </summary>
+        private bool _answered;
+
+        protected WatchableHandlerCore()
+        {
+            ShowChanges = ShowChangesDefault;
+        }
 
         /// <summary>
         /// The client of one address; null when it cannot be had.
@@ -228,8 +239,9 @@ namespace LanvoNix.View.Handler
         /// </summary>
         protected List<XChangesCore> GetChangesCore<T>(IEnumerable<string> addresses, Watchable<T> info, Func<TClient, T> get, WatchableDiffType diff)
         {
-            return Collect(addresses, get)
-                .Where(w => w.Data != null)
+            var answered = Collect(addresses, get).Where(w => w.Data != null).ToList();
+            _answered = answered.Count > 0;
+            return answered
                 .SelectMany(w => info.GetChangesFrom(new[] { w.Data }, new[] { new ProviderForWatchable() }, diff).Select(f =>
                 {
                     f.Address = w.IPAddress;
@@ -280,9 +292,9 @@ namespace LanvoNix.View.Handler
             Run(() => ForEach(addresses, (i, address, client) => set(client)), (result, elapsed) => onComplete?.Invoke(elapsed, result, true));
         }
 
-        private static DialogResult ShowChangesDefault(List<XChangesCore> data)
+        private DialogResult ShowChangesDefault(List<XChangesCore> data)
         {
-            return data.Count == 0 ? DialogResult.None : FormPopupBox.ShowDialogAlter(new PanelChanges { Changes = data });
+            return data.Count == 0 ? (_answered ? DialogResult.None : DialogResult.Yes) : FormPopupBox.ShowDialogAlter(new PanelChanges { Changes = data });
         }
 
         private static DialogResult ShowChangesForBackupDefault(List<XChangesForBackup> data)

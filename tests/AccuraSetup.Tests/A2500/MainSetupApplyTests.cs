@@ -4,15 +4,20 @@ using System.Reflection;
 using System.Threading;
 using DeviceStandIn;
 using LanvoNix.Modbus;
+using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.Modbus.Common;
 using LanvoNix.Presentation;
+using LanvoNix.View;
 using LanvoNix.View.A2500.Main;
+using LanvoNix.View.Handler;
 using Xunit;
 
 namespace AccuraSetup.Tests.A2500
 {
     /// <summary>
     /// Main > System Setup's Apply (ApplyMany, through WatchableHandlerEx.ApplyChangesSmart)
-    /// against the device stand-in loaded with stubs/DeviceStandIn/images/a2500.txt.
+    /// against the device stand-in loaded with stubs/DeviceStandIn/images/a2500.txt, and against
+    /// a meter that does not answer, as a retry of a meter still unreachable is.
     /// </summary>
     public class MainSetupApplyTests : IDisposable
     {
@@ -62,6 +67,32 @@ namespace AccuraSetup.Tests.A2500
                     Assert.Equal(new ushort[] { 0, 0, 0, 0 }, new[] { Register(3001), Register(3021), Register(3301), Register(3921) });
                     Assert.Equal(0, reports);
                 }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
+
+        [Fact]
+        public void ApplyToAMeterThatDoesNotAnswerReportsItFailed()
+        {
+            var server = TcpServer.Start(new Device(), "127.0.0.1:0");
+            var address = "127.0.0.1:" + server.Endpoint.Port;
+            server.Dispose();
+            var context = SynchronizationContext.Current;
+            var ui = new UiQueue();
+            try
+            {
+                SynchronizationContext.SetSynchronizationContext(ui);
+                XBatchResult result = null;
+                var isChanged = false;
+                WatchableHandler.From(AccuraType.A2500).ApplyChangesSmart<StuffMainSystemSetup, SectionType>(new List<string> { address }, new MainSystemSetupWatch(),
+                    d => d.GetData(new BizMainSystemSetup()), (d, r, f) => { }, false, (ts, r, c) => { result = r; isChanged = c; });
+                ui.Pump(() => result != null);
+
+                Assert.True(isChanged);
+                Assert.Equal(new[] { address }, result.Fail);
             }
             finally
             {
