@@ -106,13 +106,17 @@ namespace DeviceStandIn
 
         readonly Device _device;
         readonly FileStream _port;
+        readonly FileStream _out;
         readonly BlockingCollection<byte[]> _received = new BlockingCollection<byte[]>();
 
         RtuServer(Device device, string path)
         {
             _device = device;
             // The pty end is opened as a file: socat set it raw, and no line settings apply to it.
-            _port = new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            _port = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+            // Answers go out on a stream of their own: a FileStream keeps one buffer for reading
+            // and writing, and the read thread's flush would send a short answer a second time.
+            _out = new FileStream(path, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
         }
 
         public static RtuServer Start(Device device, string path)
@@ -177,8 +181,8 @@ namespace DeviceStandIn
             var crc = Crc(frame, frame.Count);
             frame.Add((byte)crc);
             frame.Add((byte)(crc >> 8));
-            _port.Write(frame.ToArray(), 0, frame.Count);
-            _port.Flush();
+            _out.Write(frame.ToArray(), 0, frame.Count);
+            _out.Flush();
         }
 
         static ushort Crc16At(IList<byte> frame, int offset) => (ushort)(frame[offset] | (frame[offset + 1] << 8));
@@ -199,6 +203,7 @@ namespace DeviceStandIn
         public void Dispose()
         {
             _port.Dispose();
+            _out.Dispose();
             _received.CompleteAdding();
         }
     }
