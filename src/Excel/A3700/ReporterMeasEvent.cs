@@ -308,6 +308,8 @@ namespace LanvoNix.Excel.A3700
                 return false;
             }
 
+            this.IPAddress = ip;
+
             try
             {
                 // All files in this folder are deleted at the start of every export. If a file
