@@ -27,6 +27,8 @@ namespace LanvoNix.Main.Biz.Setup
 
 		private BindingList<WatchPortEntry> _listEth = null;
 		private BindingList<WatchPortEntry> _listCom = null;
+		// Set while one grid clears the other, whose SelectionChanged then leaves the first alone.
+		private bool _clearingOther = false;
 
 		#endregion
 
@@ -216,7 +218,7 @@ namespace LanvoNix.Main.Biz.Setup
 		{
 			// PortList is rebuilt from the two grids only, ETH rows first and then COM rows.
 			// Entries whose PortType matches neither filter are not written back.
-			PortList.Clear();
+			if( PortList == null ) PortList = new List<PortEntry>(); else PortList.Clear();
 			if( _listEth != null && _listEth.Any() )
 			{
 				foreach( WatchPortEntry entry in _listEth )
@@ -339,7 +341,7 @@ namespace LanvoNix.Main.Biz.Setup
 				return;
 			ubRemoveEth.Enabled = dv.SelectedRows.Count > 0;
 			// Selecting in one grid clears the other grid's selection.
-			dvPortCom.ClearSelection();
+			if( dv.SelectedCells.Count > 0 && !_clearingOther ) { _clearingOther = true; dvPortCom.ClearSelection(); _clearingOther = false; }
 		}
 
 		#endregion
@@ -456,7 +458,7 @@ namespace LanvoNix.Main.Biz.Setup
 			if( dv == null )
 				return;
 			ubRemoveCom.Enabled = dv.SelectedRows.Count > 0;
-			dvPortEth.ClearSelection();
+			if( dv.SelectedCells.Count > 0 && !_clearingOther ) { _clearingOther = true; dvPortEth.ClearSelection(); _clearingOther = false; }
 		}
 
 		private void HandleCellMouseClick_PortCom( DataGridView dv, DataGridViewCellMouseEventArgs e, bool isDoubleClick )
