@@ -197,7 +197,7 @@ namespace LanvoNix.Main.Biz.Setup
 			this.userButton9.Name = "userButton9";
 			this.userButton9.Size = new System.Drawing.Size(116, 32);
 			this.userButton9.TabIndex = 7;
-			this.userButton9.Text = "COM8";
+			this.userButton9.Text = "COM9";
 			this.userButton9.UseMnemonic = false;
 			this.userButton9.Click += new System.EventHandler(this.UbDefault_Click);
 			// 
