@@ -24,13 +24,13 @@ namespace LanvoNix.Main {
         protected override void OnLoad(EventArgs e) {
             // Range uses five bytes: the first three octets, then the start and the end of the
             // last octet. Anything shorter is replaced with a range around this host's first IPv4
-            // address.
+            // address, or around the loopback address when the host has none.
             if (Range == null || Range.Count < 5) {
                 var ip = Dns.GetHostEntry(Dns.GetHostName())
                     .AddressList
                     .Where(f => f.AddressFamily == AddressFamily.InterNetwork)
                     .FirstOrDefault()
-                    ;
+                    ?? IPAddress.Loopback;
 
                 var bs = ip.GetAddressBytes();
                 // This is computed as int before the cast, so a last octet of 3 gives -2, which
