@@ -28,7 +28,7 @@ namespace LanvoNix.Main
         protected override void OnLoad(EventArgs e)
         {
             // Default setting Range(1 ~ 247)
-            if (Range == null || Range.Count < 5)
+            if (Range == null || Range.Count < 2)
             {
                 byte start = 1;
                 byte end = 247;
