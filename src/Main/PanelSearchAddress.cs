@@ -201,6 +201,7 @@ namespace LanvoNix.Main
 
         private void UbClear_Click(object sender, EventArgs e)
         {
+            _listAddress.Clear();
             dvResult.Rows.Clear();
 
             bool areAllSelected;
