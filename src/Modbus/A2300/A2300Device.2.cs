@@ -52,9 +52,9 @@ namespace LanvoNix.Modbus.A2300
 			{
 				MeasuredDataIndex = measuredDataIndex,
 				StartFrameUtc = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddTicks(
-					(data.ToUInt32(85) * 10000000) + (data[87] * 10000)),
+					((long)data.ToUInt32(85) * 10000000) + (data[87] * 10000)),
 				EndFrameUtc = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddTicks(
-					(data.ToUInt32(88) * 10000000) + (data[90] * 10000)),
+					((long)data.ToUInt32(88) * 10000000) + (data[90] * 10000)),
 				AggregationSelection = aggregation,
 			};
 			measured.Info = info;
@@ -97,7 +97,7 @@ namespace LanvoNix.Modbus.A2300
 							switch (subunitType)
 							{
 								// Only CT3P gets an extra 8-register block at 51 + 16 * i, and
-								// that block is never added to the multiblock read below. Its
+								// that block is added to the multiblock read below. Its
 								// Buffer is used for the group ID.
 								case SubunitTypeInfo.CT3P: intSize_Normal = 141; blockAdditional = new ModbusMultiblockPair2((ushort)(51 + 16 * i), 8); break;
 								case SubunitTypeInfo.CT1P: intSize_Normal = 56; break;
@@ -127,7 +127,8 @@ namespace LanvoNix.Modbus.A2300
 						// The PT block must come first and the subunit blocks must follow in slot
 						// order, because each buffer is read back through its own block object
 						// after the single batched read.
-						var blocks = new[] { blockPT }.Concat(listSubuinit.Select(f => f.Block)).ToArray();
+						var blocks = new[] { blockPT }.Concat(listSubuinit.Select(f => f.Block))
+							.Concat(listSubuinit.Where(f => f.BlockAdditional != null).Select(f => f.BlockAdditional)).ToArray();
 						_client.ReadMultiblockRegisters(blocks);
 
 						#region PT
