@@ -51,10 +51,10 @@ namespace LanvoNix.Modbus.A2300.Extensions
         {
             var lenCreate =
                 ListSetup.Sum(f => (int)f.BlobWrite.Length);
-            // A length mismatch is ignored without any error. The write buffers keep their
+            // A length mismatch raises an error. The write buffers keep their
             // previous contents.
             if (data == null || data.Length != lenCreate)
-                return;
+                throw new ArgumentException("Data length does not match the total write length.", nameof(data));
             // Example: areas of 4 and 6 words take data[0..3] and data[4..9].
             int pos = 0;
             foreach (var setup in ListSetup)

@@ -58,9 +58,9 @@ namespace LanvoNix.Modbus.A2300.Extensions
         //write request
         public void FillBuffer(ushort[] data)
         {
-            // Data of the wrong length is dropped without any error.
+            // Data of the wrong length raises an error, as in ModbusHandlerMany.
             if (data == null || (uint)data.Length != this._setup.BlobWrite.Length)
-                return;
+                throw new ArgumentException("Data length does not match the write length.", nameof(data));
             this._setup.BlobWrite.Buffer = data;
         }
 
