@@ -246,9 +246,9 @@ namespace LanvoNix.Modbus.A2300
                     pnBase = "1P2F";
                     break;
 
-                // Returns SMOKE for every 0x2 code, unlike GetProductType, which can give GAS.
+                // Bit 10 separates SMOKE from GAS, as in GetProductType.
                 case 0x2000: // 0010
-                    return "SMOKE";
+                    return ((receivedType & 0x0400) == 0x0400) ? "SMOKE" : "GAS";
                 case 0x3000: // 0011
                     return "GW";
                 case 0x6000:
