@@ -673,7 +673,7 @@ namespace LanvoNix.Modbus.A2300.UserExpr
                     byte[] convertByte = { (byte)UserExprElementType.CAST, (byte)dataType };
                     bytes.AddRange(convertByte);
                 }
-                else if (remVal.IsMatch(expr) && (!matchBefore.HasValue || matchBefore == UserExprElementType.OP))
+                else if (remVal.IsMatch(expr) && (!matchBefore.HasValue || (matchBefore == UserExprElementType.OP && bytes.Last() != (byte)UserExprOperatorType.CloseBrackets)))
                 {
                     matchBefore = UserExprElementType.NUM;
 
@@ -744,7 +744,7 @@ namespace LanvoNix.Modbus.A2300.UserExpr
                         bytes.AddRange(BitConverter.GetBytes(valLong).Reverse());
                     }
                     //FLOAT32
-                    else if (float.TryParse(val, out valFloat))
+                    else if (float.TryParse(val, out valFloat) && double.TryParse(val, out valDouble) && double.Parse(valFloat.ToString("R")) == valDouble)
                     {
                         bytes.Add((byte)UserExprDataType.FLOAT32);
                         bytes.AddRange(BitConverter.GetBytes(valFloat).Reverse());
