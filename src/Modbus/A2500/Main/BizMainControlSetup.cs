@@ -74,9 +74,9 @@ namespace LanvoNix.Modbus.A2500.Main
                     case Common.SectionType.Main_DemoTimeout:
                         return _rwDemoTimeout.GetWriteBlocks();
                 }
-                // Section types with no block here produce null and are filtered out below, so
+                // Section types with no block here produce an empty list, so
                 // unknown sections are skipped silently.
-                return null;
+                return new List<IModbusBlock>();
             }).Where(f => f != null).ToList();
             return r;
         }

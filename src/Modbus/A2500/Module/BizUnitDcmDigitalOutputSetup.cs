@@ -61,7 +61,7 @@ namespace LanvoNix.Modbus.A2500.Module
 						case SectionType.ModuleDcm_DOControl: return new IModbusBlock[] { _wControl };
 					}
 
-					return null;
+					return new IModbusBlock[0];
 				})
 				.Where(f => f != null)
 				.ToList();
