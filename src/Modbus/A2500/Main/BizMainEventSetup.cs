@@ -178,7 +178,7 @@ namespace LanvoNix.Modbus.A2500.Main {
 					case WiringModeAc.WiringAc1P3W:
 						if (refVoltageMode == RefVoltageModeAc.LL) {
 							tuple = new {
-								refVoltage = (float)System.Math.Round(refVoltage / System.Math.Sqrt(2), 6),
+								refVoltage = (float)System.Math.Round(refVoltage / 2.0, 6),
 								refVoltageMode = RefVoltageModeAc.LN
 							};
 						} else if (refVoltageMode == RefVoltageModeAc.LN) {
