@@ -76,7 +76,7 @@ namespace LanvoNix.Modbus.A2500.Main {
 				DPowerBoardType = _rInfoD.Buffer[16],
 				McuFirmwareVersion = _rInfoMcu.Buffer[4],
 				McuBootloaderVersion = _rInfoMcu.Buffer[5],
-				McuHardwareRevision = skuMcu,
+				McuHardwareRevision = (ushort)(skuMcu & ~(1 << 8)),
 			};
 		}
 	}
