@@ -71,14 +71,14 @@ namespace LanvoNix.Modbus.A2500.Measure.Peak
 
         /// <summary>
         /// Lists the register blocks to request for this record: two blocks of 60 words each,
-        /// starting at words 0 and 250.
+        /// starting at words 0 and 150.
         /// </summary>
         public static IEnumerable<ModbusBlockMeas> MakeWords()
         {
             // Sixty words cover offsets 0 to 59, which hold every float read by MakeStuff at
             // offsets 0 to 53.
             yield return new ModbusBlockMeas(0, 60);    
-            yield return new ModbusBlockMeas(250, 60);
+            yield return new ModbusBlockMeas(150, 60);
         }
 
         /// <summary>
