@@ -101,12 +101,12 @@ namespace LanvoNix.Modbus.A2500.Measure.Peak
         public uint Current_06_Min_Timestamp { get; set; }
 
         /// <summary>
-        /// Two 60-register reads, one at offset 0 for the values and one at 250 for the timestamps.
+        /// Two 60-register reads, one at offset 0 for the values and one at 150 for the timestamps.
         /// </summary>
         public static IEnumerable<ModbusBlockMeas> MakeWords()
         {
             yield return new ModbusBlockMeas(0, 60);
-            yield return new ModbusBlockMeas(250, 60);
+            yield return new ModbusBlockMeas(150, 60);
         }
 
         /// <summary>
