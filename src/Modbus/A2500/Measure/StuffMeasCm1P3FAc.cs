@@ -218,7 +218,7 @@ namespace LanvoNix.Modbus.A2500.Measure
         [MeasDefinition(Domain.PE, Trait.NET, Feeder._2)] 
         public int PENet2 { get; set; }
 
-        [MeasDefinition(Domain.QE, Trait.Q2, Feeder._2)] 
+        [MeasDefinition(Domain.QE, Trait.Q1, Feeder._2)] 
         public int QE12 { get; set; }
 
         [MeasDefinition(Domain.QE, Trait.Q2, Feeder._2)] 
@@ -330,10 +330,10 @@ namespace LanvoNix.Modbus.A2500.Measure
         [MeasDefinition(Domain.PE, Trait.NET, Feeder._3)] 
         public int PENet3 { get; set; }
 
-        [MeasDefinition(Domain.QE, Trait.Q3, Feeder._3)] 
+        [MeasDefinition(Domain.QE, Trait.Q1, Feeder._3)] 
         public int QE13 { get; set; }
 
-        [MeasDefinition(Domain.QE, Trait.Q3, Feeder._3)] 
+        [MeasDefinition(Domain.QE, Trait.Q2, Feeder._3)] 
         public int QE23 { get; set; }
 
         [MeasDefinition(Domain.QE, Trait.Q3, Feeder._3)] 
