@@ -70,10 +70,10 @@ namespace LanvoNix.Modbus.A2500.Measure
         [MeasDefinition(Domain.VPhasorLL, Trait.X, Feeder.BC)] public float VFundPhasorLLBCX { get; set; }
         [MeasDefinition(Domain.VPhasorLL, Trait.Y, Feeder.BC)] public float VFundPhasorLLBCY { get; set; }
         /// <summary>
-        /// This attribute names Feeder.BC, while the property and its Y partner refer to CA. Any
-        /// lookup by attribute will therefore match BC twice.
+        /// This attribute names Feeder.CA, as do the property and its Y partner. Any
+        /// lookup by attribute will therefore match each feeder once.
         /// </summary>
-        [MeasDefinition(Domain.VPhasorLL, Trait.X, Feeder.BC)] public float VFundPhasorLLCAX { get; set; }
+        [MeasDefinition(Domain.VPhasorLL, Trait.X, Feeder.CA)] public float VFundPhasorLLCAX { get; set; }
         [MeasDefinition(Domain.VPhasorLL, Trait.Y, Feeder.CA)] public float VFundPhasorLLCAY { get; set; }
 
         /// <summary>
