@@ -101,7 +101,7 @@ namespace LanvoNix.Modbus.A2500.Measure
         public float VFundPhasorLLBCX { get; set; }
         [MeasDefinition(Domain.VPhasorLL, Trait.Y, Feeder.BC)]
         public float VFundPhasorLLBCY { get; set; }
-        [MeasDefinition(Domain.VPhasorLL, Trait.X, Feeder.BC)]
+        [MeasDefinition(Domain.VPhasorLL, Trait.X, Feeder.CA)]
         public float VFundPhasorLLCAX { get; set; }
         [MeasDefinition(Domain.VPhasorLL, Trait.Y, Feeder.CA)]
         public float VFundPhasorLLCAY { get; set; }
