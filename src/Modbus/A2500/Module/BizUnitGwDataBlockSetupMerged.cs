@@ -205,9 +205,9 @@ namespace LanvoNix.Modbus.A2500.Module
 
             foreach (var item in r.DataBlocks)
             {
-                // Address = 4511 + ChannelID * 5. Channel 1 gives 4516, which equals 4509 + 1 * 5
+                // Address = 4506 + ChannelID * 5. Channel 1 gives 4511, which equals 4509 + 0 * 5
                 // + 2 and lines up with the full-range layout.
-                var block = new ModbusBlockWrite(0, 4511u + item.ChannelID * 5u, 5);
+                var block = new ModbusBlockWrite(0, 4506u + item.ChannelID * 5u, 5);
 
                 block.Buffer[0] = (ushort)(((ushort)item.ModulePort << 12) | ((ushort)item.Enable << 8) | ((byte)item.DeviceAddress << 0));
                 block.Buffer[1] = (ushort)item.FuncCode;
