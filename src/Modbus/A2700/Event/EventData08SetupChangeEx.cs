@@ -393,15 +393,15 @@ namespace LanvoNix.Modbus.A2700.Event
                     return new ValueParsed("OCR Startup Blocking", (Unit.EnableType)vOld, (Unit.EnableType)vNew);
 
                 case SetupParameter_Protection.IOCRAlarmThreshold:
-                    return new ValueParsed("I.OCR Alarm Threshold", vOld, vNew, 1, "A");
-
-                case SetupParameter_Protection.IOCRAlarmTimeDelay:
                     // The unit switches by module type in the same way as the I.OCR fault
                     // threshold.
                     if (type == Unit.ModuleTypeP.A2750PC_ACB)
-                        return new ValueParsed("I.OCR Alarm Time Delay", vOld, vNew, 0, "%FLC");
+                        return new ValueParsed("I.OCR Alarm Threshold", vOld, vNew, 0, "%FLC");
                     else
-                        return new ValueParsed("I.OCR Alarm Time Delay", vOld, vNew, 1, "sec");
+                        return new ValueParsed("I.OCR Alarm Threshold", vOld, vNew, 1, "A");
+
+                case SetupParameter_Protection.IOCRAlarmTimeDelay:
+                    return new ValueParsed("I.OCR Alarm Time Delay", vOld, vNew, 1, "sec");
 
                 case SetupParameter_Protection.OCRCurveType:
                     return new ValueParsed("OCR Curve Type", (LanvoNix.Modbus.A2700.Unit.OcrCurveType)vOld, (LanvoNix.Modbus.A2700.Unit.OcrCurveType)vNew);
