@@ -62,11 +62,11 @@ namespace LanvoNix.Modbus.A2700
                 divResp = (totalResp / maxResp) + ((totalResp % maxResp) > 0 ? 1U : 0U);
             }
 
-            // div is computed but the split below uses divReq only, so the response limit does not
-            // change the batch count.
+            // div takes the larger of the request and response batch counts, so both limits
+            // shape the split.
             uint div = divReq >= divResp ? divReq : divResp;
 
-            var blocks2 = IModbusEx.SplitBlock2(blocks, (int)divReq);
+            var blocks2 = IModbusEx.SplitBlock2(blocks, (int)div);
             // Locking on the IModbus instance keeps all batches of one request together so other
             // callers using the same lock cannot interleave exchanges.
             lock (it)
