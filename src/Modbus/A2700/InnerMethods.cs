@@ -989,12 +989,12 @@ namespace LanvoNix.Modbus.A2700
             int val40 = ((ushort)r.LoLo_StartDI) | ((ushort)r.LoLo_StopDI << 1) |
                         ((ushort)r.LoLo_StartHMI1 << 2) | ((ushort)r.LoLo_StopHMI1 << 3) |
                         ((ushort)r.LoLo_StartHMI2 << 4) | ((ushort)r.LoLo_StopHMI2 << 5) |
-                        ((ushort)r.LoLo_StartNET << 6) | ((ushort)r.LoLo_StopNET << 7) |
+                        ((ushort)r.Hide_LoLo_StartNET << 6) | ((ushort)r.LoLo_StopNET << 7) |
                         ((ushort)r.LoLo_StartLC << 8) | ((ushort)r.LoLo_StopLC << 9);
             int val41 = ((ushort)r.ReLo_StartDI) | ((ushort)r.ReLo_StopDI << 1) |
                         ((ushort)r.ReLo_StartHMI1 << 2) | ((ushort)r.ReLo_StopHMI1 << 3) |
                         ((ushort)r.ReLo_StartHMI2 << 4) | ((ushort)r.ReLo_StopHMI2 << 5) |
-                        ((ushort)r.ReLo_StartNET << 6) | ((ushort)r.ReLo_StopNET << 7) |
+                        ((ushort)r.Hide_ReLo_StartNET << 6) | ((ushort)r.ReLo_StopNET << 7) |
                         ((ushort)r.ReLo_StartLC << 8) | ((ushort)r.ReLo_StopLC << 9);
             // The diagnostic values are assumed to fit in 2 bits; a larger value would overlap the
             // next field.
