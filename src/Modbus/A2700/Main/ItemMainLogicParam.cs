@@ -52,10 +52,10 @@ namespace LanvoNix.Modbus.A2700.Main
             hash = hash * 31 + Order.GetHashCode();
             hash = hash * 31 + Enable.GetHashCode();
             hash = hash * 31 + DataType.GetHashCode();
-            hash = hash * 31 + ParamName.GetHashCode();
-            hash = hash * 31 + Min.GetHashCode();
-            hash = hash * 31 + Max.GetHashCode();
-            hash = hash * 31 + Value.GetHashCode();
+            hash = hash * 31 + (ParamName == null ? 0 : ParamName.GetHashCode());
+            hash = hash * 31 + (Min == null ? 0 : Min.GetHashCode());
+            hash = hash * 31 + (Max == null ? 0 : Max.GetHashCode());
+            hash = hash * 31 + (Value == null ? 0 : Value.GetHashCode());
             return hash;
         }
     }
