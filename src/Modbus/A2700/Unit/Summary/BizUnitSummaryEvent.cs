@@ -213,7 +213,7 @@ namespace LanvoNix.Modbus.A2700.Unit.Summary
             {
                 inputs.AddRange(_rDInputAll.Buffer.Skip(1).Select(f => (DigitalInputUse)f));
             }
-            else if (u.ModuleTypeINV != ModuleTypeINV.Unuse)
+            else if (u.ModuleTypeINV == ModuleTypeINV.Unuse)
             {
                 inputs.AddRange(_rDInputAll.Buffer.Skip(1).Select(f => (DigitalInputUse)f));
             }
