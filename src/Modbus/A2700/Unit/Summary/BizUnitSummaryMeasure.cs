@@ -277,6 +277,7 @@ namespace LanvoNix.Modbus.A2700.Unit.Summary
             rtn.Lsr |= fault.HasFlag(ProtectionStateFault.LSR) ? SummaryStateP.Fault : 0;
             rtn.Lsr |= alarm.HasFlag(ProtectionStateAlarm.LSR) ? SummaryStateP.Alarm : 0;
             rtn.Lsr |= _rProtectAll.Buffer[64] == 1 ? SummaryStateP.Lock : 0;
+            rtn.Lsr |= _rProtectAll.Buffer[65] == 1 ? SummaryStateP.Ready : 0;
             rtn.Lsr |= _rProtectAll.Buffer[65] == 2 ? SummaryStateP.NonReady : 0;
             // Mcs and the two items after it take their fault and alarm bits from the alternate
             // status words in _rOper2 and _rOper3, not from the main fault/alarm words.
