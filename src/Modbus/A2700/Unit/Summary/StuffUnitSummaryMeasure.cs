@@ -14,7 +14,7 @@ namespace LanvoNix.Modbus.A2700.Unit.Summary
                 case InverterMode.pu_ext: return "pu+ ext";
                 // An undefined mode is shown as four hex digits, so a raw value of 10 appears as
                 // "0x000A".
-                default: return string.Format("0x{0:X4}", it);
+                default: return string.Format("0x{0:X4}", (int)it);
             }
         }
     }
