@@ -270,7 +270,7 @@ namespace LanvoNix.Modbus.A2750LM
 			}
 			else
 			{
-				if (lastIndex2 <= lastIndex && lastIndex < 32767) return output;
+				if (lastIndex2 < lastIndex && lastIndex < 32767) return output;
 			}
 
             SetLEventIndexSelection(lastIndex);
