@@ -34,7 +34,7 @@ namespace LanvoNix.Modbus.A3300EN.MainDsp
         /// </summary>
         public void LockControl()
         {
-            _client.WriteSingleRegister(10800, 1);
+            _client.WriteSingleRegister(10300, 1);
         }
 
         /// <summary>
