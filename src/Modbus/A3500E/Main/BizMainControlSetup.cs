@@ -48,7 +48,7 @@ namespace LanvoNix.Modbus.A3500E.Main
             if (_sections?.Any() != true) return GetBlocksWrite();
 
             // Sections are sorted so writes go out in enum order whatever order the caller listed
-            // them; unknown sections yield null and are dropped.
+            // them; unknown sections yield no blocks.
             return _sections.OrderBy(f => f).SelectMany<SectionType, IModbusBlock>(f =>
             {
                 switch (f)
@@ -56,7 +56,7 @@ namespace LanvoNix.Modbus.A3500E.Main
                     case SectionType.Main_DemoTimeout: return _rwTestModeTimeout.GetWriteBlocks();
                     case SectionType.Main_DemoMode:    return new List<IModbusBlock>{_wTestMode};
                 }
-                return null;
+                return Enumerable.Empty<IModbusBlock>();
             }).Where(f => f != null).ToList();
         }
 
