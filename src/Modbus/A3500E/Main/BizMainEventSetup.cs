@@ -71,14 +71,14 @@ namespace LanvoNix.Modbus.A3500E.Main
             // null does.
             if (_sections?.Any() != true) return GetBlocksWrite();
 
-            return _sections.OrderBy(f => f).SelectMany(f =>
+            return _sections.OrderBy(f => f).Select(f =>
             {
                 if      (f == SectionType.Main_FuseFail)        return _rwFuseFail.GetWriteBlocks();
                 else if (f == SectionType.Main_PhaseOpen)       return _rwPhaseOpen.GetWriteBlocks();
                 else if (f == SectionType.Main_Blackout)        return _rwBlackout.GetWriteBlocks();
                 else if (f == SectionType.Main_OverTemperature) return _rwOverTemperature.GetWriteBlocks();
                 else return null;
-            }).Where(f => f != null).ToList();
+            }).Where(f => f != null).SelectMany(f => f).Where(f => f != null).ToList();
         }
 
         public IEnumerable<IModbusBlock> GetBlocksWriteSmart2()
