@@ -745,15 +745,14 @@ namespace LanvoNix.Modbus.A3700
                     v = BitConverter.GetBytes((float) c.Value);
                     // An AO value takes two words with the high half first: bytes 3 and 2 of the
                     // little-endian float go into the first word, bytes 1 and 0 into the second.
-                    write[i*2] = ( ushort ) ( ( v[3] << 8 ) | v[2] );
-                    write[i*2+1] = ( ushort ) ( ( v [ 1 ] << 8 ) | v [ 0 ] );
+                    write[m] = ( ushort ) ( ( v[3] << 8 ) | v[2] );
+                    write[m+1] = ( ushort ) ( ( v [ 1 ] << 8 ) | v [ 0 ] );
                     m += 2;
                 }
                 else
                 {
-                    // A non-AO channel takes a single word at the running position m, while AO
-                    // channels are placed by i*2. The two placements only agree when every earlier
-                    // channel was AO.
+                    // A non-AO channel takes a single word at the running position m, and AO
+                    // channels take two words from the same running position.
                     write[m] = ( ushort ) c.Value;
                     m++;
                 }
