@@ -305,7 +305,7 @@ namespace LanvoNix.Modbus.A3700
 
             if (!(moduleType == ModuleTypeInfo.ELD && moduleRead == ModuleRead.Success)) return null;
 
-            ushort[] buffer_setup = new ushort[130];
+            ushort[] buffer_setup = new ushort[138];
             _client.ReadHoldingRegisters(offsetModuleSetup, (ushort)buffer_setup.Length, buffer_setup);
             ushort[] interrupt_function = new ushort[6];
             _client.ReadHoldingRegisters(offsetModuleApplicationInterruptFunction, 6, interrupt_function);
