@@ -414,6 +414,8 @@ namespace LanvoNix.Modbus.A3700N
 
             var biz = new BizRms();
             var stuff = IBizGetterEx.GetData(_client, biz);
+            if (stuff == null)
+                return null;
             // The RMS result is stamped with the frame times and index from the info block read
             // just before it.
             stuff.StartFrameUtc = info.StartUtc;
