@@ -914,14 +914,14 @@ namespace LanvoNix.Modbus.A3700N
         }
 
         /// <summary>
-        /// DI notification label keyed by the notification module type. As in the DO version, a DI
-        /// or Invalid type gives "No Use" for every channel before the switch is reached.
+        /// DI notification label keyed by the notification module type. As in the DO version, an
+        /// Invalid type gives "No Use" for every channel before the switch is reached.
         /// </summary>
         public static string ToDisplayString(this LanvoNix.Modbus.A3700N.NotificationDI it, LanvoNix.Modbus.A3700N.NotificationModuleType type)
         {
             // This early return runs ahead of the slot and channel checks, so the result depends
-            // only on the type for these two values.
-            if (type == NotificationModuleType.DI || type == NotificationModuleType.Invalid) return "No Use"; 
+            // only on the type for this value.
+            if (type == NotificationModuleType.Invalid) return "No Use"; 
             string typeName = type == NotificationModuleType.Invalid ? "N/A" : type.ToString();
 
             switch (it)
