@@ -69,8 +69,8 @@ namespace LanvoNix.Modbus.A3700N.Main
                         case SectionType.Main_DemoTimeout:
                             return _rwTestModeTimeout.GetWriteBlocks();
                     }
-                    // Sections this class does not own give null, and the Where below drops them.
-                    return null;
+                    // Sections this class does not own give an empty list, so they add no blocks.
+                    return new List<IModbusBlock>();
                 })
                 .Where(f => f != null)
                 .ToList();
