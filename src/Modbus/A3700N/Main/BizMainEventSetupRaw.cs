@@ -178,7 +178,7 @@ namespace LanvoNix.Modbus.A3700N.Main
                         return xs;
                     }
                     else
-                        return null;
+                        return Enumerable.Empty<IModbusBlock>();
                 }
                 )
                 .Where(f => f != null)
