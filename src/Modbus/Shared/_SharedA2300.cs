@@ -460,9 +460,8 @@ namespace LanvoNix.Modbus.Shared
                     TryUpdateTotalAlarm(ip);
                 if (!curr.Wiring.HasValue)
                     TryUpdateWiringMode(ip);
-                // An offset of zero is treated as not yet read, so a meter set to offset zero is
-                // reread on every call.
-                if (curr.TimezoneOffset == 0)
+                // An offset that has not been read yet is null and is read again here.
+                if (!curr.TimezoneOffset.HasValue)
                     TryUpdateTimezonOffset(ip);
                 if (curr.DstConverter == null)
                     TryUpdateSummerTime(ip);
