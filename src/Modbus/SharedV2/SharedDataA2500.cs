@@ -38,9 +38,9 @@ namespace LanvoNix.Modbus.SharedV2
                     case SharedCategory.MainTimeOffset: return HasChangesAfterUpdateTimeSetup(alias, modbus);
                     case SharedCategory.MainVoltageType: return HasChangesAfterUpdateVoltageType(alias, modbus);
                     case SharedCategory.MainMeasurementSetup: return HasChangesAfterUpdateRefVoltage(alias, modbus);
-                    // The non-short-circuit | runs both reads even when the first one already
-                    // found a change; measurement setup is left out of All here.
-                    case SharedCategory.All: return HasChangesAfterUpdateTimeSetup(alias, modbus) | HasChangesAfterUpdateVoltageType(alias, modbus);
+                    // The non-short-circuit | runs every read even when an earlier one already
+                    // found a change; measurement setup is included in All here.
+                    case SharedCategory.All: return HasChangesAfterUpdateTimeSetup(alias, modbus) | HasChangesAfterUpdateVoltageType(alias, modbus) | HasChangesAfterUpdateRefVoltage(alias, modbus);
                     default: return false;
                 }
             }
