@@ -21,7 +21,6 @@ namespace LanvoNix.Native
             {
                 rgn = NativeMethods.CreateRectRgn(left, top, right, bottom);
                 NativeMethods.SetWindowRgn(hWnd, rgn, NativeMethods.IsWindowVisible(hWnd));
-                NativeMethods.DeleteObject(rgn);
             }
         }
 
