@@ -294,13 +294,13 @@ namespace LanvoNix.Presentation
 
             pe.Graphics.Restore(state);
 
+            if (_totalCount == 0) return;
+
 
 
             var middleRect = GetMiddleRectangle();
 
-            // With _totalCount zero this divides by zero and yields infinity or NaN heights, so
-            // markers land off the track; callers are expected to set a positive total before
-            // painting.
+            // _totalCount is positive here, since painting stops above when there are no rows.
             var eachItemHeight = 1f * middleRect.Height / _totalCount;
 
             var markerOffset = (int)(middleRect.Width / 5f);
@@ -1281,7 +1281,7 @@ namespace LanvoNix.Presentation
 
             // The grid index is mapped into the list of visible rows, so hidden rows take no space
             // on the bar and marker indexes match the positions drawn.
-            var displayTop = curList.IndexOf(dv.Rows[dv.FirstDisplayedScrollingRowIndex]);
+            var displayTop = dv.FirstDisplayedScrollingRowIndex < 0 ? 0 : curList.IndexOf(dv.Rows[dv.FirstDisplayedScrollingRowIndex]);
 
             var displayCount = dv.DisplayedRowCount(true);
 
