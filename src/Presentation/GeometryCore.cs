@@ -101,8 +101,8 @@ namespace LanvoNix.Presentation
 
 			//start at (pTrTangent - X) and go clockwise by small angles until you get to (pLTangent - X).
 			double startAngle = Math.Atan2(p1Tangent.Y - ptO.Y, p1Tangent.X - ptO.X);
-			// Atan2 returns -π..π. Both angles are moved to 0..2π so that the sweep is always
-			// positive.
+			// Atan2 returns -π..π. Both angles are moved to 0..2π, and the sweep is then taken
+			// along the shorter arc, so it may be negative.
 			if (startAngle < 0)
 				startAngle += 2.0 * Math.PI;
 			double endAngle = Math.Atan2(p2Tangent.Y - ptO.Y, p2Tangent.X - ptO.X);
@@ -112,6 +112,8 @@ namespace LanvoNix.Presentation
 			var angleSweep = endAngle - startAngle;
 			if (angleSweep < 0)
 				angleSweep += 2.0 * Math.PI;
+			if (angleSweep > Math.PI)
+				angleSweep -= 2.0 * Math.PI;
 
 			return new ElementArc(
 				ptO.X - radius,
