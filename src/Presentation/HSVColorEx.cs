@@ -9,10 +9,11 @@ namespace LanvoNix.Presentation
     {
       HSVColor hsvColor = HSVColor.FromRGB(color);
       hsvColor.Hue += hueAngle;
-      // Only wraps upward; a negative hueAngle can leave the hue below 0, which ToRGBColor sends
-      // to its default sector.
+      // Wraps in both directions so the hue stays within 0..360 before ToRGBColor.
       while ((double) hsvColor.Hue >= 360.0)
         hsvColor.Hue -= 360f;
+      while ((double) hsvColor.Hue < 0.0)
+        hsvColor.Hue += 360f;
       return hsvColor.ToRGBColor();
     }
 
