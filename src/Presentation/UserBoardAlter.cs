@@ -28,9 +28,9 @@ namespace LanvoNix.Presentation
     private Font _font1st;
     private Font _font2nd;
     private Font _font3rd;
-    private Color _foreColor1st;
-    private Color _foreColor2nd;
-    private Color _foreColor3rd;
+    private Color _foreColor1st = Color.Black;
+    private Color _foreColor2nd = Color.Black;
+    private Color _foreColor3rd = Color.Black;
     private Color _borderColor;
     private Rectangle _area;
     private Rectangle _area1st;
@@ -505,8 +505,8 @@ namespace LanvoNix.Presentation
               pe.Graphics.FillRectangle((Brush) brush, ctrl.Area);
             }
           }
-          // The extra texts also need a non-empty fore colour; the unset default Color.Empty hides
-          // them, while the designer default of Black is not applied by the constructor.
+          // The extra texts also need a non-empty fore colour; a fore colour set to Color.Empty hides
+          // them, while the field initialisers apply the designer default of Black.
           if (!ctrl.Area1st.IsEmpty && !ctrl.ForeColor1st.IsEmpty)
           {
             brush.Color = ctrl.ForeColor1st;
