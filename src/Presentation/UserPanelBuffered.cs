@@ -13,6 +13,7 @@ namespace LanvoNix.Presentation
 
     protected override void OnHandleCreated(System.EventArgs e)
     {
+      this.DoubleBuffered = true;
       // The message number and both arguments are the literals of the constants above; the wParam
       // mask and lParam value both name the double-buffer bit, so only that extended style is
       // switched on.
