@@ -93,6 +93,7 @@ namespace LanvoNix.Presentation
                 // multiplied by w. Drawing into a rectangle of width rect.Width / w therefore
                 // lands exactly on rect. For example, with w = 0.5 and width 100, layout uses 200
                 // units and occupies 100 pixels.
+                GraphicsState state = g.Save();
                 g.TranslateTransform(rect.Left, 0);
                 g.TranslateTransform(-rect.Width * w * 0.5f, 0);
                 g.ScaleTransform(w, 1);
@@ -104,9 +105,8 @@ namespace LanvoNix.Presentation
 
                 g.DrawString(text, font, brush, newRect, format);
 
-                // Clears the whole world transform, including any the caller had set before this
-                // call.
-                g.ResetTransform();
+                // Restores the state saved above, leaving the caller's own transform in place.
+                g.Restore(state);
             }
             else
             {
@@ -200,6 +200,8 @@ namespace LanvoNix.Presentation
             // 1.2 with a maxRatio of 1.2.
             float w = CheckValue(rect.Width, actualWidth, maxRatio); // 1.0f보다 클 수 있다.
 
+            GraphicsState state = g.Save();
+
             g.TranslateTransform(rect.Left, 0);
             g.TranslateTransform(-rect.Width * w * 0.5f, 0);
             g.ScaleTransform(w, 1);
@@ -211,7 +213,7 @@ namespace LanvoNix.Presentation
 
             g.DrawString(text, font, brush, newRect, format);
 
-            g.ResetTransform();
+            g.Restore(state);
         }
 
         [SuppressMessage("Microsoft.Performance", "CA1812")]
