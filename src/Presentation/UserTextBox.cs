@@ -479,7 +479,7 @@ namespace LanvoNix.Presentation
 
             // Colour priority is hover, then focus, then enabled colour, then the fixed disabled
             // grey.
-            var borderColor = ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focus()) ? ctrl.ThemeBorderColor : ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled;
+            var borderColor = ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focused) ? ctrl.ThemeBorderColor : ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled;
 
             using (var path = rect.GetRoundRectPathPartial(ctrl.BorderCorner, true, true, true, true))
             using (var brush = new SolidBrush(ctrl.BackColor))
@@ -503,7 +503,7 @@ namespace LanvoNix.Presentation
 
             var rect = new Rectangle(0, 0, ctrl.Width - 1, ctrl.Height - 1);
 
-            var borderColor = ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focus()) ? ctrl.ThemeBorderColor : ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled;
+            var borderColor = ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focused) ? ctrl.ThemeBorderColor : ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled;
 
             using (var path = rect.GetRoundRectPathPartial(ctrl.BorderCorner, true, true, true, true))
             using (var brush = _Extensions.GetLinearBrush(ctrl.BackColor, ctrl.BackColor.Lighten(20), rect, LinearGradientMode.Vertical))
@@ -527,7 +527,7 @@ namespace LanvoNix.Presentation
 
             var rect = new Rectangle(0, 0, ctrl.Width - 1, ctrl.Height - 1);
 
-            var borderColor = ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focus()) ? ctrl.ThemeBorderColor : ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled;
+            var borderColor = ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focused) ? ctrl.ThemeBorderColor : ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled;
 
             using (var path = rect.GetRoundRectPathPartial(ctrl.BorderCorner, true, true, true, true))
             using (var brush = _Extensions.GetLinearBrush(ctrl.BackColor.Lighten(20), ctrl.BackColor, rect, LinearGradientMode.Vertical))
@@ -563,7 +563,7 @@ namespace LanvoNix.Presentation
                 Positions = new[] { 0f, 1f }
             };
 
-            var borderColor = ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focus()) ? ctrl.ThemeBorderColor : ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled;
+            var borderColor = ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focused) ? ctrl.ThemeBorderColor : ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled;
 
             using (var path1 = rect.GetRoundRectPathPartial(ctrl.BorderCorner, true, true, true, true))
             using (var brush1 = _Extensions.GetLinearBrush(blend, rect, LinearGradientMode.Vertical))
@@ -590,7 +590,7 @@ namespace LanvoNix.Presentation
 
             var rect = new Rectangle(0, 0, ctrl.Width - 1, ctrl.Height - 1);
 
-            var borderColor = ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focus()) ? ctrl.ThemeBorderColor : ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled;
+            var borderColor = ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focused) ? ctrl.ThemeBorderColor : ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled;
 
             using (var path = rect.GetRoundRectPathPartial(ctrl.BorderCorner, true, true, true, true))
             using (var pen = new Pen(borderColor, 1f))
