@@ -197,9 +197,9 @@ namespace LanvoNix.Presentation
                 // The arc runs from 180 to 270 degrees, and each AddLine with equal endpoints adds
                 // one point, tracing a square around the corner before closing back to the arc.
                 graphicsPath.AddArc(x, y, radius, radius, 180, 90);
-                graphicsPath.AddLine(x - radius, y + radius, x - radius, y + radius);
-                graphicsPath.AddLine(x - radius, y - radius, x - radius, y - radius);
                 graphicsPath.AddLine(x + radius, y - radius, x + radius, y - radius);
+                graphicsPath.AddLine(x - radius, y - radius, x - radius, y - radius);
+                graphicsPath.AddLine(x - radius, y + radius, x - radius, y + radius);
 
                 // Each corner is closed as its own figure so that the fill covers the separate
                 // corner pieces and nothing between them.
@@ -737,8 +737,8 @@ namespace LanvoNix.Presentation
         }
         /// <summary>
         /// Calls the control's non-public SendMessage instance method by reflection. GetMethod must
-        /// match that name; if it is absent, or several overloads make the lookup ambiguous, the
-        /// exception is swallowed and nothing is sent.
+        /// match that name with three int parameters; if it is absent, the exception is swallowed
+        /// and nothing is sent.
         /// </summary>
         public static void SendMessage(this Control ctrl, int msg, int wParam, int lParam)
         {
@@ -747,7 +747,8 @@ namespace LanvoNix.Presentation
                 typeof(Control).GetMethod("SendMessage",
                            System.Reflection.BindingFlags.NonPublic |
                            System.Reflection.BindingFlags.Instance |
-                           System.Reflection.BindingFlags.InvokeMethod).Invoke(ctrl, new object[] { msg, wParam, lParam });
+                           System.Reflection.BindingFlags.InvokeMethod,
+                           null, new Type[] { typeof(int), typeof(int), typeof(int) }, null).Invoke(ctrl, new object[] { msg, wParam, lParam });
             }
             catch {
             }
