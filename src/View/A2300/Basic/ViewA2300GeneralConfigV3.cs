@@ -342,7 +342,11 @@ namespace LanvoNix.View.A2300.Basic
                     offsetMin = _info.TimezoneOffset.Parameter as short?;
             }
 
-            byte[] userArea = _info.UserArea2.Parameter as byte[];
+            byte[] userArea = null;
+            {
+                if (_info.UserArea2.State == XObjectState.Changed)
+                    userArea = _info.UserArea2.Parameter as byte[];
+            }
             EnableState? sound = null;
             {
                 if (_info.TouchBeepSoundEnable.State == XObjectState.Changed)
