@@ -124,15 +124,15 @@ namespace LanvoNix.View.A2300.Basic
                 if (dutyLow > dutyHigh)
                 {
                     low.SetValue(dutyHigh, XObjectState.Changed);
+                    dutyLow = dutyHigh;
                 }
 
                 if (dutyMiddle > dutyHigh)
                 {
                     middle.SetValue(dutyHigh, XObjectState.Changed);
                 }
-                // This check uses the low value read at the start, not the clamped one. When low
-                // started above high, middle can first be set to high and then be set again to the
-                // old low.
+                // This check uses the low value after any clamp to high, so middle never ends up
+                // above high.
                 if (dutyMiddle < dutyLow)
                 {
                     middle.SetValue(dutyLow, XObjectState.Changed);
