@@ -336,7 +336,8 @@ namespace LanvoNix.View.A2300.DataBackup
                             CreationTime = DateTime.Now
                         };
 
-                        XmlSerializer<DataA2300BackupCollection>.TrySaveData(fileName, backup);
+                        if (!XmlSerializer<DataA2300BackupCollection>.TrySaveData(fileName, backup))
+                            MessageBox2.Show("The backup file could not be saved.", "Backup failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
                     }));
             }
         }
