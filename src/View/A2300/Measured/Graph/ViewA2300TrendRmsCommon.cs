@@ -56,6 +56,7 @@ namespace LanvoNix.View.A2300.Measured.Graph
         private String _ipAddress = null;
         private UInt16? _prevIndexAggr = null;
         private Boolean _suspendEvent = false;
+        private Boolean _isRefreshing = false;
         private ModbusTcpClient _client = null;
 
         private readonly Object _syncObject = new Object();
@@ -197,6 +198,13 @@ namespace LanvoNix.View.A2300.Measured.Graph
 
         public void RefreshMany()
         {
+            // Only one background poll runs at a time; a tick or selection change while one is
+            // in progress is skipped.
+            if (this._isRefreshing)
+                return;
+
+            this._isRefreshing = true;
+
             Stopwatch sw = Stopwatch.StartNew();
 
             var tt = Task.Factory.StartNew(() =>
@@ -272,6 +280,8 @@ namespace LanvoNix.View.A2300.Measured.Graph
                 }
                 finally
                 {
+                    this._isRefreshing = false;
+
                     // Counts every poll, including those that returned no new record.
                     this._count++;
 
