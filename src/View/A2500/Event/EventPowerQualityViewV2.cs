@@ -725,10 +725,10 @@ namespace LanvoNix.View.A2500.Event
 
 			// Each value is compared against four steps of its scale. defT uses sixteen steps, but
 			// it is compared against the voltage peak vMax, not against the time values.
-			var scaleV = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 4 < vMax).ThenBy(f => f).FirstOrDefault();
-			var scaleI = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 4 < iMax).ThenBy(f => f).FirstOrDefault();
-			var minT = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 10 < tMax).ThenBy(f => f).FirstOrDefault();
-			var defT = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 16 < vMax).ThenBy(f => f).FirstOrDefault();
+			var scaleV = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 4 < vMax).ThenBy(f => f * 4 < vMax ? -f : f).FirstOrDefault();
+			var scaleI = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 4 < iMax).ThenBy(f => f * 4 < iMax ? -f : f).FirstOrDefault();
+			var minT = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 10 < tMax).ThenBy(f => f * 10 < tMax ? -f : f).FirstOrDefault();
+			var defT = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 16 < vMax).ThenBy(f => f * 16 < vMax ? -f : f).FirstOrDefault();
 
 			var area = cht.ChartAreas[0];
 			area.AxisY.Maximum = scaleV * 4;
@@ -961,9 +961,9 @@ namespace LanvoNix.View.A2500.Event
 				? 100
 				: tList.Max();
 
-			var minT = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 10 < tMax).ThenBy(f => f).FirstOrDefault();
-			var scaleV = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 4 < vMax).ThenBy(f => f).FirstOrDefault();
-			var defT = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 16 < vMax).ThenBy(f => f).FirstOrDefault();
+			var minT = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 10 < tMax).ThenBy(f => f * 10 < tMax ? -f : f).FirstOrDefault();
+			var scaleV = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 4 < vMax).ThenBy(f => f * 4 < vMax ? -f : f).FirstOrDefault();
+			var defT = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 16 < vMax).ThenBy(f => f * 16 < vMax ? -f : f).FirstOrDefault();
 
 			var area = cht.ChartAreas[0];
 			area.AxisY.Maximum = 4 * scaleV;

@@ -1020,15 +1020,15 @@ namespace LanvoNix.View.A3700N.Event
             // Scales with f*4 >= vMax sort first (false before true), then ascending. For example,
             // with scales 50, 100 and 200 and vMax = 230: 50*4 = 200 is below 230, so 100 is
             // picked and the axis spans 0 to 400. If no scale reaches vMax, every key is true and
-            // the smallest scale wins.
-            var sizeP = _ConstantsEvent.ScalesForEvent.OrderBy(f => f*4 < vMax).ThenBy(f => f).FirstOrDefault();
-            var sizeC = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 4 < iMax).ThenBy(f => f).FirstOrDefault();
+            // the largest scale wins.
+            var sizeP = _ConstantsEvent.ScalesForEvent.OrderBy(f => f*4 < vMax).ThenBy(f => f*4 < vMax ? -f : f).FirstOrDefault();
+            var sizeC = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 4 < iMax).ThenBy(f => f * 4 < iMax ? -f : f).FirstOrDefault();
             // The same rule for time, with ten steps. With scales 1, 5 and 10 and tMax = 36.5:
             // 1*10 is below 36.5 and 5*10 is not, so labels fall every 5.
-            var sizeT = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 10 < tMax).ThenBy(f => f).FirstOrDefault();
+            var sizeT = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 10 < tMax).ThenBy(f => f * 10 < tMax ? -f : f).FirstOrDefault();
             // The cursor step uses sixteen steps against the voltage peak, so it is finer than the
             // axis scale from the same list.
-            var sizeCursor = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 16 < vMax).ThenBy(f => f).FirstOrDefault();
+            var sizeCursor = _ConstantsEvent.ScalesForEvent.OrderBy(f => f * 16 < vMax).ThenBy(f => f * 16 < vMax ? -f : f).FirstOrDefault();
 
             var cta = cht.ChartAreas[0];
             cta.AxisY.Maximum = 4 * sizeP;

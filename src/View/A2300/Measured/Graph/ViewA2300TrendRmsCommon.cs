@@ -528,10 +528,11 @@ namespace LanvoNix.View.A2300.Measured.Graph
                 var vMax = listV.Count <= 0 ? 0 : listV.Max(f => f > 0 ? f : -f);
 
                 // Picks the smallest scale at or above the peak. OrderBy puts scales that are not
-                // below vMax (false) ahead of those below it (true), and ThenBy sorts each group
-                // ascending. For example, with scales 100, 250 and 500 and a peak of 230, the
-                // order is 250, 500, 100, so 250 is chosen.
-                var scaleVArray = _ConstantsView.ScalesForVoltage.OrderBy(f => f < vMax).ThenBy(f => f);
+                // below vMax (false) ahead of those below it (true), and ThenBy sorts the first
+                // group ascending and the second descending. For example, with scales 100, 250 and
+                // 500 and a peak of 230, the order is 250, 500, 100, so 250 is chosen; a peak above
+                // every scale picks the largest.
+                var scaleVArray = _ConstantsView.ScalesForVoltage.OrderBy(f => f < vMax).ThenBy(f => f < vMax ? -f : f);
 
                 this.cboVScale.SelectedValue = this._deltaY1 = scaleVArray.FirstOrDefault();
 
@@ -539,7 +540,7 @@ namespace LanvoNix.View.A2300.Measured.Graph
 
                 var iMax = listI.Count <= 0 ? 0 : listI.Max(f => f > 0 ? f : -f);
 
-                var scaleIArray = _ConstantsView.ScalesForCurrent.OrderBy(f => f < iMax).ThenBy(f => f);
+                var scaleIArray = _ConstantsView.ScalesForCurrent.OrderBy(f => f < iMax).ThenBy(f => f < iMax ? -f : f);
 
                 this.cboIScale.SelectedValue = this._deltaY2 = scaleIArray.FirstOrDefault();
             }

@@ -269,10 +269,10 @@ namespace LanvoNix.View.A2300.Measured.Graph
                 // smallest scale.
                 var vMax = listY.Count <= 0 ? 0 : listY.Max(f => f > 0 ? f : -f);
                 // Ordering by "f < vMax" puts false first, so scales at or above vMax come before
-                // smaller ones, each group ascending. For example, with scales 100, 200 and 500
-                // and a peak of 150 this picks 200. If every scale is below the peak, it picks the
-                // smallest scale. An empty scale list gives 0.
-                double d1Max = _ConstantsView.ScalesForVoltage.OrderBy(f => f < vMax).ThenBy(f => f).FirstOrDefault();
+                // smaller ones, the first group ascending and the second descending. For example,
+                // with scales 100, 200 and 500 and a peak of 150 this picks 200. If every scale is
+                // below the peak, it picks the largest scale. An empty scale list gives 0.
+                double d1Max = _ConstantsView.ScalesForVoltage.OrderBy(f => f < vMax).ThenBy(f => f < vMax ? -f : f).FirstOrDefault();
                 cboVScale.SelectedValue = _deltaY1 = d1Max;
             }
             // The Y axis always spans 0 to the current scale value.

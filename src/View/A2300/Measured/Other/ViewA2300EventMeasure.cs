@@ -1205,12 +1205,12 @@ public class ViewA2300EventMeasure : UserControl, IPollable, IReportee<SharedTyp
 		// Picks the smallest scale whose four grid steps reach the absolute peak. OrderBy on the
 		// bool puts covering scales (false) first, then ThenBy takes the smallest. With scales 10,
 		// 50 and 100 and a peak of 180, 50 is chosen because 4×50=200. If no scale covers the
-		// peak, the smallest scale is used, and an empty scale list gives 0.
-		var ySpaceV = _ConstantsView.ScalesForEvent.OrderBy(f => f * 4 < vMax).ThenBy(f => f).FirstOrDefault();
-		var ySpaceI = _ConstantsView.ScalesForEvent.OrderBy(f => f * 4 < iMax).ThenBy(f => f).FirstOrDefault();
+		// peak, the largest scale is used, and an empty scale list gives 0.
+		var ySpaceV = _ConstantsView.ScalesForEvent.OrderBy(f => f * 4 < vMax).ThenBy(f => f * 4 < vMax ? -f : f).FirstOrDefault();
+		var ySpaceI = _ConstantsView.ScalesForEvent.OrderBy(f => f * 4 < iMax).ThenBy(f => f * 4 < iMax ? -f : f).FirstOrDefault();
 		// Same rule with sixteen steps, used for cursor snapping. With a peak of 180 and the same
 		// scales, 16×50=800 covers it but 16×10=160 does not, so 50 is chosen.
-		var cursorV = _ConstantsView.ScalesForEvent.OrderBy(f => f * 16 < vMax).ThenBy(f => f).FirstOrDefault();
+		var cursorV = _ConstantsView.ScalesForEvent.OrderBy(f => f * 16 < vMax).ThenBy(f => f * 16 < vMax ? -f : f).FirstOrDefault();
 		var includeNegativeRate = 1;
 		switch (type)
 		{
