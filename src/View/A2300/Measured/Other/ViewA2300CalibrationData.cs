@@ -976,6 +976,9 @@ namespace LanvoNix.View.A2300.Measured.Other
 
             lock (_syncObject)
             {
+                if ((_cts != null) && (!_cts.IsCancellationRequested))
+                    _cts.Cancel();
+
                 panel.Controls.Remove(this);
                 Dispose();
             }
