@@ -35,6 +35,7 @@ namespace LanvoNix.View.A2300.Measured.Other
         private int _count = 0;
 
         private object _syncObject = new object();
+        private readonly object _eventLock = new object();
         protected List<String> _lastIPAddress = new List<String>();
         /// <summary>
         /// ushort.MaxValue marks that no event index has been read yet. It is passed by ref to
@@ -115,11 +116,13 @@ namespace LanvoNix.View.A2300.Measured.Other
             _lastIPAddress = currAddress.ToList();
             usCurrIPAddr.Text = _lastIPAddress.FirstOrDefault() ?? string.Empty;
 
-            _lastIndex = ushort.MaxValue;
-            if (_lastEvents == null)
+            lock (_eventLock)
+            {
+                _lastIndex = ushort.MaxValue;
+                if (_lastEvents != null)
+                    _lastEvents.Clear();
                 _lastEvents = new List<SystemEventData>();
-            else
-                _lastEvents.Clear();
+            }
 
             dvManaged.Rows.Clear();
             return true;
@@ -220,15 +223,31 @@ namespace LanvoNix.View.A2300.Measured.Other
         public List<SystemEventData> GetLambda(LanvoNix.Modbus.ModbusTcpClient d, CancellationToken token)
         {
             A2300Device device = (A2300Device)d;
-            List<SystemEventData> events = device.GetSystemEventList(ref _lastIndex, token);
-            
-            if (_lastEvents == null)
-                _lastEvents = new List<SystemEventData>();
-            // New events go to the front, so _lastEvents stays newest first and keeps every event
-            // read since the last reset. The same list instance is returned on every poll.
-            _lastEvents.InsertRange(0, events);
+            List<SystemEventData> lastEvents;
+            ushort lastIndex;
+            lock (_eventLock)
+            {
+                if (_lastEvents == null)
+                    _lastEvents = new List<SystemEventData>();
+                lastEvents = _lastEvents;
+                lastIndex = _lastIndex;
+            }
 
-            return _lastEvents;
+            List<SystemEventData> events = device.GetSystemEventList(ref lastIndex, token);
+
+            lock (_eventLock)
+            {
+                // A list replaced meanwhile belongs to a previously assigned address.
+                if (!ReferenceEquals(lastEvents, _lastEvents))
+                    return new List<SystemEventData>();
+
+                _lastIndex = lastIndex;
+                // New events go to the front, so _lastEvents stays newest first and keeps every event
+                // read since the last reset. The same list instance is returned on every poll.
+                lastEvents.InsertRange(0, events);
+            }
+
+            return lastEvents;
         }
 
         private void FillWapper(Wrapper<List<SystemEventData>> w)
@@ -326,6 +345,12 @@ namespace LanvoNix.View.A2300.Measured.Other
                 Panel parent = this.Parent as Panel;
                 if (parent == null)
                     return;
+
+                if (_cts != null && !_cts.IsCancellationRequested)
+                    _cts.Cancel();
+
+                if (_filterForm != null && !_filterForm.IsDisposed)
+                    _filterForm.Dispose();
 
                 parent.Controls.Remove(this);
                 base.Dispose();
@@ -428,6 +453,12 @@ namespace LanvoNix.View.A2300.Measured.Other
                 this.ubExport.Enabled = true;
                 this.ubExport.Focus();
                 this.userLoading.Visible = false;
+                if (t.IsFaulted)
+                {
+                    Exception ex = t.Exception.GetBaseException();
+                    System.Windows.Forms.MessageBox.Show(this, ex.Message, "Export", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 this.usBottom.Text = string.Format("Export | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, t.Result.TotalMilliseconds);
                 LanvoNix.Util.MessageBox2.ShowCustom(LanvoNix.View._MyView.MESSAGE_CSV_DONE, LanvoNix.View._MyView.CAPTION_CSV_DONE_SYSTEM_EVENT, LanvoNix.View._MyView.TEXT_OPEN_DIRECTORY, () =>
                 {
