@@ -259,8 +259,11 @@ namespace LanvoNix.View.A2300.Measured.Other
                        // Timezone and DST are pushed on every successful poll so the frame start
                        // and end times follow the shared settings.
                        SharedDataA2300 sData = SharedA2300.GetData(ip);
-                        _utcProvider.TimezoneOffset = sData.TimezoneOffset;
-                        _utcProvider.DstConverter = sData.DstConverter;
+                        if (sData != null)
+                        {
+                            _utcProvider.TimezoneOffset = sData.TimezoneOffset;
+                            _utcProvider.DstConverter = sData.DstConverter;
+                        }
 
                         FillDataCommon(src);
                     }

@@ -182,8 +182,11 @@ namespace LanvoNix.View.A2300.Measured.Peak
 							// Utc convert information
 							var ip = _lastIPAddress.FirstOrDefault();
 							var sho = SharedA2300.GetData(ip);
-							_utcProvider.TimezoneOffset = sho.TimezoneOffset;
-							_utcProvider.DstConverter = sho.DstConverter;
+							if (sho != null)
+							{
+								_utcProvider.TimezoneOffset = sho.TimezoneOffset;
+								_utcProvider.DstConverter = sho.DstConverter;
+							}
 
 							// Store
 							switch (one.Info.AggregationSelection)
@@ -205,8 +208,8 @@ namespace LanvoNix.View.A2300.Measured.Peak
 								case AggregationSelection.DisplayPeak:
 									// Store and overwrite the StartFrameUtc to calculate at this device with the cycle time instead of TimePeriod
 									_ConstantsMeas.ConvTimespanForPeak.DisplayPeak = true;
-									_ConstantsMeas.ConvTimespanForPeak.TimezoneOffset = sho.TimezoneOffset;
-									_ConstantsMeas.ConvTimespanForPeak.Converter = sho.DstConverter;
+									_ConstantsMeas.ConvTimespanForPeak.TimezoneOffset = sho != null ? sho.TimezoneOffset : (short)0;
+									_ConstantsMeas.ConvTimespanForPeak.Converter = sho != null ? sho.DstConverter : null;
 									_ConstantsMeas.ConvTimespanForPeak.StartUtc = one.Info.StartFrameUtc;
 
 									// Special text
