@@ -137,7 +137,7 @@ namespace LanvoNix.View.A2300.Measured.Peak
             uqQ.AddBindingWithEvents( f => f.TextUnder2, ViewSource.KVAR_Min_Timestamp, i => i.Parameter, Conv3TimespanNormal );
             uqS.AddBindingWithEvents( f => f.TextUnder2, ViewSource.KVA_Min_Timestamp, i => i.Parameter, Conv3TimespanNormal );
             uqPf.AddBindingWithEvents( f => f.TextUnder2, ViewSource.Power_Factor_Min_Timestamp, i => i.Parameter, Conv3TimespanNormal );
-            uqILeakage.AddBindingWithEvents( f => f.TextUnder2, ViewSource.ZCT_Current_Max_Timestamp, i => i.Parameter, Conv3TimespanNormal );
+            uqILeakage.AddBindingWithEvents( f => f.TextUnder2, ViewSource.ZCT_Current_Min_Timestamp, i => i.Parameter, Conv3TimespanNormal );
 
             usTop.AddBindingWithEvents( f => f.Text, ViewSource.FullName, i => i.Parameter );
 
