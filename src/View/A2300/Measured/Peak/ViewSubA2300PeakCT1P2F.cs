@@ -133,7 +133,7 @@ namespace LanvoNix.View.A2300.Measured.Peak {
 			this.uqILeakageMin.AddBindingWithEvents(f => f.Text1, this.ViewSource.ZCT_Current_Min, i => i.Parameter, c3n);
 			//
 			this.uqILeakageMax.AddBindingWithEvents(f => f.TextUnder1, this.ViewSource.ZCT_Current_Max_Timestamp, i => i.Parameter, convTs);
-			this.uqILeakageMin.AddBindingWithEvents(f => f.TextUnder1, this.ViewSource.ZCT_Current_Max_Timestamp, i => i.Parameter, convTs);
+			this.uqILeakageMin.AddBindingWithEvents(f => f.TextUnder1, this.ViewSource.ZCT_Current_Min_Timestamp, i => i.Parameter, convTs);
 			//
 			this.usTop.AddBindingWithEvents(f => f.Text, this.ViewSource.FullName, i => i.Parameter);
 			//
