@@ -158,7 +158,7 @@ namespace LanvoNix.View.A2300.Measured.Peak
             BizBinding.AddBindingWithEvents(
                 this.uqPfMin          , f => f.TextUnder1    , this.ViewSource.Power_Factor_Min_Timestamp_1st, i => i.Parameter, convTimestamp);
             BizBinding.AddBindingWithEvents(
-                this.uqILeakageMin    , f => f.TextUnder1    , this.ViewSource.ZCT_Current_Max_Timestamp_1st , i => i.Parameter, convTimestamp);
+                this.uqILeakageMin    , f => f.TextUnder1    , this.ViewSource.ZCT_Current_Min_Timestamp_1st , i => i.Parameter, convTimestamp);
 
             // Get Min/Max 2
             BizBinding.AddBindingWithEvents(
@@ -244,7 +244,7 @@ namespace LanvoNix.View.A2300.Measured.Peak
             BizBinding.AddBindingWithEvents(
                 this.uqPfMin          , f => f.TextUnder2    , this.ViewSource.Power_Factor_Min_Timestamp_2nd, i => i.Parameter, convTimestamp);
             BizBinding.AddBindingWithEvents(
-                this.uqILeakageMin    , f => f.TextUnder2    , this.ViewSource.ZCT_Current_Max_Timestamp_2nd , i => i.Parameter, convTimestamp);
+                this.uqILeakageMin    , f => f.TextUnder2    , this.ViewSource.ZCT_Current_Min_Timestamp_2nd , i => i.Parameter, convTimestamp);
 
             // Get Min/Max 3
             BizBinding.AddBindingWithEvents(
@@ -327,7 +327,7 @@ namespace LanvoNix.View.A2300.Measured.Peak
             BizBinding.AddBindingWithEvents(
                 this.uqPfMin          , f => f.TextUnder3    , this.ViewSource.Power_Factor_Min_Timestamp_3rd, i => i.Parameter, convTimestamp);
             BizBinding.AddBindingWithEvents(
-                this.uqILeakageMin    , f => f.TextUnder3    , this.ViewSource.ZCT_Current_Max_Timestamp_3rd , i => i.Parameter, convTimestamp);
+                this.uqILeakageMin    , f => f.TextUnder3    , this.ViewSource.ZCT_Current_Min_Timestamp_3rd , i => i.Parameter, convTimestamp);
 
             // Other
             BizBinding.AddBindingWithEvents(
