@@ -493,6 +493,7 @@ namespace LanvoNix.View.A2300.Measured.Peak
 			this.ubClose.TabIndex = 1;
 			this.ubClose.TabStop = false;
 			this.ubClose.Text = "r";
+			this.ubClose.Click += new System.EventHandler(this.ubClose_Click);
 			// 
 			// uqInsideV2
 			// 
