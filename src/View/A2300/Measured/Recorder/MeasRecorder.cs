@@ -171,10 +171,8 @@ namespace LanvoNix.View.A2300.Measured.Recorder
             // resumes.
             if (_totalDuration <= _elapsed.Elapsed)
             {
-                if (InvokeRequired) BeginInvoke(new Action(StopAll));
-                else StopAll();
-
-                timRefresh.Start();
+                if (InvokeRequired) BeginInvoke(new Action(() => { StopAll(); timRefresh.Start(); }));
+                else { StopAll(); timRefresh.Start(); }
             }
             else
             {
