@@ -41,5 +41,25 @@ namespace LanvoNix.View.A2300.Measured.Rms.Base
 
             return true;
         }
+
+        public override bool Equals(object obj)
+        {
+            return Equals(obj as UserIndexForEventMeasure);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + Selection.GetHashCode();
+                hash = hash * 31 + TrendType.GetHashCode();
+                hash = hash * 31 + IndexPre;
+                hash = hash * 31 + IndexData;
+                hash = hash * 31 + IndexPost;
+                hash = hash * 31 + TrendUnitID;
+                return hash;
+            }
+        }
     }
 }
