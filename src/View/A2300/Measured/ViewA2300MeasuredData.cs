@@ -117,7 +117,16 @@ namespace LanvoNix.View.A2300.Measured
 		}
 
 		/// <summary>
-		/// The recording file and timer are released when the handle goes away, because the panel
+		/// A recreated handle (the panel re-parented) resumes the polling that OnHandleDestroyed stopped.
+		/// </summary>
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			if (_timer != null) _timer.Enabled = cbAutoRefresh.Checked;
+		}
+
+		/// <summary>
+		/// The recording file is released and the timer stopped when the handle goes away, because the panel
 		/// can be removed without Dispose being called.
 		/// </summary>
 		protected override void OnHandleDestroyed(EventArgs e)
@@ -136,8 +145,7 @@ namespace LanvoNix.View.A2300.Measured
 
 			if (_timer != null)
 			{
-				_timer.Dispose();
-				_timer = null;
+				_timer.Enabled = false;
 			}
 
 			base.OnHandleDestroyed(e);
@@ -236,8 +244,11 @@ namespace LanvoNix.View.A2300.Measured
 
 							var firstIP = _lastIPAddress.FirstOrDefault();
 							var sharedData = SharedA2300.GetData(firstIP);
-							_utcProvider.TimezoneOffset = sharedData.TimezoneOffset;
-							_utcProvider.DstConverter = sharedData.DstConverter;
+							if (sharedData != null)
+							{
+								_utcProvider.TimezoneOffset = sharedData.TimezoneOffset;
+								_utcProvider.DstConverter = sharedData.DstConverter;
+							}
 
 							var listDone = new List<Tuple<ISubunit, object>>();
 							foreach (var sub in data.Subunits)
