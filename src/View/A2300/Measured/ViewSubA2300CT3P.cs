@@ -296,12 +296,12 @@ namespace LanvoNix.View.A2300.Measured
                     },
                     (ts, data) =>
                     {
-                        var flag = data.Count > 0;
+                        var flag = data?.Any(f => f != null) ?? false;
 
                         if (!flag)
                             return;
 
-                        var item = data.First();
+                        var item = data.First(f => f != null);
 
                         cboCurrentDirection.SelectedValue = _currentDirection = item.CurrentDirection;
                     }, true);
