@@ -279,7 +279,7 @@ namespace LanvoNix.View.A2300.Popups
             this.usMode1PLLA.Name = "usMode1PLLA";
             this.usMode1PLLA.Size = new System.Drawing.Size(65, 23);
             this.usMode1PLLA.TabIndex = 7;
-            this.usMode1PLLA.Text = "1Load AC";
+            this.usMode1PLLA.Text = "1Load AB";
             this.usMode1PLLA.UseMnemonic = false;
             this.usMode1PLLA.Click += new System.EventHandler(this.ubDefault_Click);
             // 
