@@ -394,10 +394,13 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                             if (_configsChnl == null) return;
                             if (list == null || list.Count <= 0) return;
 
-                            var data = list[0];
-                            // Rows are matched by subunit and channel; a row with no match is
-                            // passed null.
-                            foreach (var chnl in _configsChnl) chnl.UpdateMeasurement(data.Data.FirstOrDefault(f => f.SubunitID == chnl.SubunitID && f.ChannelID == chnl.ChannelID));
+                            // Rows are matched by address, subunit and channel; a row with no
+                            // match is passed null.
+                            foreach (var chnl in _configsChnl)
+                            {
+                                var data = list.FirstOrDefault(f => f.IPAddress == chnl.IPAddress);
+                                chnl.UpdateMeasurement(data == null ? null : data.Data.FirstOrDefault(f => f.SubunitID == chnl.SubunitID && f.ChannelID == chnl.ChannelID));
+                            }
 
                             // The measured columns are repainted explicitly after the items have
                             // been updated.
