@@ -533,7 +533,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                             };
 
                             if (form.ShowDialog() == DialogResult.Yes)
-                                ApplyMany(result.Fail);
+                                ClearMany();
 
                             return;
                         }
