@@ -285,7 +285,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
 					else
 					{
 						Thread.Sleep(1000);
-						WatchableHandler.From(DaldadexType.A2300, 0).Refresh<List<ItemA2300UserExpr>>(temp, this.GetLambda, CancellationToken.None, delegate(TimeSpan tts, List<Wrapper<List<ItemA2300UserExpr>>> data)
+						WatchableHandler.From(DaldadexType.A2300, 0).Refresh<List<ItemA2300UserExpr>>(this._lastIPAddress, this.GetLambda, CancellationToken.None, delegate(TimeSpan tts, List<Wrapper<List<ItemA2300UserExpr>>> data)
 						{
 							this.FillGridView(data);
 						});
