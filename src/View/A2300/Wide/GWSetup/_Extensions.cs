@@ -22,9 +22,9 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
         const string TextInvalid = "―";
 
         /// <summary>
-        /// Channel token: "T" followed by one or two digits, so only T0 to T99 can be written.
+        /// Channel token: "T" followed by the decimal channel number.
         /// </summary>
-        static readonly Regex RegexModule = new Regex(@"^\s*(?<moduleType>T)(?<offset>\d{1,2})", RegexOptions.IgnoreCase | RegexOptions.Compiled);
+        static readonly Regex RegexModule = new Regex(@"^\s*(?<moduleType>T)(?<offset>\d+)", RegexOptions.IgnoreCase | RegexOptions.Compiled);
         static readonly Regex RegexAgg = new Regex(@"^\s*AGG\s*\(\s*(?<value>\d+)\s*\)", RegexOptions.IgnoreCase | RegexOptions.Compiled);
         /// <summary>
         /// Must be tried before RegexOp, or "(INT16)" would be split into an opening bracket
@@ -291,7 +291,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
 
                     bytes.AddRange(new byte[] { (byte)UserExprElementType.CAST, (byte)dataType });
                 }
-                else if (RegexNum.IsMatch(o) && (prev == null || prev == UserExprElementType.OP))
+                else if (RegexNum.IsMatch(o) && (prev == null || (prev == UserExprElementType.OP && bytes[bytes.Count - 1] != (byte)UserExprOperatorType.CLOSE)))
                 {
                     prev = UserExprElementType.NUM;
                     Match m = RegexNum.Match(o);
