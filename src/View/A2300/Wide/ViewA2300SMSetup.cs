@@ -307,7 +307,7 @@ namespace LanvoNix.View.A2300.Wide
             // The IP address of each item is taken from its wrapper. The sort below and the IP
             // column both depend on it.
             foreach (var f in data)
-                foreach (var item in f.Data)
+                foreach (var item in f.Data.Where(x => x != null))
                     item.IPAddress = f.IPAddress;
 
             var main = data.SelectMany(f => f.Data)
