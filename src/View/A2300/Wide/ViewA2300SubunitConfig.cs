@@ -721,7 +721,7 @@ namespace LanvoNix.View.A2300.Wide
             var saveRowIndex = dvSource.FirstDisplayedScrollingRowIndex;
             dvSource.Rows.Clear();
 
-            var ports = data.SelectMany(f => f.Data)
+            var ports = data.Where(f => f.Data != null).SelectMany(f => f.Data)
                 .Where(f => f.Port.HasValue)
                 .Select(f => f.Port.Value)
                 .ToList();
@@ -787,7 +787,7 @@ namespace LanvoNix.View.A2300.Wide
             var saveRowIndex = dvManaged.FirstDisplayedScrollingRowIndex;
             dvManaged.Rows.Clear();
 
-            utbManaged.Text = string.Format("{0}", data.SelectMany(f => f.Data).Count(f => f.IsManaged.GetValueOrDefault()));
+            utbManaged.Text = string.Format("{0}", data.Where(f => f.Data != null).SelectMany(f => f.Data).Count(f => f.IsManaged.GetValueOrDefault()));
 
             #endregion
 
@@ -844,7 +844,7 @@ namespace LanvoNix.View.A2300.Wide
             var saveRowIndex = dvUnmanaged.FirstDisplayedScrollingRowIndex;
             dvUnmanaged.Rows.Clear();
 
-            utbUnmanaged.Text = string.Format("{0}", data.SelectMany(f => f.Data)
+            utbUnmanaged.Text = string.Format("{0}", data.Where(f => f.Data != null).SelectMany(f => f.Data)
                 .Count(f => f.IsManaged == false));
 
             #endregion
@@ -999,7 +999,7 @@ namespace LanvoNix.View.A2300.Wide
             if (value == null) value = string.Empty;
 
             _menuIDAssigned.InnerControl.Source = cellcell;
-            _menuIDAssigned.InnerControl.TextSelected = cellcell.Value.ToString();
+            _menuIDAssigned.InnerControl.TextSelected = value.ToString();
 
             // Screen rectangle of the clicked cell: the mouse position minus the click offset
             // inside the cell. Example: mouse at (700, 400) and a click at (12, 8) in the cell
@@ -1241,6 +1241,7 @@ namespace LanvoNix.View.A2300.Wide
 
             if (column.Index == colManagedSubunitID.Index)
             {
+                _menuIDUpdate.InnerControl.Source = ce;
                 _menuIDUpdate.InnerControl.TextSelected = value.ToString();
                 // The picker's left edge sits at the cell's right edge, one pixel above the cell's
                 // top.
@@ -1248,6 +1249,7 @@ namespace LanvoNix.View.A2300.Wide
             }
             else if (column.Index == colManagedSubunitType.Index)
             {
+                _menuTypeUpdate.InnerControl.Source = new[] { ce };
                 _menuTypeUpdate.InnerControl.TextSelected = value.ToString();
                 _menuTypeUpdate.Show(dvManaged, (hit.ColumnX - 1) + colManagedSubunitType.Width, hit.RowY - 1);
             }
