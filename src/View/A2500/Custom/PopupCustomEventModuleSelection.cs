@@ -176,8 +176,8 @@ namespace LanvoNix.View.A2500.Custom
             // Keeps the border and title overhead, then fits the farthest button plus its margin
             // and the panel padding. For example, an 80-wide first button ends at 4 + 2 + 80 = 86,
             // so the width needs 86 + 2 + 4 = 92 plus that overhead.
-            Height = hd + defListm.Max( f => f.Ctrl.Bottom + f.Ctrl.Margin.Bottom ) + pMain.Padding.Bottom;
-            Width  = wd + defListm.Max( f => f.Ctrl.Right + f.Ctrl.Margin.Right ) + pMain.Padding.Right;
+            Height = hd + defListm.Select( f => f.Ctrl.Bottom + f.Ctrl.Margin.Bottom ).DefaultIfEmpty( pMain.Padding.Top ).Max() + pMain.Padding.Bottom;
+            Width  = wd + defListm.Select( f => f.Ctrl.Right + f.Ctrl.Margin.Right ).DefaultIfEmpty( pMain.Padding.Left ).Max() + pMain.Padding.Right;
         }
 
         /// <summary>

@@ -105,8 +105,8 @@ namespace LanvoNix.View.A3700N.Event.Custom
             // button edge to fit the popup to its contents.
             var widthOffset = Width - pMain.Width;
             var heightOffset = Height - pMain.Height;
-            Height = heightOffset + flist.Max(f => (f.Ctrl.Bottom + f.Ctrl.Margin.Bottom)) + pMain.Padding.Bottom;
-            Width = widthOffset + flist.Max(f => (f.Ctrl.Right + f.Ctrl.Margin.Right)) + pMain.Padding.Right;
+            Height = heightOffset + flist.Select(f => f.Ctrl.Bottom + f.Ctrl.Margin.Bottom).DefaultIfEmpty(pMain.Padding.Top).Max() + pMain.Padding.Bottom;
+            Width = widthOffset + flist.Select(f => f.Ctrl.Right + f.Ctrl.Margin.Right).DefaultIfEmpty(pMain.Padding.Left).Max() + pMain.Padding.Right;
 
             //upgate controls
             UserButton CreateControl(StuffCustomModule stuff, int w)
