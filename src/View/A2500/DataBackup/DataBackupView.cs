@@ -153,7 +153,8 @@ namespace LanvoNix.View.A2500.DataBackup
                     var bd = data.FirstOrDefault();
                     // With no data, no file is written and no message is shown.
                     if (bd == null) return;
-                    XmlSerializer<BackupData>.TrySaveData(fileName, bd);
+                    if (!XmlSerializer<BackupData>.TrySaveData(fileName, bd))
+                        MessageBox2.Show("The backup file could not be saved.", "Save failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
                 }, true);
             }
         }

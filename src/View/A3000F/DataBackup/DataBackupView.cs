@@ -203,7 +203,8 @@ namespace LanvoNix.View.A3000F.DataBackup
                         if (backup == null)
                             return;
 
-                        XmlSerializer<BackupDataCollection>.TrySaveData(fileName, backup);
+                        if (!XmlSerializer<BackupDataCollection>.TrySaveData(fileName, backup))
+                            MessageBox2.Show("The backup file could not be saved.", "Save failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
                     });
             }
         }

@@ -355,7 +355,8 @@ namespace LanvoNix.View.A3300E.DataBackup
                         CreationTime = DateTime.Now,
                     };
 
-                    XmlSerializer<DataA3300EBackupCollection>.TrySaveData(fileName, output);
+                    if (!XmlSerializer<DataA3300EBackupCollection>.TrySaveData(fileName, output))
+                        MessageBox2.Show("The backup file could not be saved.", "Save failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
                 });
 
             }

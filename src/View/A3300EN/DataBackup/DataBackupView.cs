@@ -161,7 +161,8 @@ namespace LanvoNix.View.A3300EN.DataBackup
 						Data = data,
 					};
 
-					bool result2 = XmlSerializer<BackupDataCollection>.TrySaveData(fileName, dumpData);
+					if (!XmlSerializer<BackupDataCollection>.TrySaveData(fileName, dumpData))
+						MessageBox2.Show("The backup file could not be saved.", "Save failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
 				});
 			}
 		}

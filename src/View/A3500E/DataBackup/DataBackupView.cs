@@ -172,7 +172,8 @@ namespace LanvoNix.View.A3500E.DataBackup
 							var o = data.FirstOrDefault();
 							// No file is written when the device returned nothing.
 							if (o == null) return;
-							XmlSerializer<Modbus.A3500E.DataBackup.BackupData>.TrySaveData(fileName, o);
+							if (!XmlSerializer<Modbus.A3500E.DataBackup.BackupData>.TrySaveData(fileName, o))
+								MessageBox2.Show("The backup file could not be saved.", "Save failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
 						},
 						true
 					);

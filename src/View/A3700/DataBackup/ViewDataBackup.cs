@@ -520,7 +520,8 @@ namespace LanvoNix.View.A3700.DataBackup
               CreationTime = DateTime.Now
             };
 
-            XmlSerializer<DataBackupCollection>.TrySaveData(fileName, data);
+            if (!XmlSerializer<DataBackupCollection>.TrySaveData(fileName, data))
+              MessageBox2.Show("The backup file could not be saved.", "Save failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
           }, false);
       }
     }

@@ -171,7 +171,8 @@ namespace LanvoNix.View.A3700N.DataBackup
                         if (obj == null)
                             return;
 
-                        XmlSerializer<BackupData>.TrySaveData(fileName, obj);
+                        if (!XmlSerializer<BackupData>.TrySaveData(fileName, obj))
+                            MessageBox2.Show("The backup file could not be saved.", "Save failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
                     });
             }
         }
