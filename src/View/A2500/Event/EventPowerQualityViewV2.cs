@@ -173,6 +173,7 @@ namespace LanvoNix.View.A2500.Event
 		public bool AssignMany(string singleAddress, List<string> addressList)
 		{
 			if (_ipSelected == singleAddress) return false;
+			_cts?.Cancel();
 			lock (_syncObject)
 			{
 				if (_lastEvents == null) _lastEvents = new List<StuffEvent>();
@@ -321,21 +322,27 @@ namespace LanvoNix.View.A2500.Event
 			// calls are made against this alias's register layout.
 			var modbus = (A2500Event)new TamperedModbus(Alias, d);
 			var items = modbus.GetListEventPQ(index, token);
-			// New items go in front so the list stays newest first. The next poll then reads its
-			// resume index from slot 0 again.
-			if (items != null && items.Count > 0)
-				_lastEvents.InsertRange(0, items);
+			lock (_syncObject)
+			{
+				// A poll cancelled by a meter switch leaves the cleared cache to the new meter.
+				if (token.IsCancellationRequested) return _lastEvents;
+				// New items go in front so the list stays newest first. The next poll then reads its
+				// resume index from slot 0 again.
+				if (items != null && items.Count > 0)
+					_lastEvents.InsertRange(0, items);
+			}
 
 			// The three curve setups are read once per selected meter. AssignMany nulls this
 			// field, so switching meters reads them again.
 			if (_pqCurveSetup == null)
 			{
-				_pqCurveSetup = new List<StuffPQCurveSetup>
+				var curves = new List<StuffPQCurveSetup>
 				{
 					modbus.GetPQCurveData(PQCurveType.IEC_61000_Class3),
 					modbus.GetPQCurveData(PQCurveType.ITIC),
 					modbus.GetPQCurveData(PQCurveType.SEMI_F47),
 				};
+				lock (_syncObject) if (!token.IsCancellationRequested) _pqCurveSetup = curves;
 			}
 
 			return _lastEvents;
@@ -385,10 +392,10 @@ namespace LanvoNix.View.A2500.Event
 
 						MakeTimeInfo(item.EventUtc, shared?.TimeConverter, out var str1, out var str2);
 
-						// shared is dereferenced here with no null check, while the time converter
-						// two lines up is read through ?.
-						var strDescript = string.Join(Environment.NewLine, item.GetDesc(shared.VoltageType.GetValueOrDefault()));
-						var strSupple = string.Join(Environment.NewLine, item.GetSupple(shared.VoltageType.GetValueOrDefault()));
+						// shared may be null, so the voltage type is read through ?. like the time
+						// converter two lines up.
+						var strDescript = string.Join(Environment.NewLine, item.GetDesc((shared?.VoltageType).GetValueOrDefault()));
+						var strSupple = string.Join(Environment.NewLine, item.GetSupple((shared?.VoltageType).GetValueOrDefault()));
 						var strType = (item is StuffEventTransient) ? "―" : $"{item.EventType}";
 						var strState = (item is StuffEventTransient) ? "―" : $"{item.EventState}";
 						object[] items =
@@ -466,11 +473,11 @@ namespace LanvoNix.View.A2500.Event
 				var filterType = _cmFilterEventType.InnerControl.SelectedItems.ToList();
 				var filterState = _cmFilterEventState.InnerControl.SelectedItems.ToList();
 
+				var rows = dvEvent.Rows.OfType<DataGridViewRow>().Select(f => new { Row = f, Item = f.Tag as StuffEvent }).ToList();
 				dvEvent.Enabled = false;
 				await Task.Factory
-					.StartNew(() => dvEvent.Rows
-						.OfType<DataGridViewRow>()
-						.Select(f => new { Row = f, Visible = IsRowVisible(f.Tag as StuffEvent, filterSrc, filterType, filterState) })
+					.StartNew(() => rows
+						.Select(f => new { Row = f.Row, Visible = IsRowVisible(f.Item, filterSrc, filterType, filterState) })
 						.ToList()
 					)
 					.ContinueWith(tt => tt.Result.ForEach(pair =>

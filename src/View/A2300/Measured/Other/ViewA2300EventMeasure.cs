@@ -981,12 +981,13 @@ public class ViewA2300EventMeasure : UserControl, IPollable, IReportee<SharedTyp
 		try
 		{
 			var filterType = _cmFilterEventType.InnerControl.SelectedItems.ToList();
+			var rows = dvManaged.Rows.OfType<DataGridViewRow>().Select(f => new { Row = f, Item = f.Tag as EventData }).ToList();
 			dvManaged.Enabled = false;
 			// Visibility is computed in a task and applied on the UI thread through the captured
 			// synchronization context.
 			await Task.Factory
-				.StartNew(() => dvManaged.Rows.OfType<DataGridViewRow>().Select(f => new bx<DataGridViewRow, bool>(f,
-					IsRowVisible(f.Tag as EventData, filterType))).ToList())
+				.StartNew(() => rows.Select(f => new bx<DataGridViewRow, bool>(f.Row,
+					IsRowVisible(f.Item, filterType))).ToList())
 				.ContinueWith(tt => tt.Result.ForEach(pair =>
 				{
 					pair.Row.Visible = pair.Visible;
