@@ -177,7 +177,7 @@ namespace LanvoNix.View.A2500.Measure
 
             // Read before the switch changes anything, so the block below can tell whether this
             // call toggled the leakage panel.
-            var lastLeakageVisible = usTitleLeakage.Visible;
+            var lastLeakageVisible = _leakageShown;
 
             // Option is a flag set, and the mask keeps only the ShowLeakage bits. Other flags set
             // at the same time therefore do not push the call into the default branch. data is
@@ -191,7 +191,7 @@ namespace LanvoNix.View.A2500.Measure
                     // true and both stay shown.
                     usSummaryZ.Visible = stuff?.ZctValidity ?? true;
                     usbZ.Visible = stuff?.ZctValidity ?? true;
-                    usTitleLeakage.Visible = true;
+                    usTitleLeakage.Visible = _leakageShown = true;
                     // PlaceAtBottom positions the first panel relative to the panel passed in.
                     // With leakage shown, this reproduces the designer columns: Current, Power,
                     // Demand, Temperature on the left, and Description, Energy, Leakage on the
@@ -207,7 +207,7 @@ namespace LanvoNix.View.A2500.Measure
                     // group is shown.
                     usSummaryZ.Visible = false;
                     usbZ.Visible = false;
-                    usTitleLeakage.Visible = false;
+                    usTitleLeakage.Visible = _leakageShown = false;
                     // With the leakage panel gone, the columns are rebalanced. Demand moves under
                     // Description and Energy under Demand on the right, and Temperature moves up
                     // under Power on the left. Demand is placed before Energy because Energy is
@@ -222,15 +222,15 @@ namespace LanvoNix.View.A2500.Measure
             // visibility. Repeated Apply calls with the same option keep the stored _hMain and
             // leave Height alone. This runs after the switch so the panels already sit at their
             // new positions when their Bottom values are read.
-            if (lastLeakageVisible != usTitleLeakage.Visible)
+            if (lastLeakageVisible != _leakageShown)
             {
                 // Rebuilds the expanded height from the group panels now visible: pMain's bottom
                 // padding plus the lowest bottom edge among them, counting that panel's bottom
                 // margin. With the designer layout and leakage shown, the leakage panel ends at
-                // 454 + 257 = 711, so 5 + 5 + 711 = 721, which is pMain's designer height. Max
-                // throws on an empty sequence, so at least one UserGroupPanel must report Visible
-                // here.
-                _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>().Where(f => f.Visible).Max(f => f.Margin.Bottom + f.Bottom);
+                // 454 + 257 = 711, so 5 + 5 + 711 = 721, which is pMain's designer height. The
+                // leakage panel is counted by _leakageShown rather than Visible, because Visible
+                // reads false for every panel while pMain is hidden.
+                _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>().Where(f => f != usTitleLeakage || _leakageShown).Max(f => f.Margin.Bottom + f.Bottom);
 
                 // While shrunk, only _hMain is updated and the control keeps its summary height.
                 // DoShrink applies the new value the next time the view expands.
@@ -405,6 +405,11 @@ namespace LanvoNix.View.A2500.Measure
         /// leakage panel is shown or hidden.
         /// </summary>
         private int _hMain;
+        /// <summary>
+        /// Whether the leakage panel is meant to be shown, independent of pMain being hidden.
+        /// The designer layout shows it.
+        /// </summary>
+        private bool _leakageShown = true;
         /// <summary>
         /// The summary layout never changes height, so this is read once in the constructor.
         /// </summary>
