@@ -35,6 +35,7 @@ namespace LanvoNix.View.A2500.Measure
         int _order = 0;
 
         bool _shrinking;
+        bool _leakageShown = true;
         
         public MeasCm1P3FAcSubview()
         {
@@ -146,7 +147,7 @@ namespace LanvoNix.View.A2500.Measure
                 ModuleType = stuff == null ? MeasModuleType.Invalid : stuff.ModuleType;
             }
 
-            bool showLeakageCurrentPrev = usTitleLeakage.Visible;
+            bool showLeakageCurrentPrev = _leakageShown;
             // Only the ShowLeakage bit is tested; other option bits do not affect this switch.
             switch (data.Option & MeasDisplayOption.ShowLeakage)
             {
@@ -155,7 +156,7 @@ namespace LanvoNix.View.A2500.Measure
                     // shows only when ZctValidity is set.
                     usSummaryZ.Visible = (stuff == null) || stuff.ZctValidity;
                     usbZ.Visible = (stuff == null) || stuff.ZctValidity;
-                    usTitleLeakage.Visible = true;
+                    usTitleLeakage.Visible = _leakageShown = true;
 
                     // Keep this order. usTitleDemand is moved first, and usTitleTemp is then
                     // placed against usTitleDemand's new position.
@@ -166,7 +167,7 @@ namespace LanvoNix.View.A2500.Measure
                 default:
                     usSummaryZ.Visible = false;
                     usbZ.Visible = false;
-                    usTitleLeakage.Visible = false;
+                    usTitleLeakage.Visible = _leakageShown = false;
 
                     // Without the leakage group, Demand and Energy move under Description in the
                     // right column, and Temperature moves under Power.
@@ -178,9 +179,9 @@ namespace LanvoNix.View.A2500.Measure
 
             // The height changes only when leakage visibility flips. Example: the leakage group
             // ends at 454 + 257 = 711, plus margin 5 and padding 5, giving 721.
-            if (showLeakageCurrentPrev != usTitleLeakage.Visible)
+            if (showLeakageCurrentPrev != _leakageShown)
             {
-                _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>().Where(f => f.Visible).Max(f => f.Margin.Bottom + f.Bottom);
+                _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>().Where(f => f != usTitleLeakage || _leakageShown).Max(f => f.Margin.Bottom + f.Bottom);
                 // While shrunk, the summary height is kept; DoShrink applies the new _hMain when
                 // the panel is expanded.
                 if (!_shrinking) this.Height = _hMain + this.Padding.Vertical;

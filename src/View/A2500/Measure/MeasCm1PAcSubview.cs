@@ -26,6 +26,7 @@ namespace LanvoNix.View.A2500.Measure
         /// designer height.
         /// </summary>
         private int _hMain;
+        private bool _leakageShown;
         private readonly MeasCm1PAcWatch _watch = new MeasCm1PAcWatch();
 
         /// <summary>
@@ -61,6 +62,7 @@ namespace LanvoNix.View.A2500.Measure
             // because DoShrink sizes the control from them.
             _hMain = pMain.Height;
             _hSummary = pSummary.Height;
+            _leakageShown = usTitleLeakage.Visible;
 
             // Runs DoShrink once so the full panel fills the control and the summary strip is
             // hidden. Nothing has subscribed to ShrinkingChanged yet at this point.
@@ -166,7 +168,7 @@ namespace LanvoNix.View.A2500.Measure
             ModuleType = stuff?.ModuleType ?? MeasModuleType.Invalid;
 
             // Captured so the height is recomputed only when leakage visibility actually changes.
-            var leakageBefore = usTitleLeakage.Visible;
+            var leakageBefore = _leakageShown;
 
             // Only the ShowLeakage bit of Option is tested. Other flags fall through to default.
             switch (data.Option & MeasDisplayOption.ShowLeakage)
@@ -176,6 +178,7 @@ namespace LanvoNix.View.A2500.Measure
                         usSummaryZ.Visible = true;
                         usbZ.Visible = true;
                         usTitleLeakage.Visible = true;
+                        _leakageShown = true;
 
                         // With leakage shown, Demand sits under the Current group. Otherwise it
                         // sits under the Energy group.
@@ -188,13 +191,14 @@ namespace LanvoNix.View.A2500.Measure
                         usSummaryZ.Visible = false;
                         usbZ.Visible = false;
                         usTitleLeakage.Visible = false;
+                        _leakageShown = false;
 
                         usTitleDemand.PlaceAtBottom(usTitleEnergy);
                     }
                     break;
             }
 
-            if (leakageBefore != usTitleLeakage.Visible)
+            if (leakageBefore != _leakageShown)
             {
                 // Lowest visible group bottom plus its margin and the panel's bottom padding. With
                 // leakage shown, the designer values give 247 + 166 + 5 + 5 = 423, which is the
@@ -203,7 +207,7 @@ namespace LanvoNix.View.A2500.Measure
                     pMain.Padding.Bottom +
                     pMain.Controls
                     .OfType<UserGroupPanel>()
-                    .Where(f => f.Visible)
+                    .Where(f => f != usTitleLeakage || _leakageShown)
                     .Max(f => f.Margin.Bottom + f.Bottom);
 
                 // While collapsed, the summary height is kept. The new _hMain takes effect on the

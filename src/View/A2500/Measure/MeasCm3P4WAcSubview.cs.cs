@@ -47,6 +47,7 @@ namespace LanvoNix.View.A2500.Measure
         #region Minimize.
 
         private bool _shrinking;
+        private bool _leakageShown = true;
 
         public bool Shrinking
         {
@@ -184,7 +185,7 @@ namespace LanvoNix.View.A2500.Measure
 
             // Leakage visibility is captured before the switch so the costly height recompute
             // below runs only when it actually flips.
-            bool showLeakage = usTitleLeakage.Visible;
+            bool showLeakage = _leakageShown;
             // Only the ShowLeakage bit is tested; any other option bits fall to the default branch
             // behaviour.
             switch (data.Option & MeasDisplayOption.ShowLeakage)
@@ -194,7 +195,7 @@ namespace LanvoNix.View.A2500.Measure
                     // ZctValidity.
                     usSummaryZ.Visible = adata?.ZctValidity ?? true;
                     usbZ.Visible = adata?.ZctValidity ?? true;
-                    usTitleLeakage.Visible = true;
+                    usTitleLeakage.Visible = _leakageShown = true;
                     usTitleResidual.PlaceAtBottom(usTitleLeakage);
                     usTitleTemp.PlaceAtBottom(usTitlePower);
                     break;
@@ -202,20 +203,20 @@ namespace LanvoNix.View.A2500.Measure
                 default: // MeasDisplayOption.None
                     usSummaryZ.Visible = false;
                     usbZ.Visible = false;
-                    usTitleLeakage.Visible = false;
+                    usTitleLeakage.Visible = _leakageShown = false;
                     usTitleResidual.PlaceAtBottom(usTitleEnergy);
                     usTitleTemp.PlaceAtBottom(usTitleResidual);
                     break;
             }
 
-            if (showLeakage != usTitleLeakage.Visible)
+            if (showLeakage != _leakageShown)
             {
                 // The main panel height is recomputed from the visible group panels: bottom
                 // padding plus the lowest visible panel bottom and its bottom margin. With the
                 // designer layout, Residual Current ends at 593 + 62 = 655, plus a 5 margin and 5
                 // padding, which gives 665, the designed pMain height.
                 _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>()
-                             .Where(f => f.Visible)
+                             .Where(f => f != usTitleLeakage || _leakageShown)
                              .Max(f => f.Margin.Bottom + f.Bottom);
                 // While collapsed, the control keeps the summary height; the new _hMain is used on
                 // the next expand.

@@ -19,6 +19,7 @@ namespace LanvoNix.View.A2500.Measure
         readonly int _hSummary;
 
         bool _shrinking;
+        bool _residualShown = true;
         private readonly MeasCmdr1PWatch _watch = new MeasCmdr1PWatch();
         private bool _isDCType = true;
 
@@ -120,23 +121,23 @@ namespace LanvoNix.View.A2500.Measure
 
             // Capture visibility before it changes so the height is recomputed only when the
             // residual groups actually toggle.
-            var bRmVis = usTitleResidual.Visible;
+            var bRmVis = _residualShown;
 
             bool showRm = (data.Option & MeasDisplayOption.ShowResidual) == MeasDisplayOption.ShowResidual;
-            usTitleResidual.Visible = showRm;
+            usTitleResidual.Visible = _residualShown = showRm;
             usTitleDIOState.Visible = showRm;
             // When data is not a StuffMeasCm1PDc, validity defaults to true and only the display
             // option decides.
             usSummaryRm.Visible = showRm && (dataBypass?.RmValidity ?? true);
             usbRm.Visible = showRm && (dataBypass?.RmValidity ?? true);
 
-            if(bRmVis != usTitleResidual.Visible)
+            if(bRmVis != showRm)
             {
                 // Recompute the expanded height from the lowest visible group panel. With residual
                 // shown, the digital I/O group ends at 202 + 62 = 264, plus its 5 bottom margin
                 // and pMain's 5 bottom padding gives 274. With it hidden, Energy gives 30 + 162 +
                 // 5 + 5 = 202. Max throws if no group panel is visible.
-                _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>().Where(f => f.Visible).Max(f => f.Margin.Bottom + f.Bottom);
+                _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>().Where(f => showRm || (f != usTitleResidual && f != usTitleDIOState)).Max(f => f.Margin.Bottom + f.Bottom);
 
                 // While collapsed, only _hMain is updated; DoShrink applies it on the next expand.
                 if(!_shrinking)

@@ -29,6 +29,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
             readonly ProviderSingleForZCurr _convZCurr = new ProviderSingleForZCurr { IsResidual = false };
 
             bool _shrinking = false;
+            bool _leakageShown = true;
             bool _isMax = true;
 
             public ushort ModuleID { get; set; }
@@ -187,7 +188,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
 
                 // Snapshot the leakage visibility before the switch, so the main height is
                 // recomputed only when it actually changes.
-                var vis = new bool[] { usTitleLeakage_Max.Visible, usTitleLeakage_Min.Visible };
+                var vis = _leakageShown;
                 // Only the ShowLeakage bit is tested and other option bits are ignored. Any value
                 // without that bit falls to the hidden branch.
                 switch (data.Option & MeasDisplayOption.ShowLeakage)
@@ -197,7 +198,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
                             usSummaryZ.Visible = true;
                             usbZ.Visible = true;
 
-                            usTitleLeakage_Max.Visible = true;
+                            usTitleLeakage_Max.Visible = _leakageShown = true;
                             usTitleLeakage_Min.Visible = true;
                             // Place Max first, because the Min group is positioned from Max's new
                             // bottom.
@@ -212,7 +213,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
                             usSummaryZ.Visible = false;
                             usbZ.Visible = false;
 
-                            usTitleLeakage_Max.Visible = false;
+                            usTitleLeakage_Max.Visible = _leakageShown = false;
                             usTitleLeakage_Min.Visible = false;
 
                             // Without the leakage groups, the residual groups move up under the
@@ -223,12 +224,12 @@ namespace LanvoNix.View.A2500.Measure.Peak
                         break;
                 }
 
-                if (!vis.SequenceEqual(new bool[] { usTitleLeakage_Max.Visible, usTitleLeakage_Min.Visible }))
+                if (vis != _leakageShown)
                 {
                     // Lowest bottom edge (plus margin) of the visible groups, plus the panel's
                     // bottom padding. Designer example: Residual Min at 667 + 69 = 736, + 5 margin
                     // = 741, + 5 padding = 746.
-                    _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>().Where(f => f.Visible).Select(f => f.Margin.Bottom + f.Bottom).Max();
+                    _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>().Where(f => _leakageShown || (f != usTitleLeakage_Max && f != usTitleLeakage_Min)).Select(f => f.Margin.Bottom + f.Bottom).Max();
                     if (!_shrinking) this.Height = _hMain + this.Padding.Vertical;
                 }
                 #endregion

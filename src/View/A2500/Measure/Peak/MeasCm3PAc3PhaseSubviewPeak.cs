@@ -42,7 +42,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
         /// <summary>
         /// Starts on Max so the summary matches the designer's "Max" button text.
         /// </summary>
-        bool _shrinking = false, _isMax = true;
+        bool _shrinking = false, _isMax = true, _leakageShown = true;
 
         //--------------------------------------------------------------------------------------------------
 
@@ -150,10 +150,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
 
             // Leakage visibility before the switch, compared after it to decide whether the layout
             // height changed.
-            var bUpper = new[] {
-                usTitleLeakage_Max.Visible,
-                usTitleLeakage_Min.Visible,
-            };
+            var bUpper = _leakageShown;
             // Leakage on: leakage groups are shown and both residual groups stack under the demand
             // group. Leakage off: the residual groups move up under the current-min group to fill
             // the gap.
@@ -161,7 +158,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
                 case MeasDisplayOption.ShowLeakage:
                     usSummaryZ.Visible = true;
                     usbZ.Visible = true;
-                    usTitleLeakage_Max.Visible = true;
+                    usTitleLeakage_Max.Visible = _leakageShown = true;
                     usTitleLeakage_Min.Visible = true;
                     usTitleResidual_Max.Visible = true;
                     usTitleResidual_Min.Visible = true;
@@ -174,7 +171,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
                 default:
                     usSummaryZ.Visible = false;
                     usbZ.Visible = false;
-                    usTitleLeakage_Max.Visible = false;
+                    usTitleLeakage_Max.Visible = _leakageShown = false;
                     usTitleLeakage_Min.Visible = false;
                     usTitleResidual_Max.Visible = true;
                     usTitleResidual_Min.Visible = true;
@@ -182,17 +179,13 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     _ExtensionsView.PlaceAtBottom(usTitleResidual_Min, usTitleResidual_Max);
                     break;
             }
-            var aUpper = new[] {
-                usTitleLeakage_Max.Visible,
-                usTitleLeakage_Min.Visible,
-            };
             // _hMain is recomputed only when leakage visibility changed. It is the lowest bottom
             // edge among the visible group panels, plus that panel's bottom margin and pMain's
             // bottom padding. With the designer layout, residual-min sits at y=667 with height 69,
             // so 667+69+5+5 = 746, which is pMain's designer height. Max throws if no group panel
             // is visible.
-            if (!bUpper.SequenceEqual(aUpper)) {
-                _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>().Where(f => f.Visible).Max(f => f.Margin.Bottom + f.Bottom);
+            if (bUpper != _leakageShown) {
+                _hMain = pMain.Padding.Bottom + pMain.Controls.OfType<UserGroupPanel>().Where(f => _leakageShown || (f != usTitleLeakage_Max && f != usTitleLeakage_Min)).Max(f => f.Margin.Bottom + f.Bottom);
                 // While shrunk, the summary height is kept; the new _hMain takes effect the next
                 // time DoShrink expands.
                 if (!_shrinking) Height = _hMain + Padding.Vertical;
