@@ -96,6 +96,7 @@ namespace LanvoNix.View.A2500.Measure
             _MethodsMeas.SetConv(_ConstantsMeas.ConvEnergy, PEIntervalRec, PEIntervalDel);
             _MethodsMeas.SetConv(_ConstantsMeas.ConvEnergy, PERec, PEDel, PESum, PENet);
             _MethodsMeas.SetConv(_ConstantsMeas.ConvEnergy, QE1, QE2, QE3, QE4);
+            _MethodsMeas.SetConv(_ConstantsMeas.ConvEnergy, QERec, QEDel, QESum, QENet);
             _MethodsMeas.SetConv(_ConstantsMeas.ConvEnergy, SE);
 
             // All zero-sequence magnitudes share one converter, so peak and fundamental values
@@ -111,7 +112,7 @@ namespace LanvoNix.View.A2500.Measure
         /// </summary>
         public void SetFormat(StuffMeasCm1PAc v)
         {
-            ConvIPhasor.SetFormat(v?.IPhasorX, v?.IPhasorX);
+            ConvIPhasor.SetFormat(v?.IPhasorX, v?.IPhasorY);
         }
     }
 }
