@@ -158,12 +158,14 @@ namespace LanvoNix.View.A2500.Measure
             // Invalid. data itself must not be null, because data.Option is read below.
             ModuleID = sub?.ModuleID ?? ushort.MaxValue;
             ModuleType = sub?.ModuleType ?? MeasModuleType.Invalid;
-            // Visibility is taken before the option flags are applied, so the comparison below can
-            // tell whether the layout changed.
-            bool leakage = usTitleLeakage.Visible;
-            bool status = usTitleDIStatus.Visible;
+            // The last applied flags are taken before the new ones are stored, so the comparison
+            // below can tell whether the layout changed.
+            bool leakage = _leakageShown;
+            bool status = _statusShown;
             bool showLeakage = (data.Option & MeasDisplayOption.ShowLeakage) == MeasDisplayOption.ShowLeakage;
             bool showStatus = (data.Option & MeasDisplayOption.ShowDIStatus) == MeasDisplayOption.ShowDIStatus;
+            _leakageShown = showLeakage;
+            _statusShown = showStatus;
 
             if (showLeakage)
             {
@@ -195,14 +197,14 @@ namespace LanvoNix.View.A2500.Measure
 
             // Height is recomputed only when the leakage or DI group changed visibility. Otherwise
             // the cached _hMain still holds.
-            if (leakage != usTitleLeakage.Visible || status != usTitleDIStatus.Visible)
+            if (leakage != showLeakage || status != showStatus)
             {
                 // Full height is the lowest visible group's bottom plus its bottom margin, plus
                 // pMain's bottom padding. With the designer layout, DI status gives 577 + 73 + 5 +
                 // 5 = 660, which is pMain's designed height.
                 _hMain = pMain.Padding.Bottom + pMain.Controls
                                                      .OfType<UserGroupPanel>()
-                                                     .Where(f => f.Visible)
+                                                     .Where(f => f == usTitleLeakage ? showLeakage : f != usTitleDIStatus || showStatus)
                                                      .Max(f => f.Margin.Bottom + f.Bottom);
                 // While shrunk, only the cached height is updated. DoShrink applies it when the
                 // view expands again.
@@ -247,6 +249,8 @@ namespace LanvoNix.View.A2500.Measure
         private int _hMain;
         private readonly int _hSummary;
         private bool _shrinking;
+        private bool _leakageShown = true;
+        private bool _statusShown = true;
 
         private readonly MeasCm3PAc3PhaseWatch _watch = new MeasCm3PAc3PhaseWatch();
         private readonly ProviderSingleForZCurr _convZCurr = new ProviderSingleForZCurr { IsResidual = false };
