@@ -166,18 +166,6 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     break;
             }
 
-            // The height is measured from the lowest visible group panel plus its bottom margin,
-            // plus the panel's bottom padding. With leakage shown, the lowest panel is Leakage
-            // Max: 270 + 119 = 389, plus 5 margin gives 394, plus 5 padding gives 399. Without
-            // leakage, the lowest is Demand Max: 241 + 69 + 5 + 5 = 320. Max throws on an empty
-            // sequence, but the current and power panels are never hidden here.
-            if (this.pMain.Visible)
-            {
-                int wBottomMain = this.pMain.Controls.OfType<UserGroupPanel>()
-                    .Where(f => f.Visible).Max(f => f.Bottom + f.Margin.Bottom);
-                _hMain = wBottomMain + this.pMain.Padding.Bottom;
-            }
-
             // Only the ShowLeakage flag is tested. This switch runs after the module-type switch,
             // so its visibility settings win.
             switch (data.Option & LanvoNix.Modbus.A2500.Measure.MeasDisplayOption.ShowLeakage)
@@ -211,6 +199,16 @@ namespace LanvoNix.View.A2500.Measure.Peak
 
                     break;
             }
+
+            // The height is measured from the lowest visible group panel plus its bottom margin,
+            // plus the panel's bottom padding. With leakage shown, the lowest panel is Leakage
+            // Max: 270 + 119 = 389, plus 5 margin gives 394, plus 5 padding gives 399. Without
+            // leakage, the lowest is Demand Max: 241 + 69 + 5 + 5 = 320. Max throws on an empty
+            // sequence, but the current and power panels are never hidden here.
+            var leakageShown = (data.Option & LanvoNix.Modbus.A2500.Measure.MeasDisplayOption.ShowLeakage) == LanvoNix.Modbus.A2500.Measure.MeasDisplayOption.ShowLeakage;
+            int wBottomMain = this.pMain.Controls.OfType<UserGroupPanel>()
+                .Where(f => leakageShown || (f != usTitleLeakage_Max && f != usTitleLeakage_Min)).Max(f => f.Bottom + f.Margin.Bottom);
+            _hMain = wBottomMain + this.pMain.Padding.Bottom;
 
             // While shrunk, the summary height is kept, and the new main height is applied on the
             // next expand.
