@@ -228,8 +228,8 @@ namespace LanvoNix.View.A2500.Measure.Peak
 
             if (exp == null) return;
 
-            this.usAlterMaxMin.Text = exp.TextMaxMin;
-            this.usAlterFeeder.Text = exp.TextFeeder;
+            this.usAlterMaxMin.Text = exp.TextFeeder;
+            this.usAlterFeeder.Text = exp.TextMaxMin;
 
             BizBinding.AddBindings(exp.SrcI, _ => _.Text, this.usbI, _ConstantsMeas.ConvIValue);
             BizBinding.AddBindings(exp.SrcI, _ => _.Text3rd, this.usbI, _ConstantsMeas.ConvIUnit);

@@ -265,8 +265,8 @@ namespace LanvoNix.View.A2500.Measure.Peak
 
             if (found != null)
             {
-                usAlterMaxMin.Text = found.TextMaxMin;
-                usAlterFeeder.Text = found.TextFeeder;
+                usAlterMaxMin.Text = found.TextFeeder;
+                usAlterFeeder.Text = found.TextMaxMin;
 
                 BizBinding.AddBindings(found.SrcI, f => f.Text, usbI, _ConstantsMeas.ConvIValue);
                 BizBinding.AddBindings(found.SrcI, f => f.Text3rd, usbI, _ConstantsMeas.ConvIUnit);
