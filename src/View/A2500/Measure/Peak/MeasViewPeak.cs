@@ -35,6 +35,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
         private int _blink;
         private AggregationType _lastAggr = AggregationType.Aggregation1;
         private string _ipSelected;
+        private string _ipPolled;
         private bool _isRunning;
         private bool _isUserDisposable;
         private Nullable<uint> _lastIndex;
@@ -126,6 +127,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
         public void RefreshMany()
         {
             if (_isRunning) return;
+            _ipPolled = _ipSelected;
             var addressList = new List<string> { _ipSelected };
 
             lock (_syncObject)
@@ -154,6 +156,13 @@ namespace LanvoNix.View.A2500.Measure.Peak
             try
             {
                 flpController.SuspendLayout();
+
+                // A result polled for an address that is no longer selected is discarded.
+                if (_ipPolled != _ipSelected)
+                {
+                    bReenter = true;
+                    return;
+                }
 
                 // An empty result leaves only the Show/Hide All checkbox. The status line is still
                 // updated.
