@@ -260,9 +260,8 @@ namespace LanvoNix.View.A2500.Measure.Recorder
             // is over.
             if (_totalDuration <= _elapsed.Elapsed)
             {
-                if (InvokeRequired) BeginInvoke(new Action(StopAll));
-                else StopAll();
-                timRefresh.Start();
+                if (InvokeRequired) BeginInvoke(new Action(() => { StopAll(); timRefresh.Start(); }));
+                else { StopAll(); timRefresh.Start(); }
                 return;
             }
 
@@ -466,14 +465,18 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                           .OrderBy(f => f.Alias)
                           .ToList();
             // The current ticks are captured before the three grids are rebuilt and then passed
-            // back in as the checked set, so a rebuild keeps what the user had chosen.
-            _listCate = new List<Domain>();
-            _listCate.AddRange(_menu1.GetItemsChecked(dvMenu1));
-            _listCate.AddRange(_menu2.GetItemsChecked(dvMenu2));
-            _listCate.AddRange(_menu3.GetItemsChecked(dvMenu3));
-            _listCate = _listCate.Distinct()
-                                 .OrderBy(f => f)
-                                 .ToList();
+            // back in as the checked set, so a rebuild keeps what the user had chosen. Empty grids
+            // keep the current list.
+            if (dvMenu1.Rows.Count + dvMenu2.Rows.Count + dvMenu3.Rows.Count > 0)
+            {
+                _listCate = new List<Domain>();
+                _listCate.AddRange(_menu1.GetItemsChecked(dvMenu1));
+                _listCate.AddRange(_menu2.GetItemsChecked(dvMenu2));
+                _listCate.AddRange(_menu3.GetItemsChecked(dvMenu3));
+                _listCate = _listCate.Distinct()
+                                     .OrderBy(f => f)
+                                     .ToList();
+            }
 
             //=====================================================================================================================
             List<CategoryConfig<Domain, DomainGroup>> cons1 = MakeList(
@@ -976,6 +979,8 @@ namespace LanvoNix.View.A2500.Measure.Recorder
 
             // Only one address is requested, so only the first chunk is used. A null result
             // returns before the counter or status text changes.
+            if (!_timRecord.Enabled)
+                return;
             List<StuffMeasWhole> src = chunk?.FirstOrDefault();
             if (src == null)
                 return;
