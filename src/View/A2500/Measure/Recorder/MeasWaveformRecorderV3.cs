@@ -207,6 +207,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                 if (this._moduleSelected?.Any() != true) return;
                 lock (_syncObject)
                 {
+                    if (!_timRecord.Enabled) return;
                     try
                     {
                         var device = WatchableHandler.From(this.Alias, 0).GetDevice(_ipSelected).Device;
@@ -249,10 +250,13 @@ namespace LanvoNix.View.A2500.Measure.Recorder
 
             // The handlers are copied and the dictionary is cleared before closing them, so the
             // next start opens fresh per-unit files through WriteHandler.
-            var tempHandlers = _listHandler.ToList();
+            lock (_syncObject)
+            {
+                var tempHandlers = _listHandler.ToList();
 
-            _listHandler.Clear();
-            foreach (var pair in tempHandlers) pair.Value.Close();
+                _listHandler.Clear();
+                foreach (var pair in tempHandlers) pair.Value.Close();
+            }
         }
         private void StartAll()
         {
