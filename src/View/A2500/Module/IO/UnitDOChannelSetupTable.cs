@@ -216,12 +216,12 @@ namespace LanvoNix.View.A2500.Module.IO
             _cmControlDO.Closing += (ss, ee) => HandlePopupCloseWithRow(_cmControlDO.InnerControl, ee);
 
             _cmType = new Presentation.ContextMenu<PopupDOTypePair>();
-            // Unlike the other popups, this one checks Cancel instead of the close reason, and
-            // gives each cell its own new pair built from the popup value.
+            // Like the other popups, this one checks the close reason, and gives each cell its
+            // own new pair built from the popup value.
             _cmType.Closing += (ss, ee) =>
             {
                 var inner = _cmType.InnerControl;
-                if (ee.Cancel) return;
+                if (ee.CloseReason != ToolStripDropDownCloseReason.ItemClicked) return;
                 var data = inner.Source as List<DataGridViewCell>;
                 if (data == null) return;
                 foreach (var eachCell in data)
