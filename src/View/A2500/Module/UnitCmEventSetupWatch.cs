@@ -131,9 +131,11 @@ namespace LanvoNix.View.A2500.Module
             LeakageTrigger.Converter = ConvTrigger;
             LeakageTrigger.PropertyChanged += (ss, ee) => UpdateLeakageSetup();
             // The module type also decides the leakage layout, so a change to it re-runs the
-            // leakage update as well. Changes to ExternalZct or FeederType do not trigger a
-            // refresh.
+            // leakage update as well. Changes to ExternalZct or FeederType refresh the groups
+            // that depend on them.
             ModuleTypeCm.PropertyChanged += (ss, ee) => UpdateLeakageSetup();
+            ExternalZct.PropertyChanged += (ss, ee) => UpdateLeakageSetup();
+            FeederType.PropertyChanged += (ss, ee) => { UpdateCurrentSetup(); UpdateLeakageSetup(); };
         }
 
         /// <summary>
