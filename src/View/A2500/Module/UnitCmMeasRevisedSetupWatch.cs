@@ -221,6 +221,7 @@ namespace LanvoNix.View.A2500.Module
                     CtRatio.Converter = rating > 5 ? ConvCtRatio5A : ConvCtRatioAbove5A;
                     break;
             }
+            UpdateLoadWiring();
             // This runs after the converter choice so the rated and TDD ranges use the current
             // rating and ratio.
             UpdateCtRatio(rating, ratioCt);
