@@ -709,7 +709,7 @@ namespace LanvoNix.View.A2500.Module
 
             var providers = UnitCmEventSetupWatch.GetProviders();
             if (providers.All((IParseProvider f) => !Equals(f, xoSrc.Converter)) && providers.All((IParseProvider f) => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return Equals(xoSrc.Converter, xoDst.Converter);
         }

@@ -992,7 +992,7 @@ namespace LanvoNix.View.A2500.Module
             var src = gg.All(f => !Equals(f, xoSrc.Converter));
             var dst = gg.All(f => !Equals(f, xoDst.Converter));
             if (src && dst)
-                return xoSrc.Converter.GetType().Equals(xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
 

@@ -834,7 +834,7 @@ namespace LanvoNix.View.A2500.Module
             var providers = UnitCmMeasSetupWatch.GetProviders();
 
             if (providers.All(f => !Equals(f, xoSrc.Converter)) && providers.All(f => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             else
                 return Equals(xoSrc.Converter, xoDst.Converter);
         }

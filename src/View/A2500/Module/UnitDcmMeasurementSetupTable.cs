@@ -656,7 +656,7 @@ namespace LanvoNix.View.A2500.Module
 			// Converters outside the shared provider list are equivalent when they have the same
 			// type. A shared provider matches only itself.
 			var isEquivalent = providers.All(f => !Equals(f, xoSrc.Converter)) && providers.All(f => !Equals(f, xoDst.Converter));
-			return isEquivalent ? Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType()) : Equals(xoSrc.Converter, xoDst.Converter);
+			return isEquivalent ? Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType()) : Equals(xoSrc.Converter, xoDst.Converter);
 		}
 	}
 }

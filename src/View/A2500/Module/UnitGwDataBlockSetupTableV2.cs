@@ -909,10 +909,10 @@ namespace LanvoNix.View.A2500.Module
             // instance.
             if (sources.All(f => f.Equals(xoSrc.Converter) == false) && sources.All(f => f.Equals(xoDst.Converter) == false))
                 // 같은 타입인지 확인
-                return xoSrc.Converter.GetType().Equals(xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             // 각자의 참조
-            return xoSrc.Converter.Equals(xoDst.Converter);
+            return Equals(xoSrc.Converter, xoDst.Converter);
         }
 
         /// <summary>

@@ -855,7 +855,7 @@ namespace LanvoNix.View.A2500.Module
             if (providers.All(f => !Equals(f, xoSrc.Converter))
                 && providers.All(f => !Equals(f, xoDst.Converter)))
             {
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             }
 
             return Equals(xoSrc.Converter, xoDst.Converter);

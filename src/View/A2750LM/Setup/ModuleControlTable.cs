@@ -459,7 +459,7 @@ namespace LanvoNix.View.A2750LM.Setup
 				bool flag2 = providers.All((IParseProvider f) => !object.Equals(f, xoSrc.Converter)) && providers.All((IParseProvider f) => !object.Equals(f, xoDst.Converter));
 				if (flag2)
 				{
-					result = object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+					result = object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 				}
 				else
 				{

@@ -425,7 +425,7 @@ namespace LanvoNix.View.A2750LM.Setup
 			// Otherwise the converters themselves must be equal.
 			if (lhs.All(f => !object.Equals(f, xoSrc.Converter)) &&
 				lhs.All(f => !object.Equals(f, xoDst.Converter)))
-				return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+				return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 			else
 				return object.Equals(xoSrc.Converter, xoDst.Converter);
 		}

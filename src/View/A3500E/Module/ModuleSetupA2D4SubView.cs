@@ -621,7 +621,7 @@ namespace LanvoNix.View.A3500E.Module {
             // if their converter classes match. When either one is shared, the two must use the
             // same instance.
             if (src.All(f => !Equals(f, xoSrc.Converter)) && src.All(f => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
         private bool IsEquivalentAO(XObject xoSrc, XObject xoDst) {
@@ -630,7 +630,7 @@ namespace LanvoNix.View.A3500E.Module {
 
             var src = StuffChannelAOWatch.GetProviders();
             if (src.All(f => !Equals(f, xoSrc.Converter)) && src.All(f => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
         private void UpdateRowStyle(DataGridView dv, int rowIndex) {

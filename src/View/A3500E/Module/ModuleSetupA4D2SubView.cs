@@ -795,7 +795,7 @@ namespace LanvoNix.View.A3500E.Module
             var fixedProvider = StuffChannelDOWatch.GetProviders();
             if (fixedProvider.All(f => !object.Equals(f, xoSrc.Converter)) &&
                 fixedProvider.All(f => !object.Equals(f, xoDst.Converter)))
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }
@@ -812,7 +812,7 @@ namespace LanvoNix.View.A3500E.Module
             var fixedProvider = StuffChannelAOWatch.GetProviders();
             if (fixedProvider.All(f => !object.Equals(f, xoSrc.Converter)) &&
                 fixedProvider.All(f => !object.Equals(f, xoDst.Converter)))
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }

@@ -388,7 +388,7 @@ namespace LanvoNix.View.A3500E.Module
 			// If neither converter is one of the shared providers, converters of the same type
 			// count as equal. Otherwise both cells must hold the very same provider instance.
 			if (list.All(f => !Equals(f, xoSrc.Converter)) && list.All(f => !Equals(f, xoDst.Converter)))
-				return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+				return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 			else
 				return Equals(xoSrc.Converter, xoDst.Converter);
 		}

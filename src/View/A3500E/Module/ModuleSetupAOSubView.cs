@@ -528,7 +528,7 @@ namespace LanvoNix.View.A3500E.Module
 
       if (categories.All(f => !Equals(f, xoSrc.Converter)))
       if (categories.All(f => !Equals(f, xoDst.Converter)))
-        return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+        return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
       return Equals(xoSrc.Converter, xoDst.Converter);
     }

@@ -1266,7 +1266,7 @@ namespace LanvoNix.View.A3500E.Module
             var isNotDstProvider = vProvider.All(f => !object.Equals(f, xoDst.Converter));
 
             if (isNotSrcProvider && isNotDstProvider)
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }
@@ -1279,7 +1279,7 @@ namespace LanvoNix.View.A3500E.Module
             var isNotDstProvider = vProvider.All(f => !object.Equals(f, xoDst.Converter));
 
             if (isNotSrcProvider && isNotDstProvider)
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }
@@ -1292,7 +1292,7 @@ namespace LanvoNix.View.A3500E.Module
             var isNotDstProvider = vProvider.All(f => !object.Equals(f, xoDst.Converter));
 
             if (isNotSrcProvider && isNotDstProvider)
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }

@@ -428,7 +428,7 @@ namespace LanvoNix.View.A3500E.Module
                 &&
                 parsers.All(f => !object.Equals(f, xoDst.Converter))
                 )
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }
 
@@ -441,7 +441,7 @@ namespace LanvoNix.View.A3500E.Module
                 &&
                 parsers.All(f => !object.Equals(f, xoDst.Converter))
                 )
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }
 

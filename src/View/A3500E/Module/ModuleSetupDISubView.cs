@@ -389,7 +389,7 @@ namespace LanvoNix.View.A3500E.Module
 
             var pp = StuffChannelDIWatch.GetProviders();
             if (pp.All(f => !object.Equals(f, xoSrc.Converter)) && pp.All(f => !object.Equals(f, xoDst.Converter)))
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }

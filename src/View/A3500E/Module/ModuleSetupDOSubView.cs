@@ -430,7 +430,7 @@ namespace LanvoNix.View.A3500E.Module
             // If neither converter is among the providers, the two are equivalent when their
             // converter types match. Otherwise they must be the same converter object. A null
             // XObject on either side is never equivalent.
-            return isFixedA && isFixedB ? Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType()) : Equals(xoSrc.Converter, xoDst.Converter);
+            return isFixedA && isFixedB ? Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType()) : Equals(xoSrc.Converter, xoDst.Converter);
         }
 
         private void UpdateRowStyle(System.Windows.Forms.DataGridView dv, int rowIndex)

@@ -535,7 +535,7 @@ namespace LanvoNix.View.A3500E.Module {
             var pds = StuffChannelDOWatch.GetProviders();
             if (pds.All(f => !Object.Equals(f, xoSrc.Converter)) &&
                 pds.All(f => !Object.Equals(f, xoDst.Converter)))
-                return Object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return Object.Equals(xoSrc.Converter, xoDst.Converter);
         }
         /// <summary>
@@ -547,7 +547,7 @@ namespace LanvoNix.View.A3500E.Module {
             var pds = StuffChannelELDWatch.GetProviders();
             if (pds.All(f => !Object.Equals(f, xoSrc.Converter)) &&
                 pds.All(f => !Object.Equals(f, xoDst.Converter)))
-                return Object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return Object.Equals(xoSrc.Converter, xoDst.Converter);
         }
         // ------------------------------------------------------------------------------------------

@@ -329,7 +329,7 @@ namespace LanvoNix.View.A3500E.Module {
             // converters then match by type, while shared providers must be the same instance.
             var b = (ps.All(f => !Object.Equals(f, xoSrc.Converter)) && ps.All(f => !Object.Equals(f, xoDst.Converter)));
 
-            return b ? Object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType()) : Object.Equals(xoSrc.Converter, xoDst.Converter);
+            return b ? Object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType()) : Object.Equals(xoSrc.Converter, xoDst.Converter);
         }
 
         private void UpdateRowStyle(DataGridView dv, Int32 rowIndex) {

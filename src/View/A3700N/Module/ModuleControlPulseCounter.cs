@@ -315,7 +315,7 @@ namespace LanvoNix.View.A3700N.Module
             // When neither converter is one of the known providers, converters match by type.
             // Otherwise they must be the same instance.
             if (pros.All(f => !Equals(f, xoSrc.Converter)) && pros.All(f => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
 

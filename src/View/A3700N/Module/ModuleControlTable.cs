@@ -310,7 +310,7 @@ namespace LanvoNix.View.A3700N.Module
             var fixedProviders = StuffChannelControlWatch.GetProviders();
             if (fixedProviders.All(f => !Equals(f, xoSrc.Converter)) &&
                 fixedProviders.All(f => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             //
             return Equals(xoSrc.Converter, xoDst.Converter);
         }

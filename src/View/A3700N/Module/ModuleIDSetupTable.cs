@@ -392,7 +392,7 @@ namespace LanvoNix.View.A3700N.Module
             // converter types match. Otherwise the converter instances must be equal.
             if (provider.All(f => !Equals(f, xoSrc.Converter)) && provider.All(f => !Equals(f, xoDst.Converter)))
             {
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             }
 
             return Equals(xoSrc.Converter, xoDst.Converter);

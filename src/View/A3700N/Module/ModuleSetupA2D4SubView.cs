@@ -743,7 +743,7 @@ namespace LanvoNix.View.A3700N.Module
             // very same provider instance. If only one converter is shared, the result is false.
             if (xds.All(f => !object.Equals(f, xoSrc.Converter)))
             if (xds.All(f => !object.Equals(f, xoDst.Converter)))
-                return object.Equals( xoSrc.Converter.GetType(), xoDst.Converter.GetType() );
+                return object.Equals( xoSrc.Converter?.GetType(), xoDst.Converter?.GetType() );
 
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }
@@ -757,7 +757,7 @@ namespace LanvoNix.View.A3700N.Module
             // Same rule as IsEquivalentDO, checked against the AO provider set.
             if (xds.All(f => !object.Equals(f, xoSrc.Converter)))
             if (xds.All(f => !object.Equals(f, xoDst.Converter)))
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }

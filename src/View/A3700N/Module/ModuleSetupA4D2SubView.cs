@@ -756,7 +756,7 @@ namespace LanvoNix.View.A3700N.Module
             var isCommonDst = lsComFixed.All(f => !Equals(f, xoDst.Converter));
 
             if (isCommonSrc && isCommonDst)
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
@@ -772,7 +772,7 @@ namespace LanvoNix.View.A3700N.Module
             var isCommonDst = lsCom.All(f => !Equals(f, xoDst.Converter));
 
             if (isCommonSrc && isCommonDst)
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return Equals(xoSrc.Converter, xoDst.Converter);
         }

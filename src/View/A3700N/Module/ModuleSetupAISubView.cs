@@ -456,7 +456,7 @@ namespace LanvoNix.View.A3700N.Module
             bool isSrcOther = notEquivalents.All(f => !Equals(f, xoSrc.Converter));
             bool isDstOther = notEquivalents.All(f => !Equals(f, xoDst.Converter));
             if (isSrcOther && isDstOther)
-                return xoSrc.Converter.GetType() == xoDst.Converter.GetType();
+                return xoSrc.Converter?.GetType() == xoDst.Converter?.GetType();
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
         private void UpdateRowStyle(DataGridView dv, int rowIndex)

@@ -951,7 +951,7 @@ namespace LanvoNix.View.A3700N.Module
             // 1. 만일 프로바이더라면, Converter 참조가 다른 것 같아도 통합 시킴(일반적으로 Cell에 설정하는 값으로 셋팅)
             if (objs.All(f => !object.Equals(f, xoSrc.Converter))
                 && objs.All(f => !object.Equals(f, xoDst.Converter)))
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             // 2. 그 외의 경우엔 참조만 같다면 같은 속성으로 간주
             return object.Equals(xoSrc.Converter, xoDst.Converter);

@@ -1000,7 +1000,7 @@ namespace LanvoNix.View.A3700N.Module
             if (list.All(f => !Equals(f, xoSrc.Converter)) &&
                 list.All(f => !Equals(f, xoDst.Converter)))
             {
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             }
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
@@ -1017,7 +1017,7 @@ namespace LanvoNix.View.A3700N.Module
             if (list.All(f => !Equals(f, xoSrc.Converter)) &&
                 list.All(f => !Equals(f, xoDst.Converter)))
             {
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             }
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
@@ -1034,7 +1034,7 @@ namespace LanvoNix.View.A3700N.Module
             if (list.All(f => !Equals(f, xoSrc.Converter)) &&
                 list.All(f => !Equals(f, xoDst.Converter)))
             {
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             }
             return Equals(xoSrc.Converter, xoDst.Converter);
         }

@@ -533,7 +533,7 @@ namespace LanvoNix.View.A3700N.Module
 			var srcCustom = providers.All(f => !Equals(f, xoSrc.Converter));
 			var dstCustom = providers.All(f => !Equals(f, xoDst.Converter));
 
-			if (srcCustom && dstCustom) return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+			if (srcCustom && dstCustom) return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 			return Equals(xoSrc.Converter, xoDst.Converter);
 		}
 		private bool IsEquivalentDI(XObject xoSrc, XObject xoDst)
@@ -545,7 +545,7 @@ namespace LanvoNix.View.A3700N.Module
 			var srcCustom = providers.All(f => !Equals(f, xoSrc.Converter));
 			var dstCustom = providers.All(f => !Equals(f, xoDst.Converter));
 
-			if (srcCustom && dstCustom) return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+			if (srcCustom && dstCustom) return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 			return Equals(xoSrc.Converter, xoDst.Converter);
 		}
 		#endregion

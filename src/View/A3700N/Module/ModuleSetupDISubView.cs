@@ -423,7 +423,7 @@ namespace LanvoNix.View.A3700N.Module
             var c1 = providers.All(f => !object.Equals(f, xoSrc.Converter));
             var c2 = providers.All(f => !object.Equals(f, xoDst.Converter));
             return c1 && c2
-                ? xoSrc.Converter.GetType().Equals(xoDst.Converter.GetType())
+                ? Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType())
                 : object.Equals(xoSrc.Converter, xoDst.Converter);
         }
 

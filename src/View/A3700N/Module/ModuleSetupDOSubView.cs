@@ -446,7 +446,7 @@ namespace LanvoNix.View.A3700N.Module
             var allProviders = StuffChannelDOWatch.GetProviders();
             if (allProviders.All(f => !object.Equals(f, xoSrc.Converter)))
                 if (allProviders.All(f => !object.Equals(f, xoDst.Converter)))
-                    return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                    return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }

@@ -573,7 +573,7 @@ namespace LanvoNix.View.A3700N.Module
 
             IEnumerable<IParseProvider> vCache = StuffChannelDOWatch.GetProviders();
             if (vCache.All(f => !object.Equals(f, xoSrc.Converter)) && vCache.All(f => !object.Equals(f, xoDst.Converter)))
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             else return object.Equals(xoSrc.Converter, xoDst.Converter);
         }
         private bool IsEquivalentELD(XObject xoSrc, XObject xoDst)
@@ -582,7 +582,7 @@ namespace LanvoNix.View.A3700N.Module
 
             IEnumerable<IParseProvider> vCache = StuffChannelELDWatch.GetProviders();
             if (vCache.All(f => !object.Equals(f, xoSrc.Converter)) && vCache.All(f => !object.Equals(f, xoDst.Converter)))
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             else return object.Equals(xoSrc.Converter, xoDst.Converter);
         }
         /// <summary>

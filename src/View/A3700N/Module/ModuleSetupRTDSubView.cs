@@ -521,7 +521,7 @@ namespace LanvoNix.View.A3700N.Module
             var vProviders = StuffChannelRTDWatch.GetProviders();
             if (vProviders.All(f => !object.Equals(f, xoSrc.Converter)) &&
                 vProviders.All(f => !object.Equals(f, xoDst.Converter)))
-                return object.Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return object.Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
             return object.Equals(xoSrc.Converter, xoDst.Converter);
         }
         #endregion
