@@ -16,6 +16,8 @@ using LanvoNix.View.Handler;
 
 namespace LanvoNix.View.A2500.Module
 {
+	using ModuleTypeEnum = ModuleType;
+
 	/// <summary>
 	/// Settings view for one current-measurement module. Converters are swapped per field as module
 	/// type, supply and load mode change, and a field given ConvNotUsed shows an empty string.
@@ -151,14 +153,14 @@ namespace LanvoNix.View.A2500.Module
 
 			switch (type)
 			{
-				case ModuleType.CM1P:
-				case ModuleType.CM1PX:
+				case ModuleTypeEnum.CM1P:
+				case ModuleTypeEnum.CM1PX:
 					// Above 5 A the ratio is pinned to 1 (range 1..1). Otherwise it may be set
 					// from 1 to 9999.
 					CtRatio.Converter = ratingCurr > 5 ? ConvCtRatio5A : ConvCtRatioAbove5A;
 					break;
-				case ModuleType.CM3P:
-				case ModuleType.CM3PX:
+				case ModuleTypeEnum.CM3P:
+				case ModuleTypeEnum.CM3PX:
 					CtRatio.Converter = ConvNotUsed;
 					break;
 			}
