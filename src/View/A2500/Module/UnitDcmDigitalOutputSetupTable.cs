@@ -372,7 +372,7 @@ namespace LanvoNix.View.A2500.Module
             foreach (var wr in data)
             {
                 foreach (var item in wr.Data)
-                    item.IPAddress = wr.IPAddress;
+                    if (item != null) item.IPAddress = wr.IPAddress;
             }
 
             var items = data
