@@ -363,7 +363,8 @@ namespace LanvoNix.View.A2500.Module
             // rows by IPAddress.
             foreach (Wrapper<List<StuffUnitDcmEnergySetup>> wrapper in data)
                 foreach (StuffUnitDcmEnergySetup config in wrapper.Data)
-                    config.IPAddress = wrapper.IPAddress;
+                    if (config != null)
+                        config.IPAddress = wrapper.IPAddress;
 
             // Null records are dropped and rows are sorted by address with _comparer. OrderBy is
             // stable, so modules of one device keep the order the device reported.
