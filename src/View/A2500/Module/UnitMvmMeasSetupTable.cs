@@ -254,14 +254,14 @@ namespace LanvoNix.View.A2500.Module
         {
             // Each item is stamped with the address of the device it came from. The apply path
             // finds a device's rows by comparing this value with the device endpoint string.
-            foreach (var module in data)
-                foreach (var f in module.Data)
+            foreach (var module in data.Where(g => g != null && g.Data != null))
+                foreach (var f in module.Data.Where(g => g != null))
                     f.IPAddress = module.IPAddress;
 
             // Null items are dropped, and the rows are ordered by address with the address
             // comparer, so a device's modules stay together.
             List<UnitMvmMeasSetupWatch> sourceChanged =
-                data.SelectMany(f => f.Data).Where(f => f != null).OrderBy(f => f.IPAddress, _comparer)
+                data.Where(f => f != null && f.Data != null).SelectMany(f => f.Data).Where(f => f != null).OrderBy(f => f.IPAddress, _comparer)
                 .Select(f =>
                 {
                     var src = new UnitMvmMeasSetupWatch();
