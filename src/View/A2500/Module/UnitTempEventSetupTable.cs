@@ -400,7 +400,10 @@ namespace LanvoNix.View.A2500.Module
                 vv.IPAddress = ipv4;
 
                 foreach (var h in vv.Events)
+                {
                     h.IPAddress = ipv4;
+                    h.ModuleID = vv.ModuleID;
+                }
             }
 
             return v;
