@@ -975,7 +975,7 @@ namespace LanvoNix.View.A2500.Module {
             var eqv = UnitVolMeasurementSetupWatch.GetProviders();
             if (eqv.All(f => !Equals(f, xoSrc.Converter)) &&
                 eqv.All(f => !Equals(f, xoDst.Converter)))
-                return Equals(xoSrc.Converter.GetType(), xoDst.Converter.GetType());
+                return Equals(xoSrc.Converter?.GetType(), xoDst.Converter?.GetType());
 
             return Equals(xoSrc.Converter, xoDst.Converter);
         }
