@@ -493,7 +493,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
                                     StartPosition = FormStartPosition.CenterParent,
                                 };
                                 var dr = popup.ShowDialog();
-                                if (dr == DialogResult.Yes) ApplyMany(result.Fail);
+                                if (dr == DialogResult.Yes) ClearMany();
                                 return;
                             }
 
@@ -2682,7 +2682,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
                 {
                     // Only _configsMaster changes here; nothing reaches the device until Apply.
                     var bChnl = _configsMaster.ListChnl
-                            .FirstOrDefault(f => f.ChannelID == removeChnl.ChannelID);
+                            .FirstOrDefault(f => f.ModuleID == removeChnl.GWModuleID && f.ChannelID == removeChnl.ChannelID);
                     bChnl?.Nullify();
                     _configsExpr.Remove(removeChnl);
                 }
