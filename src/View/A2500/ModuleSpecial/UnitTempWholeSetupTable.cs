@@ -1740,6 +1740,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
 
             // The style depends on the row's ModuleSelection, so rows without a bound
             // UnitTempEventSetupWatch or a ModuleTempSelection keep the default formatting.
+            if (e.RowIndex < 0) return;
             var cell = dv.Rows[e.RowIndex].DataBoundItem as UnitTempEventSetupWatch;
             if (cell == null) return;
 
