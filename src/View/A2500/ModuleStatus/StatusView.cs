@@ -28,6 +28,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
     private bool _isRunning;
     private StuffModuleStatusMerged _stuffStatus;
     private bool _isUserDisposable;
+    private int _statusGeneration;
 
     public DaldadexType Alias { get; set; }
 
@@ -70,6 +71,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
         // The merged status is dropped so the next poll of a new device does not reuse the
         // previous device's data.
         _stuffStatus = null;
+        _statusGeneration++;
         while (flpPortA.Controls.Count > 0)
           flpPortA.Controls[0].Dispose();
         flpPortA.Controls.Clear();
@@ -206,8 +208,20 @@ namespace LanvoNix.View.A2500.ModuleStatus
       A2500Status statusInterface = new TamperedModbus(Alias, d);
       // The same merged status object is passed by ref each poll, so updates can build on the
       // previous result.
-      statusInterface.UpdateModuleStatus(ref _stuffStatus);
-      return _stuffStatus;
+      StuffModuleStatusMerged status;
+      int generation;
+      lock (_syncObject)
+      {
+        status = _stuffStatus;
+        generation = _statusGeneration;
+      }
+      statusInterface.UpdateModuleStatus(ref status);
+      lock (_syncObject)
+      {
+        if (generation == _statusGeneration)
+          _stuffStatus = status;
+      }
+      return status;
     }
 
     private void Timer_Elapsed(object sender, System.EventArgs e)
