@@ -1063,14 +1063,14 @@ namespace LanvoNix.View.A2700.Common.Chain
                         }
                     }
 
-                    // This branch writes the cl* lines, so a cross ring on LCG2 replaces LCG1's
-                    // outgoing lines next to LCG1 instead of drawing anything for LCG2.
+                    // This branch writes the cr* lines, so a cross ring on LCG2 draws its short red
+                    // loop next to LCG2.
                     if (lcg2.Group1RingType == RingTypeLCG.CrossRing || lcg2.Group2RingType == RingTypeLCG.CrossRing)
                     {
-                        clLeft1.PointArray = new Point[] { new Point(p2clXLCG1St1, p2YLCG1), new Point(p2clXLCG1St2, p2YLCG1), new Point(p2clXLCG1St2, p2YLCG1Low), new Point(p2clXLCG1St1, p2YLCG1Low) };
-                        clLeft1.PaintPen = paint2red;
-                        clLeft2.PointArray = new Point[] { new Point(p2clXLCG1St1, p2YLCG1), new Point(p2clXLCG1St2, p2YLCG1), new Point(p2clXLCG1St2, p2YLCG1Low), new Point(p2clXLCG1St1, p2YLCG1Low) };
-                        clLeft2.PaintPen = paint2red;
+                        crLeft1.PointArray = new Point[] { new Point(p2clXLCG1St1, p2YLCG2), new Point(p2clXLCG1St2, p2YLCG2), new Point(p2clXLCG1St2, p2YLCG2Low), new Point(p2clXLCG1St1, p2YLCG2Low) };
+                        crLeft1.PaintPen = paint2red;
+                        crLeft2.PointArray = new Point[] { new Point(p2clXLCG1St1, p2YLCG2), new Point(p2clXLCG1St2, p2YLCG2), new Point(p2clXLCG1St2, p2YLCG2Low), new Point(p2clXLCG1St1, p2YLCG2Low) };
+                        crLeft2.PaintPen = paint2red;
                     }
                     else
                     {
@@ -1969,12 +1969,12 @@ namespace LanvoNix.View.A2700.Common.Chain
                     var first = pair.Value.First();
                     var last = pair.Value.Last();
 
-                    // The neighbour indexes are taken from the whole saved group but then used to
-                    // index a single port's run. They only line up for port 1; for port 2 the
-                    // index is shifted by the port-1 count.
-                    int findBefore = allNumSav1.FindIndex(f => f == first);
-                    int findAfter = allNumSav1.FindIndex(f => f == last);
-                    List<ushort> target = sameNumSav1.Contains(pair.Key) ? sameNumSav1 : sameNumSav2;
+                    // The neighbour indexes are taken from the saved run of the port that holds
+                    // the removed modules, in storage order as sort2 is here, and used to index
+                    // that same run.
+                    List<ushort> target = sameNumSav1.Contains(pair.Key) ? sameNumSav1 : sameNumSav20;
+                    int findBefore = Math.Min(target.FindIndex(f => f == first), target.FindIndex(f => f == last));
+                    int findAfter = Math.Max(target.FindIndex(f => f == first), target.FindIndex(f => f == last));
 
                     if (findBefore - 1 >= 0 && target.Count > findBefore - 1)
                     {
@@ -2069,10 +2069,9 @@ namespace LanvoNix.View.A2700.Common.Chain
                         }
                         else continue;
 
-                        // The indexes are looked up in list, which is still empty on this path, so
-                        // both are -1 and the adjacency check skips the insert.
-                        int indexBefore = list.FindIndex(f => f.ID == rInfo.BeforeReference);
-                        int indexAfter = list.FindIndex(f => f.ID == rInfo.AfterReference);
+                        // The indexes are looked up in the port list that holds both neighbours.
+                        int indexBefore = ref2List.FindIndex(f => f.ID == rInfo.BeforeReference);
+                        int indexAfter = ref2List.FindIndex(f => f.ID == rInfo.AfterReference);
 
                         if (Math.Abs(indexBefore - indexAfter) != 1) continue;
 
@@ -2132,7 +2131,6 @@ namespace LanvoNix.View.A2700.Common.Chain
                         sort2[i].IsAdded = true;
                     }
                 }
-                sort2.Reverse();
 
                 // Same pass-through marking as in the ring case, applied per port run.
                 var aItem = sort1.FindLast(f => f.Visible == true && f.IsRemoved == false);
@@ -2167,31 +2165,27 @@ namespace LanvoNix.View.A2700.Common.Chain
                     }
                 }
 
+                sort2.Reverse();
                 list = list.Concat(sort1).Concat(sort2).ToList();
             }
 
-            // The layout switches to the 40-slot mode as soon as this group exceeds 20. The last
-            // group processed decides the mode for the whole frame.
-            _isOver = list.Count > UNIT_COUNT;
-            List<BlockDataLC> refTargetList = new List<BlockDataLC>();
-            if (_isOver)
-            {
-                refTargetList = isFirstGroup ? _listOverLeft : _listOverRight;
-            }
-            else
-            {
-                refTargetList = isFirstGroup ? _listLeft : _listRight;
-            }
+            // The layout switches to the 40-slot mode as soon as any group of the frame exceeds
+            // 20. Each group is written to both layouts, the normal one up to 20 slots.
+            _isOver = (isFirstGroup ? false : _isOver) || list.Count > UNIT_COUNT;
+            List<BlockDataLC> refTargetList = isFirstGroup ? _listOverLeft : _listOverRight;
+            List<BlockDataLC> refNormalList = isFirstGroup ? _listLeft : _listRight;
 
             // All slots are cleared first, so leftover blocks from the previous frame become
             // hidden. Then the new blocks replace slots by index. A group longer than the slot
             // list would throw here.
             foreach (BlockDataLC item in refTargetList) { item.Clear(); }
+            foreach (BlockDataLC item in refNormalList) { item.Clear(); }
             for (int i = 0; i < list.Count; i++)
             {
                 // This replaces slot objects, so their Location and HitArea are reset until
                 // InitializePoint repositions them later in the same draw.
                 refTargetList[i] = list[i];
+                if (i < UNIT_COUNT) refNormalList[i] = list[i];
             }
 
             // 변경 동기화 지점 생성
@@ -2571,11 +2565,11 @@ namespace LanvoNix.View.A2700.Common.Chain
                     var first = pair.Value.First();
                     var last = pair.Value.Last();
 
-                    int findBefore = allNumSav1.FindIndex(f => f == first);
-                    int findAfter = allNumSav1.FindIndex(f => f == last);
                     // Here the port-2 neighbours are read from the saved port-2 run in storage
-                    // order, not reversed as in the Dual path.
+                    // order, as in the Dual path.
                     List<ushort> target = sameNumSav1.Contains(pair.Key) ? sameNumSav1 : sameNumSav20;
+                    int findBefore = Math.Min(target.FindIndex(f => f == first), target.FindIndex(f => f == last));
+                    int findAfter = Math.Max(target.FindIndex(f => f == first), target.FindIndex(f => f == last));
 
                     if (findBefore - 1 >= 0 && target.Count > findBefore - 1)
                     {
@@ -2669,8 +2663,8 @@ namespace LanvoNix.View.A2700.Common.Chain
                         }
                         else continue;
 
-                        int indexBefore = list.FindIndex(f => f.ID == rInfo.BeforeReference);
-                        int indexAfter = list.FindIndex(f => f.ID == rInfo.AfterReference);
+                        int indexBefore = ref2List.FindIndex(f => f.ID == rInfo.BeforeReference);
+                        int indexAfter = ref2List.FindIndex(f => f.ID == rInfo.AfterReference);
 
                         if (Math.Abs(indexBefore - indexAfter) != 1) continue;
 
@@ -2765,21 +2759,16 @@ namespace LanvoNix.View.A2700.Common.Chain
                 list = list.Concat(sort1).Concat(sort2).ToList();
             }
 
-            _isOver = list.Count > UNIT_COUNT;
-            List<BlockDataLC> refTargetList = new List<BlockDataLC>();
-            if (_isOver)
-            {
-                refTargetList = (isFirstLcg && isFirstGroup) ? _listOverLeft1 : ((isFirstLcg && !isFirstGroup) ? _listOverRight1 : ((!isFirstLcg && isFirstGroup) ? _listOverLeft2 : _listOverRight2));
-            }
-            else
-            {
-                refTargetList = (isFirstLcg && isFirstGroup) ? _listLeft1 : ((isFirstLcg && !isFirstGroup) ? _listRight1 : ((!isFirstLcg && isFirstGroup) ? _listLeft2 : _listRight2));
-            }
+            _isOver = ((isFirstLcg && isFirstGroup) ? false : _isOver) || list.Count > UNIT_COUNT;
+            List<BlockDataLC> refTargetList = (isFirstLcg && isFirstGroup) ? _listOverLeft1 : ((isFirstLcg && !isFirstGroup) ? _listOverRight1 : ((!isFirstLcg && isFirstGroup) ? _listOverLeft2 : _listOverRight2));
+            List<BlockDataLC> refNormalList = (isFirstLcg && isFirstGroup) ? _listLeft1 : ((isFirstLcg && !isFirstGroup) ? _listRight1 : ((!isFirstLcg && isFirstGroup) ? _listLeft2 : _listRight2));
 
             foreach (BlockDataLC item in refTargetList) item.Clear();
+            foreach (BlockDataLC item in refNormalList) item.Clear();
             for (int i = 0; i < list.Count; i++)
             {
                 refTargetList[i] = list[i];
+                if (i < UNIT_COUNT) refNormalList[i] = list[i];
             }
 
             // 변경 동기화 지점 생성
@@ -2963,8 +2952,7 @@ namespace LanvoNix.View.A2700.Common.Chain
             if (ChainState == RedundancyState.ActiveStandby)
             {
                 SetPort_Dual(Data.CurrentView);
-                // Port 1's group is processed first, so the group 2 call decides _isOver when both
-                // groups are built.
+                // Group 1 is processed first and resets _isOver; the group 2 call can only set it.
                 SetBlockData_Dual(true, true);
                 SetBlockData_Dual(true, false);
             }
