@@ -322,9 +322,9 @@ namespace LanvoNix.View.A2700.Common.Chain
                 m.Scale(rat, rat);
                 g.MultiplyTransform(m);
 
-                // The rectangle uses the control's unscaled size, so after scaling it is larger
-                // than the visible area when rat exceeds 1.
-                Rectangle r = new Rectangle(0, 0, ctrl.Width, ctrl.Height);
+                // The rectangle is the control's size divided by the scale, so after scaling it
+                // covers the visible area and the text stays centred.
+                Rectangle r = new Rectangle(0, 0, (int)(ctrl.Width / rat), (int)(ctrl.Height / rat));
 
                 using (Font fontHeader = new Font("Segoe UI", 36, FontStyle.Bold))
                 {

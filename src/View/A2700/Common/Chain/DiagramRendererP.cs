@@ -211,7 +211,7 @@ namespace LanvoNix.View.A2700.Common.Chain
                 m.Scale(scale, scale);
                 g.MultiplyTransform(m);
 
-                Rectangle rect = new Rectangle(0, 0, ctrl.Width, ctrl.Height);
+                Rectangle rect = new Rectangle(0, 0, (int)(ctrl.Width / scale), (int)(ctrl.Height / scale));
                 using (Font f = new Font("Segoe UI", 36F, FontStyle.Bold))
                 using (SolidBrush brush = new SolidBrush(Color.FromArgb(197, 210, 229)))
                 using (StringFormat sf = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip) { LineAlignment = StringAlignment.Center, Alignment = StringAlignment.Center })
