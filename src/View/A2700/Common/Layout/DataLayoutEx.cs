@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
@@ -53,9 +54,9 @@ namespace LanvoNix.View.A2700.Common.Layout
                 {
                     pResult.Append(TEXT_NEW_LINE);
                     // Row indexes are padded to two digits, and width and height are written with
-                    // one decimal place in the current culture. The parser reads them back with
+                    // one decimal place in the invariant culture. The parser reads them back with
                     // the same culture.
-                    pResult.AppendFormat("\t{0}{1:d2}, {2}{3:f1}, {4}{5:f1}, {6}{7}", TEXT_ROWINDEX, f.RowIndex, TEXT_WIDTH, f.Width, TEXT_HEIGHT, f.Height, TEXT_MODULEID, f.ModuleID);
+                    pResult.AppendFormat(CultureInfo.InvariantCulture, "\t{0}{1:d2}, {2}{3:f1}, {4}{5:f1}, {6}{7}", TEXT_ROWINDEX, f.RowIndex, TEXT_WIDTH, f.Width, TEXT_HEIGHT, f.Height, TEXT_MODULEID, f.ModuleID);
                 }
             }
 
@@ -118,8 +119,8 @@ namespace LanvoNix.View.A2700.Common.Layout
                     foreach (var f2 in pRowIndex3)
                     {
                         if (f2.StartsWith(TEXT_ROWINDEX)) pIsSuccess &= UInt16.TryParse(f2.Replace(TEXT_ROWINDEX, String.Empty), out RowIndex);
-                        else if (f2.StartsWith(TEXT_WIDTH)) pIsSuccess &= Single.TryParse(f2.Replace(TEXT_WIDTH, String.Empty), out Width);
-                        else if (f2.StartsWith(TEXT_HEIGHT)) pIsSuccess &= Single.TryParse(f2.Replace(TEXT_HEIGHT, String.Empty), out Height);
+                        else if (f2.StartsWith(TEXT_WIDTH)) pIsSuccess &= Single.TryParse(f2.Replace(TEXT_WIDTH, String.Empty), NumberStyles.Float, CultureInfo.InvariantCulture, out Width);
+                        else if (f2.StartsWith(TEXT_HEIGHT)) pIsSuccess &= Single.TryParse(f2.Replace(TEXT_HEIGHT, String.Empty), NumberStyles.Float, CultureInfo.InvariantCulture, out Height);
                         else if (f2.StartsWith(TEXT_MODULEID)) pIsSuccess &= UInt16.TryParse(f2.Replace(TEXT_MODULEID, String.Empty), out ModuleID);
                         else continue;
 
