@@ -484,14 +484,14 @@ namespace LanvoNix.View.A3700.Wide
             }
             else
             {
+                // The export takes its events from the grid rows, so it holds exactly what is
+                // listed, in grid order. The rows are read here on the UI thread.
+                var data = dvManaged.Rows.OfType<DataGridViewRow>().Select(f => f.Tag).OfType<SystemEventData>().ToList();
                 var task = new Task<TimeSpan>(() =>
                 {
                     Stopwatch sw = Stopwatch.StartNew();
                     
                     SharedDataA3700 shared = SharedA3700.GetData(ip);
-                    // The export takes its events from the grid rows, so it holds exactly what is
-                    // listed, in grid order.
-                    var data = dvManaged.Rows.OfType<DataGridViewRow>().Select(f => f.Tag).OfType<SystemEventData>().ToList();
 
                     using (FileStream fs = new FileStream(sfd.FileName, FileMode.Create, FileAccess.ReadWrite, FileShare.Read))
                     using (StreamWriter sw2 = new StreamWriter(fs, Encoding.UTF8))
@@ -522,6 +522,11 @@ namespace LanvoNix.View.A3700.Wide
                         ubExport.Enabled = true;
                         ubExport.Focus();
                         userLoading.Visible = false;
+                        if (t.IsFaulted)
+                        {
+                            MessageBox.Show(this, t.Exception.GetBaseException().Message, "Export", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         usBottom.Text = String.Format("Export | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, t.Result.TotalMilliseconds);
 
                         MessageBox2.ShowCustom(_MyView.MESSAGE_CSV_DONE, _MyView.CAPTION_CSV_DONE_SYSTEM_EVENT, _MyView.TEXT_OPEN_DIRECTORY,

@@ -328,8 +328,14 @@ namespace LanvoNix.View.A2700.Common.Measure
         else if (firstIndex > dvManaged.RowCount - 1)
           firstIndex = dvManaged.RowCount - 1;
 
+        if (!dvManaged.Rows[firstIndex].Visible)
+          firstIndex = dvManaged.Rows.GetNextRow(firstIndex, DataGridViewElementStates.Visible);
+        if (firstIndex < 0)
+          firstIndex = dvManaged.Rows.GetLastRow(DataGridViewElementStates.Visible);
+
         dvManaged.ClearSelection();
-        dvManaged.FirstDisplayedScrollingRowIndex = firstIndex;
+        if (firstIndex >= 0)
+          dvManaged.FirstDisplayedScrollingRowIndex = firstIndex;
       }
     }
 
@@ -342,9 +348,10 @@ namespace LanvoNix.View.A2700.Common.Measure
       try
       {
         dvManaged.Enabled = false;
+        var rows = dvManaged.Rows.OfType<DataGridViewRow>().ToList();
         // Visibility is computed off the UI thread, but rows are changed only in the continuation
         // on the captured UI context. Hidden rows are also deselected.
-        await Task.Factory.StartNew(() => (from f in dvManaged.Rows.OfType<DataGridViewRow>()
+        await Task.Factory.StartNew(() => (from f in rows
                                           select new
                                           {
                                             Row = f,
@@ -438,13 +445,13 @@ namespace LanvoNix.View.A2700.Common.Measure
         return;
       }
 
-      // The export reads rows and their Tags from the worker thread. All rows are exported,
-      // including ones hidden by the filter, in grid order.
+      // The export reads rows and their Tags on the UI thread before the worker starts. All rows
+      // are exported, including ones hidden by the filter, in grid order.
+      var data = (from f in dvManaged.Rows.OfType<DataGridViewRow>()
+                  select f.Tag).OfType<SystemEventData>().ToList();
       var task = new Task<TimeSpan>(() =>
       {
         var sw = System.Diagnostics.Stopwatch.StartNew();
-        var data = (from f in dvManaged.Rows.OfType<DataGridViewRow>()
-                    select f.Tag).OfType<SystemEventData>().ToList();
 
         // Only the first address's time converter is applied to every exported event.
         var activeIPAddress = _lastIPAddress.FirstOrDefault();
@@ -460,12 +467,22 @@ namespace LanvoNix.View.A2700.Common.Measure
 
       var scheduler = TaskScheduler.FromCurrentSynchronizationContext();
       // The continuation runs on the UI context, restoring the button and showing elapsed time. If
-      // the export task faulted, t.Result rethrows here.
+      // the export task faulted, the error is shown instead.
       task.ContinueWith(t =>
       {
         ubExport.Enabled = true;
         ubExport.Focus();
         userLoading.Visible = false;
+
+        if (t.IsFaulted)
+        {
+          var ex = t.Exception.GetBaseException();
+          if (ex is FileNotFoundException || ex is FileLoadException)
+            System.Windows.Forms.MessageBox.Show(MESSAGE_NOT_FOUND_LIB, CAPTION_NOT_FOUND_LIB);
+          else
+            System.Windows.Forms.MessageBox.Show(ex.Message, CAPTION_EXCEL_DONE);
+          return;
+        }
 
         usBottom.Text = string.Format(
           "Export | #{0} | {1:HH:mm:ss} | {2:f0} ms",

@@ -443,11 +443,9 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
             return _lastEvents;
         }
 
-        private void SaveExcel(string fileName)
+        private void SaveExcel(string fileName, List<LEventData> data)
         {
             var ip = _ipSelected;
-            // Every row is exported, hidden rows included, in grid order.
-            var data = dvManaged.Rows.OfType<DataGridViewRow>().Select(f => f.Tag).OfType<LEventData>().ToList();
 
             var work = new ReporterLMeasEvent();
             work.Make(fileName, data, ip);
@@ -520,13 +518,16 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
             }
             else
             {
+                // Every row is exported, hidden rows included, in grid order. The rows are read
+                // here on the UI thread, before the worker starts.
+                var data = dvManaged.Rows.OfType<DataGridViewRow>().Select(f => f.Tag).OfType<LEventData>().ToList();
                 // The workbook is written on a worker thread. The continuation runs on the UI
                 // context so the controls can be updated.
                 var tt = new Task<TimeSpan>(() =>
                 {
                     var stopwatch = Stopwatch.StartNew();
 
-                    SaveExcel(sfdExcel.FileName);
+                    SaveExcel(sfdExcel.FileName, data);
 
                     stopwatch.Stop();
                     return stopwatch.Elapsed;
