@@ -376,10 +376,11 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
                 var filterSrc = _menuEventSrc.InnerControl.SelectedItems.ToList();
 
                 dvManaged.Enabled = false;
+                var gridRows = dvManaged.Rows.OfType<DataGridViewRow>().ToList();
                 // Visibility is worked out off the UI thread. It is then applied on the UI
                 // context, because row properties must only change there.
                 await Task.Factory.StartNew(() =>
-                    dvManaged.Rows.OfType<DataGridViewRow>()
+                    gridRows
                         .Select(f => new bx<DataGridViewRow, bool>(f, IsRowVisible(f.Tag as LEventData, filterType, filterSrc)))
                         .ToList())
                 .ContinueWith(tt =>
@@ -536,22 +537,29 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
 
                 tt.ContinueWith(t =>
                 {
-                    usBottom.Text = $@"Export | #{++_count} | {DateTime.Now:HH:mm:ss} | {t.Result.TotalMilliseconds:f0} ms";
+                    var error = t.Exception;
 
-                    MessageBox2.ShowCustom(
-                        _ConstantsMeas.MESSAGE_EXCEL_DONE,
-                        _ConstantsMeas.CAPTION_EXCEL_DONE,
-                        _ConstantsMeas.TEXT_OPEN_DIRECTORY,
-                        () =>
-                        {
-                            if (!File.Exists(sfdExcel.FileName))
-                                return;
+                    if (error != null)
+                        usBottom.Text = $@"Export | #{++_count} | {DateTime.Now:HH:mm:ss} | {error.GetBaseException().Message}";
+                    else
+                    {
+                        usBottom.Text = $@"Export | #{++_count} | {DateTime.Now:HH:mm:ss} | {t.Result.TotalMilliseconds:f0} ms";
 
-                            var argument = "/select, " + sfdExcel.FileName;
-                            using (Process.Start("explorer.exe", argument))
+                        MessageBox2.ShowCustom(
+                            _ConstantsMeas.MESSAGE_EXCEL_DONE,
+                            _ConstantsMeas.CAPTION_EXCEL_DONE,
+                            _ConstantsMeas.TEXT_OPEN_DIRECTORY,
+                            () =>
                             {
-                            }
-                        });
+                                if (!File.Exists(sfdExcel.FileName))
+                                    return;
+
+                                var argument = "/select, " + sfdExcel.FileName;
+                                using (Process.Start("explorer.exe", argument))
+                                {
+                                }
+                            });
+                    }
 
                     cboPortID.Enabled = true;
                     ubExport.Enabled = true;
