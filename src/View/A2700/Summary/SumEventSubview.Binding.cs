@@ -410,7 +410,7 @@ namespace LanvoNix.View.A2700.Summary
                 ));
 
             var itemTextValueProvider = new ProviderViaMethod(null, value => this.FormatHandler_ExtAlarmFunc(value,
-                "Fault", 
+                "Alarm", 
                 "Disable"
                 ));
 

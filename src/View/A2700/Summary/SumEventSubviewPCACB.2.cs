@@ -288,7 +288,7 @@ namespace LanvoNix.View.A2700.Summary {
 			// The external alarm uses its own handlers, and its active marker is orange rather
 			// than red.
 			ProviderViaMethod externNameColor = new ProviderViaMethod(null, v => FormatHandler_ExtAlarmFunc(v, colorEnable, colorDisable));
-			ProviderViaMethod externFuncText = new ProviderViaMethod(null, v => FormatHandler_ExtAlarmFunc(v, "Fault", "Disable"));
+			ProviderViaMethod externFuncText = new ProviderViaMethod(null, v => FormatHandler_ExtAlarmFunc(v, "Alarm", "Disable"));
 			ProviderViaMethod externFuncColor = new ProviderViaMethod(null, v => FormatHandler_ExtAlarmFunc(v, colorEnable, colorDisable));
 			ProviderViaMethod externOccurVisible = new ProviderViaMethod(null, v => FormatHandler_ExtAlarmFunc(v, true, false));
 			ProviderViaMethod externOccurColor = new ProviderViaMethod(null, v => FormatHandler_ExtAlarmOccurence(v, orange, white));
