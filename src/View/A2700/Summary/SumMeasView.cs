@@ -225,7 +225,7 @@ namespace LanvoNix.View.A2700.Summary
             try
             {
                 // An empty result still counts as a poll but leaves the status line unchanged.
-                if (list.Count <= 0) { skipped = true; return; }
+                if (list == null || list.Count <= 0) { skipped = true; return; }
                 var item = list.ElementAtOrDefault(0);
                 if (item == null) { skipped = true; return; }
 
@@ -707,7 +707,7 @@ namespace LanvoNix.View.A2700.Summary
                 }
 
                 // The command buttons of the matching view are turned back on through its own
-                // invoke. A DCH view is not looked up here.
+                // invoke.
                 var pc = this.flpSubunits.Controls.OfType<SumMeasSubviewPC>().FirstOrDefault(f => f.SubunitID == request.SubunitID);
                 if (pc != null) { pc.InvokeLocal(() => pc.EnableButtons(true)); }
 
@@ -719,6 +719,9 @@ namespace LanvoNix.View.A2700.Summary
 
                 var inv = this.flpSubunits.Controls.OfType<SumMeasSubviewPCINV>().FirstOrDefault(f => f.SubunitID == request.SubunitID);
                 if (inv != null) { inv.InvokeLocal(() => inv.EnableButtons(true)); }
+
+                var dch = this.flpSubunits.Controls.OfType<SumMeasSubviewPCDCH>().FirstOrDefault(f => f.SubunitID == request.SubunitID);
+                if (dch != null) { dch.InvokeLocal(() => dch.EnableButtons(true)); }
             };
 
             FeedbackHandler<StuffUnitFeedbackMotorControl, PanelUnitFeedbackMotorControl>.Add(request);
