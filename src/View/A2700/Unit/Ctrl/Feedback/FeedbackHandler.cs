@@ -28,6 +28,7 @@ namespace LanvoNix.View.A2700.Unit.Ctrl.Feedback
         static bool                         _isRunning                = false  ;
         static Thread                       _thread                   = null   ;
         static CancellationTokenSource      _cts                      = null   ;
+        static bool                         _restartPending           = false  ;
 
         static U                            _formPendingInner         = null   ;
         static Form                         _formPending              = null   ;
@@ -54,20 +55,27 @@ namespace LanvoNix.View.A2700.Unit.Ctrl.Feedback
             lock (_syncObject) _dataList.Clear();
             Report(false);
         }
-        public static bool Exist(string ipAddr, ushort unitID) => 
-            (_dataList?.Any(f => f.IPAddress == ipAddr && f.SubunitID == unitID && !f.Done)).GetValueOrDefault();
+        public static bool Exist(string ipAddr, ushort unitID)
+        {
+            lock (_syncObject)
+                return (_dataList?.Any(f => f.IPAddress == ipAddr && f.SubunitID == unitID && !f.Done)).GetValueOrDefault();
+        }
 
         public static void ShowReportForm() => Report(true, false);
 
         static void Restart()
         {
-            // Because _isRunning is set inside the new thread, an Add that arrives before that
-            // flag is raised can start a second worker.
-            if (_isRunning) return;
-            if (_cts != null) _cts.Cancel();
-            _cts = new CancellationTokenSource();
-            _thread = new Thread(StartInner);
-            _thread.Start();
+            // _isRunning is raised here, before the thread starts, so a second Add cannot start a
+            // second worker.
+            lock (_syncObject)
+            {
+                if (_isRunning) { if (_cts != null && _cts.IsCancellationRequested) _restartPending = true; return; }
+                _isRunning = true;
+                if (_cts != null) _cts.Cancel();
+                _cts = new CancellationTokenSource();
+                _thread = new Thread(StartInner);
+                _thread.Start();
+            }
         }
         static void StartInner()
         {
@@ -78,7 +86,8 @@ namespace LanvoNix.View.A2700.Unit.Ctrl.Feedback
             while (!_cts.IsCancellationRequested)
             {
                 // Iterating a copy lets Add modify _dataList while this pass is running.
-                var list = _dataList.ToList();
+                List<FeedbackRequest<T>> list;
+                lock (_syncObject) list = _dataList.ToList();
                 if (mForm == null || mForm.IsDisposed) break;
                 _cts.Token.WaitHandle.WaitOne(INTERVAL_MSEC);
                 if (_cts.IsCancellationRequested) break;
@@ -155,7 +164,11 @@ namespace LanvoNix.View.A2700.Unit.Ctrl.Feedback
                     foreach (var f in list) if (f.Done) _dataList.Remove(f);
                 }
             }
-            _isRunning = false;
+            lock (_syncObject)
+            {
+                _isRunning = false;
+                if (_restartPending) { _restartPending = false; Restart(); }
+            }
         }
 
         static void Report(bool forceShow = false, bool useCoolTime = true)
