@@ -11,6 +11,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
     {
         #region Properties (3)
         private List<UnitDIODataItem<T>> _dataSource;
+        private bool _isBuilt;
         public Dictionary<T, string> Reference { get; private set; }
         public Func<T, string> FormatterOther { get; private set; }
         public Func<T, bool> IsGeneralDIO { get; private set; }
@@ -35,9 +36,10 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
             // SequenceEqual compares in enumeration order, so the same pairs added in another
             // order still count as a change and rebuild.
-            if (refData != null && Reference != null && refData.SequenceEqual(Reference)) return false;
+            if (_isBuilt && refData != null && Reference != null && refData.SequenceEqual(Reference)) return false;
 
             _dataSource = new List<UnitDIODataItem<T>>();
+            _isBuilt = true;
             // The input is copied, so later edits to the caller's dictionary do not alter the
             // stored reference.
             Reference = (refData == null) ? null : new Dictionary<T, string>(refData);
