@@ -251,6 +251,10 @@ namespace LanvoNix.View.A2700.Unit.Setup
             // settings are written back as read.
             foreach (var p in pairs) p.f.ViewSource.WriteChangesTo(p.h, WatchableDiffType.Changed);
             var listRefresh = pairs.Select(p => p.h).ToList();
+            // Paging mode also writes the stored alterations of pages that are not shown.
+            if (!urSingle.Checked)
+                listRefresh.AddRange(listPrev.Where(h => !listRefresh.Contains(h)
+                    && _alterations.Any(g => g.ListSubunits.Contains(h.SubunitID))).Select(h => h.Update(_alterations)));
 
             // Both unlock calls are made before the write, in this order.
             api.UnlockControl();

@@ -320,6 +320,16 @@ namespace LanvoNix.View.A2700.Unit.Setup
                 .ToList()
                 ;
 
+            // Paging mode also writes the stored alterations of pages that are not shown.
+            if (!this.urSingle.Checked)
+            {
+                var covered = listWillSet.Select(f => f.SubunitID).ToList();
+                listWillSet.AddRange(listPrev
+                    .Where(f => !covered.Contains(f.SubunitID)
+                        && this._alterations.Any(g => g.ListSubunits.Contains(f.SubunitID)))
+                    .Select(f => f.Update(this._alterations)));
+            }
+
             // Assignment...
             a.UnlockControl();
             a.UnlockSetup();
@@ -600,7 +610,11 @@ namespace LanvoNix.View.A2700.Unit.Setup
                                 MessageBox2.Show(ViewMethods.MESSAGE_SAVE_FAIL, ViewMethods.CAPTION_SAVE_FAIL,
                                     MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
                         }
-                        catch { }
+                        catch
+                        {
+                            MessageBox2.Show(ViewMethods.MESSAGE_SAVE_FAIL, ViewMethods.CAPTION_SAVE_FAIL,
+                                MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
+                        }
                         finally
                         {
                             this._count++;
