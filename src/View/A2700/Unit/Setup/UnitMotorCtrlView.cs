@@ -889,6 +889,12 @@ namespace LanvoNix.View.A2700.Unit.Setup
             }
             catch
             {
+              LanvoNix.Util.MessageBox2.Show(
+                ViewMethods.MESSAGE_SAVE_FAIL,
+                ViewMethods.CAPTION_SAVE_FAIL,
+                System.Windows.Forms.MessageBoxButtons.OK,
+                System.Windows.Forms.MessageBoxDefaultButton.Button1,
+                null);
             }
             finally
             {
