@@ -165,9 +165,9 @@ namespace LanvoNix.View.A2700.Unit.Setup {
           _ppFullLoad.Exponent = 1;
         }
 
-        // The overcurrent threshold runs from 10x to 80x the rating. Rating 100 gives 1000..8000.
+        // The overcurrent threshold runs from 10x to 80x the rating, capped at the ushort range. Rating 100 gives 1000..8000.
         _ppIocrThreshold.Minimum = (ushort) (nullable.Value * 10);
-        _ppIocrThreshold.Maximum = (ushort) (nullable.Value * 80);
+        _ppIocrThreshold.Maximum = (ushort) Math.Min(nullable.Value * 80, UInt16.MaxValue);
       }
     }
 
