@@ -236,7 +236,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
                 // For example, rating 100 limits the instantaneous threshold to 1000..8000.
                 _ppIocrThreshold.Minimum = (ushort)(value.Value * 10);
-                _ppIocrThreshold.Maximum = (ushort)(value.Value * 80);
+                _ppIocrThreshold.Maximum = (ushort)Math.Min(value.Value * 80, ushort.MaxValue);
             }
         }
 
