@@ -618,6 +618,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                         }
                         catch
                         {
+                            MessageBox2.Show(ViewMethods.MESSAGE_SAVE_FAIL, ViewMethods.CAPTION_SAVE_FAIL, MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
                         }
                         finally
                         {
