@@ -772,13 +772,18 @@ namespace LanvoNix.View.A2700
             foreach (var idx in old)
             {
                 var i = old.IndexOf(idx);
-                var o = panelView.Controls.OfType<IView<T>>().ElementAtOrDefault(i);
                 var set = maker(idx.Elements);
                 // A group whose maker returns null gets no view, but its index still counts. The
                 // view at that slot is then left unmarked and is hidden below.
                 if (set == null) continue;
-                // An existing view at this slot is reused whatever its type. set.Type is not
-                // checked here.
+                var o = panelView.Controls.OfType<IView<T>>().ElementAtOrDefault(i);
+                // An existing view at this slot is reused only if its type matches set.Type. A
+                // view of another type is disposed, so the next view moves into the same slot.
+                while (o != null && o.GetType() != set.Type)
+                {
+                    if (o is Control ee) ee.Dispose();
+                    o = panelView.Controls.OfType<IView<T>>().ElementAtOrDefault(i);
+                }
                 if (o == null)
                 {
                     o = set.Constructor();
