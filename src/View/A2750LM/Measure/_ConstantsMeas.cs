@@ -95,14 +95,13 @@ namespace LanvoNix.View.A2750LM.Measure
                 {
                     var dc1 = ConvStdUnitAI;
 
-                    // For a null param, a non-SelmezaType parameter or an unknown sensor, the lambda
-                    // returns the ConvStdUnitAI provider object itself rather than a formatted
-                    // value.
+                    // For a null param, a non-SelmezaType parameter or an unknown sensor, the value
+                    // is formatted with the ConvStdUnitAI provider.
                     if (param == null)
-                        return dc1;
+                        return dc1.FormatHandler(src);
                     var value = param.Parameter;
                     if (!(value is SelmezaType))
-                        return dc1;
+                        return dc1.FormatHandler(src);
                     var f = (SelmezaType)value;
 
 
@@ -113,7 +112,7 @@ namespace LanvoNix.View.A2750LM.Measure
                         case SelmezaType.PT1000:
                             return ConvResistanceForRtd1000.FormatHandler(src);
                         default:
-                            return dc1;
+                            return dc1.FormatHandler(src);
                     }
                 },
                 null
