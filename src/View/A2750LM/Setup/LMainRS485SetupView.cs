@@ -95,7 +95,7 @@ namespace LanvoNix.View.A2750LM.Setup
                 cboStopBit,
                 uslStopBit,
                 null,
-                new Parsers.ProviderEnum<Parity>((Parity)1)
+                new Parsers.ProviderEnum<StopBits>((StopBits)1)
                 );
         }
         #endregion
