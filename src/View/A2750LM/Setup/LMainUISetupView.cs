@@ -63,14 +63,14 @@ namespace LanvoNix.View.A2750LM.Setup
             BizBinding.AddBindings(Watch.Rs485LedOnTimeLM, _ConstantsA2750LM.ExprUtb, utbRs485LedOnTimeLM, usRs485LedOnTimeLM, usTitleLM.Text);
 
 
-            BizBinding.AddBindings(Watch.Rs485LedPeriodLD, _ConstantsA2750LM.ExprUtb, utbEventLedPeriodLD, usEventLedPeriodLD, usTitleLD.Text);
-            BizBinding.AddBindings(Watch.Rs485LedOnTimeLD, _ConstantsA2750LM.ExprUtb, utbEventLedOnTimeLD, usEventLedOnTimeLD, usTitleLD.Text);
+            BizBinding.AddBindings(Watch.Rs485LedPeriodLD, _ConstantsA2750LM.ExprUtb, utbRs485LedPeriodLD, usRs485LedPeriodLD, usTitleLD.Text);
+            BizBinding.AddBindings(Watch.Rs485LedOnTimeLD, _ConstantsA2750LM.ExprUtb, utbRs485LedOnTimeLD, usRs485LedOnTimeLD, usTitleLD.Text);
 
-            BizBinding.AddBindings(Watch.EventLedPeriodLD, _ConstantsA2750LM.ExprUtb, utbModuleLedPeriodLD, usModuleLedPeriodLD, usTitleLD.Text);
-            BizBinding.AddBindings(Watch.EventLedOnTimeLD, _ConstantsA2750LM.ExprUtb, utbModuleLedOnTimeLD, usModuleLedOnTimeLD, usTitleLD.Text);
+            BizBinding.AddBindings(Watch.EventLedPeriodLD, _ConstantsA2750LM.ExprUtb, utbEventLedPeriodLD, usEventLedPeriodLD, usTitleLD.Text);
+            BizBinding.AddBindings(Watch.EventLedOnTimeLD, _ConstantsA2750LM.ExprUtb, utbEventLedOnTimeLD, usEventLedOnTimeLD, usTitleLD.Text);
 
-            BizBinding.AddBindings(Watch.ModuleLedPeriodLD, _ConstantsA2750LM.ExprUtb, utbRs485LedPeriodLD, usRs485LedPeriodLD, usTitleLD.Text);
-            BizBinding.AddBindings(Watch.ModuleLedOnTimeLD, _ConstantsA2750LM.ExprUtb, utbRs485LedOnTimeLD, usRs485LedOnTimeLD, usTitleLD.Text);
+            BizBinding.AddBindings(Watch.ModuleLedPeriodLD, _ConstantsA2750LM.ExprUtb, utbModuleLedPeriodLD, usModuleLedPeriodLD, usTitleLD.Text);
+            BizBinding.AddBindings(Watch.ModuleLedOnTimeLD, _ConstantsA2750LM.ExprUtb, utbModuleLedOnTimeLD, usModuleLedOnTimeLD, usTitleLD.Text);
 
 
             BizBinding.AddBindings(Watch.BacklightTimeoutLD, _ConstantsA2750LM.ExprUtb, utbBackLightTimeoutLD, usBackLightTimeoutLD, usTitleLD.Text);
