@@ -10,6 +10,7 @@ using LanvoNix.Modbus.A2500.DataBackup;
 using LanvoNix.Modbus.A2500.Custom;
 using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.Modbus.A2500.Measure;
+using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Modbus.A2500.Module;
 using LanvoNix.Modbus.A3500E;
 using LanvoNix.Util;
@@ -135,6 +136,31 @@ namespace AccuraSetup.Tests.A2500
                 File.Delete(path);
                 ManagerTcpClientWithPort.Stop();
             }
+        }
+
+        // Max/Min: an analog input module's timestamps come from the block after its min values.
+        [Fact]
+        public void MaxMinOfAnAnalogInputModuleReadsItsTimestamps()
+        {
+            _client.WriteMultipleRegisters(9912, 1, new ushort[] { (ushort)MeasModuleType.IO_AI1 });
+            _client.WriteMultipleRegisters(33651, 2, new ushort[] { 0x6553, 0xF100 });
+
+            A2500Measure measure = _tampered;
+            var ai = Assert.IsType<StuffMeasIOAI1Peak>(measure.GetMeasuredPeak(AggregationType.Aggregation1, null).Modules.Single(f => f.ModuleID == 2));
+            Assert.Equal(1700000000u, ai.ScaledValue_01_Max_Timestamp);
+        }
+
+        // Event setup: a 1P3W meter set to a line-to-line reference shows half of it line to
+        // neutral.
+        [Fact]
+        public void EventSetupHalvesTheLineToLineReferenceOf1P3W()
+        {
+            _client.ReadWriteExpandedMultiblockRegisters(new ModbusBlockWrite(0xFFFF, 62011, new ushort[] { (ushort)WiringModeAc.WiringAc1P3W, 0, 0, 0, 0, (ushort)RefVoltageModeAc.LL, 0, 240 }));
+
+            A2500Main main = _tampered;
+            var setup = main.GetMainEventSetup();
+            Assert.Equal(RefVoltageModeAc.LN, setup.RefVoltageMode);
+            Assert.Equal(120f, setup.RefVoltage);
         }
 
         // Validation: a custom event's phase is kept only where the module has that feeder.
