@@ -115,6 +115,19 @@ namespace AccuraSetup.Tests.A2700
             Assert.Equal(new ushort[] { 50, 30 }, units.Select(f => f.RatingCurrentP).ToArray());
         }
 
+        // Motor control Apply writes back the network start sources it read (bit 6 of the
+        // local-local and remote-local source words), as it does for the other two modes.
+        [Fact]
+        public void MotorControlApplyKeepsTheNetworkStart()
+        {
+            _client.WriteSingleRegister(51711, 1);
+            _client.WriteMultipleRegisters(51753, 2, new ushort[] { 0x0041, 0x0042 });
+            var unit = new A2700Unit(_client);
+            unit.SetUnitMotorControlSetupList(unit.GetUnitMotorControlSetupList().Take(1).ToList());
+            _client.WriteSingleRegister(51711, 1);
+            Assert.Equal(new ushort[] { 0x0041, 0x0042 }, Registers(51753, 2));
+        }
+
         // Control: the clear command and a unit's motor command are single writes.
         [Fact]
         public void ControlCommandsWriteTheirRegisters()

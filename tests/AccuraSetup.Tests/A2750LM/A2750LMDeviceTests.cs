@@ -82,6 +82,15 @@ namespace AccuraSetup.Tests.A2750LM
             Assert.Empty(_lm.GetLEventList(1, CancellationToken.None, 0));
         }
 
+        // After the device's index range has wrapped (first 5, last 2), asking from the last
+        // index still reads that newest event, as before the wrap.
+        [Fact]
+        public void AfterAWrapTheNewestEventIsRead()
+        {
+            _client.WriteMultipleRegisters(5004, 2, new ushort[] { 5, 2 });
+            Assert.Equal(LEventType.DI, _lm.GetLEventList(2, CancellationToken.None, 0).Single().EventType);
+        }
+
         // Records the single-register writes a device class sends, passing every call on.
         private sealed class WriteLog : RealProxy
         {

@@ -113,6 +113,18 @@ namespace AccuraSetup.Tests.A3700
             Assert.Equal(HighLowType.High, _meter.GetModuleControlState(1).Channels[1].Value);
         }
 
+        // An ELD module's setup on firmware 330: a countable pulse value of 10000 or more is the
+        // 32-bit word pair after the DO block's first ten words.
+        [Fact]
+        public void EldSetupReadsTheLongPulseValue()
+        {
+            _client.WriteSingleRegister(50355, 0x020A);
+            _client.WriteSingleRegister(50481, 10000);
+            _client.WriteMultipleRegisters(50486, 2, new ushort[] { 1, 0x86A0 });
+            var eld = _meter.GetELDSetup(3);
+            Assert.Equal(100000u, Assert.Single(eld.Channels_DO).CountablePulseValue);
+        }
+
         // A control value is clamped to what the channel takes; text that isn't a number reads 0.
         [Fact]
         public void ControlValueIsClamped()
