@@ -188,6 +188,7 @@ namespace LanvoNix.View.A3300EN.DataBackup
         {
             // Clearing first replaces any preset list given before display, so after Yes the
             // property holds only what was checked in this dialog.
+            if (BackupCategories == null) BackupCategories = new List<BackupCategory>();
             BackupCategories.Clear();
             // Only checked categories that pass IsValid are kept, whatever rows the grid shows.
             BackupCategories.AddRange(_mMain.GetItemsChecked(dvMain).Where(f => f.IsValid()));
