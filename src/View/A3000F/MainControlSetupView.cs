@@ -229,7 +229,7 @@ namespace LanvoNix.View.A3000F
                             FormPopupBox popup = new FormPopupBox() { Ctrl = new PanelRetryAlter() { BatchResult = result }, StartPosition = FormStartPosition.CenterParent };
                             if (popup.ShowDialog() == DialogResult.Yes)
                             {
-                                this.ApplyMany(result.Fail);
+                                this.DoResetMany(name, setLambdas, cate, result.Fail);
                             }
                         }
                         else
@@ -280,7 +280,7 @@ namespace LanvoNix.View.A3000F
                         if (result.Fail.Count > 0)
                         {
                             FormPopupBox popup = new FormPopupBox() { Ctrl = new PanelRetryAlter() { BatchResult = result }, StartPosition = FormStartPosition.CenterParent };
-                            if (popup.ShowDialog() == DialogResult.Yes) this.ApplyMany(result.Fail);
+                            if (popup.ShowDialog() == DialogResult.Yes) this.DoSyncMany(name, setLambda, result.Fail);
                         }
                     }, WatchableDiffType.All);
             }
