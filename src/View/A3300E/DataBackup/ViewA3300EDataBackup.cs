@@ -232,7 +232,7 @@ namespace LanvoNix.View.A3300E.DataBackup
             DataA3300EBackupCollection data;
             var succeed = XmlSerializer<DataA3300EBackupCollection>.TryLoadData(ofd.FileName, out data);
 
-            if (succeed == false)
+            if (succeed == false || data?.Data == null || !data.Data.Any())
             {
                 MessageBox2.Show(MESSAGE_INVALID_FORMAT, CAPTION_INVALID_FORMAT, MessageBoxButtons.OKCancel, MessageBoxDefaultButton.Button1);
                 return;
@@ -859,6 +859,7 @@ namespace LanvoNix.View.A3300E.DataBackup
             this.utbReset.Size = new System.Drawing.Size(65, 22);
             this.utbReset.TabIndex = 0;
             this.utbReset.Text = "Refresh";
+            this.utbReset.Click += new EventHandler(this.utbReset_Click);
             // 
             // userLoading
             // 
