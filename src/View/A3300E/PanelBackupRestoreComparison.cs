@@ -181,10 +181,18 @@ namespace LanvoNix.View.A3300E
             });
 
             // Grid changes run on the UI thread.
-            var task2 = task1.ContinueWith(t => dvComparison.Columns.AddRange(columns), ui);
-            var task3 = task2.ContinueWith(t => rows = CreateRows(addressList, changes).ToArray(), TaskScheduler.Default)
+            var task2 = task1.ContinueWith(t => { t.Wait(); dvComparison.Columns.AddRange(columns); }, ui);
+            var task3 = task2.ContinueWith(t => { t.Wait(); rows = CreateRows(addressList, changes).ToArray(); }, TaskScheduler.Default)
             .ContinueWith(t =>
             {
+                if (t.Exception != null)
+                {
+                    panel1.Visible = false;
+                    ulLoding.Visible = false;
+                    _lableTimer.Stop();
+                    return;
+                }
+
                 dvComparison.Rows.AddRange(rows);
 
                 foreach (DataGridViewColumn column in dvComparison.Columns)
