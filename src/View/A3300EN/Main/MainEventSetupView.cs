@@ -260,7 +260,7 @@ namespace LanvoNix.View.A3300EN.Main
                         {
                             if (p.ShowDialog() == DialogResult.Yes)
                             {
-                                ApplyMany(result.Fail);
+                                DoResetMany(name, setLambdas, cate, result.Fail);
                             }
                         }
                     }
