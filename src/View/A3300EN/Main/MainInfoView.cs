@@ -26,6 +26,7 @@ namespace LanvoNix.View.A3300EN.Main
         private int _count;
 
         private bool _isFirst;
+        private bool _isShrunk;
         private bool _isUserDisposable;
 
         public MainInfoView()
@@ -185,16 +186,19 @@ namespace LanvoNix.View.A3300EN.Main
             // rSize = 189 - 214 = -25 and the panel and group box shrink by 25.
             if (maxBottom < bottom)
             {
+                if (_isShrunk) return;
+                _isShrunk = true;
                 int rSize = maxBottom - bottom;
 
                 // ForAll runs ResizeControl on worker threads, so the height change is posted to
                 // the UI thread and may land after Transform returns.
                 resizeCtrl.AsParallel().ForAll(f => ResizeControl(f, rSize));
             }
-            else if (_isFirst == false)
+            else if (_isFirst == false && _isShrunk)
             {
-                // Runs on a later call with the row visible: grows by the first row control's
-                // height plus top margin, 22 + 0 = 22.
+                // Runs on a later call with the row visible after it was hidden: grows by the first
+                // row control's height plus top margin, 22 + 0 = 22.
+                _isShrunk = false;
                 int rSize = ctrls.OfType<Control>().Select(f => f.Height + f.Margin.Top).FirstOrDefault();
 
                 resizeCtrl.AsParallel().ForAll(f => ResizeControl(f, rSize));
