@@ -64,8 +64,9 @@ namespace LanvoNix.View.A3300EN.Main
 
             IParseProvider parse = new ProviderEnum<PhaseDirection>(default(PhaseDirection), p => p.ToString());
             IParseProvider parse1 = new ProviderEnum<PhaseSelection>(default(PhaseSelection), p => p.ToDisplayString(true));
+            IParseProvider parse2 = new ProviderEnum<PhaseSelection>(default(PhaseSelection), p => p.ToDisplayString(false));
             // Voltage items use ToDisplayString(true) and current items ToDisplayString(false).
-            // Both sequence bindings use parse1, which is built with true.
+            // The voltage sequence binding uses parse1 (true) and the current one parse2 (false).
             cboVoltPhase.InitializeEnums((PhaseSelection f) => f.ToDisplayString(true));
             cboCurrPhase.InitializeEnums((PhaseSelection f) => f.ToDisplayString(false));
             cboVoltPolarityA.InitializeEnums((PhaseDirection f) => f.ToString());
@@ -78,7 +79,7 @@ namespace LanvoNix.View.A3300EN.Main
             Watch.VoltageDirecionA.AddBindings(list, cboVoltPolarityA, uslVoltPolarityA, usTitleVolt.Text, parse);
             Watch.VoltageDirecionB.AddBindings(list, cboVoltPolarityB, uslVoltPolarityB, usTitleVolt.Text, parse);
             Watch.VoltageDirecionC.AddBindings(list, cboVoltPolarityC, uslVoltPolarityC, usTitleVolt.Text, parse);
-            Watch.CurrentSequence.AddBindings(list, cboCurrPhase, uslCurrPhase, usTitleCurr.Text, parse1);
+            Watch.CurrentSequence.AddBindings(list, cboCurrPhase, uslCurrPhase, usTitleCurr.Text, parse2);
             Watch.CurrentDirecionA.AddBindings(list, cboCurrDirectionA, uslCurrDirectionA, usTitleCurr.Text, parse);
             Watch.CurrentDirecionB.AddBindings(list, cboCurrDirectionB, uslCurrDirectionB, usTitleCurr.Text, parse);
             Watch.CurrentDirecionC.AddBindings(list, cboCurrDirectionC, uslCurrDirectionC, usTitleCurr.Text, parse);
