@@ -483,7 +483,7 @@ namespace LanvoNix.View.A3300EN.MainDsp {
         #region 인터페이스
         /// <summary> 인터페이스 비동기 구조 대응 </summary>
         public void RenewControl(System.Collections.Generic.List<string> ipAddresses, Modbus.Shared.SharedTypeA3300 sharedDataType) {
-            if (sharedDataType.HasFlag(Modbus.Shared.SharedTypeA3300.Alias)) return;
+            if (!sharedDataType.HasFlag(Modbus.Shared.SharedTypeA3300.Alias)) return;
             GetSharedA3300();
             RefreshMany();
         }

@@ -210,9 +210,9 @@ namespace LanvoNix.View.A3300EN.MainDsp
         #region // Implementation for IReportee
         public void RenewControl(List<String> ipAddresses, SharedTypeA3300 sharedDataType)
         {
-            // An Alias-only change is ignored here. Any other shared-data change reloads the model
-            // and polls again.
-            if (sharedDataType.HasFlag(SharedTypeA3300.Alias)) return;
+            // A change without the Alias is ignored here. Any shared-data change that includes the
+            // Alias reloads the model and polls again.
+            if (!sharedDataType.HasFlag(SharedTypeA3300.Alias)) return;
 
             GetSharedA3300();
             RefreshMany();
