@@ -259,8 +259,8 @@ namespace LanvoNix.View.A3300EN.Measure
 			// Ⅸ Phase open
 			BizBinding.AddBindings(_watch.OpenPhaseA, f => f.Text1, ulPhaseOpen);
 			// The phase-open row binds Text1 to Text3 from the properties named here.
-			BizBinding.AddBindings(_watch.OpenPhaseA, f => f.Text2, ulPhaseOpen);
-			BizBinding.AddBindings(_watch.OpenPhaseA, f => f.Text3, ulPhaseOpen);
+			BizBinding.AddBindings(_watch.OpenPhaseB, f => f.Text2, ulPhaseOpen);
+			BizBinding.AddBindings(_watch.OpenPhaseC, f => f.Text3, ulPhaseOpen);
 
 			// Ⅹ Temperature over
 			BizBinding.AddBindings(_watch.TemperatureOver, f => f.Text1, ulOvrTemp);
