@@ -153,13 +153,13 @@ namespace LanvoNix.View.A2500.Event
 		}
 
 		/// <summary>
-		/// The timer is stopped before the token source is disposed, so no new tick starts a
-		/// refresh on a dead token.
+		/// The timer is stopped and a running refresh cancelled; Dispose(bool) disposes the token
+		/// source, so a later refresh can still cancel it.
 		/// </summary>
 		protected override void OnHandleDestroyed(EventArgs e)
 		{
 			timUpdate?.Stop();
-			_cts?.Dispose();
+			_cts?.Cancel();
 			if (_detailRms != null) _detailRms.Dispose();
 
 			base.OnHandleDestroyed(e);

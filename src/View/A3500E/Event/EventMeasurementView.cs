@@ -105,9 +105,9 @@ namespace LanvoNix.View.A3500E.Event
         protected override void OnHandleDestroyed(EventArgs e)
         {
             timUpdate.Enabled = false;
-            // This only disposes a source that has not been cancelled; Dispose(bool) disposes it
-            // again when the control is disposed.
-            if (_cts != null && !_cts.IsCancellationRequested) _cts.Dispose();
+            // This only cancels a source that has not been cancelled yet; Dispose(bool) disposes
+            // it when the control is disposed.
+            if (_cts != null && !_cts.IsCancellationRequested) _cts.Cancel();
             base.OnHandleDestroyed(e);
         }
 

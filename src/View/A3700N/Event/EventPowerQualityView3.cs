@@ -224,9 +224,9 @@ namespace LanvoNix.View.A3700N.Event
         protected override void OnHandleDestroyed(EventArgs e)
         {
             timUpdate.Enabled = false;
-            // The token source is disposed only when no cancel has been asked for.
+            // The token source is cancelled only when no cancel has been asked for yet.
             if (_cts != null && !_cts.IsCancellationRequested)
-                _cts.Dispose();
+                _cts.Cancel();
             if (_detailRms != null && !_detailRms.IsDisposed)
                 _detailRms.Dispose();
             base.OnHandleDestroyed(e);
