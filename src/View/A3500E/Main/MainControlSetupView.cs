@@ -84,7 +84,7 @@ namespace LanvoNix.View.A3500E.Main
                 new ExpressionPair<ComboBox>(c => c.SelectedValue, i => i.Parameter, true, true),
                 new ExpressionPair<ComboBox>(c => c.BackColor, i => i.BackColor, false, false)
             };
-            _watch.TestMode.AddBindings(testMode, cboTestMode, uslTestMode, usTitleTest.Text, new ProviderEnum<LanvoNix.Modbus.A3700N.Main.MainTestMode>());
+            _watch.TestMode.AddBindings(testMode, cboTestMode, uslTestMode, usTitleTest.Text, new ProviderEnum<MainTestMode>());
 
             utbTestTimeout.PaintDescription = PaintTimeout;
         }
@@ -236,7 +236,10 @@ namespace LanvoNix.View.A3500E.Main
                             var form = new FormPopupBox { Ctrl = view, StartPosition = FormStartPosition.CenterParent };
                             if (form.ShowDialog() == DialogResult.Yes)
                             {
-                                ApplyMany(result.Fail);
+                                // This pass is reported first; the retry reports in its own callback.
+                                if (cate != null)
+                                    OnReporting?.Invoke(this, new SharedAliasEventArgs(Alias, (SharedCategory)cate, result.Successful));
+                                DoResetMany(names, setLambda, cate, result.Fail);
                             }
                             else
                             {
@@ -297,7 +300,7 @@ namespace LanvoNix.View.A3500E.Main
                             var view = new PanelRetryAlter { BatchResult = result };
                             var form = new FormPopupBox { Ctrl = view, StartPosition = FormStartPosition.CenterParent };
                             if (form.ShowDialog() == DialogResult.Yes)
-                                ApplyMany(result.Fail);
+                                DoSyncMany(name, setLambda, result.Fail);
                         }
                     });
             }
