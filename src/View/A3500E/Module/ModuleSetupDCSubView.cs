@@ -942,8 +942,8 @@ namespace LanvoNix.View.A3500E.Module
                 else
                 {
                     // For example, full 20, rated current 500 and voltage 100 give 20 * 500 / 100
-                    // = 100, then / 1000 = 0.1, drawn as "0.1 [A]".
-                    var iout = (full * rraw / vout) / 1000f;
+                    // = 100, drawn as "100 [A]".
+                    var iout = full * rraw / vout;
                     // The 100 mV full scale from label1 makes the percentage equal the millivolt
                     // value: 20 %FS is "20 [mV]".
                     var minm = full;
