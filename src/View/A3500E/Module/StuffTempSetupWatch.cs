@@ -17,7 +17,7 @@ namespace LanvoNix.View.A3500E.Module
         public StuffTempSetupWatch()
         {
             LedPeriod.Converter = ConvPeriod;
-            LedOnTime.Converter = ConvOnTime;
+            LedOnTime.Converter = new ProviderUshortExponent(1, 50, 1, 1);
 
             // Whenever the period changes, the on-time's upper limit is reset to the new period,
             // so the LED is never on longer than one blink cycle.
