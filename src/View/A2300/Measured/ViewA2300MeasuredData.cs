@@ -456,7 +456,8 @@ namespace LanvoNix.View.A2300.Measured
 			var obj = ctrl.Tag as Control;
 			if (obj == null || obj.IsDisposed) return;
 
-			if (ctrl.Visible == false) obj.Visible = true;
+			// Hiding inherited from a hidden ancestor leaves the partner as it is.
+			if (ctrl.Visible == false && (ctrl.Parent == null || ctrl.Parent.Visible)) obj.Visible = true;
 		}
 
 		private void UbReset_Click(object sender, EventArgs e) { RefreshMany(); }

@@ -408,7 +408,8 @@ namespace LanvoNix.View.A2300.Measured.Peak
 			if (f == null || f.IsDisposed) return;
 			var fact = f.Tag as Control;
 			if (fact == null || fact.IsDisposed) return;
-			if (!f.Visible) fact.Visible = true;
+			// Hiding inherited from a hidden ancestor leaves the partner as it is.
+			if (!f.Visible && (f.Parent == null || f.Parent.Visible)) fact.Visible = true;
 		}
 
 		void CboAggrSelection_SelectedIndexChanged(Object sender, EventArgs e)

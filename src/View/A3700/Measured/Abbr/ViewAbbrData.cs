@@ -379,7 +379,8 @@ namespace LanvoNix.View.A3700.Measured.Abbr
             // panel. Until then this returns.
             if (link == null) return;
             if (link.IsDisposed) return;
-            if (!visible.Visible)
+            // Hiding inherited from a hidden ancestor leaves the partner as it is.
+            if (!visible.Visible && (visible.Parent == null || visible.Parent.Visible))
                 link.Visible = true;
         }
 

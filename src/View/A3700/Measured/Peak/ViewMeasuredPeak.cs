@@ -488,7 +488,8 @@ namespace LanvoNix.View.A3700.Measured.Peak
             if (link == null || link.IsDisposed)
                 return;
 
-            if (!view.Visible)
+            // Hiding inherited from a hidden ancestor leaves the partner as it is.
+            if (!view.Visible && (view.Parent == null || view.Parent.Visible))
                 link.Visible = true;
         }
 

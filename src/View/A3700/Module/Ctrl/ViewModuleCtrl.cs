@@ -355,8 +355,9 @@ namespace LanvoNix.View.A3700.Module.Ctrl
             if (dst == null) return;
             if (dst.IsDisposed) return;
 
-            // Only hiding is mirrored. Showing a control does not hide its partner.
-            if (!ctrl.Visible)
+            // Only hiding is mirrored. Showing a control does not hide its partner, and hiding
+            // inherited from a hidden ancestor leaves the partner as it is.
+            if (!ctrl.Visible && (ctrl.Parent == null || ctrl.Parent.Visible))
             {
                 dst.Visible = true;
             }

@@ -380,8 +380,9 @@ namespace LanvoNix.View.A3700.Module.Setup
             if (tag.IsDisposed) return;
 
             // Only reveals the partner and never hides it. Hiding either the editor or its tab
-            // therefore always leaves the other one shown.
-            if (!control.Visible)
+            // therefore leaves the other one shown; hiding inherited from a hidden ancestor
+            // leaves the partner as it is.
+            if (!control.Visible && (control.Parent == null || control.Parent.Visible))
                 tag.Visible = true;
         }
         
