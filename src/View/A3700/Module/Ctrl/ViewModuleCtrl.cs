@@ -135,23 +135,21 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                                 var tbrVisibles = Enumerable.Repeat(last, 0).ToList();
 
                                 // Modules are sorted by ModuleID so positions stay stable between
-                                // passes. An existing control is reused by its position in this
-                                // list, not by matching ModuleID.
+                                // passes. An existing control is reused by matching ModuleID and
+                                // ModuleType, not by its position in this list.
                                 var modules = firstElement.Modules.OrderBy(f => f.ModuleID).ToList();
                                 for (int index = 0; index < modules.Count; index++)
                                 {
                                     var gfgf = modules.ElementAtOrDefault(index);
                                     // An INVALID module is skipped but still uses up its index.
-                                    // The next module is then matched against the control at the
-                                    // following position.
                                     if (gfgf.ModuleType == ModuleTypeInfo.INVALID) continue;
 
                                     var info = new InfoModuleCtrl(gfgf.ModuleType, gfgf.ModuleID);
 
                                     // 컨트롤이 기존에 존재하지 않으면 추가하고 반환
                                     IModuleCtrl modelControl =
-                                        flpModules.Controls.OfType<IModuleCtrl>().ElementAtOrDefault(
-                                            index);
+                                        flpModules.Controls.OfType<IModuleCtrl>().FirstOrDefault(
+                                            f => f.ModuleID == gfgf.ModuleID && f.ModuleType == gfgf.ModuleType);
 
                                     Control viewControl = null;
                                     if (modelControl == null)
