@@ -695,7 +695,8 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                     continue;
 
                 object outValue = null;
-                ModuleControlFormatter.TryParse(data, item.OwningColumn.DataPropertyName, _menuSameValue.InnerControl.Value, out outValue);
+                if (!ModuleControlFormatter.TryParse(data, item.OwningColumn.DataPropertyName, _menuSameValue.InnerControl.Value, out outValue))
+                    continue;
 
                 item.Value = outValue;
             }
