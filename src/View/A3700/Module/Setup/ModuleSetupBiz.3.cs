@@ -195,8 +195,8 @@ namespace LanvoNix.View.A3700.Module.Setup
                 IdxColumnAO.HighValue,              // 최대값
                 IdxColumnAO.Offset,                 // Offset
             };
-            // Note that this loop never checks this array. Every cell ends up with Enable = true,
-            // and editability comes from columnsEnabled alone.
+            // Only columns in this array end up with Enable = true. Editability also requires
+            // columnsEnabled.
             var columnsReadOnly = new ModuleSetupBiz.IdxColumnAO[0] { };
             switch (cvAO.AnalogOutputParam)
             {
@@ -233,6 +233,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 var cvt = cell.Tag as CellValueTag;
                 cell.Tag = new CellValueTag(false, cvt.Chanaged);
                 var idxCol = (IdxColumnAO)cell.OwningColumn.Index;
+                if (!columnsReadOnly.Contains(idxCol)) continue;
                 if (columnsEnabled.Contains(idxCol)) cell.ReadOnly = false;
                 cell.Style.ApplyStyle(cvt.Chanaged ? this._styleChanged : this._styleEditable);
                 cell.Tag = new CellValueTag(true, cvt.Chanaged);
