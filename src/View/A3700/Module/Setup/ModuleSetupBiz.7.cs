@@ -324,7 +324,7 @@ namespace LanvoNix.View.A3700.Module.Setup
         private void _menuSameValueDC_Closing(object sender, ToolStripDropDownClosingEventArgs e)
         {
             if (e.CloseReason != ToolStripDropDownCloseReason.ItemClicked) return;
-            var A = _menuSameValueDI.InnerControl.Source as List<DataGridViewCell>;
+            var A = _menuSameValueDC.InnerControl.Source as List<DataGridViewCell>;
             if (A == null) return;
             object value;
             foreach (DataGridViewCell B in A)
@@ -335,7 +335,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                 if (!tag.Enable) continue;
                 ChannelDC Basis = B.OwningRow.DataBoundItem as ChannelDC;
                 if (Basis == null) continue;
-                ModuleSetupHandler.TryParse(Basis, B.OwningColumn.DataPropertyName, _menuSameValueDI.InnerControl.Value, out value);
+                ModuleSetupHandler.TryParse(Basis, B.OwningColumn.DataPropertyName, _menuSameValueDC.InnerControl.Value, out value);
                 B.Value = value;
             }
         }
