@@ -525,7 +525,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                     // falls back to an empty alias when GetAlias returns null.
                     var cDev = listDevice.Where(f => it.GetOrder(f).Equals(idx)).FirstOrDefault();
                     var aDev = listAfter.Where(f => it.GetOrder(f).Equals(idx)).FirstOrDefault();
-                    var alias = it.GetAlias?.Invoke(cDev) ?? string.Empty;
+                    var alias = cDev == null ? string.Empty : (it.GetAlias?.Invoke(cDev) ?? string.Empty);
                     var chlID = moduleID;
                     var stChanges = WatchableHelper.GetChangesBetween(
                         cDev, aDev, listPro, chlID, alias,
