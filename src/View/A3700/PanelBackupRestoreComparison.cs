@@ -184,11 +184,12 @@ namespace LanvoNix.View.A3700
 				// Columns must be on the grid before the rows are built, because CreateCells takes
 				// its cell layout from the grid's columns. The rows are built off the UI thread
 				// and added on it.
-				t.ContinueWith(t1 => this.dvComparison.Columns.AddRange(columns), uiScheduler)
-				.ContinueWith(t1 => rows = this.CreateRows(addressList, changes).ToArray(), TaskScheduler.Default)
+				t.ContinueWith(t1 => { t1.Wait(); this.dvComparison.Columns.AddRange(columns); }, uiScheduler)
+				.ContinueWith(t1 => { t1.Wait(); rows = this.CreateRows(addressList, changes).ToArray(); }, TaskScheduler.Default)
 				.ContinueWith(t1 =>
 				{
-					this.dvComparison.Rows.AddRange(rows);
+					if (t1.Exception == null)
+						this.dvComparison.Rows.AddRange(rows);
 					foreach (DataGridViewColumn col in this.dvComparison.Columns)
 					{
 						int w = col.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true);
