@@ -225,6 +225,8 @@ namespace LanvoNix.View.A3700.Recorder
                 var parent = this.Parent as Panel;
                 if (parent == null)
                     return;
+                if (_cts != null && !_cts.IsCancellationRequested)
+                    _cts.Cancel();
                 parent.Controls.Remove(this);
                 Dispose();
             }
