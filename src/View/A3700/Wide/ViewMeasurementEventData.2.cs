@@ -336,7 +336,7 @@ namespace LanvoNix.View.A3700.Wide
                 WaveformDataCollect wfDataCollect = data.WaveformCollection[i];
                 // A frame is drawn if at least one of its cycles is valid; only when every cycle
                 // is invalid are its traces left out and its label shown as "(Invalid)".
-                bool hasNonInvalidData = wfDataCollect.Waveforms.Any(f => f.Validity);
+                bool hasNonInvalidData = wfDataCollect.Waveforms.Any(f => f != null && f.Validity);
 
                 string mainLabelStart = wfDataCollect.StartUtc.AddMinutes(utcOffset).ToString(FORMAT_DATE_TIME_CHART_3);
                 string mainLabelEnd = wfDataCollect.EndUtc.AddMinutes(utcOffset).ToString(FORMAT_DATE_TIME_CHART_3);
@@ -468,7 +468,7 @@ namespace LanvoNix.View.A3700.Wide
             for (int i = 0; i < data.WaveformCollection.Count; i++)
             {
                 WaveformDataCollect wfDataCollect = data.WaveformCollection[i];
-                bool hasNonInvalidData = wfDataCollect.Waveforms.Any(f => f.Validity);
+                bool hasNonInvalidData = wfDataCollect.Waveforms.Any(f => f != null && f.Validity);
 
                 string mainLabelStart = wfDataCollect.StartUtc.AddMinutes(utcOffset).ToString(FORMAT_DATE_TIME_CHART_6);
                 string mainLabelEnd = wfDataCollect.EndUtc.AddMinutes(utcOffset).ToString(FORMAT_DATE_TIME_CHART_6);

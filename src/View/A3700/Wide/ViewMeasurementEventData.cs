@@ -452,7 +452,7 @@ namespace LanvoNix.View.A3700.Wide
                     for (int i = 0; i < waveform_altered.WaveformCollection.Count; i++)
                     {
                         WaveformDataCollect wave = waveform_altered.WaveformCollection[i];
-                        bool isValid = wave.Waveforms.Any(f => f.Validity);
+                        bool isValid = wave.Waveforms.Any(f => f != null && f.Validity);
 
                         string strStart = wave.StartUtc.AddMinutes(new_offsetUtcMin).ToString(FORMAT_DATE_TIME_CHART_3);
                         string strEnd = wave.EndUtc.AddMinutes(new_offsetUtcMin).ToString(FORMAT_DATE_TIME_CHART_3);
@@ -505,7 +505,7 @@ namespace LanvoNix.View.A3700.Wide
                     for (int i = 0; i < waveform_altered.WaveformCollection.Count; i++)
                     {
                         WaveformDataCollect wave = waveform_altered.WaveformCollection[i];
-                        bool isValid = wave.Waveforms.Any(f => f.Validity);
+                        bool isValid = wave.Waveforms.Any(f => f != null && f.Validity);
 
 
                         // Same layout as the 3-frame chart, but times are written with
