@@ -118,11 +118,12 @@ namespace LanvoNix.View.A3700.Wide
             try
             {
                 var filterType = _cmFilterEventType.InnerControl.SelectedItems.ToList();
+                var gridRows = dvManaged.Rows.OfType<DataGridViewRow>().Select(f => new { Row = f, EventData = f.Tag as EventData }).ToList();
                 dvManaged.Enabled = false;
                 // Visibility is computed in a background task and applied on the UI thread through
                 // the captured synchronization context.
                 await Task.Factory.StartNew(
-                    () => dvManaged.Rows.OfType<DataGridViewRow>().Select(f => new { Row = f, IsVisible = IsRowVisible(f.Tag as EventData, filterType) }).ToList())
+                    () => gridRows.Select(f => new { Row = f.Row, IsVisible = IsRowVisible(f.EventData, filterType) }).ToList())
                     .ContinueWith(tt => tt.Result.ForEach(pair =>
                     {
                         pair.Row.Visible = pair.IsVisible;

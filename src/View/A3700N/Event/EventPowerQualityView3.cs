@@ -567,14 +567,15 @@ namespace LanvoNix.View.A3700N.Event
                 var filterSrc = _cmFilterEventSource.InnerControl.SelectedItems.ToList();
                 var filterType = _cmFilterEventType.InnerControl.SelectedItems.ToList();
                 var filterState = _cmFilterEventState.InnerControl.SelectedItems.ToList();
+                var gridRows = dvEvent.Rows.OfType<DataGridViewRow>().Select(f => new { Row = f, Event = f.Tag as StuffEvent }).ToList();
                 dvEvent.Enabled = false;
                 await Task.Factory.StartNew(
                         () =>
-                            dvEvent.Rows.OfType<DataGridViewRow>()
+                            gridRows
                                 .Select(f => new
                                 {
-                                    Row = f,
-                                    Visible = IsRowVisible(f.Tag as StuffEvent, filterSrc, filterType, filterState)
+                                    Row = f.Row,
+                                    Visible = IsRowVisible(f.Event, filterSrc, filterType, filterState)
                                 }).ToList())
                     .ContinueWith(tt => tt.Result.ForEach(pair =>
                     {
