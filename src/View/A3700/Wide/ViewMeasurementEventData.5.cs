@@ -134,9 +134,8 @@ namespace LanvoNix.View.A3700.Wide
       cfg.LineFrequency = data3.Frequency;
       
       cfg.SampleRateCount = 1;
-      // The nominal frequency written to the rate is snapped to 50 or 60; anything at or above 60
-      // counts as 60, everything else as 50.
-      uint frequency = (uint)(cfg.LineFrequency >= 60 ? 60 : 50);      
+      // The nominal frequency written to the rate is snapped to whichever of 50 or 60 is nearer.
+      uint frequency = (uint)(Math.Abs(cfg.LineFrequency - 60) < Math.Abs(cfg.LineFrequency - 50) ? 60 : 50);      
       // Rate is 64 samples per cycle times the nominal frequency, e.g. 64*60 = 3840 Hz, and the
       // last sample number is the per-channel sample count.
       SamplingRate rate = new SamplingRate(SECOND * (long)frequency, (uint)samples);
@@ -302,7 +301,9 @@ namespace LanvoNix.View.A3700.Wide
             formChartWave.Ready();
           }
           ReporterMeasEvent reporterEvent = new ReporterMeasEvent() { IPAddress = _ipSelected};
-          reporterEvent.TryMake(fileName, _ipMyAddress, ed, index, chart, formChart.SaveImage, formChartWave.SaveImage);
+          // TryMake reports a failed write by its result; it becomes the export's error message.
+          if (!reporterEvent.TryMake(fileName, _ipMyAddress, ed, index, chart, formChart.SaveImage, formChartWave.SaveImage))
+            throw new IOException(fileName);
         }
       }
     }
@@ -424,10 +425,10 @@ namespace LanvoNix.View.A3700.Wide
 
       // The report runs off the UI thread; chart fills inside it marshal back to the UI thread,
       // and errors are caught so the elapsed time is always returned.
+      string message = string.Empty;
       Task<TimeSpan> tsk = new Task<TimeSpan>(() =>
       {
         Stopwatch sw = Stopwatch.StartNew();
-        string message = string.Empty;
         try
         {
           SaveExcelWithImage(sfdExcel.FileName);
@@ -454,6 +455,9 @@ namespace LanvoNix.View.A3700.Wide
         userLoading.Visible = false;
         ubExport.Enabled = _isEnableExportReport;
         usBottom.Text = string.Format("Export | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, t.Result.TotalMilliseconds);
+        if (!string.IsNullOrEmpty(message))
+          MessageBox.Show("File save failed. " + message);
+        else
         MessageBox2.ShowCustom(MESSAGE_EXCEL_DONE, CAPTION_EXCEL_DONE, TEXT_OPEN_DIRECTORY,
           () =>
           {
