@@ -383,7 +383,7 @@ namespace LanvoNix.View.A3700.Wide
                 }
 
 
-                if (this.chtRms != null && (this.chtRms.Tag is MeasuredRmsAltered))
+                if (_lastUserIndex != null && this.chtRms != null && (this.chtRms.Tag is MeasuredRmsAltered))
                 {
                     short new_timezoneOffset = shared.TimezoneOffset ?? default(short);
                     // The offset for every chart comes from the selected event's time, not from
@@ -434,7 +434,7 @@ namespace LanvoNix.View.A3700.Wide
                     }
 
                 }
-                if (this.chtWaveformFrame3 != null && (this.chtWaveformFrame3.Tag is WaveformDataAltered))
+                if (_lastUserIndex != null && this.chtWaveformFrame3 != null && (this.chtWaveformFrame3.Tag is WaveformDataAltered))
                 {
                     // 768 = 12 cycles × 64 samples, so each capture takes 768 points on the x axis
                     // and capture i covers i*768 to (i+1)*768.
@@ -489,7 +489,7 @@ namespace LanvoNix.View.A3700.Wide
                         }
                     }
                 }
-                if (this.chtWaveformFrame6 != null && (this.chtWaveformFrame6.Tag is WaveformDataAltered))
+                if (_lastUserIndex != null && this.chtWaveformFrame6 != null && (this.chtWaveformFrame6.Tag is WaveformDataAltered))
                 {
                     int TOTAL_POINTS_WAVEFORM = 768;
                     int WAVEFORM_COUNT = 12;
