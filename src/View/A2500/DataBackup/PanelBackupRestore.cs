@@ -160,6 +160,7 @@ namespace LanvoNix.View.A2500.DataBackup
         {
             var chosen = _mMain.GetItemsChecked(dvMain).Concat(_mUnit.GetItemsChecked(dvUnit))
                 .Where(f => f != BackupCategory.None).OrderBy(f => (int)f).ToList();
+            if (BackupCategories == null) BackupCategories = new List<BackupCategory>();
             BackupCategories.Clear();
             BackupCategories.AddRange(chosen);
             if (ParentForm != null) ParentForm.DialogResult = DialogResult.Yes;

@@ -132,6 +132,7 @@ namespace LanvoNix.View.A3700N.DataBackup
 
         private void BtnYes_Click(object sender, EventArgs e)
         {
+            if (BackupCategories == null) BackupCategories = new List<BackupCategory>();
             BackupCategories.Clear(); // 안전하게 this.BackupCategories 초기화 
 
             var listMain = _mMain.GetItemsChecked(dvMain).Where(f => f.IsValid());  // ✅ 유효한 카테고리만 수집
