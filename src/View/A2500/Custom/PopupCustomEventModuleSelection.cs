@@ -151,7 +151,9 @@ namespace LanvoNix.View.A2500.Custom
 
             // Clearing and restoring the designer width lets every opening measure from the same
             // starting size.
+            var oldControls = pMain.Controls.Cast<Control>().ToList();
             pMain.Controls.Clear();
+            foreach (var old in oldControls) old.Dispose();
             Width = _widthOrigin;
 
             foreach (var def in defListm)

@@ -85,7 +85,9 @@ namespace LanvoNix.View.A3700N.Event.Custom
             bool selected = false;
 
             #region Blank
+            var oldControls = pMain.Controls.Cast<Control>().ToList();
             pMain.Controls.Clear();
+            foreach (var old in oldControls) old.Dispose();
             // Width is reset to the designer width before the buttons are added, so they wrap at
             // that width and not at the width left from the previous opening.
             Width = _widthOrigin;

@@ -116,7 +116,9 @@ namespace LanvoNix.View.A3700N.Event.Custom
 
 
       Boolean any = false;
+      var old = pMain.Controls.Cast<Control>().ToList();
       pMain.Controls.Clear();
+      foreach (var c in old) c.Dispose();
       // Restore the designer width before re-adding buttons, so wrapping does not depend on the
       // size from the previous opening.
       Width = _widthOrigin;
