@@ -894,7 +894,8 @@ namespace LanvoNix.View.A3700N.Event
             // (3) 전압-3상
             if (data.Waveform.VList.Any(f => f.Validity))
             {
-                bool is3P3W = data.Rms.VoltageRms[1].Wiring == EventWiring.Wiring3P3W;
+                bool is3P3W = data.Rms != null && data.Rms.VoltageRms != null && data.Rms.VoltageRms.Count > 1 &&
+                              data.Rms.VoltageRms[1].Wiring == EventWiring.Wiring3P3W;
                 cht.Series[0].LegendText = is3P3W ? "V AB" : "V A";
                 cht.Series[1].LegendText = is3P3W ? "V BC" : "V B";
                 cht.Series[2].LegendText = is3P3W ? "V CA" : "V C";
