@@ -297,13 +297,15 @@ namespace LanvoNix.View.A3700N.Main
 							{
 								// Name, writer and category are passed again so the retry repeats
 								// the same reset on the failed meters only.
+								if (cate != null)
+									OnReporting?.Invoke(this, new SharedAliasEventArgs(Alias, cate.Value, result.Successful));
 								DoResetMany(name, setLambda, cate, result.Fail);
 							}
 							else
 							{
 								// Only categorised resets report, and only with the addresses that
-								// succeeded. Choosing retry defers the report to the retry's own
-								// callback.
+								// succeeded. Choosing retry reports this pass first and the retry in
+								// its own callback.
 								if (cate != null)
 									OnReporting?.Invoke(this, new SharedAliasEventArgs(Alias, cate.Value, result.Successful));
 							}
