@@ -56,6 +56,8 @@ namespace LanvoNix.View.A3700N.Main
             // Keeps the reference voltage mode consistent with the wiring mode whenever the wiring
             // mode changes.
             WiringMode.PropertyChanged += new PropertyChangedEventHandler(WiringMode_PropertyChanged);
+            CurrentPrimary.PropertyChanged += new PropertyChangedEventHandler(CtRatio_PropertyChanged);
+            CurrentSecondary.PropertyChanged += new PropertyChangedEventHandler(CtRatio_PropertyChanged);
 
             IsValidSlidingReferenceVoltage.DisplayOnly = true;
             IsValidSlidingReferenceVoltage.ShowComparison = false;
