@@ -677,6 +677,10 @@ namespace LanvoNix.View.A3700N.Main
 
             if (t1)
             {
+                ub.Offset = new Point();
+                ub.PaintCustom = null;
+                ub.Invalidate();
+
                 int max = 0;
 
                 switch (cType)
@@ -699,8 +703,7 @@ namespace LanvoNix.View.A3700N.Main
             else
             {
                 // On a mismatch, the text shifts right so that the type actually fitted ("N/A"
-                // when no module has that ID) can be painted beside it. Only picking a new output
-                // from the menu clears this marker.
+                // when no module has that ID) can be painted beside it.
                 ub.Offset = new Point(8, 0);
                 ub.PaintCustom = (ss, ee) => PaintModuleType(ss, ee, cType);
             }

@@ -686,6 +686,10 @@ namespace LanvoNix.View.A3700N.Main
 
             if (isValid)
             {
+                ub.Offset = new Point(0, 0);
+                ub.PaintCustom = null;
+                ub.Invalidate();
+
                 var maxSize = 0;
 
                 switch (cType)
