@@ -123,12 +123,11 @@ namespace LanvoNix.View.A3700.Measured.Abbr
             if (newAddressList.SequenceEqual(_lastIPAddress))
                 return false;
 
+            // This runs before both fields are reset, so a selection the combo's handler makes
+            // here is not written to the new device.
+            cboFaultTestSelection.SelectedIndex = 0;
             _prevSelected = FaultTestSelection.Unknown;
             _lastSelected = FaultTestSelection.Unknown;
-            // This runs after both fields are reset. If the index actually changes, the combo's
-            // handler sets _lastSelected to the first item, so the next poll writes that selection
-            // to the new device.
-            cboFaultTestSelection.SelectedIndex = 0;
             _lastIPAddress = newAddressList.ToList();
             // The list always holds one element, but singleAddress may be null. The box then shows
             // an empty string.

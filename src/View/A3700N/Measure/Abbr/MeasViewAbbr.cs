@@ -65,8 +65,15 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
         protected override void OnHandleDestroyed(EventArgs e)
         {
             if (_timer != null)
-                _timer.Dispose();
+                _timer.Stop();
             base.OnHandleDestroyed(e);
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (_timer != null)
+                _timer.Enabled = cbAutoRefresh.Checked;
         }
 
         #endregion
@@ -85,9 +92,9 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
             _ipSelected = singleAddress;
             usCurrIPAddr.Text = singleAddress ?? string.Empty;
 
+            cboFaultTestSelection.SelectedIndex = 0;
             _prevSelected = FaultTestSelection.Unknown;
             _lastSelected = FaultTestSelection.Unknown;
-            cboFaultTestSelection.SelectedIndex = 0;
 
             lock (_syncObject)
             {
