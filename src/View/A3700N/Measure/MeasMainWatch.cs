@@ -377,6 +377,10 @@ namespace LanvoNix.View.A3700N.Measure
 			QE2.Converter = xEnergy;
 			QE3.Converter = xEnergy;
 			QE4.Converter = xEnergy;
+			QERec.Converter = xEnergy;
+			QEDel.Converter = xEnergy;
+			QESum.Converter = xEnergy;
+			QENet.Converter = xEnergy;
 			SE.Converter = xEnergy;
 			PEIntervalRec.Converter = xEnergy;
 			PEIntervalDel.Converter = xEnergy;
@@ -387,6 +391,9 @@ namespace LanvoNix.View.A3700N.Measure
 			VFundLLAngleAB.Converter = xDigit1;
 			VFundLLAngleBC.Converter = xDigit1;
 			VFundLLAngleCA.Converter = xDigit1;
+			IAAngle.Converter = xDigit1;
+			IBAngle.Converter = xDigit1;
+			ICAngle.Converter = xDigit1;
 
 			VFundPhasorLNAX.Converter = xStdUnit;
 			VFundPhasorLNAY.Converter = xStdUnit;
