@@ -153,7 +153,14 @@ namespace LanvoNix.View.A3700N.Measure
             foreach (var ug in group) ug.Height -= delta;
             // While the summary bar is hidden, its 40 px are also taken off, so the control height
             // follows the main panel only.
-            this.Height = this.Height - (delta + (pSummary.Visible ? 0 : pSummary.Height));
+            if (_hMain == 0)
+                this.Height = this.Height - (delta + (pSummary.Visible ? 0 : pSummary.Height));
+            else
+            {
+                // After load, the stored full height shrinks too, and only the full view resizes now.
+                _hMain -= delta;
+                if (!_shrinking) this.Height -= delta;
+            }
         }
 
         #endregion

@@ -239,7 +239,14 @@ namespace LanvoNix.View.A3700N.Measure
             foreach (UserGroupPanel gp in panels) gp.Height -= hDiff;
             // The designed height of 270 counts pSummary's 40 even while it is hidden, so that is
             // removed too: 270 - (46 + 40) = 184.
-            this.Height -= hDiff + (pSummary.Visible ? 0 : pSummary.Height);
+            if (_hMain == 0)
+                this.Height -= hDiff + (pSummary.Visible ? 0 : pSummary.Height);
+            else
+            {
+                // After load, the stored full height shrinks too, and only the full view resizes now.
+                _hMain -= hDiff;
+                if (!_shrinking) this.Height -= hDiff;
+            }
         }
 
         private void UbMaximize_Click(object sender, EventArgs e)

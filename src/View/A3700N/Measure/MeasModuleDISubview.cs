@@ -314,7 +314,14 @@ namespace LanvoNix.View.A3700N.Measure
             // Also removes pSummary's height while the summary bar is hidden. When called from
             // OnLoad the bar is hidden by the designer, so a 270 high control loses 46 + 40 and
             // ends at 184.
-            Height -= height + (pSummary.Visible ? 0 : pSummary.Height);
+            if (_hMain == 0)
+                Height -= height + (pSummary.Visible ? 0 : pSummary.Height);
+            else
+            {
+                // After load, the stored full height shrinks too, and only the full view resizes now.
+                _hMain -= height;
+                if (!_shrinking) Height -= height;
+            }
         }
 
         private void UbMaximize_Click(object sender, EventArgs e)
