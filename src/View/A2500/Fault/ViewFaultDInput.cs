@@ -58,14 +58,13 @@ namespace LanvoNix.View.A2500.Fault
             tbInputIndex.Enabled = !cbAutoIndex.Checked;
         }
 
-        protected override void OnControlRemoved(ControlEventArgs e)
+        protected override void OnParentChanged(EventArgs e)
         { 
-            // Any pending refresh is cancelled whenever a child control is removed from this
-            // control.
-            if (_cts != null && !_cts.IsCancellationRequested)
+            // Any pending refresh is cancelled when this control is removed from its parent.
+            if (Parent == null && _cts != null && !_cts.IsCancellationRequested)
                 _cts.Cancel();
 
-            base.OnControlRemoved(e); 
+            base.OnParentChanged(e); 
         }
 
         //Implement Functions

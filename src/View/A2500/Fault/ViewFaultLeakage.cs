@@ -53,13 +53,13 @@ namespace LanvoNix.View.A2500.Fault
         }
 
         #region Virtual Method
-        protected override void OnControlRemoved(ControlEventArgs e)
+        protected override void OnParentChanged(EventArgs e)
         {
             // Cancelling here stops a pending refresh once the view is taken out of its parent.
-            if (_cts != null && !_cts.IsCancellationRequested)
+            if (Parent == null && _cts != null && !_cts.IsCancellationRequested)
                 _cts.Cancel();
 
-            base.OnControlRemoved(e);
+            base.OnParentChanged(e);
         }
 
         public bool AssignMany(string singleAddress, List<string> addressList)
@@ -146,7 +146,7 @@ namespace LanvoNix.View.A2500.Fault
 
             lock (_syncObject)
             {
-                // A fresh token source replaces the one just cancelled; OnControlRemoved and
+                // A fresh token source replaces the one just cancelled; OnParentChanged and
                 // Dispose act on whichever source is current.
                 _cts = new CancellationTokenSource();
                 new Task(() =>

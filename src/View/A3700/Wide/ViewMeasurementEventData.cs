@@ -197,15 +197,15 @@ namespace LanvoNix.View.A3700.Wide
         }
 
 
-        protected override void OnControlRemoved(ControlEventArgs e)
+        protected override void OnParentChanged(EventArgs e)
         {
 
-            // Cancels the running event read when a child control is removed, so a background read
-            // does not keep going against a view that is being taken apart.
-            if (_cts != null && !_cts.IsCancellationRequested)
+            // Cancels the running event read when the view is removed from its parent, so a
+            // background read does not keep going against a view that is being taken apart.
+            if (Parent == null && _cts != null && !_cts.IsCancellationRequested)
                 _cts.Cancel();
 
-            base.OnControlRemoved(e);
+            base.OnParentChanged(e);
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace LanvoNix.View.A3700.Wide
                 {
 
                     // A new token source is made for each refresh and stored in _cts so the next
-                    // RefreshMany or OnControlRemoved can cancel this read.
+                    // RefreshMany or OnParentChanged can cancel this read.
                     _cts = new CancellationTokenSource();
                     var modbusClient = WatchableHandler.From(AccuraType.A3700, 0).GetDevice(ip).Device;
                     return this.GetLambda(modbusClient, _cts.Token);
@@ -289,6 +289,9 @@ namespace LanvoNix.View.A3700.Wide
                 }
             });
             swt.Stop();
+            // A view closed while the read was out is left alone.
+            if (IsDisposed)
+                return;
 
 
 

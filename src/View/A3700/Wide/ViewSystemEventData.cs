@@ -142,13 +142,13 @@ namespace LanvoNix.View.A3700.Wide
             _isFirst = true;
         }
 
-        protected override void OnControlRemoved(ControlEventArgs e)
+        protected override void OnParentChanged(EventArgs e)
         {
-            // A fetch that is still running is cancelled when a child control is removed.
-            if (_cts != null && _cts.IsCancellationRequested == false)
+            // A fetch that is still running is cancelled when the view is removed from its parent.
+            if (Parent == null && _cts != null && _cts.IsCancellationRequested == false)
                 _cts.Cancel();
             
-            base.OnControlRemoved(e);
+            base.OnParentChanged(e);
         }
         #endregion
 
@@ -211,6 +211,9 @@ namespace LanvoNix.View.A3700.Wide
                 }
             );
             sw.Stop();
+            // A view closed while the fetch was out is left alone.
+            if (this.IsDisposed == true)
+                return;
 
             // A null result means the fetch threw. The cached index, events and rows are reset,
             // and _isFirst is set again, so the next poll starts the log from scratch.

@@ -205,11 +205,11 @@ namespace LanvoNix.View.A3700N.Measure.Recorder {
             return record;
         }
 
-        protected override void OnControlRemoved(ControlEventArgs e) {
+        protected override void OnParentChanged(EventArgs e) {
             // Cancelling here stops a pending refresh or export once the panel is removed.
-            if (_cts != null && !_cts.IsCancellationRequested) _cts.Cancel();
+            if (Parent == null && _cts != null && !_cts.IsCancellationRequested) _cts.Cancel();
 
-            base.OnControlRemoved(e);
+            base.OnParentChanged(e);
         }
 
         private void UbClose_Click(object sender, EventArgs e) {

@@ -142,22 +142,22 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
             base.OnLoad(e);
         }
 
-        protected override void OnControlRemoved(ControlEventArgs e)
+        protected override void OnParentChanged(EventArgs e)
         {
-            // Polling stops and any running refresh is cancelled when a child control is removed.
-            // An error from Cancel is ignored.
-            timUpdate?.Stop();
+            // Polling stops and any running refresh is cancelled when the view is removed from
+            // its parent. An error from Cancel is ignored.
+            if (Parent == null) timUpdate?.Stop();
 
             try
             {
-                _cts?.Cancel();
+                if (Parent == null) _cts?.Cancel();
             }
             catch
             {
                 // ignored
             }
 
-            base.OnControlRemoved(e);
+            base.OnParentChanged(e);
         }
 
         public bool AssignMany(string singleAddress, List<string> addressList)
