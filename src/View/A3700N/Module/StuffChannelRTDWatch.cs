@@ -29,11 +29,10 @@ namespace LanvoNix.View.A3700N.Module
         public static ProviderSingle ConvThresholdFahrenheit = new ProviderSingle(-328, 1562,0);
         public static ProviderSingle ConvHysteresisCelsius = new ProviderSingle(1, 999,0);
         /// <summary>
-        /// These bounds are the Celsius bounds passed through the full offset formula: 1 C gives
-        /// 33.8 and 999 C gives 1830.2. UpdateTemperatureUnit converts hysteresis by the 1.8 factor
-        /// only, so a converted value can fall outside this range and be clamped.
+        /// These bounds are the Celsius bounds scaled by the 1.8 factor only: 1 C gives 1.8 and
+        /// 999 C gives 1798.2. This matches how UpdateTemperatureUnit converts hysteresis.
         /// </summary>
-        public static ProviderSingle ConvHysteresisFahrenheit = new ProviderSingle(33.8f, 1830.2f,0);
+        public static ProviderSingle ConvHysteresisFahrenheit = new ProviderSingle(1.8f, 1798.2f,0);
         #endregion
 
 
@@ -158,12 +157,16 @@ namespace LanvoNix.View.A3700N.Module
             Threshold2.FitToRange(true);
             Hysteresis2.FitToRange(true);
 
-            // An unused low limit keeps its raw value and is not converted.
+            // An unused low limit is converted but not fitted to a range.
             if (e1 == EventTriggerAI.Under)
             {
                 LowLimit1.Converter = _convThread;
                 LowLimit1.SetValue(changeTemp(unit, lowLimit1), XObjectState.Changed);
                 LowLimit1.FitToRange(true);
+            }
+            else
+            {
+                LowLimit1.SetValue(changeTemp(unit, lowLimit1), XObjectState.Changed);
             }
 
             if (e2 == EventTriggerAI.Under)
@@ -171,6 +174,10 @@ namespace LanvoNix.View.A3700N.Module
                 LowLimit2.Converter = _convThread;
                 LowLimit2.SetValue(changeTemp(unit, lowLimit2), XObjectState.Changed);
                 LowLimit2.FitToRange(true);
+            }
+            else
+            {
+                LowLimit2.SetValue(changeTemp(unit, lowLimit2), XObjectState.Changed);
             }
         }
 
