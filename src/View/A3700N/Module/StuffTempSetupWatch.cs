@@ -45,10 +45,10 @@ namespace LanvoNix.View.A3700N.Module
         /// </summary>
         public StuffTempSetupWatch()
         {
-            // Period is allowed 2 to 50, and on-time 1 to 50. Both instances are static, so a
-            // Maximum set by one watch affects every StuffTempSetupWatch.
+            // Period is allowed 2 to 50, and on-time 1 to 50. Each watch gets its own on-time
+            // converter, so a Maximum set by one watch affects only that watch.
             LedPeriod.Converter = ConvPeriod;
-            LedOnTime.Converter = ConvOnTime;
+            LedOnTime.Converter = new ProviderUshortExponent(1, 50, 1, 5);
 
             // When the period changes, it becomes the upper limit for on-time, so on-time can
             // never exceed the period. For example, a period of 8 caps on-time at 8, and an
