@@ -17,12 +17,12 @@ namespace LanvoNix.View.AccuraTools
             switch (sub.Model)
             {
                 case AccuraModel.A2300:
-                    // _2Feeder is grouped with _3Phase here, while under A2500 it is _3Feeder that
+                    // _3Feeder is grouped with _3Phase here, as under A2500 where _3Feeder also
                     // shares the 3P title; a module with no case gets the plain model name.
                     switch (sub.Module)
                     {
                         case AccuraModule._3Phase:
-                        case AccuraModule._2Feeder:
+                        case AccuraModule._3Feeder:
                             return string.Format("[{0}] Accura 2300/2350-3P", sub.DeviceID);
                         case AccuraModule._1Phase:
                             return string.Format("[{0}] Accura 2300/2350-1P", sub.DeviceID);
