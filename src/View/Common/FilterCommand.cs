@@ -120,6 +120,9 @@ namespace LanvoNix.View.Common
                 cb.CheckedChanged += CbCommon_CheckedChanged;
             flpItems.Controls.Clear();
             flpItems.Controls.AddRange(itemControls.ToArray());
+            cbSelectAll.Enabled = false;
+            cbSelectAll.Checked = itemControls.All(f => f.Checked);
+            cbSelectAll.Enabled = true;
             // Max throws on an empty sequence, so with no items the size is left unchanged.
             if (itemControls.Length > 0)
             {
