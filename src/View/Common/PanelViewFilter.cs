@@ -56,7 +56,16 @@ namespace LanvoNix.View.Common
             var txt = tbFilter.Text;
             if (cbUseFilter.Checked)
             {
-                var regex = new Regex(txt);
+                Regex regex;
+                try
+                {
+                    regex = new Regex(txt);
+                }
+                catch (ArgumentException ex)
+                {
+                    MessageBox.Show(this, ex.Message, Title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 // Regex mode ignores the exclusion box and matches case-sensitively, since no
                 // options are given.
                 _lastFilter = src =>
