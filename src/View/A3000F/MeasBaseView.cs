@@ -380,6 +380,7 @@ namespace LanvoNix.View.A3000F {
       // Stops ticks from queuing more refreshes while one is still running.
       if (_isRunning) return;
 
+      if (!this.IsHandleCreated) return;
       // Elapsed is raised on a pool thread. BeginInvoke queues the refresh on the UI thread
       // without blocking the timer.
       if (this.InvokeRequired)

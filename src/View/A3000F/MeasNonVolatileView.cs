@@ -455,6 +455,7 @@ namespace LanvoNix.View.A3000F
 			if (_isRunning)
 				return;
 
+			if (!this.IsHandleCreated) return;
 			if (this.InvokeRequired)
 				this.BeginInvoke((MethodInvoker)RefreshMany);
 			else

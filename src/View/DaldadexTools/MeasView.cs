@@ -461,6 +461,8 @@ namespace LanvoNix.View.DaldadexTools
         /// </summary>
         private void _timer_Elapsed(object sender, EventArgs e)
         {
+            if (!this.IsHandleCreated)
+                return;
             if (this.InvokeRequired)
                 this.BeginInvoke((Action) (() => RefreshMany()));
             else

@@ -107,6 +107,7 @@ namespace LanvoNix.View.A2300.Measured
 			// marshalled to the UI thread before it touches any controls.
 			_timer.Elapsed += (ss, ee) =>
 			{
+				if (!IsHandleCreated) return;
 				if (InvokeRequired) Invoke(new Action(RefreshMany));
 				else RefreshMany();
 			};

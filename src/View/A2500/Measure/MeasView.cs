@@ -541,6 +541,7 @@ namespace LanvoNix.View.A2500.Measure
         /// </summary>
         private void Timer_Elapsed(object sender, EventArgs e)
         {
+            if (!this.IsHandleCreated) return;
             if (this.InvokeRequired) this.Invoke(new Action(RefreshMany));
             else RefreshMany();
         }

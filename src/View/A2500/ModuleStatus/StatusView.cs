@@ -227,6 +227,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
     private void Timer_Elapsed(object sender, System.EventArgs e)
     {
       _BizStatus.BlinkOrder = _order++;
+      if (!IsHandleCreated) return;
       // System.Timers.Timer raises Elapsed on a pool thread, so the refresh is marshalled to the
       // UI thread.
       if (InvokeRequired)

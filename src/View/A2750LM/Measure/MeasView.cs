@@ -308,6 +308,7 @@ namespace LanvoNix.View.A2750LM.Measure
         /// </summary>
         private void Timer_Elapsed(object sender, EventArgs e)
         {
+            if (!IsHandleCreated) return;
             if (InvokeRequired) BeginInvoke(new Action(RefreshMany));
             else RefreshMany();
         }

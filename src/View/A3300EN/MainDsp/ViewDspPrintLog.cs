@@ -257,6 +257,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
 
         private void Timer_Elapsed(object sender, EventArgs e)
         {
+            if (!this.IsHandleCreated) return;
             // The System.Timers.Timer raises Elapsed on a thread-pool thread. The refresh touches
             // controls, so it is sent to the UI thread.
             if (this.InvokeRequired) this.BeginInvoke(new Action(RefreshMany));

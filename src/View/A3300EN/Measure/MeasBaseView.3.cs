@@ -69,6 +69,7 @@ namespace LanvoNix.View.A3300EN.Measure
             if (_isRunning)
                 return;
 
+            if (!IsHandleCreated) return;
             if (InvokeRequired)
                 BeginInvoke(new Action(RefreshMany));
             else

@@ -41,6 +41,7 @@ namespace LanvoNix.View.A3300EN.Measure
         {
             // Skips a tick while a refresh is still running, so slow bus reads do not stack up.
             if (_isRunning) return;
+            if (!IsHandleCreated) return;
             // The timer can raise Elapsed off the UI thread, so the refresh is posted to the
             // control's thread.
             if (InvokeRequired)

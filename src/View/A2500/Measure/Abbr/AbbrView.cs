@@ -680,6 +680,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr
 
         private void Timer_Elapsed(object sender, EventArgs e)
         {
+            if (!IsHandleCreated) return;
             // The timer raises Elapsed on a thread-pool thread, so the poll is marshalled to the
             // UI thread before it touches any controls.
             if (InvokeRequired)

@@ -459,6 +459,7 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
         /// </summary>
         private void Timer_Elapsed(object sender, EventArgs e)
         {
+            if (!IsHandleCreated) return;
             if (InvokeRequired)
                 BeginInvoke(new Action(RefreshMany));
             else
