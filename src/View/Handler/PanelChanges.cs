@@ -68,6 +68,8 @@ namespace LanvoNix.View.Handler
                     dv.Rows[i].Tag = change;
                 }
             }
+            while (dv.Rows.Count > Changes.Count)
+                dv.Rows.RemoveAt(dv.Rows.Count - 1);
             // Resizes once all rows are set, so wrapped text fits each row.
             dv.AutoResizeRows();
         }

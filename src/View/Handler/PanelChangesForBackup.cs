@@ -83,6 +83,9 @@ namespace LanvoNix.View.Handler
                 }
             }
 
+            while (dv.Rows.Count > Changes.Count)
+                dv.Rows.RemoveAt(dv.Rows.Count - 1);
+
             dv.AutoResizeRows();
         }
 
