@@ -203,6 +203,9 @@ namespace LanvoNix.View.Handler
                         case SortOrder.Descending:
                             _columnOrder = SortOrder.Ascending;
                             break;
+                        default:
+                            _columnOrder = SortOrder.Ascending;
+                            break;
                     }
                 }
                 else
@@ -214,7 +217,7 @@ namespace LanvoNix.View.Handler
 
             /// <summary>
             /// Returns 0 unless both arguments are rows. A cell whose value is not a string counts
-            /// as blank, and a blank cell returns 1 whatever the direction. Two values that both
+            /// as blank, and a blank cell sorts after a non-blank one whatever the direction. Two values that both
             /// parse as double are compared as numbers, so row numbers order as 9 before 10.
             /// Anything else is compared ordinally.
             /// </summary>
@@ -230,7 +233,7 @@ namespace LanvoNix.View.Handler
                 String s0 = a.Cells[_columnIndex].Value as String ?? String.Empty;
                 String s1 = b.Cells[_columnIndex].Value as String ?? String.Empty;
                 if (String.IsNullOrWhiteSpace(s0))
-                    return 1;
+                    return String.IsNullOrWhiteSpace(s1) ? 0 : 1;
                 else if (String.IsNullOrWhiteSpace(s1))
                     return -1;
                 else
