@@ -77,6 +77,9 @@ namespace LanvoNix.View.Handler
                 else
                     dv.Rows[i].SetValues(values);
             }
+
+            while (dv.Rows.Count > list.Count)
+                dv.Rows.RemoveAt(dv.Rows.Count - 1);
         }
 
         DataGridViewRow CreateResultRow(DataGridView dv, params object[] values)
