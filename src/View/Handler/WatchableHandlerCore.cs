@@ -142,7 +142,7 @@ namespace LanvoNix.View.Handler
         /// reports the batch result. With no changes nothing is asked, and nothing is written unless
         /// hasBeenChange says the addresses changed (then the write runs, to find the failures).
         /// </summary>
-        protected void RunApply<TChange>(Func<List<TChange>> getChanges, Func<List<TChange>, DialogResult> show, Func<XBatchResult> setChanges, bool hasBeenChange, OnCompleteApply onComplete)
+        protected void RunApply<TChange>(List<string> addresses, Func<List<TChange>> getChanges, Func<List<TChange>, DialogResult> show, Func<XBatchResult> setChanges, bool hasBeenChange, OnCompleteApply onComplete)
         {
             var ui = TaskScheduler.FromCurrentSynchronizationContext();
             Task.Factory.StartNew(() =>
@@ -185,7 +185,15 @@ namespace LanvoNix.View.Handler
                         }
                         return Tuple.Create(hasBeenChange || t.Result.Item1, result, elapsed);
                     }, TaskScheduler.Default)
-                .ContinueWith(t => onComplete?.Invoke(t.Result.Item3, t.Result.Item2, t.Result.Item1), ui);
+                .ContinueWith(t =>
+                    {
+                        // A failure anywhere in the chain still completes, reporting every address
+                        // as failed.
+                        if (t.Exception != null)
+                            onComplete?.Invoke(TimeSpan.Zero, new XBatchResult { Fail = addresses }, hasBeenChange);
+                        else
+                            onComplete?.Invoke(t.Result.Item3, t.Result.Item2, t.Result.Item1);
+                    }, ui);
         }
 
         /// <summary>
@@ -256,7 +264,7 @@ namespace LanvoNix.View.Handler
         protected void ApplyChangesCore<T>(IEnumerable<string> addresses, Watchable<T> info, Func<TClient, T> get, Action<TClient, T> set, bool hasBeenChange, OnCompleteApply onComplete, WatchableDiffType diff)
         {
             var list = addresses.ToList();
-            RunApply(() => GetChangesCore(list, info, get, diff), f => ShowChanges?.Invoke(f) ?? DialogResult.Yes,
+            RunApply(list, () => GetChangesCore(list, info, get, diff), f => ShowChanges?.Invoke(f) ?? DialogResult.Yes,
                 () => ForEach(list, (i, address, client) =>
                 {
                     var value = get(client);
@@ -273,7 +281,7 @@ namespace LanvoNix.View.Handler
             where TChange : XChangesCore
         {
             var list = addresses.ToList();
-            RunApply(() => Collect(list, d => getChanges(d, new List<IParseProvider> { new ProviderForWatchable() }))
+            RunApply(list, () => Collect(list, d => getChanges(d, new List<IParseProvider> { new ProviderForWatchable() }))
                     .SelectMany(w => (w.Data ?? new List<TChange>()).Select(f =>
                     {
                         if (string.IsNullOrEmpty(f.Address))

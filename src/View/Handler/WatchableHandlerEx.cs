@@ -69,7 +69,16 @@ namespace LanvoNix.View.Handler
                                   TaskScheduler.Default
                     )
 
-                    .ContinueWith(t => { onComplete?.Invoke(t.Result.Elapsed, t.Result.Data, t.Result.HasChange); },
+                    .ContinueWith(t => {
+                                      // A failure anywhere in the chain still completes, reporting
+                                      // every address as failed.
+                                      if (t.Exception != null) {
+                                          onComplete?.Invoke(TimeSpan.Zero, new XBatchResult {Fail = ipAddrApply.ToList()}, hasBeenChange);
+                                          return;
+                                      }
+
+                                      onComplete?.Invoke(t.Result.Elapsed, t.Result.Data, t.Result.HasChange);
+                                  },
                                   TaskScheduler.FromCurrentSynchronizationContext());
         }
 
