@@ -466,8 +466,8 @@ namespace LanvoNix.View.Handler
             // The formatter receives the owner, the property name and the raw value, so one
             // delegate can format every property of T; its result is the value that gets compared
             // and shown.
-            return ctx.parseLambda?.Invoke(data, info.Name,
-                info.GetValue(data, null));
+            object raw = info.GetValue(data, null);
+            return ctx.parseLambda != null ? ctx.parseLambda(data, info.Name, raw) : raw;
         }
     }
 }
