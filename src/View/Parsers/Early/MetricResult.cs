@@ -56,7 +56,7 @@ namespace LanvoNix.View.Parsers.Early
             // up when allowed, or else an integer digit is added.
             if (v3 != v4 && (int)Math.Log10(v3) != (int)Math.Log10(v4))
             {
-                var v5 = (int)macro > ex1;
+                var v5 = rest == 2 && (int)macro > ex1;
                 if (v5)
                 {
                     ex1++;
