@@ -125,8 +125,7 @@ namespace LanvoNix.View.Parsers
 
         public static void MakeMetricPrefix(double result, int powers, bool useMilli, out double factor, out string prefix)
         {
-            // The int cast truncates negative powers to zero and overflows above 9, unlike fxx.
-            var finalResult = result * (int)Math.Pow(10.0, powers);
+            var finalResult = result * fxx(powers);
             var src = Math.Abs(finalResult);
 
             if (src == 0)

@@ -22,7 +22,7 @@ namespace LanvoNix.View.Parsers.Early
             if (value is DBNull) return DBNull.Value;
             // Non-float input formats as zero; DBNull passes through.
             var val1 = value is float val ? val : 0;
-            var val2 = val1 * (int)Math.Pow(10, Factor);
+            var val2 = val1 * (float)Math.Pow(10, Factor);
             // After SetFormat, one fixed prefix is used so values in a group share the same
             // prefix.
             if (_metric != null)
