@@ -33,14 +33,14 @@ namespace LanvoNix.View.Parsers
                 var valueStr = (string)value;
                 DateTime valueDateTime;
                 // The exact format is tried first and a general current-culture parse is the
-                // fallback; the result is not shifted back by the offset.
+                // fallback; the result is shifted back by the offset.
                 if (DateTime.TryParseExact(valueStr, this.Format, null, DateTimeStyles.None, out valueDateTime))
                 {
-                    return valueDateTime;
+                    return valueDateTime.AddMinutes(-TimezoneOffset);
                 }
                 if (DateTime.TryParse(valueStr, out valueDateTime))
                 {
-                    return valueDateTime;
+                    return valueDateTime.AddMinutes(-TimezoneOffset);
                 }
             }
             return System.DBNull.Value;
