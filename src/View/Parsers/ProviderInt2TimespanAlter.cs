@@ -31,9 +31,9 @@ namespace LanvoNix.View.Parsers {
 			if (StartUtc == null) {
 				// The h component holds only hours within a day, so spans of 24 hours or more drop
 				// the days.
-				if (host.TotalHours > 1.0)
+				if (host.TotalHours >= 1.0)
 					return host.ToString(@"h':'mm':'ss'.'f");
-				if (host.TotalMinutes > 1.0)
+				if (host.TotalMinutes >= 1.0)
 					return host.ToString(@"m':'ss'.'f");
 				return host.ToString(@"s'.'f");
 			}

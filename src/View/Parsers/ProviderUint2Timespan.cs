@@ -18,8 +18,8 @@ namespace LanvoNix.View.Parsers
             // Adding 50 ms rounds to the nearest tenth shown by ".f"; for example, 1960 ms is
             // displayed as "2.0" rather than "1.9".
             var tvalue = TimeSpan.FromMilliseconds((((value is uint) ? (uint)value : 0) + MSEC_ROUNDING));
-            // Picks h:mm:ss.f above one hour, m:ss.f above one minute, and s.f otherwise.
-            return (tvalue.TotalHours > 1) ? tvalue.ToString(@"h\:mm\:ss\.f") : ((tvalue.TotalMinutes > 1) ? tvalue.ToString(@"m\:ss\.f") : tvalue.ToString(@"s\.f"));
+            // Picks h:mm:ss.f from one hour, m:ss.f from one minute, and s.f otherwise.
+            return (tvalue.TotalHours >= 1) ? tvalue.ToString(@"h\:mm\:ss\.f") : ((tvalue.TotalMinutes >= 1) ? tvalue.ToString(@"m\:ss\.f") : tvalue.ToString(@"s\.f"));
         }
     }
 }

@@ -51,11 +51,11 @@ namespace LanvoNix.View.A2300.Measured.Peak {
       // prints 1.2, 1250 ms prints 1.3.
       TimeSpan ts = TimeSpan.FromMilliseconds(ms + MSEC_ROUNDING);
 
-      // Strictly greater than one hour selects the hour form, so exactly 60 minutes (plus
-      // rounding) already uses it; 'h' wraps past 23 hours because days are not printed.
-      if (ts.TotalHours > 1.0)
+      // One hour or more selects the hour form; 'h' wraps past 23 hours because days are not
+      // printed.
+      if (ts.TotalHours >= 1.0)
         return ts.ToString(@"h':'mm':'ss'.'f");
-      else if (ts.TotalMinutes > 1.0)
+      else if (ts.TotalMinutes >= 1.0)
         return ts.ToString(@"m':'ss'.'f");
       else
         return ts.ToString(@"s'.'f");
