@@ -66,7 +66,7 @@ namespace LanvoNix.View.Parsers
             var exp = v / DIV;
             // Negative counters give a non-positive quotient and are printed on one line.
             if (exp > 0)
-                return $"{exp:N0},{Environment.NewLine}{(v %DIV):N0}";
+                return $"{exp:N0},{Environment.NewLine}{(v %DIV):000,000,000,000}";
             else
                 return $"{v:N0}";
         }
