@@ -138,7 +138,7 @@ namespace LanvoNix.View.Parsers
                         // Decimals shrink as the scaled maximum grows; for example with
                         // DecimalPlaces 3 and a scaled maximum of 250, Floor(Log10(250)) is 2,
                         // which leaves 1 decimal for every row.
-                        int srcDecimalPlaces = DecimalPlaces - (int)Math.Floor(Math.Log10(maxValue / _modifier));
+                        int srcDecimalPlaces = DecimalPlaces - (int)Math.Floor(Math.Log10((double)maxValue * Math.Pow(10, Factor) / _modifier));
 
                         // The lambda captures the fields, so a later FormatHandler call without a
                         // fixed formatter rewrites _modifier and _suffix and changes what this
