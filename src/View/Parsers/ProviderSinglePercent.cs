@@ -61,9 +61,9 @@ namespace LanvoNix.View.Parsers
             if (value is DBNull)
                 return DBNull.Value;
 
-            // FormatHandler does not multiply by 100; it shows the stored float as it is, and
-            // non-floats as 0.
-            var tvalue = (float)((value is float) ? (float)value : 0.0f);
+            // FormatHandler multiplies the stored float by 100 to show it in percent units, and
+            // shows non-floats as 0.
+            var tvalue = (float)((value is float) ? (float)value : 0.0f) * PERCENT;
             // Magnitudes of 1e9 or more use scientific notation.
             if ((tvalue > 0 && tvalue >= 1000000000.0) || (-tvalue > 0 && -tvalue >= 1000000000.0))
                 return tvalue.ToString("0.0E+00");
@@ -79,12 +79,12 @@ namespace LanvoNix.View.Parsers
         public string GetMaxValue()
         {
             // Limit hints are shown in percent units, the same as the range.
-            return (Maximum == float.MaxValue) ? null : FormatHandler(Maximum).ToString();
+            return (Maximum == float.MaxValue) ? null : FormatHandler(Maximum / PERCENT).ToString();
         }
 
         public string GetMinValue()
         {
-            return (Maximum == float.MaxValue && Minimum == float.MinValue) ? null : FormatHandler(Minimum).ToString();
+            return (Maximum == float.MaxValue && Minimum == float.MinValue) ? null : FormatHandler(Minimum / PERCENT).ToString();
         }
     }
 }
