@@ -59,12 +59,12 @@ namespace LanvoNix.View.Parsers
                     }
                     else if (float.TryParse(str.Replace(this._suffix1, "").Trim(), out v))
                     {
-                        // The label is only removed, so "Lead 0.9" parses back as +0.9, not -0.9.
+                        // "Lag" values are positive, so the label is only removed.
                         return _ExtensionsParsers.FitToRange(Minimum, v, Maximum);
                     }
                     else if (float.TryParse(str.Replace(this._suffix2, "").Trim(), out v))
                     {
-                        return _ExtensionsParsers.FitToRange(Minimum, v, Maximum);
+                        return _ExtensionsParsers.FitToRange(Minimum, -v, Maximum);
                     }
                     else if (double.TryParse(str.Trim(), out double v2))
                     {
@@ -78,7 +78,7 @@ namespace LanvoNix.View.Parsers
                     }
                     else if (double.TryParse(str.Replace(this._suffix2, "").Trim(), out v2))
                     {
-                        return ((float)_ExtensionsParsers.FitToRange<double>(Minimum, v2, Maximum));
+                        return ((float)_ExtensionsParsers.FitToRange<double>(Minimum, -v2, Maximum));
                     }
                     
                     break;
