@@ -22,9 +22,9 @@ namespace LanvoNix.View.Parsers
         public object FormatHandler(object value)
         {
             var fvalue = value as string[];
-            // Aggregate with no seed throws on an empty array; a one-element array returns only
+            // An empty array yields an empty string; a one-element array returns only
             // that element.
-            return (fvalue != null) ? fvalue.Select(f => string.Format(TextFormat, f)).Aggregate((f, g) => f + Seperator + g) : (object)DBNull.Value;
+            return (fvalue != null) ? string.Join(Seperator, fvalue.Select(f => string.Format(TextFormat, f))) : (object)DBNull.Value;
         }
     }
 }
