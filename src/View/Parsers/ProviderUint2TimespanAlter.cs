@@ -45,9 +45,9 @@ namespace LanvoNix.View.Parsers
             if (!this.StartUtc.HasValue)
             {
                 // Для времени начала пробоя.
-                if (time.TotalHours > 1)
+                if (time.TotalHours >= 1)
                     return time.ToString("h':'mm':'ss'.'f");
-                else if (time.TotalMinutes > 1)
+                else if (time.TotalMinutes >= 1)
                     return time.ToString("m':'ss'.'f");
                 return time.ToString("s'.'f");
             }
