@@ -49,7 +49,7 @@ namespace LanvoNix.View.Parsers
             // Any non-array input is returned as it is, so the result need not be a string.
             var iArray = value as ushort[];
             if (iArray != null)
-                return iArray.Select(f => string.Format(this.TextFormat, f)).Aggregate((f, g) => f + this.Separator + g);
+                return string.Join(this.Separator, iArray.Select(f => string.Format(this.TextFormat, f)));
             return value;
         }
     }
