@@ -80,14 +80,15 @@ namespace LanvoNix.View.Parsers
                 int iPower = _ExtensionsParsers.GetPower(this.Exponent);
                 decimal iValue = oInit * iPower;
 
-                // The value is clamped before step rounding, so rounding can push it past Maximum.
-                // With Maximum 65535 and Step 10, a clamped 65535 rounds to 65540 and the ushort
-                // cast then fails.
+                // The value is clamped both before and after step rounding, so rounding cannot push
+                // it past Maximum. With Maximum 65535 and Step 10, a clamped 65535 rounds to 65540
+                // and is then clamped back to 65535.
                 iValue = _ExtensionsParsers.FitToRangeAlter(this.Minimum, iValue, this.Maximum);
                 if (Step != null && Step > 0)
                 {
                     // do a round for step
                     var rounded = Math.Round(iValue / (decimal)Step) * (decimal)Step;
+                    rounded = _ExtensionsParsers.FitToRangeAlter(this.Minimum, rounded, this.Maximum);
                     // Math.Round on a decimal uses banker's rounding, so with Step 10, 25 rounds
                     // to 20 and 35 rounds to 40.
                     return (ushort)rounded;
