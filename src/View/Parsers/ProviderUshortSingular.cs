@@ -38,7 +38,7 @@ namespace LanvoNix.View.Parsers {
 				// clamped through the decimal path.
 				if (decimal.TryParse(PrepareInput(ssrc), out decimal liValue)) {
 					if (liValue >= ushort.MinValue && liValue <= ushort.MaxValue && (ValuesSingular?.Contains((ushort)liValue) ?? false))
-						return liValue;
+						return (ushort)liValue;
 
 					return (ushort)_ExtensionsParsers.FitToRangeAlter(Minimum, liValue, Maximum);
 				}
