@@ -29,7 +29,7 @@ namespace LanvoNix.View.Parsers {
 			// Step must be nonzero. Dividing by 0 gives infinity, and the cast result is then
 			// undefined.
 			if (ushort.TryParse(ssrc, out ushort uiValue))
-				return _ExtensionsParsers.FitToRange(Minimum, (ushort)Math.Round(uiValue / Step), Maximum);
+				return (ushort)_ExtensionsParsers.FitToRangeAlter(Minimum, (decimal)Math.Round((double)uiValue / Step), Maximum);
 
 			if (decimal.TryParse(ssrc, out decimal liValue))
 				return (ushort)_ExtensionsParsers.FitToRangeAlter(Minimum, (decimal)Math.Round((double)liValue / Step), Maximum);
