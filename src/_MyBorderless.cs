@@ -425,7 +425,7 @@ namespace LanvoNix
          g.InterpolationMode = InterpolationMode.HighQualityBicubic;
          g.SmoothingMode = SmoothingMode.AntiAlias;
 
-         Rectangle rectx = Rectangle.Round(new RectangleF(rectTable.Location, rect.Size));
+         Rectangle rectx = Rectangle.Round(new RectangleF(rect.X - it.Left, rect.Y - it.Top, rect.Width, rect.Height));
          using(ImageAttributes attributes = new ImageAttributes())
          {
             attributes.SetColorMatrix(_cMatrix);
