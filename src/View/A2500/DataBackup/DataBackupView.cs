@@ -191,6 +191,9 @@ namespace LanvoNix.View.A2500.DataBackup
                     ubBackup.Enabled = true;
                     ubRefresh.Enabled = true;
                     userLoading.Visible = false;
+
+                    if (batchResult.Fail.Any())
+                        MessageBox2.Show($"The backup data could not be written to device {string.Join(", ", batchResult.Fail)}.", "Restore failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
                 });
             }
         }

@@ -253,6 +253,9 @@ namespace LanvoNix.View.A3000F.DataBackup
                             ubBackup.Enabled = true;
                             ubRefresh.Enabled = true;
                             userLoading.Visible = false;
+
+                            if (batchResult.Fail.Any())
+                                MessageBox2.Show($"The backup data could not be written to device {string.Join(", ", batchResult.Fail)}.", "Restore failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
                         });
                 }
                 catch { }
@@ -261,27 +264,23 @@ namespace LanvoNix.View.A3000F.DataBackup
 
         private void RestoreBackupData(ModbusRtuClient client, BackupDataCollection backup, List<BackupCategory> categories)
         {
-            try
-            {
-                var device = client.DeviceAddr;
-                // When the file holds several entries for one address, only the first is used.
-                var innerdata = 
-                    backup.Data
-                        .Where(d => d.DeviceAddress.Equals(device))
-                        .FirstOrDefault();
+            var device = client.DeviceAddr;
+            // When the file holds several entries for one address, only the first is used.
+            var innerdata = 
+                backup.Data
+                    .Where(d => d.DeviceAddress.Equals(device))
+                    .FirstOrDefault();
 
-                // A meter with no entry in the file is skipped, and nothing is written to it.
-                if (innerdata == null)
-                    return;
+            // A meter with no entry in the file is skipped, and nothing is written to it.
+            if (innerdata == null)
+                return;
 
-                var a3000f = new A3000FDevice(client);
+            var a3000f = new A3000FDevice(client);
 
-                // Both setup and control are unlocked before any backed-up group is written.
-                a3000f.UnlockSetup();
-                a3000f.UnlockControl();
-                a3000f.SetBackupDataWhole(innerdata, categories);
-            }
-            catch { }
+            // Both setup and control are unlocked before any backed-up group is written.
+            a3000f.UnlockSetup();
+            a3000f.UnlockControl();
+            a3000f.SetBackupDataWhole(innerdata, categories);
         }
 
         /// <summary>
@@ -451,7 +450,15 @@ namespace LanvoNix.View.A3000F.DataBackup
 
             // The categories offered for restore are taken from the first device entry in the
             // file.
-            var cate = backup.Data.FirstOrDefault().Categories;
+            var first = backup.Data.FirstOrDefault();
+            if (first == null)
+            {
+                MessageBox2.Show(
+                    "The backup file contains no device data.", "Invalid file format",
+                    MessageBoxButtons.OKCancel, MessageBoxDefaultButton.Button1);
+                return;
+            }
+            var cate = first.Categories;
 
             var ctrl = new PanelBackupRestore();
             var wnd = new FormPopupBox() {Ctrl = ctrl};

@@ -214,6 +214,8 @@ namespace LanvoNix.View.A3500E.DataBackup
 							this.ubBackup.Enabled = true;
 							this.ubRefresh.Enabled = true;
 							this.userLoading.Visible = false;
+							if (batchResult.Fail.Any())
+								MessageBox2.Show($"The backup data could not be written to device {string.Join(", ", batchResult.Fail)}.", "Restore failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
 						}
 					);
 			}

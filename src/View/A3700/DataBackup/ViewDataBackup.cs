@@ -576,6 +576,9 @@ namespace LanvoNix.View.A3700.DataBackup
             utbBackup.Enabled = true;
             utbRestore.Enabled = true;
             utbReset.Enabled = true;
+
+            if (result.Fail.Any())
+              MessageBox2.Show($"The backup data could not be written to device {string.Join(", ", result.Fail)}.", "Restore failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
           });
       }
     }
