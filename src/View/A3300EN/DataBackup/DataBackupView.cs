@@ -207,27 +207,21 @@ namespace LanvoNix.View.A3300EN.DataBackup
 						},
 						d =>
 						{
-							try
+							byte device = d.DeviceAddr;
+							// A meter with no entry in the backup is left unwritten.
+							var local = backup.Data.Where(f => f.DeviceAddress.Equals(device)).FirstOrDefault();
+							if (local == null)
 							{
-								byte device = d.DeviceAddr;
-								// A meter with no entry in the backup is left unwritten.
-								var local = backup.Data.Where(f => f.DeviceAddress.Equals(device)).FirstOrDefault();
-								if (local == null)
-								{
-									return;
-								}
-
-								var dmo = new A3300ENDevice(d);
-								// Both unlocks run before SetBackupDataWhole; keep that order when
-								// changing the write step.
-								dmo.UnlockSetup();
-								dmo.UnlockControl();
-
-								dmo.SetBackupDataWhole(local, categories);
+								return;
 							}
-							catch
-							{
-							}
+
+							var dmo = new A3300ENDevice(d);
+							// Both unlocks run before SetBackupDataWhole; keep that order when
+							// changing the write step.
+							dmo.UnlockSetup();
+							dmo.UnlockControl();
+
+							dmo.SetBackupDataWhole(local, categories);
 						},
 						false,
 						(ts, batchResult, isChanged) =>
@@ -237,6 +231,11 @@ namespace LanvoNix.View.A3300EN.DataBackup
 							this.ubBackup.Enabled = true;
 							this.ubRefresh.Enabled = true;
 							this.userLoading.Visible = false;
+							if (batchResult.Fail.Any())
+							{
+								MessageBox2.Show($"The backup data could not be written to device {string.Join(", ", batchResult.Fail)}.", "Restore failed", MessageBoxButtons.OK,
+									MessageBoxDefaultButton.Button1);
+							}
 						});
 				}
 				catch
@@ -396,6 +395,12 @@ namespace LanvoNix.View.A3300EN.DataBackup
 
 			// The categories stored with the first entry preselect the restore panel. What the
 			// user leaves checked there is what gets compared and written.
+			if (result.Data.FirstOrDefault() == null)
+			{
+				MessageBox2.Show("The backup file contains no device data.", "Invalid file format", MessageBoxButtons.OKCancel,
+					MessageBoxDefaultButton.Button1);
+				return;
+			}
 			var categories = result.Data.FirstOrDefault().Categories;
 			var panel = new PanelBackupRestore();
 			panel.Mode = BackupMode.Restore;
