@@ -2,11 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using DeviceStandIn;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3000F;
 using LanvoNix.Modbus.A3000F.DataBackup;
 using LanvoNix.Util;
+using LanvoNix.View.A3000F.DataBackup;
+using LanvoNix.View.Handler;
 using Xunit;
 
 namespace AccuraSetup.Tests.A3000F
@@ -152,6 +155,23 @@ namespace AccuraSetup.Tests.A3000F
             finally
             {
                 File.Delete(path);
+            }
+        }
+
+        // Restore to a meter that does not answer: the batch counts it failed, not restored.
+        [Fact]
+        public void RestoreToAMeterThatDoesNotAnswerFails()
+        {
+            var backup = new BackupDataCollection { Data = new List<BackupData> { new BackupData { DeviceAddress = 1, Measurement = new StuffMainMeasSetup() } } };
+            var categories = new List<BackupCategory> { BackupCategory.Measurement };
+            var restore = typeof(DataBackupView).GetMethod("RestoreBackupData", BindingFlags.NonPublic | BindingFlags.Instance);
+            using (var view = new DataBackupView())
+            {
+                // The request goes out on the line and nothing comes back.
+                var handler = new WatchableHandlerRtu { GetDevice = address => new ModbusRtuClient(new MemoryStream(), 1) };
+                var result = handler.SetData(new[] { "1" }, d => restore.Invoke(view, new object[] { d, backup, categories }));
+
+                Assert.Equal(new[] { "1" }, result.Fail);
             }
         }
     }
