@@ -2,12 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using DeviceStandIn;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3300EN;
 using LanvoNix.Modbus.A3300EN.DataBackup;
 using LanvoNix.Modbus.A3300EN.MainDsp;
+using LanvoNix.Modbus.A3300EN.Measured;
+using LanvoNix.Presentation;
 using LanvoNix.Util;
+using LanvoNix.View.A3300EN.Measure;
 using Xunit;
 
 namespace AccuraSetup.Tests.A3300EN
@@ -184,6 +190,37 @@ namespace AccuraSetup.Tests.A3300EN
             var log = new A3300ENDsp(_client).GetA3300ENPrintLog();
             Assert.Equal(5, log.Count);
             Assert.Equal("ab" + Environment.NewLine + "cd", log.PrintLog);
+        }
+
+        // Measure screen: the phase-open row shows each phase's own status.
+        [Fact]
+        public void MeasureShowsEachPhaseOpenStatus()
+        {
+            Exception error = null;
+            string[] shown = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    using (var form = new Form())
+                    {
+                        var view = new MeasBaseView();
+                        form.Controls.Add(view);
+                        form.Show();
+                        var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                        var watch = (MeasBaseWatch)typeof(MeasBaseView).GetField("_watch", flags).GetValue(view);
+                        watch.ApplyChanges(new StuffMeasBaseV2 { OpenPhaseA = OpenPhase.Normal, OpenPhaseB = OpenPhase.Open, OpenPhaseC = OpenPhase.Normal });
+                        var row = (UserLabelQuintuple)typeof(MeasBaseView).GetField("ulPhaseOpen", flags).GetValue(view);
+                        shown = new[] { row.Text1, row.Text2, row.Text3 };
+                    }
+                }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(20)));
+            Assert.True(error == null, error?.ToString());
+            Assert.Equal(new[] { "Normal", "Open", "Normal" }, shown);
         }
     }
 }
