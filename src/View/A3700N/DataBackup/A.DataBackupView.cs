@@ -192,6 +192,8 @@ namespace LanvoNix.View.A3700N.DataBackup
                     });
                     action.RunSynchronously();
 
+                    Exception restoreError = null;
+
                     WatchableHandler.From(Alias).ApplyChangesForBackup(list,
                         delegate(ModbusTcpClient d, List<IParseProvider> p) { return GetChanges(d, data); }
                         , delegate(ModbusTcpClient d)
@@ -205,7 +207,10 @@ namespace LanvoNix.View.A3700N.DataBackup
                                 p.UnlockControl();
                                 p.SetBackupDataWhole(data, listCate);
                             }
-                            catch { }
+                            catch (Exception ex)
+                            {
+                                restoreError = ex;
+                            }
                         }
                         , false
                         , delegate(TimeSpan ts, XBatchResult batchResult, bool isChanged)
@@ -214,6 +219,9 @@ namespace LanvoNix.View.A3700N.DataBackup
 
                             ubRestore.Enabled = ubBackup.Enabled = ubRefresh.Enabled = true;
                             userLoading.Visible = false;
+
+                            if (restoreError != null)
+                                MessageBox2.Show($"The data could not be written to the device: {restoreError.Message}", "Restore failed", MessageBoxButtons.OK, MessageBoxDefaultButton.Button1);
                         });
                 }
                 catch { }
