@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using DeviceStandIn;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3700N;
@@ -10,9 +12,12 @@ using LanvoNix.Modbus.A3700N.DataBackup;
 using LanvoNix.Modbus.A3700N.Event;
 using LanvoNix.Modbus.A3700N.Main;
 using LanvoNix.Modbus.A3700N.Measure;
+using LanvoNix.Modbus.A3700N.Measure.Abbr;
 using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Modbus.Common;
 using LanvoNix.View.A3700N.Main;
+using LanvoNix.View.A3700N.Measure.Abbr;
+using LanvoNix.View.Parsers;
 using Xunit;
 
 namespace AccuraSetup.Tests.A3700N
@@ -166,6 +171,49 @@ namespace AccuraSetup.Tests.A3700N
             Assert.Equal((ushort)200, watch.EthernetLedOnTime.Parameter);
             watch.EthernetLedPeriod.SetValue((ushort)150, LanvoNix.View.XObjectState.Changed);
             Assert.Equal((ushort)150, watch.EthernetLedOnTime.Parameter);
+        }
+
+        // A new CT ratio caps the reference current at the rated current it scales (5 * 100 / 5).
+        [Fact]
+        public void MeasurementSetupWatchCapsTheReferenceCurrent()
+        {
+            var watch = new MainMeasurementSetupWatch();
+            watch.CurrentReference.Converter = new ProviderUint(1, 99999, 50);
+            watch.ApplyChanges(new StuffMainMeasurementSetup { CurrentReference = 500, CurrentPrimary = 500, CurrentSecondary = 5, RatedCurrent = 5 });
+            watch.CurrentPrimary.SetValue(100u, LanvoNix.View.XObjectState.Changed);
+            Assert.Equal(100u, watch.CurrentReference.Parameter);
+        }
+
+        // Abbreviation screen: the fault test picked for one meter is sent to that meter only, not
+        // to the meter chosen next.
+        [Fact]
+        public void AbbrFaultTestStaysWithItsMeter()
+        {
+            var other = new Device();
+            other.LoadImage(StandInImages.Find("a3700n.txt"));
+            using (var server = TcpServer.Start(other, "127.0.0.1:0"))
+            using (var client = ModbusTcpClient.Create("127.0.0.1", server.Endpoint.Port))
+            using (var form = new Form())
+            using (var view = new MeasViewAbbr { Alias = AccuraType.A3700N })
+            {
+                form.Controls.Add(view);
+                ((CheckBox)view.Controls.Find("cbAutoRefresh", true)[0]).Checked = false;
+                var getLambda = typeof(MeasViewAbbr).GetMethod("GetLambda", BindingFlags.NonPublic | BindingFlags.Instance);
+                var first = "127.0.0.1:" + _server.Endpoint.Port;
+                var second = "127.0.0.1:" + server.Endpoint.Port;
+                client.WriteSingleRegister(62003, (ushort)FaultTestSelection.Loop);
+
+                view.AssignMany(first, new List<string> { first, second });
+                ((ComboBox)view.Controls.Find("cboFaultTestSelection", true)[0]).SelectedIndex = 2;
+                getLambda.Invoke(view, new object[] { _client });
+                view.AssignMany(second, new List<string> { first, second });
+                getLambda.Invoke(view, new object[] { client });
+
+                Assert.Equal((ushort)FaultTestSelection.Module1, Registers(62003, 1)[0]);
+                var b = new ushort[1];
+                client.ReadHoldingRegisters(62003, 1, b);
+                Assert.Equal((ushort)FaultTestSelection.Loop, b[0]);
+            }
         }
     }
 }
