@@ -7,8 +7,11 @@ using DeviceStandIn;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A2300;
 using LanvoNix.Modbus.A2300.Extensions;
+using LanvoNix.Modbus.A2500.Main;
+using LanvoNix.Modbus.Common;
 using LanvoNix.View;
 using LanvoNix.View.A2300.Basic;
+using LanvoNix.View.A2500.Main;
 using LanvoNix.View.Handler;
 using Xunit;
 
@@ -100,6 +103,44 @@ namespace AccuraSetup.Tests.View
             Assert.Equal(new[] { silent }, result.Fail);
             Assert.Equal(new[] { _address }, result.Successful);
             Assert.Equal(new ushort[] { 0, 600 }, Registers(1413, 2));
+        }
+
+        // A confirmation dialog that fails still ends the Apply (the views turn Apply back on in
+        // onComplete), with every address reported failed and nothing written.
+        [Fact]
+        public void ApplyWhoseDialogFailsStillCompletesWithEveryAddressFailed()
+        {
+            var watch = new WatchA2300AggregationConfig();
+            watch.Aggregation11Period.Parameter = 600u;
+            var handler = WatchableHandler.From(AccuraType.A2300, 0);
+            handler.ShowChanges = changes => throw new InvalidOperationException("the dialog failed");
+            XBatchResult result = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                handler.ApplyChanges(new List<string> { _address }, watch, GetLambda, SetLambda, false, (ts, r, isChanged) => { result = r; done.Set(); });
+                Assert.True(done.Wait(20000));
+            }
+
+            Assert.Equal(new[] { _address }, result.Fail);
+            Assert.Equal(new ushort[] { 0, 300 }, Registers(1413, 2));
+        }
+
+        // The same through ApplyChangesSmart, which the A2500, A3500E and A3700N Main setups use.
+        [Fact]
+        public void ApplySmartWhoseDialogFailsStillCompletesWithEveryAddressFailed()
+        {
+            var silent = "127.0.0.1:1";
+            var handler = WatchableHandler.From(AccuraType.A2500, 0);
+            handler.ShowChanges = changes => throw new InvalidOperationException("the dialog failed");
+            XBatchResult result = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                handler.ApplyChangesSmart<StuffMainSystemSetup, SectionType>(new List<string> { silent }, new MainSystemSetupWatch(),
+                    d => d.GetData(new BizMainSystemSetup()), (d, r, f) => { }, false, (ts, r, isChanged) => { result = r; done.Set(); });
+                Assert.True(done.Wait(20000));
+            }
+
+            Assert.Equal(new[] { silent }, result.Fail);
         }
     }
 }
