@@ -12,6 +12,7 @@ using LanvoNix.Presentation;
 using LanvoNix.View;
 using LanvoNix.View.A2300.Basic;
 using LanvoNix.View.A3700N.Main;
+using LanvoNix.View.Handler;
 using Xunit;
 
 namespace AccuraSetup.Tests.View
@@ -131,6 +132,33 @@ namespace AccuraSetup.Tests.View
             });
             Assert.Equal(4, counts.Count);
             Assert.DoesNotContain(0, counts);
+        }
+
+        // In the Compare pop-up a click on the # header reverses the rows and a second click turns
+        // them back to address order.
+        [Fact]
+        public void ComparisonPopup_SecondClickOnNumberHeaderRestoresAddressOrder()
+        {
+            var orders = new List<string>();
+            RunOnUiThread(() =>
+            {
+                using (var form = new Form())
+                {
+                    var pairs = new[] { "127.0.6.1", "127.0.6.2", "127.0.6.3" }.Select(f => new XNameValueCore(f, "Period", "300")).ToList();
+                    var panel = new PanelComparisonAlter { NameValuePairs = pairs };
+                    form.Controls.Add(panel);
+                    form.Show();
+                    panel.DoPrerequisites();
+                    var grid = Field<DataGridView>(panel, "dvComparison");
+                    var click = typeof(PanelComparisonAlter).GetMethod("DvComparison_CellMouseClick", Private);
+                    for (var n = 0; n < 2; n++)
+                    {
+                        click.Invoke(panel, new object[] { grid, new DataGridViewCellMouseEventArgs(0, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                        orders.Add(string.Join(" ", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value)));
+                    }
+                }
+            });
+            Assert.Equal(new[] { "3 2 1", "1 2 3" }, orders);
         }
     }
 }
