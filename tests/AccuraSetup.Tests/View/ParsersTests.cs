@@ -1,0 +1,41 @@
+using LanvoNix.View.Parsers;
+using LanvoNix.View.Parsers.Early;
+using Xunit;
+
+namespace AccuraSetup.Tests.View
+{
+    /// <summary>
+    /// The value converters shared by the views: text shown in a cell and the value it stores.
+    /// </summary>
+    public class ParsersTests
+    {
+        [Fact]
+        public void PowerFactorLeadTextParsesBackNegative()
+        {
+            // The A3500E/A3700N analog output PF limits: -0.9 shows as "Lead 0.90".
+            var conv = new ProviderSinglePfForAO(-1.0f, 1.0f, 2);
+            var text = (string)conv.FormatHandler(-0.9f);
+
+            Assert.Equal(-0.9f, conv.ParseHandler(text));
+        }
+
+        [Theory]
+        [InlineData(60u, "1:00.0")]
+        [InlineData(3600u, "1:00:00.0")]
+        public void PeakDurationOfWholeMinuteOrHourKeepsItsField(uint seconds, string expected)
+        {
+            var conv = new ProviderUint2TimespanAlter { DisplayPeak = true };
+
+            Assert.Equal(expected, conv.FormatHandler(seconds));
+        }
+
+        [Fact]
+        public void MetricRoundingToTenKeepsNoPrefix()
+        {
+            var result = MetricPrefixEx.Format(9.99996);
+
+            Assert.Equal(MetricPrefix.NoPrefix, result.Metric);
+            Assert.Equal(10.0.ToString("F2"), result.Digit);
+        }
+    }
+}
