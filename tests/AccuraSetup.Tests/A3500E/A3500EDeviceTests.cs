@@ -8,6 +8,7 @@ using LanvoNix.Modbus.A3500E;
 using LanvoNix.Modbus.A3500E.DataBackup;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.Common;
+using LanvoNix.View.A3500E.Module;
 using Xunit;
 using TamperedModbus = LanvoNix.Modbus.A3500E.TamperedModbus;
 
@@ -116,6 +117,18 @@ namespace AccuraSetup.Tests.A3500E
         {
             var blocks = new IModbusBlock[] { new ModbusBlockRead(0, 44101, 4) };
             Assert.Throws<IndexOutOfRangeException>(() => _tampered.ReadWriteExpandedMultiblockRegisters(blocks));
+        }
+
+        // Module Setup with two TEMP modules: a short LED period on one caps only that module's
+        // LED on-time, so 2.0 s typed in the other stays 2.0 s.
+        [Fact]
+        public void TempModulePeriodCapsOnlyItsOwnOnTime()
+        {
+            var first = new StuffTempSetupWatch();
+            var second = new StuffTempSetupWatch();
+            first.LedPeriod.Parameter = (ushort)5;
+            Assert.Equal((ushort)5, first.LedOnTime.Converter.ParseHandler("2.0"));
+            Assert.Equal((ushort)20, second.LedOnTime.Converter.ParseHandler("2.0"));
         }
     }
 }
