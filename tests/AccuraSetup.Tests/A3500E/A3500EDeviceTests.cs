@@ -2,13 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using DeviceStandIn;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3500E;
 using LanvoNix.Modbus.A3500E.DataBackup;
 using LanvoNix.Modbus.A3700N;
 using LanvoNix.Modbus.Common;
+using LanvoNix.View.A3500E.Main;
 using LanvoNix.View.A3500E.Module;
+using LanvoNix.View.Borderless;
+using LanvoNix.View.Handler;
 using Xunit;
 using TamperedModbus = LanvoNix.Modbus.A3500E.TamperedModbus;
 
@@ -117,6 +123,67 @@ namespace AccuraSetup.Tests.A3500E
         {
             var blocks = new IModbusBlock[] { new ModbusBlockRead(0, 44101, 4) };
             Assert.Throws<IndexOutOfRangeException>(() => _tampered.ReadWriteExpandedMultiblockRegisters(blocks));
+        }
+
+        // Control Setup: an Energy reset that one meter misses, retried once it answers again,
+        // resets that meter (the reset command at 8004, read 10000 higher) rather than applying
+        // the setup to it.
+        [Fact]
+        public void ResetRetriedOnAFailedMeterResetsIt()
+        {
+            var late = new Device();
+            late.LoadImage(StandInImages.Find("a3500e.txt"));
+            var gone = TcpServer.Start(late, "127.0.0.1:0");
+            var port = gone.Endpoint.Port;
+            gone.Dispose();
+            TcpServer back = null;
+            ManagerTcpClient.Stop();
+            ManagerTcpClient.AddConnectionIfNotExist("127.0.0.1", _client, true);
+            ManagerTcpClient.AddConnectionIfNotExist("127.0.0.2", ModbusTcpClient.Create("127.0.0.1", port), true);
+            var answered = new HashSet<Form>();
+            EventHandler idle = (ss, ee) =>
+            {
+                foreach (var f in Application.OpenForms.OfType<Form>().Where(g => g.Visible && answered.Add(g)).ToList())
+                {
+                    // The meter answers again before the retry is accepted.
+                    if (f is FormPopupBox box && box.Ctrl is PanelRetryAlter && back == null)
+                        back = TcpServer.Start(late, "127.0.0.1:" + port);
+                    f.DialogResult = DialogResult.Yes;
+                    f.BeginInvoke(new Action(() => { }));   // wakes the dialog's loop to close
+                }
+            };
+            var context = SynchronizationContext.Current;
+            var ui = new UiQueue();
+            // A dialog would install the WinForms context in place of the queue.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            try
+            {
+                using (var view = new MainControlSetupView { Alias = AccuraType.A3500E })
+                {
+                    SynchronizationContext.SetSynchronizationContext(ui);
+                    var bottom = (Control)typeof(MainControlSetupView).GetField("usBottom", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+                    view.AssignMany("127.0.0.1", new List<string> { "127.0.0.1", "127.0.0.2" });
+                    Application.Idle += idle;
+                    var reset = (OnSetData)Delegate.CreateDelegate(typeof(OnSetData), view, "ResetEnergy");
+                    typeof(MainControlSetupView).GetMethod("DoResetMany", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(view, new object[] { new[] { "Energy" }, reset, null, null });
+                    ui.Pump(() => bottom.Text.Contains("#2"));
+                }
+                using (var client = ModbusTcpClient.Create("127.0.0.1", port))
+                {
+                    var command = new ModbusBlockRead(0, 8004, 1);
+                    new TamperedModbus(AccuraType.A3500E, client).ReadWriteExpandedMultiblockRegisters(new IModbusBlock[] { command });
+                    Assert.Equal(1, command.Buffer[0]);
+                }
+            }
+            finally
+            {
+                Application.Idle -= idle;
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+                SynchronizationContext.SetSynchronizationContext(context);
+                ManagerTcpClient.Stop();
+                back?.Dispose();
+            }
         }
 
         // Module Setup with two TEMP modules: a short LED period on one caps only that module's
