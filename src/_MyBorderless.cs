@@ -68,7 +68,7 @@ namespace LanvoNix
                NativeMethods.ReleaseCapture();
                // Hands the press to the system as a caption click, so Windows runs its own move
                // loop. SendMessage returns only after the drag ends.
-               NativeMethods.SendMessage(it.Handle, 0xA1 /* WM_NCLBUTTONDOWN */, (IntPtr)2 /* HTCAPTION */, ref points);
+               NativeMethods.SendMessage(it.Handle, 0xA1 /* WM_NCLBUTTONDOWN */, (IntPtr)(int)HitTestValues.HTCAPTION, ref points);
             }
          };
 

@@ -284,7 +284,7 @@ namespace LanvoNix.Main
                 if (_enableAntiFlicker) cp.ExStyle |= NativeConstants.WS_EX_COMPOSITED;
                 else cp.ExStyle = _originExStyle;
                 // Mono off Windows draws a frame of its own for these bits, over the caption.
-                if (Environment.OSVersion.Platform == PlatformID.Win32NT) cp.Style |= 0x00CF0000; // WS_OVERLAPPEDWINDOW
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) cp.Style |= NativeConstants.WS_OVERLAPPEDWINDOW;
                 return cp;
             }
         }
@@ -293,7 +293,7 @@ namespace LanvoNix.Main
         {
             switch ((WindowMessages)m.Msg)
             {
-                case (WindowMessages)0x00AE: // WM_NCUAHDRAWCAPTION
+                case WindowMessages.WM_NCUAHDRAWCAPTION:
                     return;
                 case WindowMessages.WM_NCCALCSIZE:
                     _MyBorderless.WmNCCalcSize(this, ref m);
