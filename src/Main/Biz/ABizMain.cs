@@ -156,7 +156,7 @@ namespace LanvoNix.Main.Biz {
             cb.CheckedChanged += (ss, ee) => {
                 foreach (DataGridViewRow r in dv.Rows) {
                     if (r.IsNewRow) continue;
-                    r.Cells[0].Value = cb.Checked;
+                    r.Cells[_idxChecked].Value = cb.Checked;
                 }
                 this.UpdateMinimap();
                 this.UpdateDataDelayed();

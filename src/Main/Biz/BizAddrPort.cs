@@ -127,7 +127,7 @@ namespace LanvoNix.Main.Biz
                 foreach (DataGridViewRow row in dv.Rows)
                 {
                     if (row.IsNewRow) continue;
-                    row.Cells[0].Value = cb.Checked;
+                    row.Cells[_idxChecked].Value = cb.Checked;
                 }
 
                 UpdateMinimapAddr();
