@@ -223,7 +223,7 @@ namespace LanvoNix.Main.Biz {
 
                     // Setting the cells directly raises no CellMouseClick, so the minimap and data
                     // refresh are triggered here instead.
-                    row.Cells[0].Value = cb.Checked;
+                    row.Cells[_idxChecked].Value = cb.Checked;
                 }
 
                 UpdateMinimap();
