@@ -1,3 +1,5 @@
+using LanvoNix.Modbus;
+
 namespace LanvoNix.Util
 {
     public static class UserConstants
@@ -11,7 +13,7 @@ namespace LanvoNix.Util
         static UserConstants()
         {
             Logless = true;
-            PortNumber = 502;
+            PortNumber = AddressPair.DefaultPort;
         }
     }
 }

@@ -113,8 +113,8 @@ namespace LanvoNix.Main.Biz {
                         // The expanded read takes the port as a parameter, so only 502 or 503 is
                         // passed through and every other port falls back to 502.
                         int port = d.IpEndpoint.Port;
-                        if (port != 502 && port != 503)
-                            port = 502;
+                        if (port != AddressPair.DefaultPort && port != 503)
+                            port = AddressPair.DefaultPort;
 
                         var unit = new ModbusBrickUnitReadWrite(0, 0xFFFC, 3, (ushort)port, 1);
                         d.ReadWriteExpandedMultiblockRegisters(unit.GetReadBlocks().ToArray());
