@@ -162,9 +162,9 @@ namespace LanvoNix.Main
                 ViewList = new List<uint>(),
                 ViewListCollapsed = new List<uint>
                     {
-                        0x00010001, 0x00010002,
-                        0x00010003, 0x00010005,
-                        0x00010006,
+                        (uint)Menu.MenuTypeA3700.TopMeasurementData, (uint)Menu.MenuTypeA3700.TopSetupGeneral,
+                        (uint)Menu.MenuTypeA3700.TopSetupEvent, (uint)Menu.MenuTypeA3700.TopControl,
+                        (uint)Menu.MenuTypeA3700.TopInformation,
                     },
                 ViewListInvisible = new List<uint>(),
                 AddrList = new List<MyAddr>(),
