@@ -25,7 +25,7 @@ namespace LanvoNix.Main {
         /// Every list comes back empty rather than null, so callers can add to them straight away.
         /// </summary>
         public static SettingDataA2300 GetDefaultSetting() {
-            SettingDataA2300 setting = new SettingDataA2300() {
+            return new SettingDataA2300() {
                 AutoRefresh = true,
                 MenuCollapsed = false,
                 AddrCollapsed = false,
@@ -43,7 +43,6 @@ namespace LanvoNix.Main {
                 Append = false,
                 MeasRecorder = string.Empty
             };
-            return setting;
         }
 
     }

@@ -150,7 +150,8 @@ namespace LanvoNix.Main
             // Every list is created here, so code that starts from the defaults can add to them
             // without a null check. An instance made with the plain constructor has all lists
             // null.
-            SettingDataA3700 dfCfg = new SettingDataA3700
+            // A new object on each call, so changing one default set never affects another caller.
+            return new SettingDataA3700
             {
                 AutoRefresh = true,
                 AddrCollapsed = false,
@@ -174,8 +175,6 @@ namespace LanvoNix.Main
                 Append=false,
                 MeasRecorder = string.Empty,
             };
-            // A new object on each call, so changing one default set never affects another caller.
-            return dfCfg;
         }
     }
 }

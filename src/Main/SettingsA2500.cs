@@ -29,7 +29,7 @@ namespace LanvoNix.Main
             // values at or below it start expanded. The enum's underlying values must convert to
             // uint for the Cast to succeed.
             var nAssistListCollapsed = Enum.GetValues(typeof(MenuTypeA2500)).Cast<uint>().Where(f => f > 65536u).ToList();
-            SettingDataA2500 data = new SettingDataA2500
+            return new SettingDataA2500
             {
                 AutoRefresh = true,
                 MenuCollapsed = false,
@@ -42,7 +42,6 @@ namespace LanvoNix.Main
                 ViewListCollapsed = nAssistListCollapsed,
                 MeasRecorder = string.Empty,
             };
-            return data;
         }
 
         public string MeasRecorder { get; set; }

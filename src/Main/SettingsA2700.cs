@@ -80,7 +80,7 @@ namespace LanvoNix.Main
 		{
 			// Defaults used when no saved file exists or loading fails; every list is created
 			// empty rather than left null, so callers can add to them without null checks.
-			var data = new SettingDataA2700
+			return new SettingDataA2700
 			{
 				AutoRefresh = true,
 				MenuCollapsed = false,
@@ -103,7 +103,6 @@ namespace LanvoNix.Main
 					65544u,
 				},
 			};
-			return data;
 		}
 	}
 

@@ -43,7 +43,7 @@ namespace LanvoNix.Main
         /// </summary>
         public static SettingDataA2700H GetDefaultSetting()
         {
-            var s = new SettingDataA2700H
+            return new SettingDataA2700H
             {
                 AutoRefresh = true,
                 MenuCollapsed = false,
@@ -57,7 +57,6 @@ namespace LanvoNix.Main
                 ConnectionList = new List<PortEntry>(),
                 Append = false
             };
-            return s;
         }
     }
 

@@ -43,7 +43,7 @@ namespace LanvoNix.Main
         /// </summary>
         public static SettingDataA2750LM GetDefaultSetting()
         {
-            var s = new SettingDataA2750LM
+            return new SettingDataA2750LM
                         {
                             AutoRefresh = true,
                             MenuCollapsed = false,
@@ -57,7 +57,6 @@ namespace LanvoNix.Main
                             ConnectionList = new List<PortEntry>(),
                             Append = false
                         };
-            return s;
         }
     }
 

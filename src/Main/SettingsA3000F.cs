@@ -43,7 +43,7 @@ namespace LanvoNix.Main
         /// </summary>
         public static SettingDataA3000F GetDefaultSetting()
         {
-            var s = new SettingDataA3000F
+            return new SettingDataA3000F
                         {
                             AutoRefresh = true,
                             MenuCollapsed = false,
@@ -61,7 +61,6 @@ namespace LanvoNix.Main
                             ConnectionList = new List<PortEntry>(),
                             Append = false
                         };
-            return s;
         }
     }
 

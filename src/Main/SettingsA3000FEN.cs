@@ -42,7 +42,7 @@ namespace LanvoNix.Main
         /// </summary>
         public static SettingDataA3300EN GetDefaultSetting()
         {
-            var s = new SettingDataA3300EN
+            return new SettingDataA3300EN
                         {
                             AutoRefresh = true,
                             MenuCollapsed = false,
@@ -60,7 +60,6 @@ namespace LanvoNix.Main
                             ConnectionList = new List<PortEntry>(),
                             Append = false
                         };
-            return s;
         }
     }
 

@@ -93,7 +93,7 @@ namespace LanvoNix.Main
 		{
 			// Unlike A2700, the default view list is not empty: it starts with addresses 10 and
 			// 200, and the collapsed view list starts empty.
-			var data = new SettingDataA3300E
+			return new SettingDataA3300E
 			{
 				AutoRefresh = true,
 				MenuCollapsed = false,
@@ -113,8 +113,6 @@ namespace LanvoNix.Main
 				#endregion ConnectionList
 				Append = false,
 			};
-
-			return data;
 		}
 	}
 

@@ -43,7 +43,7 @@ namespace LanvoNix.Main
             // Every enum value above 65536 starts collapsed. This assumes the enum's underlying
             // type is uint, otherwise Cast<uint> throws.
             var hiddenTree = System.Enum.GetValues(typeof(Menu.MenuTypeA3500E)).Cast<uint>().Where(f => f > 65536u).ToList();
-            var s = new SettingDataA3500E
+            return new SettingDataA3500E
                         {
                             AutoRefresh = true,
                             MenuCollapsed = false,
@@ -55,7 +55,6 @@ namespace LanvoNix.Main
                             ViewListCollapsed = hiddenTree,
                             MeasRecorder = string.Empty
                         };
-            return s;
         }
     }
 

@@ -42,7 +42,7 @@ namespace LanvoNix.Main
         {
             // Enum values above 65536 start collapsed. Cast<uint> needs a uint-backed enum.
             var hiddenTree = System.Enum.GetValues(typeof(Menu.MenuTypeA3700N)).Cast<uint>().Where(f => f > 65536u).ToList();
-            var s = new SettingDataA3700N
+            return new SettingDataA3700N
                         {
                             AutoRefresh = true,
                             MenuCollapsed = false,
@@ -54,7 +54,6 @@ namespace LanvoNix.Main
                             ViewListCollapsed = hiddenTree,
                             MeasRecorder = string.Empty
                         };
-            return s;
         }
     }
 

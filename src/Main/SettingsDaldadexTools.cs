@@ -31,7 +31,7 @@ namespace LanvoNix.Main
         /// </summary>
         public static SettingDataDaldadexTools GetDefaultSetting()
         {
-            var s = new SettingDataDaldadexTools
+            return new SettingDataDaldadexTools
             {
                 AddrCollapsed = false,
                 PortCollapsed = false,
@@ -40,7 +40,6 @@ namespace LanvoNix.Main
                 ConnectionList = new List<PortEntry>(),
                 Append = false
             };
-            return s;
         }
     }
 

@@ -17,9 +17,7 @@ namespace LanvoNix.Menu
 
         public override List<MenuConfigA2500> GetListMenu()
         {
-            var list = MenuConfigA2500.GetA2500Menu().ToList();
-
-            return list;
+            return MenuConfigA2500.GetA2500Menu().ToList();
         }
 
         /// <summary>

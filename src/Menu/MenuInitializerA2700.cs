@@ -17,9 +17,7 @@ namespace LanvoNix.Menu
 
         public override List<MenuConfigA2700> GetListMenu()
         {
-            var list = MenuConfigA2700.GetA2700Menu().ToList();
-
-            return list;
+            return MenuConfigA2700.GetA2700Menu().ToList();
         }
 
         /// <summary>

@@ -16,9 +16,7 @@ namespace LanvoNix.Menu
 
         public override List<MenuConfigA3700> GetListMenu()
         {
-            var list = MenuConfigA3700.GetA3700Menu().ToList();
-
-            return list;
+            return MenuConfigA3700.GetA3700Menu().ToList();
         }
 
         /// <summary>

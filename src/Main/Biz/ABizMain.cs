@@ -320,25 +320,23 @@ namespace LanvoNix.Main.Biz {
         /// test. This removes them only when TAddr is a reference or nullable type.
         /// </summary>
         public List<TAddr> GetAddrValueList() {
-            var list = this._gridView.Rows.OfType<DataGridViewRow>()
+            return this._gridView.Rows.OfType<DataGridViewRow>()
                 .Where(f => !f.IsNewRow)
                 .Select(f => IsValid(f.Cells[_idxAddr].Value as string, out var vv) ? vv : default(TAddr))
                 .Where(f => f != null)
                 .ToList();
-            return list;
         }
 
         /// <summary>
         /// Unlike GetAddrValueList, this also skips any row that carries an error flag.
         /// </summary>
         public List<TAddr> GetAllAddressList() {
-            var list = this._gridView.Rows.OfType<DataGridViewRow>()
+            return this._gridView.Rows.OfType<DataGridViewRow>()
                 .Where(f => !f.IsNewRow)
                 .Where(f => (f.Cells[_idxAddr].Tag as CheckerErrorState? ?? CheckerErrorState.None) == CheckerErrorState.None)
                 .Select(f => IsValid(f.Cells[_idxAddr].Value as string, out var vv) ? vv : default(TAddr))
                 .Where(f => f != null)
                 .ToList();
-            return list;
         }
 
         /// <summary>
@@ -346,7 +344,7 @@ namespace LanvoNix.Main.Biz {
         /// is not parsed.
         /// </summary>
         public List<string> GetCheckedAddressList() {
-            var list = this._gridView.Rows.OfType<DataGridViewRow>()
+            return this._gridView.Rows.OfType<DataGridViewRow>()
                 .Where(f => (f.Cells[_idxChecked].Value as bool?).GetValueOrDefault())
                 .Where(f => !f.IsNewRow)
                 .Select(f => f.Cells[_idxAddr])
@@ -354,7 +352,6 @@ namespace LanvoNix.Main.Biz {
                 .Select(f => f.Value as string)
                 .OrderBy(f => f, this.InnerComparer)
                 .ToList();
-            return list;
         }
 
         /// <summary>
@@ -362,14 +359,13 @@ namespace LanvoNix.Main.Biz {
         /// relies on this null to move the marker to the edited row.
         /// </summary>
         public string GetSelectedAddress() {
-            var address = this._gridView.Rows.OfType<DataGridViewRow>()
+            return this._gridView.Rows.OfType<DataGridViewRow>()
                 .Where(f => (f.Cells[_idxSelected].Value as string ?? NOT_SELECTED) == SELECTED)
                 .Where(f => !f.IsNewRow)
                 .Select(f => f.Cells[_idxAddr])
                 .Where(f => (f.Tag as CheckerErrorState? ?? CheckerErrorState.None) == CheckerErrorState.None)
                 .Select(f => f.Value as string)
                 .FirstOrDefault();
-            return address;
         }
 
         #endregion

@@ -400,13 +400,12 @@ namespace LanvoNix.Main.Biz
         /// </summary>
         public String GetSelectedAddress()
         {
-            var addr = _gridViewAddr.Rows.OfType<DataGridViewRow>()
+            return _gridViewAddr.Rows.OfType<DataGridViewRow>()
                 .Where(f => (f.Cells[_idxSelected].Value as String ?? NOT_SELECTED) == SELECTED && !f.IsNewRow)
                 .Select(f => f.Cells[_idxAddr])
                 .Where(f => (f.Tag as CheckerErrorState? ?? CheckerErrorState.None) == CheckerErrorState.None)
                 .Select(f => f.Value as String)
                 .FirstOrDefault();
-            return addr;
         }
 
         /// <summary>
@@ -415,13 +414,12 @@ namespace LanvoNix.Main.Biz
         /// </summary>
         public List<String> GetCheckedAddressList()
         {
-            var list = _gridViewAddr.Rows.OfType<DataGridViewRow>()
+            return _gridViewAddr.Rows.OfType<DataGridViewRow>()
                 .Where(f => (f.Cells[_idxChecked].Value as Boolean? ?? false) && !f.IsNewRow)
                 .Select(f => f.Cells[_idxAddr])
                 .Where(f => (f.Tag as CheckerErrorState? ?? CheckerErrorState.None) == CheckerErrorState.None)
                 .Select(f => f.Value as String)
                 .ToList();
-            return list;
         }
 
         /// <summary>
@@ -430,31 +428,28 @@ namespace LanvoNix.Main.Biz
         /// </summary>
         public List<String> GetAllAddressList()
         {
-            var list = _gridViewAddr.Rows.OfType<DataGridViewRow>()
+            return _gridViewAddr.Rows.OfType<DataGridViewRow>()
                 .Where(f => !f.IsNewRow)
                 .Select(f => f.Cells[_idxAddr])
                 .Where(f => (f.Tag as CheckerErrorState? ?? CheckerErrorState.None) == CheckerErrorState.None)
                 .Select(f => f.Value as String ?? String.Empty)
                 .ToList();
-            return list;
         }
 
         public PortEntry GetSelectedPort()
         {
-            var item = this._gridViewPort.Rows.OfType<DataGridViewRow>()
+            return this._gridViewPort.Rows.OfType<DataGridViewRow>()
                 .Where(f => (f.Cells[_idxSelectedPort].Value as String ?? NOT_SELECTED) == SELECTED && !f.IsNewRow)
                 .Select(f => f.Cells[_idxSelectedPort].Tag as PortEntry)
                 .FirstOrDefault();
-            return item;
         }
 
         public List<PortEntry> GetAllPort()
         {
-            var list = this._gridViewPort.Rows.OfType<DataGridViewRow>()
+            return this._gridViewPort.Rows.OfType<DataGridViewRow>()
                 .Where(f => !f.IsNewRow)
                 .Select(f => f.Cells[_idxSelectedPort].Tag as PortEntry)
                 .ToList();
-            return list;
         }
 
         /// <summary>

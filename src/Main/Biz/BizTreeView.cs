@@ -590,21 +590,19 @@ namespace LanvoNix.Main.Biz {
         /// address stays in, so every address appears once.
         /// </summary>
         public List<string> GetAllAddressList() {
-            var result = _gridView.Rows
+            return _gridView.Rows
                 .OfType<DataGridViewRow>()
                 .Where(f => !f.IsNewRow)
                 .Select(f => f.Cells[_idxAddr])
                 .Where(f => ((f.Tag as CheckerErrorState?) ?? 0) == CheckerErrorState.None)
                 .Select(f => f.Value as string)
                 .ToList();
-
-            return result;
         }
         /// <summary>
         /// Checked, valid addresses, ordered by the address comparer rather than by grid order.
         /// </summary>
         public List<string> GetCheckedAddressList() {
-            var result = _gridView.Rows
+            return _gridView.Rows
                 .OfType<DataGridViewRow>()
                 .Where(f => (f.Cells[_idxChecked].Value as bool?) ?? false)
                 .Where(f => !f.IsNewRow)
@@ -613,14 +611,12 @@ namespace LanvoNix.Main.Biz {
                 .Select(f => f.Value as string)
                 .OrderBy(f => f, _cmpString)
                 .ToList();
-
-            return result;
         }
         /// <summary>
         /// Returns null when the marked row has an error flag, even though the marker stays on it.
         /// </summary>
         public string GetSelectedAddress() {
-            var result = _gridView.Rows
+            return _gridView.Rows
                 .OfType<DataGridViewRow>()
                 .Where(f => (f.Cells[_idxSelected].Value as string ?? NOT_SELECTED) == SELECTED)
                 .Where(f => !f.IsNewRow)
@@ -628,8 +624,6 @@ namespace LanvoNix.Main.Biz {
                 .Where(f => ((f.Tag as CheckerErrorState?) ?? 0) == CheckerErrorState.None)
                 .Select(f => f.Value as string)
                 .FirstOrDefault();
-
-            return result;
         }
         /// <summary>
         /// Rows whose address fails the pattern or the parse are left out. The address is packed

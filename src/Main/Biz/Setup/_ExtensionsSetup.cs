@@ -443,11 +443,10 @@ namespace LanvoNix.Main.Biz.Setup
         public static IPAddress GetSubnetMask(IPAddress address)
         {
             // Returns null when no interface has this exact IPv4 address.
-            var subnetMask = NetworkInterface.GetAllNetworkInterfaces()
+            return NetworkInterface.GetAllNetworkInterfaces()
                 .SelectMany(ni => ni.GetIPProperties().UnicastAddresses)
                 .Where(uii => uii.Address.AddressFamily == AddressFamily.InterNetwork)
                 .Where(uii => uii.Address.Equals(address)).Select(f => f.IPv4Mask).FirstOrDefault();
-            return subnetMask;
         }
     }
 }
