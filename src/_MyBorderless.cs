@@ -392,10 +392,10 @@ namespace LanvoNix
 
          // Places the bitmap 5 pixels from the bottom-right corner. For a 400×300 panel and a
          // 64×64 bitmap, the rectangle starts at (331, 231).
-         rect = new RectangleF((Single)it.Width  - (Single)bitmap.Width  - 5f,
-                               (Single)it.Height - (Single)bitmap.Height - 5f,
-                               (Single)bitmap.Width,
-                               (Single)bitmap.Height);
+         rect = new RectangleF(it.Width  - bitmap.Width  - 5f,
+                               it.Height - bitmap.Height - 5f,
+                               bitmap.Width,
+                               bitmap.Height);
          using(ImageAttributes attributes = new ImageAttributes())
          {
             attributes.SetColorMatrix(_cMatrix);

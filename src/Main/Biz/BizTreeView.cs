@@ -425,7 +425,7 @@ namespace LanvoNix.Main.Biz {
                                 // Removes the trailing line break left by the last appended
                                 // message. The tooltip is empty when the aliases match and there
                                 // is no alarm.
-                                row.Cells[_idxAlias].ToolTipText = message.ToString().Trim(Environment.NewLine.ToCharArray());
+                                row.Cells[_idxAlias].ToolTipText = message.Trim(Environment.NewLine.ToCharArray());
 
                                 break;
                         }
@@ -524,7 +524,7 @@ namespace LanvoNix.Main.Biz {
 
                         row.Cells[_idxAlias].Style.ApplyStyle(isTotalAlarmOccured ? _csAlarm : isEqual ? _csEqual : _csNotEqual);
                         row.Cells[_idxAlias].Tag = isTotalAlarmOccured ? CheckerTagState.Alarm : isEqual ? CheckerTagState.Matched : CheckerTagState.NotMatched;
-                        row.Cells[_idxAlias].ToolTipText = message.ToString().Trim(Environment.NewLine.ToCharArray());
+                        row.Cells[_idxAlias].ToolTipText = message.Trim(Environment.NewLine.ToCharArray());
                     }, true);
                 });
         }
