@@ -400,7 +400,7 @@ namespace LanvoNix.Excel.A3700
             var displayEventDate = data.EventTimeUtc.AddMinutes(tmLocal)
                                                     .ToString(FORMAT_DATE_TIME);
 
-            book.Sheet = 0;
+            book.Sheet = WriteCommon.SHEET_INDEX;
             book.setText(WriteCommon.EVENT_TYPE, data.EventType.ToString());
             book.setText(WriteCommon.EVENT_TIME, displayEventDate);
             book.setText(WriteCommon.DEVICE_ADDRESS, this.IPAddress);
