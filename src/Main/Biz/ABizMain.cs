@@ -34,7 +34,7 @@ namespace LanvoNix.Main.Biz {
         private const string MESSAGE_NOT_VALID_IP_ADDRESS = "Invalid IP address format";
 
 
-        private const string MESSAGE_NOT_VALID_IP_ADDRESS_2 = "Duplicate IP address";
+        private const string MESSAGE_DUPLICATE_IP_ADDRESS = "Duplicate IP address";
 
         private const string SELECTED = "▶";
         private const string NOT_SELECTED = "";
@@ -702,7 +702,7 @@ namespace LanvoNix.Main.Biz {
                 } else {
                     // Found after first //
 
-                    cell.ErrorText = MESSAGE_NOT_VALID_IP_ADDRESS_2;
+                    cell.ErrorText = MESSAGE_DUPLICATE_IP_ADDRESS;
                     cell.Tag = oldState | CheckerErrorState.Duplication;
 
                 }

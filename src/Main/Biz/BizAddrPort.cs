@@ -20,7 +20,7 @@ namespace LanvoNix.Main.Biz
 
         static readonly String EXTENSIONS = ".txt";
         static readonly String MESSAGE_NOT_VALID_ADDRESS = "Invalid address format";
-        static readonly String MESSAGE_NOT_VALID_ADDRESS_2 = "Duplicate address";
+        static readonly String MESSAGE_DUPLICATE_ADDRESS = "Duplicate address";
         static readonly String SELECTED = "▶";
         static readonly String NOT_SELECTED = "";
 
@@ -877,7 +877,7 @@ namespace LanvoNix.Main.Biz
                 }
                 else
                 {
-                    cell.ErrorText = MESSAGE_NOT_VALID_ADDRESS_2;
+                    cell.ErrorText = MESSAGE_DUPLICATE_ADDRESS;
                     cell.Tag = state | CheckerErrorState.Duplication;
                 }
             }

@@ -26,7 +26,7 @@ namespace LanvoNix.Main.Biz {
         private static readonly Regex RegexIPAddress = new Regex(@"^(?:(?:25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)\.){3}(?:25[0-5]|2[0-4][0-9]|[01]?[0-9][0-9]?)$", RegexOptions.Compiled);
         private static readonly string EXTENSIONS = ".txt";
         private static readonly string MESSAGE_NOT_VALID_IP_ADDRESS = "Invalid IP address format";
-        private static readonly string MESSAGE_NOT_VALID_IP_ADDRESS_2 = "Duplicate IP address";
+        private static readonly string MESSAGE_DUPLICATE_IP_ADDRESS = "Duplicate IP address";
         private static readonly string MESSAGE_TAG_NOT_MATCHED = "— Tag information not matched";
         private static readonly string MESSAGE_TOTAL_ALARM_OCCURED = "— Total alarm occured";
 
@@ -1393,7 +1393,7 @@ namespace LanvoNix.Main.Biz {
                     item.Tag = tag & ~CheckerErrorState.Duplication;
                 }
                 else {
-                    item.ErrorText = MESSAGE_NOT_VALID_IP_ADDRESS_2;
+                    item.ErrorText = MESSAGE_DUPLICATE_IP_ADDRESS;
                     item.Tag = tag | CheckerErrorState.Duplication;
                 }
             }
