@@ -21,12 +21,12 @@ namespace LanvoNix.Menu
         /// </summary>
         public string TitleSuffix { get; set; } = string.Empty;
 
-        private static readonly string FILENAME_EXT_1 = @"A2300Python.dll";
+        private static readonly string FILENAME_EXTENSION = @"A2300Python.dll";
 
         public override List<MenuConfigA2300> GetListMenu()
         {
             var list = MenuConfigA2300.GetA2300Menu().ToList();
-            var ext = MenuInitializerEx.GetExtensions(FILENAME_EXT_1);
+            var ext = MenuInitializerEx.GetExtensions(FILENAME_EXTENSION);
             // Without the extension library the built-in list is returned unchanged.
             if (ext == null) return list;
 
