@@ -224,7 +224,7 @@ namespace LanvoNix.Main.Biz.Setup
             return matches;
         }
 
-        private struct MyStruct
+        private struct ProbeConnection
         {
             public byte[] trans;
             public Socket client;
@@ -248,7 +248,7 @@ namespace LanvoNix.Main.Biz.Setup
 
             // The random id and the open socket are kept in one struct and passed by ref, so
             // follow-up checks reuse the same connection and timeout.
-            MyStruct my;
+            ProbeConnection my;
             my.msecTimeout = msecTimeout;
             my.trans = new byte[4];
             new Random().NextBytes(my.trans);
@@ -356,7 +356,7 @@ namespace LanvoNix.Main.Biz.Setup
             }
         }
 
-        private static bool Check_A3700N(ushort portNum, ushort mapNumber, ref MyStruct my)
+        private static bool Check_A3700N(ushort portNum, ushort mapNumber, ref ProbeConnection my)
         {
             var portArray = new[] {(byte) ((portNum >> 8) & 0xFF), (byte) (portNum & 0xFF)};
             var mapAddrs = new[] {(byte) ((mapNumber >> 8) & 0xFF), (byte) (mapNumber & 0xFF)};
@@ -390,7 +390,7 @@ namespace LanvoNix.Main.Biz.Setup
             return pkgBuf.SequenceEqual(resPkg);
         }
 
-        private static bool Check_A2300(ushort prodCodeExpt, ref MyStruct my)
+        private static bool Check_A2300(ushort prodCodeExpt, ref ProbeConnection my)
         {
             var prodCode = new[] {(byte) ((prodCodeExpt >> 8) & 0xFF), (byte) (prodCodeExpt & 0xFF)};
             // Function 0x68 request on the still-open connection. The reply must end in the
