@@ -181,7 +181,7 @@ namespace LanvoNix.Main.Biz {
                 this._gridView.Rows.Clear();
                 match = collection.FirstOrDefault();
             }
-            foreach (string text2 in collection) this._gridView.Rows.Add(new object[] { false, match == text2 ? SELECTED : NOT_SELECTED, text2 });
+            foreach (string text in collection) this._gridView.Rows.Add(new object[] { false, match == text ? SELECTED : NOT_SELECTED, text });
 
             this.CheckDuplication(_gridView);
             this.UpdateMinimap();
@@ -209,7 +209,7 @@ namespace LanvoNix.Main.Biz {
                 this._gridView.Rows.Clear();
                 match = collection.FirstOrDefault();
             }
-            foreach (string text2 in collection) this._gridView.Rows.Add(new object[] { true, match == text2 ? SELECTED : NOT_SELECTED, text2 });
+            foreach (string text in collection) this._gridView.Rows.Add(new object[] { true, match == text ? SELECTED : NOT_SELECTED, text });
 
             this.CheckDuplication(_gridView);
             this.UpdateMinimap();
@@ -459,23 +459,23 @@ namespace LanvoNix.Main.Biz {
             if (values == null) return;
 
             // The extension is matched case-insensitively and must be exactly ".txt".
-            var list2 = values.Where(f => System.IO.Path.GetExtension(f ?? string.Empty).ToLower() == EXTENSIONS).ToList();
-            if (!(list2.Count > 0)) return;
+            var textFiles = values.Where(f => System.IO.Path.GetExtension(f ?? string.Empty).ToLower() == EXTENSIONS).ToList();
+            if (!(textFiles.Count > 0)) return;
 
-            List<string> list1 = new List<string>();
-            foreach (var q in list2) {
+            List<string> addresses = new List<string>();
+            foreach (var q in textFiles) {
                 var list = System.IO.File.ReadAllLines(q).Select(f => f.Trim()).Where(f => {
                     TAddr o;
                     return this.IsValid(f, out o);
                 }).ToList();
 
-                list1.AddRange(list);
+                addresses.AddRange(list);
             }
 
             // Distinct only removes repeats inside this drop. Addresses already in the grid are
             // caught later by CheckDuplication. One value a column: Mono refuses a row with more
             // values than the grid's four columns.
-            foreach (var address in list1.Distinct()) _gridView.Rows.Add(new object[] { false, NOT_SELECTED, address, string.Empty });
+            foreach (var address in addresses.Distinct()) _gridView.Rows.Add(new object[] { false, NOT_SELECTED, address, string.Empty });
 
             CheckDuplication(_gridView);
             UpdateMinimap();
@@ -490,8 +490,8 @@ namespace LanvoNix.Main.Biz {
             var values = e.Data.GetData(DataFormats.FileDrop) as string[];
             if (values == null) return;
 
-            var z = values.Any(f => System.IO.Path.GetExtension(f ?? string.Empty).ToLower() == EXTENSIONS);
-            if (z) e.Effect = DragDropEffects.All;
+            var hasTextFile = values.Any(f => System.IO.Path.GetExtension(f ?? string.Empty).ToLower() == EXTENSIONS);
+            if (hasTextFile) e.Effect = DragDropEffects.All;
         }
 
         private void dvIPAddress_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e) {
@@ -571,7 +571,7 @@ namespace LanvoNix.Main.Biz {
         }
 
         private void dvIPAddress_SelectionChanged(object sender, EventArgs e) {
-            var unlabled = _gridView.Rows.OfType<DataGridViewRow>()
+            var checkedCells = _gridView.Rows.OfType<DataGridViewRow>()
                     .Where(f => (f.Cells[_idxChecked].Value as bool?).GetValueOrDefault())
                     .Where(f => !f.IsNewRow)
                     .Select(f => f.Cells[_idxAddr])
@@ -579,7 +579,7 @@ namespace LanvoNix.Main.Biz {
 
             // When any checked, error-free row exists, the overview and data are not refreshed on
             // a selection change.
-            if (unlabled.Any() == true) return;
+            if (checkedCells.Any() == true) return;
             UpdateMinimap();
             UpdateDataDelayed();
         }
@@ -671,25 +671,25 @@ namespace LanvoNix.Main.Biz {
             // Rows carrying any flag other than Duplication are left out. A row with a format
             // error never counts as the original of a group, and never clears a duplicate mark on
             // another row.
-            var list1 = dvIPAddress.Rows.OfType<DataGridViewRow>()
+            var cells = dvIPAddress.Rows.OfType<DataGridViewRow>()
                 .Select(f => f.Cells[_idxAddr])
                 .Where(f => ((f.Tag as CheckerErrorState? ?? CheckerErrorState.None) & ~CheckerErrorState.Duplication) == 0)
                 .ToList();
 
             // Rows are grouped by their address text exactly as entered, so two spellings of the
             // same address are not treated as duplicates here.
-            var dic = list1.GroupBy(f => f.Value as string ?? string.Empty, (f, g) => new { Value = f, List = g.ToList() })
+            var groups = cells.GroupBy(f => f.Value as string ?? string.Empty, (f, g) => new { Value = f, List = g.ToList() })
                 .ToDictionary(f => f.Value, f => f.List);
 
             // Within each group the first row in grid order stays clean and every later row gets
             // the Duplication flag. Deleting or re-sorting rows can therefore move the flag to a
             // different row.
-            foreach (var cell in list1) {
+            foreach (var cell in cells) {
 
-                List<DataGridViewCell> list2;
-                if (!dic.TryGetValue(cell.Value as string ?? string.Empty, out list2)) continue;
+                List<DataGridViewCell> group;
+                if (!groups.TryGetValue(cell.Value as string ?? string.Empty, out group)) continue;
 
-                var idx = list2.IndexOf(cell);
+                var idx = group.IndexOf(cell);
                 if (idx < 0) continue;
 
                 var oldState = cell.Tag as CheckerErrorState? ?? CheckerErrorState.None;
@@ -723,8 +723,8 @@ namespace LanvoNix.Main.Biz {
 
             // One marker per row, the new row included, coloured by the connection state stored in
             // the Tag of column 0.
-            var z1 = rows.Select(f => new UserMinimapMarker(f.Index, GetStateColor(f.Cells[_idxChecked]), UserMinimapMarker.ShapeType.Right));
-            markers.AddRange(z1);
+            var rowMarkers = rows.Select(f => new UserMinimapMarker(f.Index, GetStateColor(f.Cells[_idxChecked]), UserMinimapMarker.ShapeType.Right));
+            markers.AddRange(rowMarkers);
 
             var row = rows.FirstOrDefault(f => (f.Cells[_idxSelected].Value as string) == SELECTED);
             int? selectedRowIndex = null;
