@@ -1013,19 +1013,19 @@ namespace LanvoNix.Main.Biz {
 
             // Only .txt files are read, compared case-insensitively. Other dropped files are
             // ignored.
-            var extCoords = list
+            var textFiles = list
                 .Where(f => Path.GetExtension(f ?? string.Empty).ToLower() == EXTENSIONS)
                 .ToList();
 
             // 리스트 검사
-            if (!(extCoords.Count > 0))
+            if (!(textFiles.Count > 0))
                 return;
 
             // An empty list of the same anonymous type as the rows parsed below, so rows from
             // several files can be collected together.
             var p = Enumerable.Repeat(new { Addr = "", Alias = "", Lv1 = "", Lv2 = "", Lv3 = "", Lv4 = "" }, 0).ToList();
 
-            foreach (var path in extCoords) {
+            foreach (var path in textFiles) {
                 var t = File.ReadAllLines(path)
                     .Select(f => f.Trim().Split(new[] { ",", "\t" }, StringSplitOptions.RemoveEmptyEntries).Select(h => h.Trim()).ToList())
                     .Select(f => {
