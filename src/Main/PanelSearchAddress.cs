@@ -232,14 +232,14 @@ namespace LanvoNix.Main
                 var currentIP = _ExtensionsSetup.GetCurrentIPAddress();
                 var subnetMask = _ExtensionsSetup.GetSubnetMask(currentIP);
 
-                var num1 = BitConverter.ToUInt32(currentIP.GetAddressBytes().Reverse().ToArray(), 0);
-                var num2 = BitConverter.ToUInt32(subnetMask.GetAddressBytes().Reverse().ToArray(), 0);
+                var addressNumber = BitConverter.ToUInt32(currentIP.GetAddressBytes().Reverse().ToArray(), 0);
+                var maskNumber = BitConverter.ToUInt32(subnetMask.GetAddressBytes().Reverse().ToArray(), 0);
 
-                var iStart = num1 & num2;
-                var iFinish = iStart | ~num2;
+                var iStart = addressNumber & maskNumber;
+                var iFinish = iStart | ~maskNumber;
 
-                if (iStart < (num1 - 150)) iStart = num1 - 150;
-                if (iFinish > (num1 + 150)) iFinish = num1 + 150;
+                if (iStart < (addressNumber - 150)) iStart = addressNumber - 150;
+                if (iFinish > (addressNumber + 150)) iFinish = addressNumber + 150;
 
                 utbSAddr.Text = new IPAddress(BitConverter.GetBytes(iStart).Reverse().ToArray()).ToString();
                 utbEAddr.Text = new IPAddress(BitConverter.GetBytes(iFinish).Reverse().ToArray()).ToString();
