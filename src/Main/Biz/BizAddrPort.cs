@@ -62,12 +62,12 @@ namespace LanvoNix.Main.Biz
         /// Must be called before any other member, because until then the grids and minimaps are
         /// null. It also draws the port minimap once so it starts out in step.
         /// </summary>
-        public void Initialize(DataGridView gv1, DataGridView gv2, UserMinimap mm1, UserMinimap mm2)
+        public void Initialize(DataGridView gvAddr, DataGridView gvPort, UserMinimap mmAddr, UserMinimap mmPort)
         {
-            _gridViewAddr = gv1;
-            _gridViewPort = gv2;
-            _minimapAddr = mm1;
-            _minimapPort = mm2;
+            _gridViewAddr = gvAddr;
+            _gridViewPort = gvPort;
+            _minimapAddr = mmAddr;
+            _minimapPort = mmPort;
 
             foreach (DataGridViewRow x in _gridViewAddr.Rows) x.Resizable = DataGridViewTriState.False;
             foreach (DataGridViewRow x in _gridViewPort.Rows) x.Resizable = DataGridViewTriState.False;
@@ -527,8 +527,8 @@ namespace LanvoNix.Main.Biz
             {
                 if (e.RowIndex >= 0 && e.ColumnIndex == _idxChecked)
                 {
-                    var tag = dv.Rows[e.RowIndex].Cells[_idxChecked].Value as Boolean? ?? false;
-                    dv.Rows[e.RowIndex].Cells[_idxChecked].Value = !tag;
+                    var isChecked = dv.Rows[e.RowIndex].Cells[_idxChecked].Value as Boolean? ?? false;
+                    dv.Rows[e.RowIndex].Cells[_idxChecked].Value = !isChecked;
 
                     UpdateMinimapAddr();
                     UpdateDataDelayed();
