@@ -359,8 +359,8 @@ namespace LanvoNix.Main.Biz.Setup
 			{
 				PortType = PortType.Serial,
 				PortName = name,
-				BaudRate = 9600,
-				DataBits = 8,
+				BaudRate = _ExtensionsSetup.DefaultBitRate,
+				DataBits = _ExtensionsSetup.DefaultDataBit,
 				Parity = System.IO.Ports.Parity.Even,
 				StopBits = System.IO.Ports.StopBits.One,
 			};
