@@ -28,7 +28,7 @@ namespace LanvoNix.Main
             // Default collapsed views are the enum members whose numeric value is above 65536;
             // values at or below it start expanded. The enum's underlying values must convert to
             // uint for the Cast to succeed.
-            var nAssistListCollapsed = Enum.GetValues(typeof(MenuTypeA2500)).Cast<uint>().Where(f => f > 65536u).ToList();
+            var nAssistListCollapsed = Enum.GetValues(typeof(MenuTypeA2500)).Cast<uint>().Where(f => f > (uint)MenuTypeA2500.TopMask).ToList();
             return new SettingDataA2500
             {
                 AutoRefresh = true,

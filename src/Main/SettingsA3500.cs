@@ -42,7 +42,7 @@ namespace LanvoNix.Main
         {
             // Every enum value above 65536 starts collapsed. This assumes the enum's underlying
             // type is uint, otherwise Cast<uint> throws.
-            var hiddenTree = System.Enum.GetValues(typeof(Menu.MenuTypeA3500E)).Cast<uint>().Where(f => f > 65536u).ToList();
+            var hiddenTree = System.Enum.GetValues(typeof(Menu.MenuTypeA3500E)).Cast<uint>().Where(f => f > (uint)Menu.MenuTypeA3500E.TopMask).ToList();
             return new SettingDataA3500E
                         {
                             AutoRefresh = true,

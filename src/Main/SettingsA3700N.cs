@@ -41,7 +41,7 @@ namespace LanvoNix.Main
         public static SettingDataA3700N GetDefaultSetting()
         {
             // Enum values above 65536 start collapsed. Cast<uint> needs a uint-backed enum.
-            var hiddenTree = System.Enum.GetValues(typeof(Menu.MenuTypeA3700N)).Cast<uint>().Where(f => f > 65536u).ToList();
+            var hiddenTree = System.Enum.GetValues(typeof(Menu.MenuTypeA3700N)).Cast<uint>().Where(f => f > (uint)Menu.MenuTypeA3700N.TopMask).ToList();
             return new SettingDataA3700N
                         {
                             AutoRefresh = true,
