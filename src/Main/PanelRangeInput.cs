@@ -90,7 +90,7 @@ namespace LanvoNix.Main {
                 }
             };
 
-            KeyPressEventHandler check = (ss, ee) => {
+            KeyPressEventHandler filterKeys = (ss, ee) => {
                 var sdr = ss as TextBox;
                 if (sdr == null) return;
 
@@ -116,7 +116,7 @@ namespace LanvoNix.Main {
                 }
             };
 
-            KeyEventHandler check2 = (ss, ee) => {
+            KeyEventHandler moveByArrow = (ss, ee) => {
                 var sdr = ss as TextBox;
                 if (sdr == null) return;
 
@@ -146,7 +146,7 @@ namespace LanvoNix.Main {
             };
 
 
-            EventHandler check3 = (ss, ee) => {
+            EventHandler validateText = (ss, ee) => {
                 var sdr = ss as TextBox;
                 if (sdr == null) return;
 
@@ -172,9 +172,9 @@ namespace LanvoNix.Main {
 
             var first = list.FirstOrDefault();
             foreach (var item in list) {
-                item.KeyPress += check;
-                item.KeyDown += check2;
-                item.TextChanged += check3;
+                item.KeyPress += filterKeys;
+                item.KeyDown += moveByArrow;
+                item.TextChanged += validateText;
                 item.PreviewKeyDown += checkTAB;
 
                 // Only the first octet box is a tab stop, so Tab enters the address as one field.
@@ -195,7 +195,7 @@ namespace LanvoNix.Main {
                 sdr.SelectAll();
             };
 
-            KeyPressEventHandler check = (ss, ee) => {
+            KeyPressEventHandler filterKeys = (ss, ee) => {
                 var sdr = ss as TextBox;
                 if (sdr == null) return;
 
@@ -203,7 +203,7 @@ namespace LanvoNix.Main {
                 if (!Char.IsDigit(ee.KeyChar) && !Char.IsControl(ee.KeyChar)) ee.Handled = true;
             };
 
-            EventHandler check3 = (ss, ee) => {
+            EventHandler validateText = (ss, ee) => {
                 var sdr = ss as TextBox;
                 if (sdr == null) return;
 
@@ -217,8 +217,8 @@ namespace LanvoNix.Main {
 
 
             var item = tbCurr;
-            item.KeyPress += check;
-            item.TextChanged += check3;
+            item.KeyPress += filterKeys;
+            item.TextChanged += validateText;
             item.Enter += gotFocus;
             item.TabStop = true;
         }
