@@ -230,7 +230,7 @@ namespace LanvoNix.Modbus.A2750LM
                 _client.WriteSingleRegister(0x47e, module.ModuleID);
                 _client.ReadHoldingRegisters(0x47e, 4, buffer2);
                 // The sensor type is the high byte of the fourth word of the block at 0x47e.
-                rtd.SenseType = (SelmezaType)((buffer2[3] & 0xff00) >> 8);
+                rtd.SenseType = (RtdSensorType)((buffer2[3] & 0xff00) >> 8);
             }
 
             return whole;

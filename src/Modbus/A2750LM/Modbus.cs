@@ -82,7 +82,7 @@ namespace LanvoNix.Modbus.A2750LM
 
 
 
-	public enum SelmezaType : int
+	public enum RtdSensorType : int
 	{
 		PT100,
 		PT1000

@@ -64,7 +64,7 @@ namespace AccuraSetup.Tests.A2750LM
             var rtd = meas.Modules.OfType<StuffMeasRTD>().Single();
             Assert.Equal(100.1f, rtd.Resistance1);
             Assert.Equal(25.8f, rtd.Temperature8);
-            Assert.Equal(SelmezaType.PT100, rtd.SenseType);
+            Assert.Equal(RtdSensorType.PT100, rtd.SenseType);
 
             var chain = _lm.GetChainLIO();
             Assert.Equal(2, chain.UnitLIO.Count);
@@ -130,11 +130,11 @@ namespace AccuraSetup.Tests.A2750LM
             Assert.Equal(Parity.Even, back.Parity);
 
             var rtd = _lm.GetModuleRTDSetup().Single();
-            rtd.SensorType = SelmezaType.PT1000;
+            rtd.SensorType = RtdSensorType.PT1000;
             rtd.RTDChannels[7].WiringMode = WiringRTD.Wiring3;
             _lm.SetModuleRTDSetup(new List<StuffRTDSetup> { rtd });
             var rtdBack = _lm.GetModuleRTDSetup().Single();
-            Assert.Equal(SelmezaType.PT1000, rtdBack.SensorType);
+            Assert.Equal(RtdSensorType.PT1000, rtdBack.SensorType);
             Assert.Equal(WiringRTD.Wiring3, rtdBack.RTDChannels[7].WiringMode);
             Assert.Equal(WiringRTD.Wiring2, rtdBack.RTDChannels[4].WiringMode);
 

@@ -53,7 +53,7 @@ namespace AccuraSetup.Tests.A2750LM
                         view.Apply(lm.GetModuleRTDSetup().Single());
 
                         // The sensor type (high byte of 1153) changes on the device; Refresh reads it.
-                        _client.WriteSingleRegister(1153, (ushort)((int)SelmezaType.PT1000 << 8));
+                        _client.WriteSingleRegister(1153, (ushort)((int)RtdSensorType.PT1000 << 8));
                         view.Apply(lm.GetModuleRTDSetup().Single());
                         Application.DoEvents();
                         var box = (ComboBox)typeof(ModuleRTDSetupSubView).GetField("cboSelmeza", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
@@ -66,7 +66,7 @@ namespace AccuraSetup.Tests.A2750LM
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromSeconds(20)));
             Assert.True(error == null, error?.ToString());
-            Assert.Equal(SelmezaType.PT1000, shown);
+            Assert.Equal(RtdSensorType.PT1000, shown);
         }
     }
 }

@@ -168,7 +168,7 @@ namespace LanvoNix.Modbus.A2750LM.Event
                 case LEventSetupParameter.LD_BUZZER_FOR_BUTTON:
                     return new LValueParsed("A2750LD Buzzer For Button", (EnableState)(UInt16)vOld, (EnableState)(UInt16)vNew);
                 case LEventSetupParameter.RTD_SENSOR_TYPE:
-                    return new LValueParsed("RTD Sensor Type", (SelmezaType)vOld, (SelmezaType)vNew);
+                    return new LValueParsed("RTD Sensor Type", (RtdSensorType)vOld, (RtdSensorType)vNew);
                 case LEventSetupParameter.RTD_WIRING_MODE:
                     return new LValueParsed("RTD Wiring Mode", (WiringRTD)vOld, (WiringRTD)vNew);
                 case LEventSetupParameter.RTD_M_MAPPING:

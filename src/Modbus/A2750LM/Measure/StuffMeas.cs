@@ -105,7 +105,7 @@ namespace LanvoNix.Modbus.A2750LM.Measure
     public class StuffMeasRTD : StuffMeas
     {
         public override ModuleTypeLIO ModuleType => ModuleTypeLIO.RTD2;
-        public SelmezaType SenseType { get; set; }
+        public RtdSensorType SenseType { get; set; }
         public float Resistance1 { get; set; }
         public float Resistance2 { get; set; }
         public float Resistance3 { get; set; }

@@ -95,21 +95,21 @@ namespace LanvoNix.View.A2750LM.Measure
                 {
                     var dc1 = ConvStdUnitAI;
 
-                    // For a null param, a non-SelmezaType parameter or an unknown sensor, the value
+                    // For a null param, a non-RtdSensorType parameter or an unknown sensor, the value
                     // is formatted with the ConvStdUnitAI provider.
                     if (param == null)
                         return dc1.FormatHandler(src);
                     var value = param.Parameter;
-                    if (!(value is SelmezaType))
+                    if (!(value is RtdSensorType))
                         return dc1.FormatHandler(src);
-                    var f = (SelmezaType)value;
+                    var f = (RtdSensorType)value;
 
 
                     switch (f)
                     {
-                        case SelmezaType.PT100:
+                        case RtdSensorType.PT100:
                             return ConvResistanceForRtd100.FormatHandler(src);
-                        case SelmezaType.PT1000:
+                        case RtdSensorType.PT1000:
                             return ConvResistanceForRtd1000.FormatHandler(src);
                         default:
                             return dc1.FormatHandler(src);

@@ -163,9 +163,9 @@ namespace LanvoNix.View.A2750LM.Setup
 
 		private void InitializeCommonBindings()
 		{
-			// SelmezaType
-			Extensions.InitializeEnums<SelmezaType>(cboSelmeza, f => f.ToString(), null, StringAlignment.Center, 0);
-			BizBinding.AddBindings(_watch.SensorType, _ConstantsA2750LM.ExprCbo, cboSelmeza, uslSelmeza, null, new Parsers.ProviderEnum<SelmezaType>(SelmezaType.PT100));
+			// RtdSensorType
+			Extensions.InitializeEnums<RtdSensorType>(cboSelmeza, f => f.ToString(), null, StringAlignment.Center, 0);
+			BizBinding.AddBindings(_watch.SensorType, _ConstantsA2750LM.ExprCbo, cboSelmeza, uslSelmeza, null, new Parsers.ProviderEnum<RtdSensorType>(RtdSensorType.PT100));
 		}
 
 		#endregion

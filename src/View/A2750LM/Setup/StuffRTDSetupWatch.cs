@@ -15,7 +15,7 @@ namespace LanvoNix.View.A2750LM.Setup
         /// <summary>
         /// Sensor types are shown by their enum names.
         /// </summary>
-        public static ProviderEnum<SelmezaType> ConvSelmeza = new ProviderEnum<SelmezaType>(f=>f.ToString());
+        public static ProviderEnum<RtdSensorType> ConvSelmeza = new ProviderEnum<RtdSensorType>(f=>f.ToString());
         public static Provider<object, string> ConvNotUsed = new Provider<object, string>(f => string.Empty);
 
         [DisplayName("ID")]

@@ -17,7 +17,7 @@ namespace LanvoNix.Modbus.A2750LM.Setup.IO
     {
         public ushort ModuleID { get; set; }
         public ModuleTypeLIO ModuleType { get; set; }
-        public SelmezaType SensorType { get; set; }
+        public RtdSensorType SensorType { get; set; }
         public List<StuffSetupChannelRTD> RTDChannels { get; set; } = new List<StuffSetupChannelRTD>();
     }
 
@@ -50,7 +50,7 @@ namespace LanvoNix.Modbus.A2750LM.Setup.IO
         {
             ModuleID = _moduleId,
             ModuleType = _type,
-            SensorType = (SelmezaType)((Buffer[3] & 0xff00) >> 8),
+            SensorType = (RtdSensorType)((Buffer[3] & 0xff00) >> 8),
             RTDChannels = Enumerable.Range(0, Channels).Select(i => new StuffSetupChannelRTD
             {
                 ChannelID = i + 1,
