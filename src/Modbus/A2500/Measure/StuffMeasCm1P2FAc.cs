@@ -11,11 +11,11 @@ namespace LanvoNix.Modbus.A2500.Measure {
     /// </summary>
     public class StuffMeasCm1P2FAc : StuffMeas, IMeasVolChild {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Nullable<ushort> jgh = default(System.Nullable<ushort>);
+        private System.Nullable<ushort> _moduleParent = default(System.Nullable<ushort>);
         /// <summary>
         /// Null means no parent module has been set.
         /// </summary>
-        public System.Nullable<ushort> ModuleParent { get => this.jgh; set => this.jgh = value; }
+        public System.Nullable<ushort> ModuleParent { get => this._moduleParent; set => this._moduleParent = value; }
 
         public ushort NumberOfFeeder { get; set; }
 
