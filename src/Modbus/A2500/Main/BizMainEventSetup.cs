@@ -74,13 +74,13 @@ namespace LanvoNix.Modbus.A2500.Main {
 
 		public IEnumerable<IModbusBlock> GetBlocksWriteSmart() {
 			var rrr = new[] {
-				new cr<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_Dip, _rwDip, null),
-				new cr<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_Swell, _rwSwell, null),
-				new cr<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_FuseFail, _rwFuseFail, null),
-				new cr<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_PhaseMissing, _rwPhaseMissing, null),
-				new cr<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_SemiF47, _rwSemiF47, _rwSemiF47Addl),
-				new cr<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_Itic, _rwItic, _rwIticAddl),
-				new cr<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_Iec61000, _rwIec61000, _rwIec61000Addl),
+				new SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_Dip, _rwDip, null),
+				new SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_Swell, _rwSwell, null),
+				new SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_FuseFail, _rwFuseFail, null),
+				new SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_PhaseMissing, _rwPhaseMissing, null),
+				new SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_SemiF47, _rwSemiF47, _rwSemiF47Addl),
+				new SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_Itic, _rwItic, _rwIticAddl),
+				new SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_Iec61000, _rwIec61000, _rwIec61000Addl),
 			}.Where(IsSectionSelected).ToList();
 
 			// Defensive only: the list built just above is never null, so this returns early just
@@ -259,7 +259,7 @@ namespace LanvoNix.Modbus.A2500.Main {
 		/// <summary>
 		/// Same null-means-all rule as FillData(r).
 		/// </summary>
-		private bool IsSectionSelected(cr<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite> f) => _sections == null || _sections.Contains(f.Type);
+		private bool IsSectionSelected(SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite> f) => _sections == null || _sections.Contains(f.Type);
 
 		/// <summary>
 		/// Backup and restore cover the same ten blocks in the same order; keep the two lists
