@@ -73,7 +73,7 @@ namespace LanvoNix.Modbus.A2500.Main {
 		}
 
 		public IEnumerable<IModbusBlock> GetBlocksWriteSmart() {
-			var rrr = new[] {
+			var selectedSections = new[] {
 				new SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_Dip, _rwDip, null),
 				new SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_Swell, _rwSwell, null),
 				new SectionBricks<SectionType, ModbusBrickMainReadWrite, ModbusBrickAddlReadWrite>(SectionType.Main_FuseFail, _rwFuseFail, null),
@@ -85,9 +85,9 @@ namespace LanvoNix.Modbus.A2500.Main {
 
 			// Defensive only: the list built just above is never null, so this returns early just
 			// when no selected section matches.
-			if ((rrr == null) || (!rrr.Any())) yield break;
+			if ((selectedSections == null) || (!selectedSections.Any())) yield break;
 
-			foreach (var iter in rrr) {
+			foreach (var iter in selectedSections) {
 				// For each section the notification block is written before the main block, so the
 				// output routing is already in place when the mode register changes.
 				if (iter.Addl != null) {
@@ -101,7 +101,7 @@ namespace LanvoNix.Modbus.A2500.Main {
 		}
 
 		public StuffMainEventSetup MakeStuff() {
-			var kkk = new StuffMainEventSetup {
+			var stuff = new StuffMainEventSetup {
 				DipDetection = (EnableState)_rwDip.BlockRead.Buffer[0],
 				DipThreshold = _rwDip.BlockRead.Buffer[1],
 				DipHysteresis = _rwDip.BlockRead.Buffer[2],
@@ -192,10 +192,10 @@ namespace LanvoNix.Modbus.A2500.Main {
 				}
 			}
 
-			kkk.RefVoltage = (float)tuple.refVoltage;
-			kkk.RefVoltageMode = (RefVoltageModeAc)tuple.refVoltageMode;
+			stuff.RefVoltage = (float)tuple.refVoltage;
+			stuff.RefVoltageMode = (RefVoltageModeAc)tuple.refVoltageMode;
 
-			return kkk;
+			return stuff;
 		}
 
 		public void FillData(StuffMainEventSetup r) {
