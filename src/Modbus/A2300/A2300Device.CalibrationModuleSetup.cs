@@ -21,20 +21,20 @@ namespace LanvoNix.Modbus.A2300
 
             // Register 9601 selects which unit the block at 9602 describes; it must be written
             // before either read or the data belongs to the previously selected unit.
-            _client.WriteSingleRegister(9601, (ushort)unitID);
+            _client.WriteSingleRegister(9601, unitID);
 
             ushort[] dataZCT = new ushort[170];
             // The ZCT block is read with the development setting at 1 and only its count, enable
             // flag and ZCT tables are used; all other fields come from the second read made after
             // the setting is back at 0. Reordering these writes and reads swaps which block feeds
             // which fields.
-            _client.WriteSingleRegister(61003, (ushort)1); //Developemnt Setting Address - must set "1" before getting TC calibration values
+            _client.WriteSingleRegister(61003, 1); //Developemnt Setting Address - must set "1" before getting TC calibration values
             _client.ReadHoldingRegisters(baseRegister, 170, dataZCT);
 
             ushort[] data = new ushort[170];
             // Resetting to 0 here also leaves the device out of development mode when the method
             // returns, whatever the mode was on entry.
-            _client.WriteSingleRegister(61003, (ushort)0); //Developemnt Setting Address - Set back to 0 after getting TC calibration values
+            _client.WriteSingleRegister(61003, 0); //Developemnt Setting Address - Set back to 0 after getting TC calibration values
             _client.ReadHoldingRegisters(baseRegister, 170, data);
 
             calParameter.UnitID = unitID;
@@ -192,7 +192,7 @@ namespace LanvoNix.Modbus.A2300
         public CalParameterIO GetIOCalibrationParameter(ushort unitID)
         {
             CalParameterIO calParameter = new CalParameterIO();
-            ushort baseRegister = (ushort)9602;
+            ushort baseRegister = 9602;
             // The high byte of the selector picks the module kind: 0x05 here for IO; the CT read
             // writes the unit ID alone and DCM uses 0x06.
             _client.WriteSingleRegister(9601, (ushort)(unitID | 0x0500));
@@ -217,10 +217,10 @@ namespace LanvoNix.Modbus.A2300
             // Word 32 is cast straight to the channel flags, so undefined bit combinations pass
             // through unchanged.
             calParameter.DoneChannels = (ChannelTypeIO)data[32];
-            calParameter.CalibrationYear = (ushort)(data[33]);
+            calParameter.CalibrationYear = data[33];
             calParameter.CalibrationMonth = (ushort)(data[34] & 0xff);
             calParameter.CalibrationDay = (ushort)(data[35] & 0xff);
-            calParameter.CalibrationVer = (ushort)(data[36]);
+            calParameter.CalibrationVer = data[36];
 
             return calParameter;
         }
@@ -228,7 +228,7 @@ namespace LanvoNix.Modbus.A2300
         public CalParameterDCM GetDCMCalibrationParameter(ushort unitID)
         {
             CalParameterDCM calParameter = new CalParameterDCM();
-            ushort baseRegister = (ushort)9602;
+            ushort baseRegister = 9602;
             // 0x0600 in the high byte selects the DCM calibration block for this unit.
             _client.WriteSingleRegister(9601, (ushort)(unitID | 0x0600));
 
@@ -250,11 +250,11 @@ namespace LanvoNix.Modbus.A2300
             calParameter.CalibVoltYear = data[26];
             calParameter.CalibVoltMonth = (ushort)(data[27] & 0xff);
             calParameter.CalibVoltDay = (ushort)(data[28] & 0xff);
-            calParameter.CalibVoltVer = (ushort)(data[29]);
+            calParameter.CalibVoltVer = data[29];
             calParameter.CalibCurrYear = data[84];
             calParameter.CalibCurrMonth = (ushort)(data[85] & 0xff);
             calParameter.CalibCurrDay = (ushort)(data[86] & 0xff);
-            calParameter.CalibCurrVer = (ushort)(data[87]);
+            calParameter.CalibCurrVer = data[87];
 
             calParameter.VoltageOffset = (short)data[24];
             calParameter.CurrHighOffset = (short)data[79];
@@ -312,7 +312,7 @@ namespace LanvoNix.Modbus.A2300
             // 0x003C. Writing 1 to 9001 applies it, and the pause gives the device time to switch
             // before the read. Removing the delay risks reading tables for the previous frequency.
             _client.WriteSingleRegister(9008, freq60);
-            _client.WriteSingleRegister(9001, (ushort)1);
+            _client.WriteSingleRegister(9001, 1);
             System.Threading.Thread.Sleep(750);
             // The 60 Hz read always runs first, so the device is left at 50 Hz when this method
             // returns.
@@ -321,7 +321,7 @@ namespace LanvoNix.Modbus.A2300
             //50Hz
             var freq50 = System.BitConverter.ToUInt16(new byte[] { 50, 0 }, 0);
             _client.WriteSingleRegister(9008, freq50);
-            _client.WriteSingleRegister(9001, (ushort)1);
+            _client.WriteSingleRegister(9001, 1);
             System.Threading.Thread.Sleep(750);
             calParameter.Data50 = GetCTCalibrationParameter(unitID, ratedCurrent, 50);
 
@@ -335,7 +335,7 @@ namespace LanvoNix.Modbus.A2300
             //60Hz
             var freq60 = System.BitConverter.ToUInt16(new byte[] { 60, 0 }, 0);
             _client.WriteSingleRegister(9008, freq60);
-            _client.WriteSingleRegister(9001, (ushort)1);
+            _client.WriteSingleRegister(9001, 1);
             // The single-phase variants wait 1000 ms rather than 750 ms after the frequency
             // change.
             System.Threading.Thread.Sleep(1000);
@@ -344,7 +344,7 @@ namespace LanvoNix.Modbus.A2300
             //50Hz
             var freq50 = System.BitConverter.ToUInt16(new byte[] { 50, 0 }, 0);
             _client.WriteSingleRegister(9008, freq50);
-            _client.WriteSingleRegister(9001, (ushort)1);
+            _client.WriteSingleRegister(9001, 1);
             System.Threading.Thread.Sleep(1000);
             calParameter.Data50 = GetCTCalibrationParameter_1P(unitID, ratedCurrent, 50);
 
@@ -358,7 +358,7 @@ namespace LanvoNix.Modbus.A2300
             //60Hz
             var freq60 = System.BitConverter.ToUInt16(new byte[] { 60, 0 }, 0);
             _client.WriteSingleRegister(9008, freq60);
-            _client.WriteSingleRegister(9001, (ushort)1);
+            _client.WriteSingleRegister(9001, 1);
             System.Threading.Thread.Sleep(1000);
             // Each call to GetCTCalibrationParameter_1P3F toggles development mode on and back
             // off, so the device ends this sequence at 50 Hz with development mode 0.
@@ -367,7 +367,7 @@ namespace LanvoNix.Modbus.A2300
             //50Hz
             var freq50 = System.BitConverter.ToUInt16(new byte[] { 50, 0 }, 0);
             _client.WriteSingleRegister(9008, freq50);
-            _client.WriteSingleRegister(9001, (ushort)1);
+            _client.WriteSingleRegister(9001, 1);
             System.Threading.Thread.Sleep(1000);
             calParameter.Data50 = GetCTCalibrationParameter_1P3F(unitID, ratedCurrent, 50);
 

@@ -272,7 +272,7 @@ namespace LanvoNix.Modbus.A2300
         private static List<ushort> NewIndices(ushort newest, ushort count, int capacity, ref ushort lastIndex)
         {
             var list = new List<ushort>();
-            count = (ushort)Math.Min((int)count, capacity);
+            count = (ushort)Math.Min(count, capacity);
             for (int n = 0; n < count; n++)
             {
                 var index = unchecked((ushort)(newest - n));

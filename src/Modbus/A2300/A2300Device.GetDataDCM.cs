@@ -139,7 +139,7 @@ namespace LanvoNix.Modbus.A2300
                     : VoltageReverseDCM.Normal;
 
                 // Only the low two bits of word 98 are used.
-                config.EventDetectMode = (EventDetectModeDCM)(UInt16)((UInt16)bufferSetup[98] & 0x3);
+                config.EventDetectMode = (EventDetectModeDCM)(UInt16)(bufferSetup[98] & 0x3);
             }
             else
             {

@@ -181,7 +181,7 @@ namespace LanvoNix.Modbus.A2300
         public void SetGeneralConfig(StuffA2300GeneralConfig r)
         {
             if (r == null) return;
-            SetGeneralConfigSeparately(r.UserArea2, r.UseCurrentUtc ? DateTime.UtcNow : (DateTime?)null, r.TimezoneOffset, r.TouchBeepSoundEnable);
+            SetGeneralConfigSeparately(r.UserArea2, r.UseCurrentUtc ? DateTime.UtcNow : null, r.TimezoneOffset, r.TouchBeepSoundEnable);
         }
 
         /// <summary>

@@ -319,12 +319,12 @@ namespace LanvoNix.Modbus.A2300
         private MeasuredDataSMOKE MakeDataSMOKE(ushort[] data)
         {
             MeasuredDataSMOKE d = new MeasuredDataSMOKE();
-            d.Smoke_Density = data[32] == 0x01 ? data.ToFloat(0) : (float?)null;
-            d.Analog_Input_1 = data[34] == 0x01 ? data.ToFloat(2) : (float?)null;
-            d.Analog_Input_2 = data[35] == 0x01 ? data.ToFloat(4) : (float?)null;
-            d.Analog_Input_3 = data[36] == 0x01 ? data.ToFloat(6) : (float?)null;
-            d.Analog_Input_4 = data[37] == 0x01 ? data.ToFloat(8) : (float?)null;
-            d.Analog_Input_5 = data[38] == 0x01 ? data.ToFloat(10) : (float?)null;
+            d.Smoke_Density = data[32] == 0x01 ? data.ToFloat(0) : null;
+            d.Analog_Input_1 = data[34] == 0x01 ? data.ToFloat(2) : null;
+            d.Analog_Input_2 = data[35] == 0x01 ? data.ToFloat(4) : null;
+            d.Analog_Input_3 = data[36] == 0x01 ? data.ToFloat(6) : null;
+            d.Analog_Input_4 = data[37] == 0x01 ? data.ToFloat(8) : null;
+            d.Analog_Input_5 = data[38] == 0x01 ? data.ToFloat(10) : null;
             // Threshold flags are passed through as raw register values, not converted to bool.
             d.Smoke_Density_Exceeded_Threshold = data[33];
             d.Analog_Input_1_Exceeded_Threshold = data[39];
@@ -339,7 +339,7 @@ namespace LanvoNix.Modbus.A2300
             MeasuredDataGAS d = new MeasuredDataGAS();
             // Gas uses the same valid-flag convention and register (32) as smoke density. It
             // returns null when the flag isn't 0x01.
-            d.Gas_Ppm = data[32] == 0x01 ? data.ToFloat(0) : (float?)null;
+            d.Gas_Ppm = data[32] == 0x01 ? data.ToFloat(0) : null;
             d.Gas_Led_Status = (OnOffType)data[44];
             d.Gas_Remote_Setup_Enable = (EnableType)data[45];
             return d;

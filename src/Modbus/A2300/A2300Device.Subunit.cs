@@ -69,7 +69,7 @@ namespace LanvoNix.Modbus.A2300
                 Connection = connection,
                 DataGathering = (SubunitDataGatheringState)s[2],
                 SetupChanged = (SubunitSetupChangedState)s[3],
-                Port = s[4] == 0xFFFF ? (RJ12PortType?)null : (RJ12PortType)s[4],
+                Port = s[4] == 0xFFFF ? null : (RJ12PortType)s[4],
                 IsManaged = s[0] != NotManaged,
                 IsConnected = connection != SubunitConnectionState.Disconnected,
             };

@@ -139,7 +139,7 @@ namespace LanvoNix.Modbus.A2300
                                 var groupinfo = GetSubunitGroupInfo(groupid);
 
                                 if (groupinfo != null)
-                                 if  ((ushort)groupinfo.Enabled != 0)
+                                 if  (groupinfo.Enabled != 0)
                                    {
                                     sds_ct3p.Group = groupinfo.GroupID;
 

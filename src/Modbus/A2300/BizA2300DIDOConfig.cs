@@ -28,9 +28,9 @@ namespace LanvoNix.Modbus.A2300
             {
                 var config = new StuffA2300DIDOConfig();
                 config.Mode = (DigitalOutputMode)data[0];
-                config.OnTime = (UInt16)data[1];
-                config.Period = (UInt16)data[2]; 
-                config.Parameter = (UInt16)data[3]; 
+                config.OnTime = data[1];
+                config.Period = data[2]; 
+                config.Parameter = data[3]; 
                 config.CountablePulseScale = data[4];
                 config.CountablePulseLimit = data[5]; 
                 config.SubunitIDLinked = data[6]; 
@@ -53,12 +53,12 @@ namespace LanvoNix.Modbus.A2300
             {
                 UInt16[] buffer = new UInt16[Length];               
                 buffer[0] = (UInt16)r.Mode;
-                buffer[1] = (UInt16)r.OnTime;
-                buffer[2] = (UInt16)r.Period;
-                buffer[3] = (UInt16)r.Parameter;
-                buffer[4] = (UInt16)r.CountablePulseScale;
-                buffer[5] = (UInt16)r.CountablePulseLimit;
-                buffer[6] = (UInt16)r.SubunitIDLinked;
+                buffer[1] = r.OnTime;
+                buffer[2] = r.Period;
+                buffer[3] = r.Parameter;
+                buffer[4] = r.CountablePulseScale;
+                buffer[5] = r.CountablePulseLimit;
+                buffer[6] = r.SubunitIDLinked;
                 buffer[7] = (UInt16)r.Polarity;
                 return buffer;
             }

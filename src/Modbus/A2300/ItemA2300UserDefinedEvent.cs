@@ -160,7 +160,7 @@ namespace LanvoNix.Modbus.A2300
             switch (Parameter2)
             {
                 case EventValueTypeUserDefined.INT16:   return (Int16)value1;
-                case EventValueTypeUserDefined.UINT16:  return (UInt16)value1;
+                case EventValueTypeUserDefined.UINT16:  return value1;
                 case EventValueTypeUserDefined.INT32:   return IDeviceEx.ToInt32(new ushort[] { value1, value2 }, 0);
                 case EventValueTypeUserDefined.UINT32:  return IDeviceEx.ToUInt32(new ushort[] { value1, value2 }, 0);
                 case EventValueTypeUserDefined.FLOAT32: return IDeviceEx.ToFloat(new ushort[] { value1, value2 }, 0);

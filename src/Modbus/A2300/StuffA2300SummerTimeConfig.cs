@@ -25,7 +25,7 @@ namespace LanvoNix.Modbus.A2300
         /// </summary>
         public ushort GetDstOffset(DateTime utc, short timezoneOffset)
         {
-            if ((ushort)Enable == 0 || TimeOffset == 0) return 0;
+            if (Enable == 0 || TimeOffset == 0) return 0;
 
             var current = utc.AddMinutes(timezoneOffset);
             var start = MakeDate(current.Year, StartMonth, StartWeek, StartDayOfWeek).AddMinutes(StartMinuteOfDay - timezoneOffset);

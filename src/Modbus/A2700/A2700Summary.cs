@@ -258,7 +258,7 @@ namespace LanvoNix.Modbus.A2700
 
             // Any nonzero alarm register marks the total as Detected, even bits other than dip and
             // swell.
-            ret.TotalState |= ((ushort)ms1) != 0 ? SummaryStateM.Detected : 0;
+            ret.TotalState |= ms1 != 0 ? SummaryStateM.Detected : 0;
             ret.TotalState |= ms2 == EventStateM.Event ? SummaryStateM.Occured : 0;
 
             return ret;
@@ -420,7 +420,7 @@ namespace LanvoNix.Modbus.A2700
             ret.MccName = buff.ToStringWithAsciiEncoding(0, 15, new[] { '\0' });
             // The reference current is a 32-bit count in tenths. For example, a raw value of 1234
             // gives 123.4.
-            ret.RefCurrent = (float)buff.ToUInt32(15) * 0.1f;
+            ret.RefCurrent = buff.ToUInt32(15) * 0.1f;
             ret.CurrentAvg = buff.ToFloat(17);
             ret.AlarmState = (MainAlarmState)buff[19];
             ret.EventState = (MainCautionState)buff[20];

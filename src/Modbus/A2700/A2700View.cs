@@ -230,7 +230,7 @@ namespace LanvoNix.Modbus.A2700
             // - 1). An id of 0 wraps around in unsigned arithmetic and gives an out-of-range
             // address.
             uint offset = (700u) * (id - 1u);
-            var addrWaveform = (uint)(10015 + offset);
+            var addrWaveform = 10015 + offset;
             var lenWaveform = (uint)(1);
 
             var addrRequest = (uint)(59400);
@@ -286,7 +286,7 @@ namespace LanvoNix.Modbus.A2700
         public StuffUnitWaveform GetUnitWaveform(ushort id, CancellationToken token)
         {
             uint offset = (700u) * (id - 1u);
-            var addrWaveform = (uint)(10015 + offset);
+            var addrWaveform = 10015 + offset;
             var lenWaveform = (uint)(1);
 
             var addrRequest = (uint)(59400);

@@ -439,7 +439,7 @@ namespace LanvoNix.Modbus.A2750LM
         {
             // Shifts the field down and masks upper-lower+1 bits; e.g. ExtractBits(0xA0000000, 31,
             // 28) gives 0xA. upper must not be below lower.
-            return (int)((long)(value >> lower) & (PowerOfTwo((byte)(upper - lower + 1)) - 1));
+            return (int)(value >> lower & (PowerOfTwo((byte)(upper - lower + 1)) - 1));
         }
     }
 }

@@ -35,7 +35,7 @@ namespace LanvoNix.Modbus.A2300.Extensions
         public static T GetStuff<T>(this IModbus client, IModbusGetter<T> biz) where T : class
         {
             if (client == null || biz == null)
-                return (T)null;
+                return null;
             foreach (var macro in biz.GetReadBlobs())
                 client.ExecuteInner(macro);
             // MakeStuff reads the buffers that the read blobs above have just filled, so it must
@@ -80,7 +80,7 @@ namespace LanvoNix.Modbus.A2300.Extensions
                         // the last 8.
                         var tempBuffer = new ushort[macro.Length];
                         client.ReadHoldingRegisters(macro.Address, macro.Length, tempBuffer);
-                        macro.Buffer = tempBuffer.Skip((int)macro.ReadOffset).ToArray();
+                        macro.Buffer = tempBuffer.Skip(macro.ReadOffset).ToArray();
                     }
                     break;
                 case ModbusBlobMode.Write:

@@ -931,7 +931,7 @@ namespace LanvoNix.Modbus.A2300.Measured {
                     return unchecked((sbyte)BytesValue[0]);
 
                 case UserExprDataType.UINT8:
-                    return (byte)BytesValue[0];
+                    return BytesValue[0];
 
                 case UserExprDataType.INT16:
                     // Take returns fewer bytes if BytesValue is shorter than the type width, and
@@ -1051,7 +1051,7 @@ namespace LanvoNix.Modbus.A2300.Measured {
                 if (!occur.Activated) occur.NumberOfOccurrence += 1;
                 // Only the first matching sample of a run sets the start index. Later matches keep
                 // it, so the marked range begins where the run began.
-                if (!occur.IndexOfOccurrence.HasValue) occur.IndexOfOccurrence = (int)data.Info.MeasuredDataIndex;
+                if (!occur.IndexOfOccurrence.HasValue) occur.IndexOfOccurrence = data.Info.MeasuredDataIndex;
                 occur.Handled = true;
             }
 

@@ -158,7 +158,7 @@ namespace LanvoNix.Modbus.A2300.UserExpr
                 case UserExprDataType.INT8:
                     return (sbyte)(this.BytesFinalScale[0]);
                 case UserExprDataType.UINT8:
-                    return (byte)(this.BytesFinalScale[0]);
+                    return this.BytesFinalScale[0];
                 case UserExprDataType.INT16:
                     return BitConverter.ToInt16(BytesFinalScale.Take(2).Reverse().ToArray(), 0);
                 case UserExprDataType.UINT16:
@@ -383,7 +383,7 @@ namespace LanvoNix.Modbus.A2300.UserExpr
                         case UserExprDataType.UINT8:
                             {
                                 skipIndex += (sizeof(byte) * 1);
-                                numValue = (byte)bytes[i + 2];
+                                numValue = bytes[i + 2];
                             }
                             break;
                         case UserExprDataType.INT16:
@@ -476,7 +476,7 @@ namespace LanvoNix.Modbus.A2300.UserExpr
                     byte offsetMsb = offsetByte.ElementAtOrDefault(1); 
                     byte offsetLsb = offsetByte.ElementAtOrDefault(0);
 
-                    byte[] bytes = { (byte)eType, modId, (byte)modType, (byte)offsetMsb, (byte)offsetLsb, (byte)dataType };
+                    byte[] bytes = { (byte)eType, modId, (byte)modType, offsetMsb, offsetLsb, (byte)dataType };
                     bufferNew.AddRange(bytes);
                 }
                 else if (eType == UserExprElementType.OP)
@@ -657,7 +657,7 @@ namespace LanvoNix.Modbus.A2300.UserExpr
                     byte offsetMsb = offsetByte.ElementAtOrDefault(1);
                     byte offsetLsb = offsetByte.ElementAtOrDefault(0);
 
-                    byte[] convertByte = { (byte)UserExprElementType.MODULE, modID, (byte)modType, (byte)offsetMsb, (byte)offsetLsb, (byte)dataType };
+                    byte[] convertByte = { (byte)UserExprElementType.MODULE, modID, (byte)modType, offsetMsb, offsetLsb, (byte)dataType };
                     bytes.AddRange(convertByte);
                 }
                 else if (remType.IsMatch(expr))
@@ -870,7 +870,7 @@ namespace LanvoNix.Modbus.A2300.UserExpr
                         case UserExprDataType.UINT8:
                             {
                                 skipIndex += (sizeof(byte) * 1);
-                                numValue = (byte)bytes[i + 2];
+                                numValue = bytes[i + 2];
                             }
                             break;
                         case UserExprDataType.INT16:

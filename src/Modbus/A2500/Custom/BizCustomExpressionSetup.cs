@@ -143,9 +143,9 @@ namespace LanvoNix.Modbus.A2500.Custom
             var resultData =  GetWords(data.ResultType, data.FinalScale);
 
             _rwExprSetup.BlockWrite.Buffer[0] =  (ushort)data.Enable;
-            _rwExprSetup.BlockWrite.Buffer[1] = (ushort)(CustomExprVoltageType)data.Voltage;
-            _rwExprSetup.BlockWrite.Buffer[2] = (ushort)(CustomExprAggregation)data.Aggregation;
-            _rwExprSetup.BlockWrite.Buffer[3] = (ushort)(CustomExprResultType)data.ResultType;
+            _rwExprSetup.BlockWrite.Buffer[1] = (ushort)data.Voltage;
+            _rwExprSetup.BlockWrite.Buffer[2] = (ushort)data.Aggregation;
+            _rwExprSetup.BlockWrite.Buffer[3] = (ushort)data.ResultType;
             _rwExprSetup.BlockWrite.Buffer[4] = (ushort)data.EnableFinalScale;
             // Words 5 to 7 are always written as zero.
             _rwExprSetup.BlockWrite.Buffer[5] = 0;
@@ -161,7 +161,7 @@ namespace LanvoNix.Modbus.A2500.Custom
             {
                 // Each field is masked before packing so it cannot spill into the neighbouring
                 // field.
-                _rwAnnoSetup.BlockWrite.Buffer[0] = (ushort)(((data.GWModuleID & 0xFF) << 8) | (ushort)((CustomExprFlowType)data.FlowType) & 0xFF);
+                _rwAnnoSetup.BlockWrite.Buffer[0] = (ushort)(((data.GWModuleID & 0xFF) << 8) | (ushort)data.FlowType & 0xFF);
                 _rwAnnoSetup.BlockWrite.Buffer[1] = data.UniqueNumber;
                 // Fields wider than their bit width are cut off silently, for example a volume of
                 // 33 is stored as 1.
@@ -178,14 +178,14 @@ namespace LanvoNix.Modbus.A2500.Custom
             }
             else
             {
-                _rwAnnoSetup.BlockWrite.Buffer[0] = (ushort)data.GWModuleID;
-                _rwAnnoSetup.BlockWrite.Buffer[1] = (ushort)(CustomExprFlowType)data.FlowType;
+                _rwAnnoSetup.BlockWrite.Buffer[0] = data.GWModuleID;
+                _rwAnnoSetup.BlockWrite.Buffer[1] = (ushort)data.FlowType;
                 _rwAnnoSetup.BlockWrite.Buffer[2] = data.UniqueNumber;
 
-                _rwAnnoSetup.BlockWrite.Buffer[3] = (ushort)(CustomExprScaleType)data.ScaleGather;
-                _rwAnnoSetup.BlockWrite.Buffer[4] = (ushort)(CustomExprVolumeType)data.VolumeGather;
-                _rwAnnoSetup.BlockWrite.Buffer[5] = (ushort)(CustomExprScaleType)data.ScaleIntegrate;
-                _rwAnnoSetup.BlockWrite.Buffer[6] = (ushort)(CustomExprVolumeType)data.VolumeIntegrate;
+                _rwAnnoSetup.BlockWrite.Buffer[3] = (ushort)data.ScaleGather;
+                _rwAnnoSetup.BlockWrite.Buffer[4] = (ushort)data.VolumeGather;
+                _rwAnnoSetup.BlockWrite.Buffer[5] = (ushort)data.ScaleIntegrate;
+                _rwAnnoSetup.BlockWrite.Buffer[6] = (ushort)data.VolumeIntegrate;
 
                 IDeviceEx.SetByteArray(_rwAnnoSetup.BlockWrite.Buffer, 7, 13, data.Description);
 
@@ -251,7 +251,7 @@ namespace LanvoNix.Modbus.A2500.Custom
                     if (value is ushort)
                     {
                         var result = (ushort)value;
-                        data[0] = (ushort)(result);
+                        data[0] = result;
                     }
                     break;
                 case CustomExprResultType.Int32:

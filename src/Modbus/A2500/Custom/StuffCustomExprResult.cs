@@ -51,13 +51,13 @@ namespace LanvoNix.Modbus.A2500.Custom
                 case CustomExprResultType.Int8: result = (SByte)(buffer[2] >> 8); break;
                 case CustomExprResultType.UInt8: result = (Byte)(buffer[2] >> 8); break;
                 case CustomExprResultType.Int16: result = (Int16)(buffer[2]); break;
-                case CustomExprResultType.UInt16: result = (UInt16)(buffer[2]); break;
-                case CustomExprResultType.Int32: result = (Int32)IDeviceEx.ToInt32(buffer, 2); break;
-                case CustomExprResultType.UInt32: result = (UInt32)IDeviceEx.ToUInt32(buffer, 2); break;
+                case CustomExprResultType.UInt16: result = buffer[2]; break;
+                case CustomExprResultType.Int32: result = IDeviceEx.ToInt32(buffer, 2); break;
+                case CustomExprResultType.UInt32: result = IDeviceEx.ToUInt32(buffer, 2); break;
                 case CustomExprResultType.Float32: result = (float)Math.Round(IDeviceEx.ToFloat(buffer, 2), 6); break;
-                case CustomExprResultType.Int64: result = (Int64)IDeviceEx.ToInt64(buffer, 2); break;
-                case CustomExprResultType.UInt64: result = (UInt64)IDeviceEx.ToUInt64(buffer, 2); break;
-                case CustomExprResultType.Double64: result = (double)Math.Round(IDeviceEx.ToDouble(buffer, 2), 6); break;
+                case CustomExprResultType.Int64: result = IDeviceEx.ToInt64(buffer, 2); break;
+                case CustomExprResultType.UInt64: result = IDeviceEx.ToUInt64(buffer, 2); break;
+                case CustomExprResultType.Double64: result = Math.Round(IDeviceEx.ToDouble(buffer, 2), 6); break;
             }
 
             var it = new StuffCustomExprResult

@@ -98,18 +98,18 @@ namespace LanvoNix.Modbus.A2500.DataBackup
                 case ModuleType.CM1P2F:
                 case ModuleType.CM3P4W:
                     ModuleCmType mtcm;
-                    ModuleTypeCm = Enum.TryParse(temp_type.ElementAtOrDefault(1), out mtcm) ? mtcm : (ModuleCmType?)null;
+                    ModuleTypeCm = Enum.TryParse(temp_type.ElementAtOrDefault(1), out mtcm) ? mtcm : null;
 
                     ushort numCurrent;
-                    RatedCurrent = ushort.TryParse(temp_type.ElementAtOrDefault(2), out numCurrent) ? numCurrent : (ushort?)null;
+                    RatedCurrent = ushort.TryParse(temp_type.ElementAtOrDefault(2), out numCurrent) ? numCurrent : null;
                     break;
 
                 case ModuleType.DCM:
                     ushort numVoltage;
-                    RatedVoltage = ushort.TryParse(temp_type.ElementAtOrDefault(1), out numVoltage) ? numVoltage : (ushort?)null;
+                    RatedVoltage = ushort.TryParse(temp_type.ElementAtOrDefault(1), out numVoltage) ? numVoltage : null;
 
                     ushort numCurrent2;
-                    RatedCurrent = ushort.TryParse(temp_type.ElementAtOrDefault(2), out numCurrent2) ? numCurrent2 : (ushort?)null;
+                    RatedCurrent = ushort.TryParse(temp_type.ElementAtOrDefault(2), out numCurrent2) ? numCurrent2 : null;
                     break;
             }
 
@@ -387,11 +387,11 @@ namespace LanvoNix.Modbus.A2500.DataBackup
                     return new BizUnitDcmEnergySetup(it.ModuleID, it.Name);
 
                 case BackupCategory.TempIF:
-                    return new BizUnitTempInterfaceSetup((ushort)it.ModuleID);
+                    return new BizUnitTempInterfaceSetup(it.ModuleID);
                 case BackupCategory.TempEvent:
-                    return new BizUnitTempEventSetupMerged((ushort)it.ModuleID);
+                    return new BizUnitTempEventSetupMerged(it.ModuleID);
                 case BackupCategory.TempDIO:
-                    return new BizUnitTempDigitalIOSetup((ushort)it.ModuleID);
+                    return new BizUnitTempDigitalIOSetup(it.ModuleID);
 
                 case BackupCategory.GwSerial:
                     return new BizUnitGwSerialSetupMerged(it.ModuleID, it.ModuleType);

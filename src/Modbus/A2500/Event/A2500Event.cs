@@ -153,8 +153,8 @@ namespace LanvoNix.Modbus.A2500.Event
             }
             var b = _client.ReadExpanded(0, address, length);
             int max = ((int)length - 2) / 2;
-            int nUnder = Math.Min((int)b[0], max);
-            int nOver = Math.Min((int)b[1], max - nUnder);
+            int nUnder = Math.Min(b[0], max);
+            int nOver = Math.Min(b[1], max - nUnder);
             ItemPQCurve Point(int i) => new ItemPQCurve { Threshold = b[2 + 2 * i], DelayTime = b[3 + 2 * i] };
             return new StuffPQCurveSetup
             {

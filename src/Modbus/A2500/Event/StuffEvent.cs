@@ -56,11 +56,11 @@ namespace LanvoNix.Modbus.A2500.Event
                 case EventSource.Cms1P3FLeakage:
                     return state == EventState.End ? new StuffEventTypicalEnd()
                         : state == EventState.Off ? new StuffEventTypicalOff()
-                        : (StuffEvent)new StuffEventTypicalStart();
+                        : new StuffEventTypicalStart();
                 case EventSource.Temp:
                     return state == EventState.End ? new StuffEventTempEnd()
                         : state == EventState.Off ? new StuffEventTempOff()
-                        : (StuffEvent)new StuffEventTempStart();
+                        : new StuffEventTempStart();
                 case EventSource.Dip:
                 case EventSource.Swell:
                 case EventSource.PQCurveF47:
@@ -68,7 +68,7 @@ namespace LanvoNix.Modbus.A2500.Event
                 case EventSource.PQCurveIec:
                     return state == EventState.End ? new StuffEventPQCurveEnd()
                         : state == EventState.Off ? new StuffEventPQCurveOff()
-                        : (StuffEvent)new StuffEventPQCurveStart();
+                        : new StuffEventPQCurveStart();
                 case EventSource.Transient:
                     return new StuffEventTransient();
             }

@@ -34,7 +34,7 @@ namespace LanvoNix.Modbus.A2500.Event
         public override IEnumerable<string> GetDetails(VoltageType type)
         {
             // Voltage type 0 labels the field "Phase"; any other type labels it "Line".
-            var phaseHeader = (ushort)type == 0 ? "Phase" : "Line";
+            var phaseHeader = type == 0 ? "Phase" : "Line";
             
             yield return phaseHeader + " = " + Phase.ToDisplayString(type);
             yield return "Cause = " + OffCause.ToDisplayString();
@@ -123,7 +123,7 @@ namespace LanvoNix.Modbus.A2500.Event
 
         public override IEnumerable<string> GetDetails(VoltageType type)
         {
-            var phaseHeader = (ushort)type == 0 ? "Phase" : "Line";
+            var phaseHeader = type == 0 ? "Phase" : "Line";
             var voltageHeader = StuffEventEx.GetValueHeader(EventSource, EventType);
 
             yield return string.Format("{0} = {1}", phaseHeader, Phase.ToDisplayString(type));
@@ -134,7 +134,7 @@ namespace LanvoNix.Modbus.A2500.Event
             yield return string.Format("Wiring = {0}", WiringMode.ToDisplayString(type));
             // The reference mode line is shown only for type 0 and not for 3P3W wiring, where
             // line-to-line is the only reference.
-            if ((ushort)type == 0 && WiringMode != EventWiring.Wiring3P3W)
+            if (type == 0 && WiringMode != EventWiring.Wiring3P3W)
                 yield return string.Format("Reference Voltage Mode = {0}", VoltageReferenceMode);
             yield return string.Format("Reference Voltage [V] = {0}", StuffEventEx.GetStdPrefixString(VoltageReference, 0));
             yield return string.Format("Threshold [%] = {0}", Threshold);
@@ -144,7 +144,7 @@ namespace LanvoNix.Modbus.A2500.Event
 
         public override IEnumerable<string> GetDesc(VoltageType type)
         {
-            var phaseHeader = (ushort)type == 0 ? "Phase" : "Line";
+            var phaseHeader = type == 0 ? "Phase" : "Line";
             var voltageHeader = StuffEventEx.GetValueHeader(EventSource, EventType);
             var vPeakHeader = StuffEventEx.GetValueHeaderPeak(EventSource, EventType);
 
@@ -195,7 +195,7 @@ namespace LanvoNix.Modbus.A2500.Event
         {
             // For type 0 with LL-to-VLN reference mode, the stored line-to-line reference is shown
             // as line-to-neutral: 400 V / sqrt(3) ≈ 230.9 V.
-            var vTemp = ((ushort)type == 0 && VoltageReferenceMode == EventRefVoltageMode.LL) ? VoltageReference / (float)Math.Sqrt(3) : VoltageReference;
+            var vTemp = (type == 0 && VoltageReferenceMode == EventRefVoltageMode.LL) ? VoltageReference / (float)Math.Sqrt(3) : VoltageReference;
             var vReference = StuffEventEx.GetStdPrefixString(vTemp, 0);
 
             yield return "Wiring = " + WiringMode.ToDisplayString(type);
@@ -257,12 +257,12 @@ namespace LanvoNix.Modbus.A2500.Event
 
         public override IEnumerable<string> GetDetails(VoltageType type)
         {
-            var phaseHeader = (ushort)type == 0 ? "Phase" : "Line";
+            var phaseHeader = type == 0 ? "Phase" : "Line";
 
             yield return string.Format("{0} = {1}", phaseHeader, Phase.ToDisplayString(type));
             yield return string.Format("Start Voltage [V] = {0}", StuffEventEx.GetStdPrefixString(VoltageStart, 0));
             yield return string.Format("Wiring = {0}", WiringMode.ToDisplayString(type));
-            if ((ushort)type == 0 && WiringMode != EventWiring.Wiring3P3W)
+            if (type == 0 && WiringMode != EventWiring.Wiring3P3W)
                 yield return string.Format("Reference Voltage Mode = {0}", VoltageReferenceMode);
             yield return string.Format("Reference Voltage [V] = {0}", StuffEventEx.GetStdPrefixString(VoltageReference, 0));
             yield return string.Format("Threshold [%] = {0}", Threshold);
@@ -271,7 +271,7 @@ namespace LanvoNix.Modbus.A2500.Event
 
         public override IEnumerable<string> GetDesc(VoltageType type)
         {
-            var phaseHeader = (ushort)type == 0 ? "Phase" : "Line";
+            var phaseHeader = type == 0 ? "Phase" : "Line";
 
             var vStart = StuffEventEx.GetStdPrefixString(VoltageStart, 0);
             yield return phaseHeader + " = " + Phase.ToDisplayString(type);
@@ -299,7 +299,7 @@ namespace LanvoNix.Modbus.A2500.Event
         {
             // Same line-to-neutral conversion as the end record, e.g. 400 V shown as about 230.9
             // V.
-            var vTemp = ((ushort)type == 0 && VoltageReferenceMode == EventRefVoltageMode.LL) ? VoltageReference / (float)Math.Sqrt(3) : VoltageReference;
+            var vTemp = (type == 0 && VoltageReferenceMode == EventRefVoltageMode.LL) ? VoltageReference / (float)Math.Sqrt(3) : VoltageReference;
             var vReference = StuffEventEx.GetStdPrefixString(vTemp, 0);
 
             yield return "Wiring = " + WiringMode.ToDisplayString(type);

@@ -19,21 +19,21 @@ namespace LanvoNix.Modbus.A2500.Event
             switch (it)
             {
                 case EventPhaseForTypical.A:
-                    if ((ushort)voltage == 0) return "A";
+                    if (voltage == 0) return "A";
                     if (voltage == VoltageType.DC) return "L1";
                     break;
                 case EventPhaseForTypical.B:
-                    if ((ushort)voltage == 0) return "B";
+                    if (voltage == 0) return "B";
                     if (voltage == VoltageType.DC) return "L2";
                     break;
                 case EventPhaseForTypical.C:
-                    if ((ushort)voltage == 0) return "C";
+                    if (voltage == 0) return "C";
                     if (voltage == VoltageType.DC) return "L3";
                     break;
                 case EventPhaseForTypical.AB:
                 case EventPhaseForTypical.BC:
                 case EventPhaseForTypical.CA:
-                    if ((ushort)voltage == 0) return it.ToString();
+                    if (voltage == 0) return it.ToString();
                     break;
             }
             return string.Format("({0})", (ushort)it);

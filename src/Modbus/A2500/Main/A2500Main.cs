@@ -94,7 +94,7 @@ namespace LanvoNix.Modbus.A2500.Main
         /// <summary>
         /// Register 2951 takes a module ID command: 1 assigns the IDs automatically, 2 clears them.
         /// </summary>
-        public void SetModuleIDAuto() => _client.WriteExpanded(0, 2951, (ushort)1);
-        public void ClearModuleID() => _client.WriteExpanded(0, 2951, (ushort)2);
+        public void SetModuleIDAuto() => _client.WriteExpanded(0, 2951, 1);
+        public void ClearModuleID() => _client.WriteExpanded(0, 2951, 2);
     }
 }

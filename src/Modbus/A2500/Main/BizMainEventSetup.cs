@@ -193,7 +193,7 @@ namespace LanvoNix.Modbus.A2500.Main {
 			}
 
 			stuff.RefVoltage = (float)tuple.refVoltage;
-			stuff.RefVoltageMode = (RefVoltageModeAc)tuple.refVoltageMode;
+			stuff.RefVoltageMode = tuple.refVoltageMode;
 
 			return stuff;
 		}

@@ -27,7 +27,7 @@ namespace LanvoNix.Modbus.A2500.Main
         public int GetTimeOffset(DateTime utc)
         {
             // Summer time counts as off when the enable value is 0 or the offset is 0.
-            if ((ushort)SummerTimeEnable == 0 || SummerTimeOffset <= 0) return TimezoneOffset;
+            if (SummerTimeEnable == 0 || SummerTimeOffset <= 0) return TimezoneOffset;
 
             // The year is taken from local time so an instant just before New Year in UTC uses the
             // local year's rules.

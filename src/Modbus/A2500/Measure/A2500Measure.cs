@@ -36,7 +36,7 @@ namespace LanvoNix.Modbus.A2500.Measure
         public void SetAbbreviatedDIAckAll()
         {
             // Writing all ones acknowledges every input at once.
-            _client.WriteExpanded(0, 62008, (ushort)0xFFFF);
+            _client.WriteExpanded(0, 62008, 0xFFFF);
         }
         public void SetAbbreviatedDIAck(ushort id, ushort chnl)
         {
@@ -372,8 +372,8 @@ namespace LanvoNix.Modbus.A2500.Measure
             if (it.OperState == ModuleOperState.Unidentified) return false;
             if (it.CMProperty != ModuleCmType.CM) return false;
             if (it.ModuleType != ModuleType.CM3P) return false;
-            if (_MyConstants.LIST_CURRENT_USE_MILLI.Contains((int)it.RatingCurrent)) return true;
-            if (_MyConstants.LIST_CURRENT_ZCT_EXTERNAL.Contains((int)it.RatingCurrent)) return true;
+            if (_MyConstants.LIST_CURRENT_USE_MILLI.Contains(it.RatingCurrent)) return true;
+            if (_MyConstants.LIST_CURRENT_ZCT_EXTERNAL.Contains(it.RatingCurrent)) return true;
             return false;
         }
 
@@ -658,10 +658,10 @@ namespace LanvoNix.Modbus.A2500.Measure
                 ModuleWiringValue = rbrickRatingCurrent.BlockRead.Buffer[0],
                 ParentModuleID = idVol,
 
-                VMeasuredType = (MeasVoltageType)((ushort)rWaveform.Buffer[0] >> 8),
-                VPhaseA = (PhaseType)((ushort)rWaveform.Buffer[0] & 0xFF),
-                VPhaseB = (PhaseType)((ushort)rWaveform.Buffer[1] >> 8),
-                VPhaseC = (PhaseType)((ushort)rWaveform.Buffer[1] & 0xFF),
+                VMeasuredType = (MeasVoltageType)(rWaveform.Buffer[0] >> 8),
+                VPhaseA = (PhaseType)(rWaveform.Buffer[0] & 0xFF),
+                VPhaseB = (PhaseType)(rWaveform.Buffer[1] >> 8),
+                VPhaseC = (PhaseType)(rWaveform.Buffer[1] & 0xFF),
 
                 VFirst = new ItemWaveform()
                 {
@@ -717,10 +717,10 @@ namespace LanvoNix.Modbus.A2500.Measure
                 ModuleWiringValue = rbrickRatingCurrent.BlockRead.Buffer[0],
                 ParentModuleID = idParent,
 
-                VMeasuredType = (MeasVoltageType)((ushort)rWaveformParent.Buffer[0] >> 8),
-                VPhaseA = (PhaseType)((ushort)rWaveformParent.Buffer[0] & 0xFF),
-                VPhaseB = (PhaseType)((ushort)rWaveformParent.Buffer[1] >> 8),
-                VPhaseC = (PhaseType)((ushort)rWaveformParent.Buffer[1] & 0xFF),
+                VMeasuredType = (MeasVoltageType)(rWaveformParent.Buffer[0] >> 8),
+                VPhaseA = (PhaseType)(rWaveformParent.Buffer[0] & 0xFF),
+                VPhaseB = (PhaseType)(rWaveformParent.Buffer[1] >> 8),
+                VPhaseC = (PhaseType)(rWaveformParent.Buffer[1] & 0xFF),
 
                 VFirst = new ItemWaveform()
                 {
@@ -735,10 +735,10 @@ namespace LanvoNix.Modbus.A2500.Measure
                     ScaleFactorC = rWaveformParent.Buffer.ToFloat(396),
                 },
 
-                IMeasuredType = (MeasVoltageType)((ushort)rWaveformChild.Buffer[0] >> 8),
-                IPhaseA = (PhaseType)((ushort)rWaveformChild.Buffer[0] & 0xFF),
-                IPhaseB = (PhaseType)((ushort)rWaveformChild.Buffer[1] >> 8),
-                IPhaseC = (PhaseType)((ushort)rWaveformChild.Buffer[1] & 0xFF),
+                IMeasuredType = (MeasVoltageType)(rWaveformChild.Buffer[0] >> 8),
+                IPhaseA = (PhaseType)(rWaveformChild.Buffer[0] & 0xFF),
+                IPhaseB = (PhaseType)(rWaveformChild.Buffer[1] >> 8),
+                IPhaseC = (PhaseType)(rWaveformChild.Buffer[1] & 0xFF),
 
                 IFirst = new ItemWaveform()
                 {
@@ -808,10 +808,10 @@ namespace LanvoNix.Modbus.A2500.Measure
                 ModuleVoltage = moduleVoltage,
                 ModuleWiringValue = wiringValue,
 
-                VMeasuredType = (MeasVoltageType)((ushort)rWaveformV.Buffer[0] >> 8),
-                VPhaseA = (PhaseType)((ushort)rWaveformV.Buffer[0] & 0xFF),
-                VPhaseB = (PhaseType)((ushort)rWaveformV.Buffer[1] >> 8),
-                VPhaseC = (PhaseType)((ushort)rWaveformV.Buffer[1] & 0xFF),
+                VMeasuredType = (MeasVoltageType)(rWaveformV.Buffer[0] >> 8),
+                VPhaseA = (PhaseType)(rWaveformV.Buffer[0] & 0xFF),
+                VPhaseB = (PhaseType)(rWaveformV.Buffer[1] >> 8),
+                VPhaseC = (PhaseType)(rWaveformV.Buffer[1] & 0xFF),
                 VFirst = new ItemWaveform(),
                 VSecond = new ItemWaveform(),
             };
@@ -847,10 +847,10 @@ namespace LanvoNix.Modbus.A2500.Measure
                 }
                 else
                 {
-                    data.IMeasuredType = (MeasVoltageType)((ushort)rWaveformI.Buffer[0] >> 8);
-                    data.IPhaseA = (PhaseType)((ushort)rWaveformI.Buffer[0] & 0xFF);
-                    data.IPhaseB = (PhaseType)((ushort)rWaveformI.Buffer[1] >> 8);
-                    data.IPhaseC = (PhaseType)((ushort)rWaveformI.Buffer[1] & 0xFF);
+                    data.IMeasuredType = (MeasVoltageType)(rWaveformI.Buffer[0] >> 8);
+                    data.IPhaseA = (PhaseType)(rWaveformI.Buffer[0] & 0xFF);
+                    data.IPhaseB = (PhaseType)(rWaveformI.Buffer[1] >> 8);
+                    data.IPhaseC = (PhaseType)(rWaveformI.Buffer[1] & 0xFF);
                 }
 
                 data.IFirst.ScaleFactorA = rWaveformI.Buffer.ToFloat(2);
@@ -891,10 +891,10 @@ namespace LanvoNix.Modbus.A2500.Measure
             {
                 ModuleID = id,
                 ModuleType = type,
-                IMeasuredType = (MeasVoltageType)((ushort)rWaveformI.Buffer[0] >> 8),
-                IPhaseA = (PhaseType)((ushort)rWaveformI.Buffer[0] & 0xFF),
-                IPhaseB = (PhaseType)((ushort)rWaveformI.Buffer[1] >> 8),
-                IPhaseC = (PhaseType)((ushort)rWaveformI.Buffer[1] & 0xFF),
+                IMeasuredType = (MeasVoltageType)(rWaveformI.Buffer[0] >> 8),
+                IPhaseA = (PhaseType)(rWaveformI.Buffer[0] & 0xFF),
+                IPhaseB = (PhaseType)(rWaveformI.Buffer[1] >> 8),
+                IPhaseC = (PhaseType)(rWaveformI.Buffer[1] & 0xFF),
 
                 IFirst = new ItemWaveform(),
                 ISecond = new ItemWaveform(),
@@ -960,10 +960,10 @@ namespace LanvoNix.Modbus.A2500.Measure
                 ModuleType = type,
                 ModuleVoltage = moduleVoltage,
                 ModuleWiringValue = wiringValue,
-                VMeasuredType = (MeasVoltageType)((ushort)rDataVolt.Buffer[0] >> 8),
-                VPhaseA = (PhaseType)((ushort)rDataVolt.Buffer[0] & 0xFF),
-                VPhaseB = (PhaseType)((ushort)rDataVolt.Buffer[1] >> 8),
-                VPhaseC = (PhaseType)((ushort)rDataVolt.Buffer[1] & 0xFF),
+                VMeasuredType = (MeasVoltageType)(rDataVolt.Buffer[0] >> 8),
+                VPhaseA = (PhaseType)(rDataVolt.Buffer[0] & 0xFF),
+                VPhaseB = (PhaseType)(rDataVolt.Buffer[1] >> 8),
+                VPhaseC = (PhaseType)(rDataVolt.Buffer[1] & 0xFF),
             };
             data.VSingle = new ItemHarmonics();
             for (int i = 0; i < ItemHarmonics.Size; i++)
@@ -985,10 +985,10 @@ namespace LanvoNix.Modbus.A2500.Measure
                 }
                 else
                 {
-                    data.IMeasuredType = (MeasVoltageType)((ushort)rDataCurr.Buffer[0] >> 8);
-                    data.IPhaseA = (PhaseType)((ushort)rDataCurr.Buffer[0] & 0xFF);
-                    data.IPhaseB = (PhaseType)((ushort)rDataCurr.Buffer[1] >> 8);
-                    data.IPhaseC = (PhaseType)((ushort)rDataCurr.Buffer[1] & 0xFF);
+                    data.IMeasuredType = (MeasVoltageType)(rDataCurr.Buffer[0] >> 8);
+                    data.IPhaseA = (PhaseType)(rDataCurr.Buffer[0] & 0xFF);
+                    data.IPhaseB = (PhaseType)(rDataCurr.Buffer[1] >> 8);
+                    data.IPhaseC = (PhaseType)(rDataCurr.Buffer[1] & 0xFF);
                 }
                 data.ISingle = new ItemHarmonics();
                 for (int i = 0; i < ItemHarmonics.Size; i++)
@@ -1024,10 +1024,10 @@ namespace LanvoNix.Modbus.A2500.Measure
                 ModuleVoltage = VoltageType.AC, // VOL 은 오로지 VoltageType.AC 를 가진다.
                 ModuleWiringValue = rbrickRatingCurrent.BlockRead.Buffer[0],
 
-                VMeasuredType = (MeasVoltageType)((ushort)rDataVolt.Buffer[0] >> 8),
-                VPhaseA = (PhaseType)((ushort)rDataVolt.Buffer[0] & 0xFF),
-                VPhaseB = (PhaseType)((ushort)rDataVolt.Buffer[1] >> 8),
-                VPhaseC = (PhaseType)((ushort)rDataVolt.Buffer[1] & 0xFF),
+                VMeasuredType = (MeasVoltageType)(rDataVolt.Buffer[0] >> 8),
+                VPhaseA = (PhaseType)(rDataVolt.Buffer[0] & 0xFF),
+                VPhaseB = (PhaseType)(rDataVolt.Buffer[1] >> 8),
+                VPhaseC = (PhaseType)(rDataVolt.Buffer[1] & 0xFF),
 
                 VSingle = new ItemHarmonics()
                 {
@@ -1071,15 +1071,15 @@ namespace LanvoNix.Modbus.A2500.Measure
                 ModuleWiringValue = rbrickRatingCurrent.BlockRead.Buffer[0],
                 ParentModuleID = idParent,
 
-                VMeasuredType = (MeasVoltageType)((ushort)rDataVolt.Buffer[0] >> 8),
-                VPhaseA = (PhaseType)((ushort)rDataVolt.Buffer[0] & 0xFF),
-                VPhaseB = (PhaseType)((ushort)rDataVolt.Buffer[1] >> 8),
-                VPhaseC = (PhaseType)((ushort)rDataVolt.Buffer[1] & 0xFF),
+                VMeasuredType = (MeasVoltageType)(rDataVolt.Buffer[0] >> 8),
+                VPhaseA = (PhaseType)(rDataVolt.Buffer[0] & 0xFF),
+                VPhaseB = (PhaseType)(rDataVolt.Buffer[1] >> 8),
+                VPhaseC = (PhaseType)(rDataVolt.Buffer[1] & 0xFF),
 
-                IMeasuredType = (MeasVoltageType)((ushort)rDataCurr.Buffer[0] >> 8),
-                IPhaseA = (PhaseType)((ushort)rDataCurr.Buffer[0] & 0xFF),
-                IPhaseB = (PhaseType)((ushort)rDataCurr.Buffer[1] >> 8),
-                IPhaseC = (PhaseType)((ushort)rDataCurr.Buffer[1] & 0xFF),
+                IMeasuredType = (MeasVoltageType)(rDataCurr.Buffer[0] >> 8),
+                IPhaseA = (PhaseType)(rDataCurr.Buffer[0] & 0xFF),
+                IPhaseB = (PhaseType)(rDataCurr.Buffer[1] >> 8),
+                IPhaseC = (PhaseType)(rDataCurr.Buffer[1] & 0xFF),
 
                 VSingle = new ItemHarmonics()
                 {

@@ -20,7 +20,7 @@ namespace LanvoNix.Modbus.A2500.Measure
         /// <summary>
         /// Starts as 0xffff, the all-ones UInt16, until a wiring value is assigned.
         /// </summary>
-        public UInt16 ModuleWiringValue { get; set; } = (UInt16)0xffff;
+        public UInt16 ModuleWiringValue { get; set; } = 0xffff;
         public VoltageType ModuleVoltage { get; set; }
         #endregion
 

@@ -65,13 +65,13 @@ namespace LanvoNix.Modbus.A2500.Module
 				RatingCurrent = RatingCurrent,
 				Model = Model,
 				VoltageTrigger = (ModuleEventTrigger)_rwEventVolt.BlockRead.Buffer[0],
-				VoltageTimeDelay = (ushort)_rwEventVolt.BlockRead.Buffer[1],
+				VoltageTimeDelay = _rwEventVolt.BlockRead.Buffer[1],
 				VoltageThreshold = IDeviceEx.ToFloat(_rwEventVolt.BlockRead.Buffer, 2),
 				VoltageHysteresis = IDeviceEx.ToFloat(_rwEventVolt.BlockRead.Buffer, 4),
 				VoltageLowLimit = IDeviceEx.ToFloat(_rwEventVolt.BlockRead.Buffer, 6),
 				VoltageNotification = (EnableState)_rwEventVolt.BlockRead.Buffer[8],
 				CurrentTrigger = (ModuleEventTrigger)_rwEventCurr.BlockRead.Buffer[0],
-				CurrentTimeDelay = (ushort)_rwEventCurr.BlockRead.Buffer[1],
+				CurrentTimeDelay = _rwEventCurr.BlockRead.Buffer[1],
 				CurrentThreshold = IDeviceEx.ToFloat(_rwEventCurr.BlockRead.Buffer, 2),
 				CurrentHysteresis = IDeviceEx.ToFloat(_rwEventCurr.BlockRead.Buffer, 4),
 				CurrentLowLimit = IDeviceEx.ToFloat(_rwEventCurr.BlockRead.Buffer, 6),
@@ -150,7 +150,7 @@ namespace LanvoNix.Modbus.A2500.Module
 			var pgVolt = FloatToWords(data.VoltageHysteresis);
 			var pvVolt = FloatToWords(data.VoltageLowLimit);
 			_rwEventVolt.BlockWrite.Buffer[0] = (ushort)data.VoltageTrigger;
-			_rwEventVolt.BlockWrite.Buffer[1] = (ushort)data.VoltageTimeDelay;
+			_rwEventVolt.BlockWrite.Buffer[1] = data.VoltageTimeDelay;
 			_rwEventVolt.BlockWrite.Buffer[2] = ptVolt[0];
 			_rwEventVolt.BlockWrite.Buffer[3] = ptVolt[1];
 			_rwEventVolt.BlockWrite.Buffer[4] = pgVolt[0];
@@ -163,7 +163,7 @@ namespace LanvoNix.Modbus.A2500.Module
 			var pgCurr = FloatToWords(data.CurrentHysteresis);
 			var pvCurr = FloatToWords(data.CurrentLowLimit);
 			_rwEventCurr.BlockWrite.Buffer[0] = (ushort)data.CurrentTrigger;
-			_rwEventCurr.BlockWrite.Buffer[1] = (ushort)data.CurrentTimeDelay;
+			_rwEventCurr.BlockWrite.Buffer[1] = data.CurrentTimeDelay;
 			_rwEventCurr.BlockWrite.Buffer[2] = ptCurr[0];
 			_rwEventCurr.BlockWrite.Buffer[3] = ptCurr[1];
 			_rwEventCurr.BlockWrite.Buffer[4] = pgCurr[0];

@@ -171,7 +171,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 // matching channels word 0 is left unchanged.
                 this._wDataBlock.Buffer[0] = anyGroupEnabled ? (ushort)1 : (ushort)0;
 
-                this._wDataBlock.Buffer[offset] = (ushort)(((ushort)item.ModulePort << 12) | ((ushort)item.Enable << 8) | ((byte)item.DeviceAddress << 0));
+                this._wDataBlock.Buffer[offset] = (ushort)(((ushort)item.ModulePort << 12) | ((ushort)item.Enable << 8) | (item.DeviceAddress << 0));
                 this._wDataBlock.Buffer[offset + 1] = (ushort)item.FuncCode;
                 this._wDataBlock.Buffer[offset + 2] = item.RequestAddress;
                 
@@ -209,7 +209,7 @@ namespace LanvoNix.Modbus.A2500.Module
                 // + 2 and lines up with the full-range layout.
                 var block = new ModbusBlockWrite(0, 4506u + item.ChannelID * 5u, 5);
 
-                block.Buffer[0] = (ushort)(((ushort)item.ModulePort << 12) | ((ushort)item.Enable << 8) | ((byte)item.DeviceAddress << 0));
+                block.Buffer[0] = (ushort)(((ushort)item.ModulePort << 12) | ((ushort)item.Enable << 8) | (item.DeviceAddress << 0));
                 block.Buffer[1] = (ushort)item.FuncCode;
                 block.Buffer[2] = item.RequestAddress;
 
@@ -217,10 +217,10 @@ namespace LanvoNix.Modbus.A2500.Module
                 {
                     case ModuleGwFuncCode.Func01: 
                     case ModuleGwFuncCode.Func02:
-                        block.Buffer[3] = (ushort)(item.BitLength);
+                        block.Buffer[3] = item.BitLength;
                         // For the bit-count function codes, the unused fifth word is filled with
                         // 0xFFFF.
-                        block.Buffer[4] = (ushort)(0xFFFF);
+                        block.Buffer[4] = 0xFFFF;
                         break;
 
                     case ModuleGwFuncCode.Func03:

@@ -138,8 +138,8 @@ namespace LanvoNix.Modbus.A2500.Module
                 Parity = (ModuleGwParity)_rwSerial.BlockRead.Buffer[1],
                 DataBits = (ModuleGwDataBits)_rwSerial.BlockRead.Buffer[2],
                 StopBits = (ModuleGwStopBits)_rwSerial.BlockRead.Buffer[3],
-                ResponseTimeout = (ushort)_rwSerial.BlockRead.Buffer[4],
-                RequestDelay = (ushort)_rwSerial.BlockRead.Buffer[5],
+                ResponseTimeout = _rwSerial.BlockRead.Buffer[4],
+                RequestDelay = _rwSerial.BlockRead.Buffer[5],
             };
         }
 
@@ -153,8 +153,8 @@ namespace LanvoNix.Modbus.A2500.Module
             _rwSerial.BlockWrite.Buffer[1] = (ushort)data.Parity;
             _rwSerial.BlockWrite.Buffer[2] = (ushort)data.DataBits;
             _rwSerial.BlockWrite.Buffer[3] = (ushort)data.StopBits;
-            _rwSerial.BlockWrite.Buffer[4] = (ushort)data.ResponseTimeout;
-            _rwSerial.BlockWrite.Buffer[5] = (ushort)data.RequestDelay;
+            _rwSerial.BlockWrite.Buffer[4] = data.ResponseTimeout;
+            _rwSerial.BlockWrite.Buffer[5] = data.RequestDelay;
         }
 
         public IEnumerable<ModbusBlockRead> GetBlockBackup()

@@ -133,9 +133,9 @@ namespace LanvoNix.Modbus.A2500.Module
 			_blkSetData.Buffer[0] = (ushort)data.DIPolarity;
 			_blkSetData.Buffer[1] = (ushort)data.DOPolarity;
 			_blkSetData.Buffer[2] = (ushort)data.DOType;
-			_blkSetData.Buffer[3] = (ushort)data.DOPeriod;
-			_blkSetData.Buffer[4] = (ushort)data.DOOnTime;
-			_blkSetData.Buffer[5] = (ushort)data.DOHoldTime;
+			_blkSetData.Buffer[3] = data.DOPeriod;
+			_blkSetData.Buffer[4] = data.DOOnTime;
+			_blkSetData.Buffer[5] = data.DOHoldTime;
 			_blkSetData.Buffer[6] = (ushort)data.DOHoldMode;
 			_blkSetCtrl.Buffer[0] = (ushort)data.DOControl;
 		}

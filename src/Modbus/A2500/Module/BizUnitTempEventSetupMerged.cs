@@ -161,7 +161,7 @@ namespace LanvoNix.Modbus.A2500.Module
 			// A short goes to ushort as two's complement, so -5 is sent as 65531 and read back as
 			// -5.
 			_blkSetEvents.Buffer[offset + 1] = (ushort)thr.Threshold;
-			_blkSetEvents.Buffer[offset + 2] = (ushort)thr.TimeDelay;
+			_blkSetEvents.Buffer[offset + 2] = thr.TimeDelay;
 			_blkSetEvents.Buffer[offset + 3] = (ushort)thr.DOTrigger;
 		}
 

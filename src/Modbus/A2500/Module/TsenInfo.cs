@@ -55,14 +55,14 @@ namespace LanvoNix.Modbus.A2500.Module
             return new StuffSubunitInfoTsen
             {
                 ModuleID = id,
-                OperState = (TsenOperState)(ushort)(buffer[0]),
-                TsenID = (ushort)(buffer[1]),
+                OperState = (TsenOperState)buffer[0],
+                TsenID = buffer[1],
                 SerialNumber = UInt16ArrayEx.ToSerialNumber(buffer, 2),
                 ApplicationVersion = buffer[5],
                 BootloaderVersion = buffer[6],
                 HardwareRevision = buffer[7],
                 PcbVersion = buffer[8],
-                HardwareType = (TsenType)(ushort)(buffer[9]),
+                HardwareType = (TsenType)buffer[9],
             };
         }
     }

@@ -60,7 +60,7 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
             _client.ReadWriteExpandedMultiblockRegisters(new IModbusBlock[] { request });
             data.Index = request.Buffer[0];
 
-            var blockMcuHwRev = new ModbusBlockRead(0x0000, (uint)107, 1);
+            var blockMcuHwRev = new ModbusBlockRead(0x0000, 107, 1);
             _client.ReadWriteExpandedMultiblockRegisters(new IModbusBlock[] { blockMcuHwRev });
             data.McuHwRev = blockMcuHwRev.Buffer[0];
 
@@ -68,9 +68,9 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
             var idsZm = unitInfo.Where(f => enableZmType.Contains(f.ModuleType)).Select(f => f.ModuleID).ToList();
             // Lists are sorted so they can be compared element by element with the caller's
             // snapshot.
-            var list_zm = GetSubunitInfoZm(idsZm).Where(f => f.Mounted == 1).Select(f => (ushort)f.ModuleID).OrderBy(f => f).ToList();
+            var list_zm = GetSubunitInfoZm(idsZm).Where(f => f.Mounted == 1).Select(f => f.ModuleID).OrderBy(f => f).ToList();
             var unitinfo_cm = unitInfo.OfType<StuffUnitInfoCm>().Where(f => enableRmType.Contains(f.CMProperty)).Select(f => f.ModuleID).ToList();
-            var list_rm = GetSubunitInfoRm(unitinfo_cm).Where(f => f.Mounted == 1).Select(f => (ushort)f.ModuleID).OrderBy(f => f).ToList();
+            var list_rm = GetSubunitInfoRm(unitinfo_cm).Where(f => f.Mounted == 1).Select(f => f.ModuleID).OrderBy(f => f).ToList();
             var rIdsExtZct = GetUnitCmMeasuSetup_Revised().Where(f => f.ZctExternal == EnableState.Enable).Select(f => f.ModuleID).ToList();
             var idsVol = unitInfo.Where(f => f.ModuleType == ModuleType.VOL).Select(f => f.ModuleID).ToList();
             var listVol = GetSubunitInfoVol(idsVol).ToList();
@@ -78,7 +78,7 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
             var rIdMain = GetMainModule();
 
             bool equal = list_zm.SequenceEqual(src_list_zm) && list_rm.SequenceEqual(src_list_rm) && rIdsExtZct.SequenceEqual(src_list_ext_zct) && rIdsEvent.SequenceEqual(src_list_event);
-            equal = equal && (int?)rIdMain == (int?)src_mainmodule;
+            equal = equal && rIdMain == src_mainmodule;
             // Skip the full chain read only when every sub-unit list and the main module match the
             // caller's snapshot, a previous index exists, and the device index has not grown past
             // it; forcing always rereads. The returned data then carries only Index and McuHwRev.
@@ -184,9 +184,9 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
             // chain as parsed rather than the plain unit scan used for the change check.
             var listUnitInfo = this.GetUnitInfo(listShape);
             var idsZm1 = listUnitInfo.Where(f => enableZmType.Contains(f.ModuleType)).Select(f => f.ModuleID).ToList();
-            var list_zm1 = GetSubunitInfoZm(idsZm1).Where(f => f.Mounted == 1).Select(f => (ushort)f.ModuleID).OrderBy(f => f).ToList();
+            var list_zm1 = GetSubunitInfoZm(idsZm1).Where(f => f.Mounted == 1).Select(f => f.ModuleID).OrderBy(f => f).ToList();
             var unitinfo_cm1 = listUnitInfo.OfType<StuffUnitInfoCm>().Where(f => enableRmType.Contains(f.CMProperty)).Select(f => f.ModuleID).ToList();
-            var list_rm1 = GetSubunitInfoRm(unitinfo_cm1).Where(f => f.Mounted == 1).Select(f => (ushort)f.ModuleID).OrderBy(f => f).ToList();
+            var list_rm1 = GetSubunitInfoRm(unitinfo_cm1).Where(f => f.Mounted == 1).Select(f => f.ModuleID).OrderBy(f => f).ToList();
             // Distinct keeps a module listed in several shapes from being queried more than once
             // for temperature sensors.
             var idsTemp = listUnitInfo.Where(f => f.ModuleType == ModuleType.TEMP).Select(f => f.ModuleID).Distinct().ToList();

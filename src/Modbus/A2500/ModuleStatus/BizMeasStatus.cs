@@ -35,7 +35,7 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
 
             // Each module owns a 0x01F4-word window of measurement registers; e.g. module 2 starts
             // at 0x2905 + 2 * 0x01F4 = 0x2CED.
-            uint addrMeasured = 0x2905u + 0x01F4u * (uint)(id);
+            uint addrMeasured = 0x2905u + 0x01F4u * id;
 
             // The register layout is always looked up as AC, whatever ModuleVoltage says; any
             // other voltage would give no layout.
@@ -50,7 +50,7 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             }
 
             // One occurrence register per module, indexed directly by module ID.
-            var addrOccurrence = 0x2581u + (uint)(id);
+            var addrOccurrence = 0x2581u + id;
             _rOccurrence = new ModbusBlockRead(0x00u, addrOccurrence, 1u);
 
             _rwDescription = GetDesc(moduleType, id);

@@ -84,8 +84,8 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             var stuff = new StuffMeasStatus1P2F()
             {
                 ZctValidity = validity,
-                Z1 = validity ? IDeviceEx.ToFloat(buffer, 0x0020) : (float?)null,
-                Z2 = validity ? IDeviceEx.ToFloat(buffer, 0x00AC) : (float?)null,
+                Z1 = validity ? IDeviceEx.ToFloat(buffer, 0x0020) : null,
+                Z2 = validity ? IDeviceEx.ToFloat(buffer, 0x00AC) : null,
                 MccbState1 = (MccbState)buffer[0x007D],
                 MccbState2 = (MccbState)buffer[0x0109],
             };
@@ -165,9 +165,9 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             var stuff = new StuffMeasStatus1P3F()
             {
                 ZctValidity = validity,
-                Z1 = validity ? IDeviceEx.ToFloat(buffer, 0x0020) : (float?)null,
-                Z2 = validity ? IDeviceEx.ToFloat(buffer, 0x00AC) : (float?)null,
-                Z3 = validity ? IDeviceEx.ToFloat(buffer, 0x0138) : (float?)null,
+                Z1 = validity ? IDeviceEx.ToFloat(buffer, 0x0020) : null,
+                Z2 = validity ? IDeviceEx.ToFloat(buffer, 0x00AC) : null,
+                Z3 = validity ? IDeviceEx.ToFloat(buffer, 0x0138) : null,
                 MccbState1 = (MccbState)buffer[0x007D],
                 MccbState2 = (MccbState)buffer[0x0109],
                 MccbState3 = (MccbState)buffer[0x0195],
@@ -219,7 +219,7 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             var stuff = new StuffMeasStatus3P4W()
             {
                 ZctValidity = validity,
-                Z = validity ? IDeviceEx.ToFloat(buffer, 0x0064) : (float?)null,
+                Z = validity ? IDeviceEx.ToFloat(buffer, 0x0064) : null,
                 MccbState = (MccbState)buffer[0x006F],
             };
 

@@ -101,7 +101,7 @@ namespace LanvoNix.Modbus.A2700.Main
 			var t = new DateTime(year, m, 1, 0, 0, 0, DateTimeKind.Utc);
 			// Day-of-week enum is compared with System.DayOfWeek, so it must share its numbering
 			// with Sunday as 0.
-			var d = (int)((ushort)dstDayOfWeek - (int)t.DayOfWeek);
+			var d = (ushort)dstDayOfWeek - (int)t.DayOfWeek;
 			// Wrap so the first matching weekday is on or after the 1st, e.g. 1st on Friday(5) and
 			// target Sunday(0) gives d = 2.
 			if (d < 0)

@@ -245,8 +245,8 @@ namespace LanvoNix.Modbus.A2700.Unit
 	        _setterDO.BlockValue.Buffer[13] = (ushort) r.DO_Use_13;
 	        _setterAO.BlockValue.Buffer[0] = (ushort) r.AO_SourceType;
 	        _setterAO.BlockValue.Buffer[1] = (ushort) r.AO_RangeType;
-	        _setterAO.BlockValue.Buffer[2] = (ushort) r.AO_HighValue;
-	        _setterAO.BlockValue.Buffer[3] = (ushort) r.AO_LowValue;
+	        _setterAO.BlockValue.Buffer[2] = r.AO_HighValue;
+	        _setterAO.BlockValue.Buffer[3] = r.AO_LowValue;
         }
     }
 }

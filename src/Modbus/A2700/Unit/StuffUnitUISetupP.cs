@@ -17,8 +17,8 @@ namespace LanvoNix.Modbus.A2700.Unit
     /// </summary>
     public enum PageTypeP
     {
-        ID = (int)0x10,
-        PhaseA = (int)0x11,
+        ID = 0x10,
+        PhaseA = 0x11,
         PhaseB = 0x12,
         PhaseC = 0x13,
         PhaseABC = 0x14,

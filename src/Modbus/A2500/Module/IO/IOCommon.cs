@@ -144,8 +144,8 @@ namespace LanvoNix.Modbus.A2500.Module.IO
         {
             // One nonzero command on any channel sends the whole block; channels left at None keep
             // whatever the buffer held before.
-            _controlRequired = data.DataChannels.Any(f => (ushort)f.DOControl != 0);
-            _commandRequired = data.DataChannels.Any(f => (int)f.ResetCommand != 0);
+            _controlRequired = data.DataChannels.Any(f => f.DOControl != 0);
+            _commandRequired = data.DataChannels.Any(f => f.ResetCommand != 0);
 
             var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.DO);
             for (int i = 0; i < count; i++)
@@ -169,8 +169,8 @@ namespace LanvoNix.Modbus.A2500.Module.IO
 
                 // Command registers are indexed by channel, not by offset, one register per
                 // channel.
-                if ((ushort)doset.DOControl != 0) _rwControl.BlockWrite.Buffer[i] = (ushort)doset.DOControl;
-                if ((int)doset.ResetCommand != 0) _rwCommand.BlockWrite.Buffer[i] = (ushort)doset.ResetCommand;
+                if (doset.DOControl != 0) _rwControl.BlockWrite.Buffer[i] = (ushort)doset.DOControl;
+                if (doset.ResetCommand != 0) _rwCommand.BlockWrite.Buffer[i] = (ushort)doset.ResetCommand;
             }
         }
 

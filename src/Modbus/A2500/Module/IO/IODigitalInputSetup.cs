@@ -149,7 +149,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
         {
             // One channel asking for a reset sends the whole command block; other channels send
             // whatever their register already held.
-            _commandRequired = data.DataChannels.Any(f => (int)f.ResetCommand != 0);
+            _commandRequired = data.DataChannels.Any(f => f.ResetCommand != 0);
 
             var count = ModuleIOType.GetValidChannelCount(ModuleIOBoard.DI);
             for (int i = 0; i < count; i++)
@@ -164,7 +164,7 @@ namespace LanvoNix.Modbus.A2500.Module.IO
                 _rwData.BlockWrite.Buffer[offset + 3] = diset.HoldTime;
 
                 // Indexed by channel number, not by the 8-register offset.
-                if ((int)diset.ResetCommand != 0) _rwCommand.BlockWrite.Buffer[i] = (ushort)diset.ResetCommand;
+                if (diset.ResetCommand != 0) _rwCommand.BlockWrite.Buffer[i] = (ushort)diset.ResetCommand;
             }
         }
         #region IBizBackup implement

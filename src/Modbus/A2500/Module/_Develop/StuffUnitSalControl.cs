@@ -32,7 +32,7 @@ namespace LanvoNix.Modbus.A2500.Module._Develop
                 }
                 // Clearing Open only resets DOControl when its raw value is 0; if it is already
                 // Open, it stays Open.
-                if ((ushort)DOControl == 0) DOControl = ModuleDOControlDevelop.Noop;
+                if (DOControl == 0) DOControl = ModuleDOControlDevelop.Noop;
             }
         }
 

@@ -39,26 +39,26 @@ namespace LanvoNix.Modbus.A2700.Unit.Summary
             var offset = 700u * (id - 1u);
             // The unit id is written to 51711 first, which selects the unit whose values are then
             // read from 51712 and from 51748.
-            _wMotor = new ModbusBlockWrite(0u, (uint)(51711 + 0), new ushort[] { id });
-            _rMotorUpdate = new ModbusBlockRead(0u, (uint)(51711 + 1), 1u);
+            _wMotor = new ModbusBlockWrite(0u, 51711 + 0, new ushort[] { id });
+            _rMotorUpdate = new ModbusBlockRead(0u, 51711 + 1, 1u);
             // The three state registers are the operation state, the LC matching state and the LC
             // check function, in the order MakeStuff reads them.
-            _rState = new ModbusBlockRead(0u, (uint)(10001 + 0) + offset, 3u);
-            _rTypeP = new ModbusBlockRead(0u, (uint)(10001 + 13 + 0) + offset, 1u);
-            _rTypeD = new ModbusBlockRead(0u, (uint)(10001 + 13 + 24) + offset, 1u);
-            _rTypeLC1 = new ModbusBlockRead(0u, (uint)(10001 + 13 + 24 + 38 + 0) + offset, 1u);
-            _rTypeLC2 = new ModbusBlockRead(0u, (uint)(10001 + 13 + 24 + 38 + 10) + offset, 1u);
-            _rTypeINV = new ModbusBlockRead(0u, (uint)(10001 + 13 + 24 + 38 + 23 + 0) + offset, 1u);
+            _rState = new ModbusBlockRead(0u, 10001 + 0 + offset, 3u);
+            _rTypeP = new ModbusBlockRead(0u, 10001 + 13 + 0 + offset, 1u);
+            _rTypeD = new ModbusBlockRead(0u, 10001 + 13 + 24 + offset, 1u);
+            _rTypeLC1 = new ModbusBlockRead(0u, 10001 + 13 + 24 + 38 + 0 + offset, 1u);
+            _rTypeLC2 = new ModbusBlockRead(0u, 10001 + 13 + 24 + 38 + 10 + offset, 1u);
+            _rTypeINV = new ModbusBlockRead(0u, 10001 + 13 + 24 + 38 + 23 + 0 + offset, 1u);
             // Five registers are read here, for operating state, inhibit state, control mode, DI
             // and DO. The second block starts 14 registers later.
-            _rOper1 = new ModbusBlockRead(0u, (uint)(10001 + 13 + 24 + 38 + 23 + 19) + offset, 5u);
-            _rOper2 = new ModbusBlockRead(0u, (uint)(10001 + 13 + 24 + 38 + 23 + 19 + 14) + offset, 2u);
+            _rOper1 = new ModbusBlockRead(0u, 10001 + 13 + 24 + 38 + 23 + 19 + offset, 5u);
+            _rOper2 = new ModbusBlockRead(0u, 10001 + 13 + 24 + 38 + 23 + 19 + 14 + offset, 2u);
             // Twenty-six registers hold seven 32-bit counters and six 32-bit floats, two registers
             // per value.
-            _rHistory = new ModbusBlockRead(0u, (uint)(10001 + 13 + 24 + 38 + 23 + 19 + 31 + 0) + offset, 26u);
+            _rHistory = new ModbusBlockRead(0u, 10001 + 13 + 24 + 38 + 23 + 19 + 31 + 0 + offset, 26u);
             // This block lies 432 registers past the end of the history block. It holds six floats
             // followed by two single-register counts.
-            _rMeasure = new ModbusBlockRead(0u, (uint)(10001 + 13 + 24 + 38 + 23 + 19 + 31 + 26 + 432 + 0) + offset, 14u);
+            _rMeasure = new ModbusBlockRead(0u, 10001 + 13 + 24 + 38 + 23 + 19 + 31 + 26 + 432 + 0 + offset, 14u);
             _rMotorInv = new ModbusBlockRead(0u, 51711u + 37, 1u);
         }
 
