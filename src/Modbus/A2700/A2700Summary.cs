@@ -155,9 +155,7 @@ namespace LanvoNix.Modbus.A2700
             // A unit counts as present if its PC part is Operating or its INV state is nonzero.
             // Either side alone is enough.
             bool IsValid(StuffUnitInfoSupercap f) => f.OperationStatePC == OperationStateP.Operating || f.OperationStateINV != 0;
-            var stuffs2 = stuffs.Where(f => IsValid(f)).ToList();
-
-            return stuffs2;
+            return stuffs.Where(f => IsValid(f)).ToList();
         }
 
         public StuffMainSummaryEvent GetMainSummaryEvent()

@@ -218,9 +218,7 @@ namespace LanvoNix.Modbus.A2700
 
             // The converter gets each block's buffer as it stands after the reads, in ID order,
             // and its result may be null.
-            var resultList = blocks.Select(f => converter.Invoke(f.ID, f.Block.Buffer)).ToList();
-
-            return resultList;
+            return blocks.Select(f => converter.Invoke(f.ID, f.Block.Buffer)).ToList();
         }
 
         private List<T> GetListStuff<T>(UInt32 addr, UInt32 size, Func<UInt16, UInt16[], T> converter)
@@ -332,9 +330,7 @@ namespace LanvoNix.Modbus.A2700
             IModbusEx.ProcessGetter<T>
                 (this._client, biz, REQUEST_PACKET_MAX_SIZE, RESPONSE_PACKET_MAX_SIZE);
 
-            var stuffList = biz.Select(f => f.MakeStuff()).ToList();
-
-            return stuffList;
+            return biz.Select(f => f.MakeStuff()).ToList();
         }
         #endregion
     }

@@ -239,9 +239,7 @@ namespace LanvoNix.Modbus.A2700
 
             _client.ReadWriteExpandedMultiblockRegisters(blockUserWrite, blockUserRead);
 
-            UserFileAuthority authority = (UserFileAuthority)(blockUserRead.Buffer[0]);
-
-            return authority;
+            return (UserFileAuthority)(blockUserRead.Buffer[0]);
         }
 
         /// <summary>

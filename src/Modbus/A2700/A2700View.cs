@@ -1265,8 +1265,7 @@ namespace LanvoNix.Modbus.A2700
                     var t3 = list.Skip(20 + count1).Take(count2).Reverse();
                     var t4 = list.Skip(20 + totalCount).Take(cmp);
 
-                    var result = t1.Concat(t2).Concat(t3).Concat(t4).ToList();
-                    return result;
+                    return t1.Concat(t2).Concat(t3).Concat(t4).ToList();
                 }
             }
             else return list;

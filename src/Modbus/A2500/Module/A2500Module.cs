@@ -150,8 +150,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // which was filled during the module scan above.
             var moduleVoltage = (VoltageType) block.Buffer[1];
 
-            var data = _client.GetData( ii => new BizUnitCmEnergySetupMerged( ii.ModuleID, ii.ModuleType, moduleVoltage, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitCmEnergySetupMerged( ii.ModuleID, ii.ModuleType, moduleVoltage, ii.Model ), listId );
         }
         /// <summary>
         /// The write rebuilds each Biz object from the values stored on the item, including
@@ -174,8 +173,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .ToList();
             var moduleVoltage = (VoltageType) block.Buffer[1];
 
-            var data = _client.GetData( ii => new BizUnitCmEventSetupMerged( ii.ModuleID, ii.ModuleType, ii.ModuleTypeCm, moduleVoltage, ii.BaseCurrent, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitCmEventSetupMerged( ii.ModuleID, ii.ModuleType, ii.ModuleTypeCm, moduleVoltage, ii.BaseCurrent, ii.Model ), listId );
         }
         public void SetUnitCmEventSetup( List<StuffUnitCmEventSetupMerged> list )
         { _client.SetData( ii => new BizUnitCmEventSetupMerged( ii.ModuleID, ii.ModuleType, ii.ModuleTypeCm, ii.ModuleVoltage, ii.BaseCurrent, ii.Model ), list ); }
@@ -194,8 +192,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .ToList();
             var moduleVoltage = (VoltageType) block.Buffer[1];
 
-            var data = _client.GetData( ii => new BizUnitCmMeasSetupRevised( ii.ModuleID, ii.ModuleType, ii.ModuleTypeCm, moduleVoltage, ii.RatingCurrent, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitCmMeasSetupRevised( ii.ModuleID, ii.ModuleType, ii.ModuleTypeCm, moduleVoltage, ii.RatingCurrent, ii.Model ), listId );
         }
         public void SetUnitCmMeasuSetup_Revised( List<StuffUnitCmMeasSetupRevised> list )
         { _client.SetData( ii => new BizUnitCmMeasSetupRevised( ii.ModuleID, ii.ModuleType, ii.ModuleTypeCm, ii.ModuleVoltage, ii.RatingCurrent, ii.Model ), list ); }
@@ -213,8 +210,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => listDetail.Contains( f.CMProperty ) )
                                 .Select( f => new { f.ModuleID, f.ModuleType, ModuleCm = f.CMProperty, f.Model } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitMccbStatusSetupMerged( ii.ModuleID, ii.ModuleType, ii.ModuleCm, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitMccbStatusSetupMerged( ii.ModuleID, ii.ModuleType, ii.ModuleCm, ii.Model ), listId );
 
         }
         /// <summary>
@@ -233,8 +229,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Select( f => new { f.ModuleID, f.RatingVoltage, f.RatingCurrent, f.Model } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitDcmMeasurementSetup( ii.ModuleID, ii.RatingVoltage, ii.RatingCurrent, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitDcmMeasurementSetup( ii.ModuleID, ii.RatingVoltage, ii.RatingCurrent, ii.Model ), listId );
         }
         public void SetUnitDcmMeasurementSetup( List<StuffUnitDcmMeasurementSetup> list )
         { _client.SetData( ii => new BizUnitDcmMeasurementSetup( ii.ModuleID, ii.RatingVoltage, ii.RatingCurrent, ii.Model ), list ); }
@@ -246,8 +241,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Select( f => new { f.ModuleID, f.Model } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitDcmEnergySetup( ii.ModuleID, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitDcmEnergySetup( ii.ModuleID, ii.Model ), listId );
         }
         public void SetUnitDcmEnergySetup( List<StuffUnitDcmEnergySetup> list )
         { _client.SetData( ii => new BizUnitDcmEnergySetup( ii.ModuleID, ii.Model ), list ); }
@@ -260,8 +254,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .OfType<StuffUnitInfoDcm>()
                                 .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitDcmDigitalOutputSetup( ii.ModuleID, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitDcmDigitalOutputSetup( ii.ModuleID, ii.Model ), listId );
         }
         /// <summary>
         /// Items are wrapped in Applicable, and the factory reads ID and model through Stuff. The
@@ -276,8 +269,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => f.OperState != ModuleOperState.Unidentified )
                                 .Select( f => new { f.ModuleID, f.RatingVoltage, f.RatingCurrent, f.Model } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitDcmEventSetup( ii.ModuleID, ii.RatingVoltage, ii.RatingCurrent, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitDcmEventSetup( ii.ModuleID, ii.RatingVoltage, ii.RatingCurrent, ii.Model ), listId );
         }
         public void SetUnitDcmEventSetup( List<StuffUnitDcmEventSetup> list ) { _client.SetData( ii => new BizUnitDcmEventSetup( ii.ModuleID, ii.RatingVoltage, ii.RatingCurrent, ii.Model ), list ); }
 
@@ -290,8 +282,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => f.ModuleType == ModuleType.MVM )
                                 .Select( f => new { f.ModuleID, f.Model } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitMvmMeasSetup( ii.ModuleID, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitMvmMeasSetup( ii.ModuleID, ii.Model ), listId );
         }
         public void SetUnitMvmMeasurementSetup( List<StuffUnitMvmMeasSetup> list )
         { _client.SetData( ii => new BizUnitMvmMeasSetup( ii.ModuleID, ii.Model ), list ); }
@@ -303,8 +294,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => f.ModuleType == ModuleType.MVM )
                                 .Select( f => new { f.ModuleID, f.Model } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitMvmEventSetup( ii.ModuleID, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitMvmEventSetup( ii.ModuleID, ii.Model ), listId );
         }
         public void SetUnitMvmEventSetup( List<StuffUnitMvmEventSetup> list )
         { _client.SetData( ii => new BizUnitMvmEventSetup( ii.ModuleID, ii.Model ), list ); }
@@ -318,8 +308,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => f.ModuleType == ModuleType.VOL )
                                 .Select( f => new { f.ModuleID, f.Model } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitVolMeasurementSetup( ii.ModuleID, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitVolMeasurementSetup( ii.ModuleID, ii.Model ), listId );
         }
         public void SetUnitVolMeasurementSetup( List<StuffUnitVolMeasurementSetup> list ) { _client.SetData( ii => new BizUnitVolMeasurementSetup( ii.ModuleID, ii.Model ), list ); }
         #endregion
@@ -335,8 +324,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => f.ModuleType == ModuleType.TEMP )
                                 .Select( f => new { f.ModuleID } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitTempDigitalIOSetup( ii.ModuleID ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitTempDigitalIOSetup( ii.ModuleID ), listId );
         }
         public void SetUnitTempDigitalIOSetup( List<Applicable<StuffUnitTempDigitalIOSetup>> list )
         { _client.SetData( ii => new BizUnitTempDigitalIOSetup( ii.Stuff.ModuleID ), list ); }
@@ -349,8 +337,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => f.ModuleType == ModuleType.TEMP )
                                 .Select( f => new {  f.ModuleID } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitTempInterfaceSetup( ii.ModuleID ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitTempInterfaceSetup( ii.ModuleID ), listId );
         }
         public void SetUnitTempInterfaceSetup( List<StuffUnitTempInterfaceSetup> list )
         { _client.SetData( ii => new BizUnitTempInterfaceSetup( ii.ModuleID ), list ); }
@@ -363,8 +350,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => f.ModuleType == ModuleType.TEMP )
                                 .Select( f => new { f.ModuleID } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitTempEventSetupMerged( ii.ModuleID ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitTempEventSetupMerged( ii.ModuleID ), listId );
         }
         public void SetUnitTempEventSetup( List<StuffUnitTempEventSetupMerged> list )
         { _client.SetData( ii => new BizUnitTempEventSetupMerged( ii.ModuleID ), list ); }
@@ -382,8 +368,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => f.ModuleType == ModuleType.GW || f.ModuleType == ModuleType.GWM )
                                 .Select( f => new { f.ModuleID,  f.ModuleType } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitGwSerialSetupMerged( ii.ModuleID, ii.ModuleType ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitGwSerialSetupMerged( ii.ModuleID, ii.ModuleType ), listId );
         }
         public void SetUnitGwSerialSetup( List<StuffUnitGwSerialSetupMerged> data ) { _client.SetData( ii => new BizUnitGwSerialSetupMerged( ii.ModuleID, ii.ModuleType ), data ); }
 
@@ -397,8 +382,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .ToList();
             // The third argument is always false, both here and in the matching writer, so reads
             // and writes use the same layout.
-            var data = _client.GetData( ii => new BizUnitGwDataBlockSetupMerged( ii.ModuleID, ii.ModuleType, false ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitGwDataBlockSetupMerged( ii.ModuleID, ii.ModuleType, false ), listId );
         }
         public void SetUnitGwDataBlockSetup( List<StuffUnitGwDataBlockSetupMerged> data ) { _client.SetData( ii => new BizUnitGwDataBlockSetupMerged( ii.ModuleID, ii.ModuleType, false ), data ); }
         #endregion
@@ -417,8 +401,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => listAllowed.Contains( f.ModuleIOType ) )
                                 .Select( f => new { f.ModuleID, f.ModuleIOType } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitDISetupMerged( ii.ModuleID, ii.ModuleIOType ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitDISetupMerged( ii.ModuleID, ii.ModuleIOType ), listId );
         }
         public void SetUnitIODIChannelSetup( List<StuffUnitDIChannelSetupMerged> list )
         { _client.SetData( ii => new BizUnitDISetupMerged( ii.ModuleID, ii.ModuleIOType ), list ); }
@@ -431,8 +414,7 @@ namespace LanvoNix.Modbus.A2500.Module
 
                                 .Select( f => new { f.ModuleID, f.ModuleIOType } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitDOSetupMerged( ii.ModuleID, ii.ModuleIOType ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitDOSetupMerged( ii.ModuleID, ii.ModuleIOType ), listId );
         }
         public void SetUnitIODOChannelSetup( List<StuffUnitDOChannelSetupMerged> list )
         { _client.SetData( ii => new BizUnitDOSetupMerged( ii.ModuleID, ii.ModuleIOType ), list ); }
@@ -445,8 +427,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => listAllowed.Contains( f.ModuleIOType ) )
                                 .Select( f => new { f.ModuleID, f.ModuleIOType } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitAISetupMerged( ii.ModuleID, ii.ModuleIOType ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitAISetupMerged( ii.ModuleID, ii.ModuleIOType ), listId );
         }
         public void SetUnitIOAIChannelSetup( List<StuffUnitAIChannelSetupMerged> list )
         { _client.SetData( ii => new BizUnitAISetupMerged( ii.ModuleID, ii.ModuleIOType ), list ); }
@@ -459,8 +440,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => listAllowed.Contains( f.ModuleIOType ) )
                                 .Select( f => new { f.ModuleID, f.ModuleIOType } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitRtdSetupMerged( ii.ModuleID, ii.ModuleIOType ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitRtdSetupMerged( ii.ModuleID, ii.ModuleIOType ), listId );
         }
         public void SetUnitIORtdChannelSetup( List<StuffUnitRtdChannelSetupMerged> list )
         { _client.SetData( ii => new BizUnitRtdSetupMerged( ii.ModuleID, ii.ModuleIOType ), list ); }
@@ -479,8 +459,7 @@ namespace LanvoNix.Modbus.A2500.Module
                                 .Where( f => !( listModule != null && listModule.Any() ) || listModule.Contains(f.ModuleType) )
                                 .Select( f => new { f.ModuleID, f.ModuleType, f.Model } )
                                 .ToList();
-            var data = _client.GetData( ii => new BizUnitTypicalSystemSetupMerged( ii.ModuleID, ii.ModuleType, ii.Model ), listId );
-            return data;
+            return _client.GetData( ii => new BizUnitTypicalSystemSetupMerged( ii.ModuleID, ii.ModuleType, ii.Model ), listId );
         }
         public void SetUnitTypicalSystemSetup( List<StuffUnitTypicalSystemSetupMerged> list )
         { _client.SetData( ii => new BizUnitTypicalSystemSetupMerged( ii.ModuleID, ii.ModuleType, ii.Model ), list ); }

@@ -421,8 +421,7 @@ namespace LanvoNix.Modbus.A2700.Hull
             foreach (var items1 in items1Chunks)
                 _client.ReadWriteExpandedMultiblockRegisters(items1.ToArray());
 
-            var list = (from f in linkList select converter(f.ID, f.Block.Buffer)).ToList();
-            return list;
+            return (from f in linkList select converter(f.ID, f.Block.Buffer)).ToList();
         }
         #endregion
 
