@@ -17,11 +17,11 @@ namespace LanvoNix.Modbus.A2300
             int ratedCurrent, ushort? frequencyDesignated = null)
         {
             CalParameterCurrent calParameter = new CalParameterCurrent();
-            ushort baseRegister = 9602;
+            ushort baseRegister = AddrCalData;
 
             // Register 9601 selects which unit the block at 9602 describes; it must be written
             // before either read or the data belongs to the previously selected unit.
-            _client.WriteSingleRegister(9601, unitID);
+            _client.WriteSingleRegister(AddrCalSelect, unitID);
 
             ushort[] dataZCT = new ushort[170];
             // The ZCT block is read with the development setting at 1 and only its count, enable
@@ -192,10 +192,10 @@ namespace LanvoNix.Modbus.A2300
         public CalParameterIO GetIOCalibrationParameter(ushort unitID)
         {
             CalParameterIO calParameter = new CalParameterIO();
-            ushort baseRegister = 9602;
+            ushort baseRegister = AddrCalData;
             // The high byte of the selector picks the module kind: 0x05 here for IO; the CT read
             // writes the unit ID alone and DCM uses 0x06.
-            _client.WriteSingleRegister(9601, (ushort)(unitID | 0x0500));
+            _client.WriteSingleRegister(AddrCalSelect, (ushort)(unitID | 0x0500));
 
             ushort[] data = new ushort[37];
             _client.ReadHoldingRegisters(baseRegister, 37, data);
@@ -228,9 +228,9 @@ namespace LanvoNix.Modbus.A2300
         public CalParameterDCM GetDCMCalibrationParameter(ushort unitID)
         {
             CalParameterDCM calParameter = new CalParameterDCM();
-            ushort baseRegister = 9602;
+            ushort baseRegister = AddrCalData;
             // 0x0600 in the high byte selects the DCM calibration block for this unit.
-            _client.WriteSingleRegister(9601, (ushort)(unitID | 0x0600));
+            _client.WriteSingleRegister(AddrCalSelect, (ushort)(unitID | 0x0600));
 
             ushort[] data = new ushort[90];
             _client.ReadHoldingRegisters(baseRegister, 90, data);

@@ -14,7 +14,7 @@ namespace LanvoNix.Modbus.A2300
             _client.ReadHoldingRegisters(11001, 91, datas);
 
             List<MeasuredGWChannel> flds = new List<MeasuredGWChannel>();
-            for (int i = 0; i < 40; i++)
+            for (int i = 0; i < CountUnits; i++)
             {
                 // Registers 45-84 of the block at 11001 hold one validity type for each of
                 // subunits 0-39.
@@ -41,7 +41,7 @@ namespace LanvoNix.Modbus.A2300
         {
             List<MeasuredGWChannel> flds = new List<MeasuredGWChannel>();
 
-            for (int i = 0; i < 60; i++)
+            for (int i = 0; i < CountGWChannels; i++)
             {
                 // Each channel has a 4-bit code, three per register, so 60 channels use registers
                 // 0-19. For example, channel 7 takes register 2, bits 4-7.
@@ -108,8 +108,8 @@ namespace LanvoNix.Modbus.A2300
 
         public List<MeasuredDataTEMP> GetMeasuredData_TEMP()
         {
-            ushort[] dataA = new ushort[83];
-            _client.ReadHoldingRegisters(971, 83, dataA);
+            ushort[] dataA = new ushort[SizeUnitTable];
+            _client.ReadHoldingRegisters(AddrUnitTable, SizeUnitTable, dataA);
 
             // Registers 1 and 2 together give the number of listed units. IDs start at register 3
             // and types at register 43. Any UnitID that appears more than once is dropped, because
@@ -136,7 +136,7 @@ namespace LanvoNix.Modbus.A2300
                 return null;
             }
 
-            var units = Enumerable.Range(0, 40)
+            var units = Enumerable.Range(0, CountUnits)
                 .Where( (f) => dictUnit.ContainsKey((ushort)f))
                 .Select( (f) => new { SubunitID = (ushort)f, SubunitValidity = (SubunitTypeInfo)data[45 + f], SubunitTypeDetail = dictUnit[(ushort)f] })
                 .Where( (f) => f.SubunitValidity == SubunitTypeInfo.TEMP)

@@ -18,8 +18,8 @@ namespace LanvoNix.Modbus.A2300
 		{
 			// Register 971 holds the unit table: [1] + [2] is the entry count, IDs start at index
 			// 3 and types at index 43, so at most 40 entries fit in the 83 words read.
-			var dataA = new ushort[83];
-			_client.ReadHoldingRegisters(971, 83, dataA);
+			var dataA = new ushort[SizeUnitTable];
+			_client.ReadHoldingRegisters(AddrUnitTable, SizeUnitTable, dataA);
 			// Unit IDs that occur more than once are dropped, so the dictionary keeps only
 			// unambiguous ID to type pairs and ToDictionary cannot throw on a duplicate key.
 			var dictUnit = Enumerable.Range(0, dataA[1] + dataA[2])
@@ -83,7 +83,7 @@ namespace LanvoNix.Modbus.A2300
 						var blockPT = new ModbusMultiblockPair2(11101, 56);
 						// There are always 40 subunit slots. Each occupies a 150-register window
 						// starting at 11201, and its type comes from data[45 + i].
-						var listSubuinit = Enumerable.Range(0, 40).Select(i =>
+						var listSubuinit = Enumerable.Range(0, CountUnits).Select(i =>
 						{
 							ushort intID = (ushort)i;
 							// 65535 marks a slot whose ID is absent from the unit table or was

@@ -67,7 +67,7 @@ namespace LanvoNix.Modbus.A2300
         private LanvoNix.Modbus.A2300.Measured.MeasuredDataGW MakeDataGW(ushort[] data)
         {
             var ret = new LanvoNix.Modbus.A2300.Measured.MeasuredDataGW();
-            for (int i = 0; i < 60; i++)
+            for (int i = 0; i < CountGWChannels; i++)
             {
                 // Each type register packs three 4-bit type codes, low nibble first. Item i is in
                 // data[i / 3], shifted by (i % 3) * 4; for example, item 7 is bits 4–7 of data[2].
@@ -91,8 +91,8 @@ namespace LanvoNix.Modbus.A2300
         }
         public MeasuredPeak GetMeasuredPeak(ushort? prevIndex = null)
         {
-            var dataA = new ushort[83];
-            _client.ReadHoldingRegisters(971, 83, dataA);
+            var dataA = new ushort[SizeUnitTable];
+            _client.ReadHoldingRegisters(AddrUnitTable, SizeUnitTable, dataA);
             // Builds a subunit-to-type map from dataA[1] + dataA[2] entries: type words start at
             // dataA[3] and unit IDs at dataA[43], paired by position. Units that appear more than
             // once are dropped entirely, so only unambiguous units get an entry.
@@ -162,7 +162,7 @@ namespace LanvoNix.Modbus.A2300
                     // Up to 40 subunit slots are scanned. data[45 + i] holds each slot's type, and
                     // each slot's peak block starts 350 registers after the previous one, from
                     // 17351.
-                    for (int i = 0; i < 40; i++)
+                    for (int i = 0; i < CountUnits; i++)
                     {
                         ushort subTypeDetail;
                         // ushort.MaxValue marks a slot whose type detail is missing or ambiguous

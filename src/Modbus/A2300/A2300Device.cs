@@ -18,7 +18,7 @@ namespace LanvoNix.Modbus.A2300
             // Reads 83 registers starting at 971. Index 1 holds the connection count, index 2 the
             // cartridge count, indexes 3 to 42 the unit IDs, and indexes 43 to 82 the matching
             // unit types. Index 0 is not used here.
-            _client.ReadHoldingRegisters(971, (ushort)(dataConnInfo.Length), dataConnInfo);
+            _client.ReadHoldingRegisters(AddrUnitTable, (ushort)(dataConnInfo.Length), dataConnInfo);
 
             var iCountConnection = dataConnInfo[0 + 1];
             var iCountCartridge = dataConnInfo[1 + 1];
@@ -94,7 +94,7 @@ namespace LanvoNix.Modbus.A2300
 
             // 3. Read up to CT,CY,CX,CZ
 
-            for (int i = 0; i < 40; i++)
+            for (int i = 0; i < CountUnits; i++)
             {
                 ushort subunitTypeDetail;
                 // A subunit with no unique entry in the connection table is tagged 65535.
