@@ -191,7 +191,7 @@ namespace LanvoNix.Modbus.A2500.Measure {
         /// 124 and 125.
         /// </summary>
         public static StuffMeasGw MakeStuff(ushort[] buffer) {
-            if (buffer == null || buffer.Length < 500) return null;
+            if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize) return null;
             var result = new StuffMeasGw();
             // From throws ArgumentException on an unknown data type, and that exception is not
             // caught here, so a single bad channel makes the whole decode fail.
@@ -369,7 +369,7 @@ namespace LanvoNix.Modbus.A2500.Measure {
         /// zero. A block whose offset plus size exceeds 500 makes Array.Copy throw.
         /// </summary>
         public static ushort[] MakeBuffer(List<ModbusBlockMeas> list) {
-            var buffer = new ushort[0x1F4];
+            var buffer = new ushort[MaxSize];
             foreach (var item in list) {
                 if (item.BlockToRead != null) Array.Copy(item.BlockToRead.Buffer, 0, buffer, item.Offset, item.Size);
             }
