@@ -90,11 +90,10 @@ namespace LanvoNix.Modbus.A2500.Module
         /// </summary>
         public List<StuffUnitInfoIO> GetUnitInfoIO()
          {
-             var data = _client.GetData<StuffUnitInfo, ushort>(id => new BizStuffUnitInfo(id), _MyConstants.GetListModule())
+             return _client.GetData<StuffUnitInfo, ushort>(id => new BizStuffUnitInfo(id), _MyConstants.GetListModule())
                                .OfType<StuffUnitInfoIO>()
                                .Where(f => f.OperState != ModuleOperState.Unidentified)
                                .ToList();
-             return data;
          }
         /// <summary>
         /// Each module ID returns several sensor entries, and SelectMany flattens them into one
