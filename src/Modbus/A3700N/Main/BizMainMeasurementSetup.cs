@@ -1,336 +1,186 @@
+using LanvoNix.Modbus.Common;
 using System;
-using System.ComponentModel;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace LanvoNix.Modbus.A3700N.Main
 {
-    #region #6 Main Measurement Setup
-
-    #region Main Measurement Setup - Enum 확장 메서드
-
-    /// <summary><see cref="WiringMode"/></summary>
-    public static class StuffMainMeasurementSetupEx
-    {
-        /// <summary>UI에 표시되는 문자열</summary>
-        public static string ToDisplayString(this WiringMode it)
-        {
-            // Each ToDisplayString returns the UI text for known values. Any other value is
-            // wrapped as "(name)" or 'name' instead of throwing, so an undefined raw register
-            // value still shows.
-            switch (it)
-            {
-                case WiringMode.Wiring3P4W: return "3P4W";
-                case WiringMode.Wiring3P3W: return "3P3W";
-                case WiringMode.Wiring1P3W: return "1P3W";
-                case WiringMode.Wiring1P2W: return "1P2W";
-            }
-
-            return $"({it})";
-        }
-
-        /// <summary><see cref="RefVoltageMode"/></summary>
-        public static string ToDisplayString(this RefVoltageMode it)
-        {
-            switch (it)
-            {
-                case RefVoltageMode.LL: return "Line to Line";
-                case RefVoltageMode.LN: return "Line to Neutral";
-            }
-
-            return $"({it})";
-        }
-
-        /// <summary><see cref="RefVoltageSelection"/></summary>
-        public static string ToDisplayString(this RefVoltageSelection it)
-        {
-            switch (it)
-            {
-                case RefVoltageSelection.RefVoltage: return $"Ref. Volt.";
-                case RefVoltageSelection.SlidingRefVoltage: return $"Sliding Ref. Volt.";
-            }
-
-            return $"'{it}'";
-        }
-
-        /// <summary><see cref="PhasePowerCalc"/></summary>
-        public static string ToDisplayString(this PhasePowerCalc it)
-        {
-            switch (it)
-            {
-                case PhasePowerCalc.Fundamental: return "Fundamental";
-                case PhasePowerCalc.RMS: return "RMS";
-            }
-
-            return $"({it})";
-        }
-
-        /// <summary><see cref="TotalPowerCalc"/></summary>
-        public static string ToDisplayString(this TotalPowerCalc it)
-        {
-            switch (it)
-            {
-                case TotalPowerCalc.Arithmetic: return "Arithmetic Sum";
-                case TotalPowerCalc.Vector: return "Vector Sum";
-            }
-
-            return $"({it})";
-        }
-
-        public static string ToDisplayString(this SignType it)
-        {
-            switch (it)
-            {
-                case SignType.Unsigned: return "Unsigned";
-                case SignType.Signed: return "Signed";
-            }
-
-            return $"({it})";
-        }
-
-        /// <summary><see cref="PowerFactorNoLoad"/></summary>
-        public static string ToDisplayString(this PowerFactorNoLoad it)
-        {
-            switch (it)
-            {
-                case PowerFactorNoLoad.Display0: return "PF=0";
-                case PowerFactorNoLoad.Display1: return "PF=1";
-            }
-
-            return $"'{it}'";
-        }
-
-        /// <summary><see cref="FrequencyType"/></summary>
-        public static string ToDisplayString(this FrequencyType it)
-        {
-            switch (it)
-            {
-                case FrequencyType.Freq60Hz: return "60 Hz";
-                case FrequencyType.Freq50Hz: return "50 Hz";
-            }
-
-            return $"({it})";
-        }
-
-        /// <summary><see cref="TddReference"/></summary>
-        public static string ToDisplayString(this TddReference it)
-        {
-            switch (it)
-            {
-                case TddReference.TddNominalCurrent: return "TDD Nominal";
-                case TddReference.PeakDemandCurrent: return "Peak Demand";
-            }
-
-            return $"({it})";
-        }
-
-        /// <summary><see cref="LineDirection"/></summary>
-        public static string ToDisplayString(this LineDirection it)
-        {
-            switch (it)
-            {
-                case LineDirection.ToLeft: return "◀◁◁";
-                case LineDirection.ToRight: return "▷▷▶";
-            }
-
-            return $"'{it}'";
-        }
-
-        /// <summary><see cref="PhaseSelection"/></summary>
-        public static string ToDisplayString(this PhaseSelection it, bool isVoltage)
-        {
-            if (isVoltage)
-            {
-                switch (it)
-                {
-                    case PhaseSelection._123: return "ABC: V1-V2-V3";
-                    case PhaseSelection._132: return "ABC: V1-V3-V2";
-                    case PhaseSelection._213: return "ABC: V2-V1-V3";
-                    case PhaseSelection._231: return "ABC: V2-V3-V1";
-                    case PhaseSelection._312: return "ABC: V3-V1-V2";
-                    case PhaseSelection._321: return "ABC: V3-V2-V1";
-                }
-            }
-            else
-            {
-                switch (it)
-                {
-                    case PhaseSelection._123: return "ABC: I1-I2-I3";
-                    case PhaseSelection._132: return "ABC: I1-I3-I2";
-                    case PhaseSelection._213: return "ABC: I2-I1-I3";
-                    case PhaseSelection._231: return "ABC: I2-I3-I1";
-                    case PhaseSelection._312: return "ABC: I3-I1-I2";
-                    case PhaseSelection._321: return "ABC: I3-I2-I1";
-                }
-            }
-
-            return $"'{it}'";
-        }
-
-        /// <summary><see cref="DemandSyncMode"/></summary>
-        public static string ToDisplayString(this DemandSyncMode it)
-        {
-            switch (it)
-            {
-                case DemandSyncMode.Hourly: return "Hourly Auto";
-                case DemandSyncMode.Manual: return "Manual";
-            }
-
-            return $"'{it}'";
-        }
-    }
-    #endregion
-
-
-
     /// <summary>
-    /// Address comments are offsets inside each named register group, not absolute addresses; "n-1"
-    /// is kept as written.
+    /// Maps the measurement-setup registers to StuffMainMeasurementSetup and back, and exposes the
+    /// same blocks for backup and restore.
     /// </summary>
-    public sealed class StuffMainMeasurementSetup
+    public sealed class BizMainMeasurementSetup : IBizGetter<StuffMainMeasurementSetup>, IBizSetter<StuffMainMeasurementSetup>, IBizBackup
     {
-        // M5_1000s
+        private readonly ModbusBlockRead _rInfoM;
+        private readonly ModbusBlockRead _rInfoMcu;
+        private readonly ModbusBlockWrite _wMcu;
+        private readonly ModbusBrickUnitReadWrite _rwMeasurement;
+        private readonly ModbusBrickMainReadWrite _rwSlidingRefVoltage;
 
-        //Address 0
-        public WiringMode WiringMode { get; set; }
+        public BizMainMeasurementSetup()
+        {
+            _rInfoM = new ModbusBlockRead(0, 1, 40);
+            _rInfoMcu = new ModbusBlockRead(0, 51, 7);
+            _wMcu = new ModbusBlockWrite(0, 6001, new ushort[] {
+                _MyConstants.MAIN
+            });
+            // The 42-register measurement brick starts at 6001, the same address _wMcu writes, and
+            // is tagged with MAIN for both directions.
+            _rwMeasurement = new ModbusBrickUnitReadWrite(0, 6001, 42, _MyConstants.MAIN, _MyConstants.MAIN);
+            // The sliding reference voltage flag is a separate brick at 5521, so backup and
+            // restore handle it as its own block.
+            _rwSlidingRefVoltage = new ModbusBrickMainReadWrite(0, 5521, 2, 1);
+        }
 
-        //Address 1~2
-        /// <summary>Volt</summary>
-        public uint RefVoltage { get; set; }
+        public IEnumerable<IModbusBlock> GetBlocksRead()
+        {
+            // The read order puts the two read-write bricks first and the info blocks after them;
+            // MakeStuff reads all four buffers, so every block must be read before it is called.
+            foreach (var r in _rwMeasurement.GetReadBlocks()) yield return r;
+            foreach (var r in _rwSlidingRefVoltage.GetReadBlocks()) yield return r;
+            yield return _rInfoM;
+            yield return _rInfoMcu;
+        }
 
-        //Address 3
-        /// <summary>Volt</summary>
-        public uint VoltagePrimary { get; set; }
-
-        //Address 4
-        /// <summary>Volt</summary>
-        public ushort VoltageSecondary { get; set; }
-
-        //Address 5
-        /// <summary>Volt</summary>
-        public ushort VoltageMinMeasure { get; set; }
-
-        //Address 6-0
-        public RefVoltageMode RefVoltageMode { get; set; }
-
-        //Address 6-1
-        public PhaseSelection VoltagePhaseSelection { get; set; }
-
-        //Address 7-1
-        public Polarity VoltagePolarityA { get; set; }
-
-        //Address 8-1
-        public Polarity VoltagePolarityB { get; set; }
-
-        //Address 9-1
-        public Polarity VoltagePolarityC { get; set; }
-
-
-
-        // M5_1500s
-
-        //2019-08-28 이전에는 단위가 kA였었지만 이후에는 단위가 A가 되었다.
-        //Address 0~1
-        /// <summary>A</summary>
-        public uint CurrentReference { get; set; }
-
-        //Address 2~3
-        /// <summary>A</summary>
-        public uint CurrentPrimary { get; set; }
-
-        //Address 4
-        /// <summary>A</summary>
-        public ushort CurrentSecondary { get; set; }
-
-        //Address 5
-        /// <summary>A</summary>
-        public ushort CurrentMinMeasure { get; set; }
-
-        //Address 6
-        /// <summary>A</summary>
-        public uint TddNominalCurrent { get; set; }
-
-        //Address 8-1
-        public TddReference TddReferenceSelection { get; set; }
-
-        //Address 9-1
-        public PhaseSelection CurrentPhaseSelection { get; set; }
-
-        //Address 10-1
-        public PhaseDirection CurrentDirectionA { get; set; }
-
-        //Address 11-1
-        public PhaseDirection CurrentDirectionB { get; set; }
-
-        //Address 12-1
-        public PhaseDirection CurrentDirectionC { get; set; }
-
-
-
-        // M5_3500s
-
-        //Address 0
-        public DemandSyncMode DemandSyncMode { get; set; }
-
-        //Address 1
-        public ushort DemandSubIntervalNum { get; set; }
-
-        //Address 2
-        public ushort DemandSubInterval { get; set; }
-
-        //Address 3
-        public ushort ThermalDemandRespIndex { get; set; }
-
-        //Address 4
-        public DemandPowerType DemandPowerType { get; set; }
-
-
-
-        // M5_3500s
-
-        //Address 0
-        public PhasePowerCalc PhasePowerCalc { get; set; }
-
-        //Address 1
-        public TotalPowerCalc TotalPowerCalc { get; set; }
-
-        //Address 2
-        public PowerFactorNoLoad PowerFactorNoLoad { get; set; }
-
-        //Address 3
-        public SignType PowerFactorSign { get; set; }
-
-        //Address 4
-        public SignType ReactivePowerSign { get; set; }
-
-
-
-        // M5_5000
-
-        //Address 0
-        [Browsable(false)]
-        public FrequencyType FrequencyDefault { get; set; }
-
-        //Address 1
-        [Browsable(false)]
-        public ushort MaxHarmonicOrder { get; set; }
-
-        //Address 2
-        public RotatingSequence RotatingSequence { get; set; }
-
-        //Address 3
-        public EnableState SlidingRefVoltage { get; set; }
-
-
+        public IEnumerable<IModbusBlock> GetBlocksWrite()
+        {
+            // The measurement write blocks are collected into a list before anything is yielded,
+            // so this runs once when enumeration starts and not while the MCU word is being sent.
+            var listBlk = new[] {
+                _rwMeasurement.GetWriteBlocks(),
+            }.SelectMany(f => f).ToList();
+            // The single MAIN word goes to register 6001 before the measurement blocks are
+            // written, so it must stay first in this sequence.
+            yield return _wMcu;
+            foreach (var r in listBlk) yield return r;
+            foreach (var r in _rwSlidingRefVoltage.GetWriteBlocks()) yield return r;
+        }
 
         /// <summary>
-        /// The properties hidden with Browsable(false) do not appear in a PropertyGrid, but they
-        /// stay part of the setup data.
+        /// A backup holds only the two read-write bricks, and restore writes the same two in the
+        /// same order; the info blocks are never restored.
         /// </summary>
-        [Browsable(false)]
-        public ushort RatedCurrent { get; set; }
+        public IEnumerable<ModbusBlockRead> GetBlockBackup()
+        {
+            yield return _rwMeasurement.BlockRead;
+            yield return _rwSlidingRefVoltage.BlockRead;
+        }
 
-        [Browsable(false)]
-        public bool IsValidSlidingReferenceVoltage { get; set; }
+        /// <summary>
+        /// These come in the same order as GetBlockBackup, so each restored buffer lines up with
+        /// its backup.
+        /// </summary>
+        public IEnumerable<ModbusBlockWrite> GetBlockRestore()
+        {
+            yield return _rwMeasurement.BlockWrite;
+            yield return _rwSlidingRefVoltage.BlockWrite;
+        }
 
-        #endregion
+        /// <summary>
+        /// Decodes the buffers most recently read from the device; calling it before a read returns
+        /// whatever is already in them.
+        /// </summary>
+        public StuffMainMeasurementSetup MakeStuff()
+        {
+            var buf = _rwMeasurement.BlockRead.Buffer;
+            // The sliding reference voltage is reported as usable only when word 7 of the 40-word
+            // info block is at least 1 and word 8 is at least 7; otherwise the flag is false, but
+            // the register value is still read.
+            var isValidSlidingReferenceVoltage = (_rInfoM.Buffer[7] >= 1) &&
+                                                 !(_rInfoM.Buffer[8] < 7);
+            // Words 1 and 13 are never decoded, and every 32-bit value takes two words with the
+            // high word first.
+            return new StuffMainMeasurementSetup
+            {
+                WiringMode = (WiringMode) buf[0],
+                RefVoltage = IDeviceEx.ToUInt32(buf, 2),
+                VoltagePrimary = IDeviceEx.ToUInt32(buf, 4),
+                VoltageSecondary = buf[6],
+                VoltageMinMeasure = buf[7],
+                RefVoltageMode = (RefVoltageMode) buf[8],
+                VoltagePhaseSelection = (PhaseSelection) buf[9],
+                VoltagePolarityA = (Polarity) buf[10],
+                VoltagePolarityB = (Polarity) buf[11],
+                VoltagePolarityC = (Polarity) buf[12],
+                CurrentReference = IDeviceEx.ToUInt32(buf, 14),
+                CurrentPrimary = IDeviceEx.ToUInt32(buf, 16),
+                CurrentSecondary = buf[18],
+                CurrentMinMeasure = buf[19],
+                TddNominalCurrent = IDeviceEx.ToUInt32(buf, 20),
+                TddReferenceSelection = (TddReference) buf[22],
+                CurrentPhaseSelection = (PhaseSelection) buf[23],
+                CurrentDirectionA = (PhaseDirection) buf[24],
+                CurrentDirectionB = (PhaseDirection) buf[25],
+                CurrentDirectionC = (PhaseDirection) buf[26],
+                DemandSyncMode = (DemandSyncMode) buf[27],
+                DemandSubIntervalNum = buf[28],
+                DemandSubInterval = buf[29],
+                ThermalDemandRespIndex = buf[30],
+                DemandPowerType = (DemandPowerType) buf[31],
+                PhasePowerCalc = (PhasePowerCalc) buf[32],
+                TotalPowerCalc = (TotalPowerCalc) buf[33],
+                PowerFactorNoLoad = (PowerFactorNoLoad) buf[34],
+                PowerFactorSign = (SignType) buf[35],
+                ReactivePowerSign = (SignType) buf[36],
+                FrequencyDefault = (FrequencyType) buf[37],
+                MaxHarmonicOrder = buf[38],
+                RotatingSequence = (RotatingSequence) buf[39],
+                RatedCurrent = _rInfoMcu.Buffer[6],
+                SlidingRefVoltage = (EnableState) _rwSlidingRefVoltage.BlockRead.Buffer[0],
+                IsValidSlidingReferenceVoltage = isValidSlidingReferenceVoltage,
+            };
+        }
+
+        /// <summary>
+        /// Encodes r into the write buffers without sending anything; words 1, 13, 40 and 41 are
+        /// left as they were.
+        /// </summary>
+        public void FillData(StuffMainMeasurementSetup r)
+        {
+            _rwMeasurement.BlockWrite.Buffer[0] = (ushort) r.WiringMode;
+            // Each 32-bit value is split high word first to match ToUInt32. For example 380000
+            // becomes 5 followed by 52320.
+            _rwMeasurement.BlockWrite.Buffer[2] = (ushort) (r.RefVoltage >> 16);
+            _rwMeasurement.BlockWrite.Buffer[3] = (ushort) (r.RefVoltage & 0xFFFF);
+            _rwMeasurement.BlockWrite.Buffer[4] = (ushort) (r.VoltagePrimary >> 16);
+            _rwMeasurement.BlockWrite.Buffer[5] = (ushort) (r.VoltagePrimary & 0xFFFF);
+            _rwMeasurement.BlockWrite.Buffer[6] = r.VoltageSecondary;
+            _rwMeasurement.BlockWrite.Buffer[7] = r.VoltageMinMeasure;
+            _rwMeasurement.BlockWrite.Buffer[8] = (ushort) r.RefVoltageMode;
+            _rwMeasurement.BlockWrite.Buffer[9] = (ushort) r.VoltagePhaseSelection;
+            _rwMeasurement.BlockWrite.Buffer[10] = (ushort) r.VoltagePolarityA;
+            _rwMeasurement.BlockWrite.Buffer[11] = (ushort) r.VoltagePolarityB;
+            _rwMeasurement.BlockWrite.Buffer[12] = (ushort) r.VoltagePolarityC;
+            _rwMeasurement.BlockWrite.Buffer[14] = (ushort) (r.CurrentReference >> 16);
+            _rwMeasurement.BlockWrite.Buffer[15] = (ushort) (r.CurrentReference & 0xFFFF);
+            _rwMeasurement.BlockWrite.Buffer[16] = (ushort) (r.CurrentPrimary >> 16);
+            _rwMeasurement.BlockWrite.Buffer[17] = (ushort) (r.CurrentPrimary & 0xFFFF);
+            _rwMeasurement.BlockWrite.Buffer[18] = r.CurrentSecondary;
+            _rwMeasurement.BlockWrite.Buffer[19] = r.CurrentMinMeasure;
+            _rwMeasurement.BlockWrite.Buffer[20] = (ushort) (r.TddNominalCurrent >> 16);
+            _rwMeasurement.BlockWrite.Buffer[21] = (ushort) (r.TddNominalCurrent & 0xFFFF);
+            _rwMeasurement.BlockWrite.Buffer[22] = (ushort) r.TddReferenceSelection;
+            _rwMeasurement.BlockWrite.Buffer[23] = (ushort) r.CurrentPhaseSelection;
+            _rwMeasurement.BlockWrite.Buffer[24] = (ushort) r.CurrentDirectionA;
+            _rwMeasurement.BlockWrite.Buffer[25] = (ushort) r.CurrentDirectionB;
+            _rwMeasurement.BlockWrite.Buffer[26] = (ushort) r.CurrentDirectionC;
+            _rwMeasurement.BlockWrite.Buffer[27] = (ushort) r.DemandSyncMode;
+            _rwMeasurement.BlockWrite.Buffer[28] = r.DemandSubIntervalNum;
+            _rwMeasurement.BlockWrite.Buffer[29] = r.DemandSubInterval;
+            _rwMeasurement.BlockWrite.Buffer[30] = r.ThermalDemandRespIndex;
+            _rwMeasurement.BlockWrite.Buffer[31] = (ushort) r.DemandPowerType;
+            _rwMeasurement.BlockWrite.Buffer[32] = (ushort) r.PhasePowerCalc;
+            _rwMeasurement.BlockWrite.Buffer[33] = (ushort) r.TotalPowerCalc;
+            _rwMeasurement.BlockWrite.Buffer[34] = (ushort) r.PowerFactorNoLoad;
+            _rwMeasurement.BlockWrite.Buffer[35] = (ushort) r.PowerFactorSign;
+            _rwMeasurement.BlockWrite.Buffer[36] = (ushort) r.ReactivePowerSign;
+            _rwMeasurement.BlockWrite.Buffer[37] = (ushort) r.FrequencyDefault;
+            _rwMeasurement.BlockWrite.Buffer[38] = r.MaxHarmonicOrder;
+            _rwMeasurement.BlockWrite.Buffer[39] = (ushort) r.RotatingSequence;
+
+            // Sliding reference voltage goes into a separate brick, so writing it does not touch
+            // the measurement block.
+            _rwSlidingRefVoltage.BlockWrite.Buffer[0] = (ushort) r.SlidingRefVoltage;
+        }
     }
 }
