@@ -352,9 +352,9 @@ namespace LanvoNix.Modbus.A3700N.Main
       _rwSlidingRefVolt.BlockWrite.Buffer[1] = r.SlidingRefVoltageHighLimit;
       _rwSlidingRefVolt.BlockWrite.Buffer[2] = r.SlidingRefVoltageLowLimit;
 
-      var ar = jep(r.SlidingRefVoltageA);
-      var br = jep(r.SlidingRefVoltageB);
-      var cr = jep(r.SlidingRefVoltageC);
+      var ar = FloatToRegisters(r.SlidingRefVoltageA);
+      var br = FloatToRegisters(r.SlidingRefVoltageB);
+      var cr = FloatToRegisters(r.SlidingRefVoltageC);
 
       _rwSlidingRefVoltPhase.BlockWrite.Buffer[0] = ar[0];
       _rwSlidingRefVoltPhase.BlockWrite.Buffer[1] = ar[1];
@@ -387,7 +387,7 @@ namespace LanvoNix.Modbus.A3700N.Main
     /// little-endian bytes. Example: 1.0f gives bytes 00 00 80 3F, and the result is [0x3F80,
     /// 0x0000].
     /// </summary>
-    internal static ushort[] jep(float v)
+    internal static ushort[] FloatToRegisters(float v)
     {
       var a = BitConverter.GetBytes(v);
       var r = new ushort[2] { (ushort)((a[3] << 8) | a[2]), (ushort)((a[1] << 8) | (a[0])) };
