@@ -242,21 +242,21 @@ namespace LanvoNix.Modbus.A3700N.Main
       var voltMode = (RefVoltageMode)_rwMeasurement.BlockRead.Buffer[8];
       // These sentinels stay in place for any wiring and mode pair not handled below, for example
       // 3P3W with LN. RefVoltage is then NaN and the mode is ushort.MaxValue.
-      var rv1 = float.NaN;
-      var rv2 = (RefVoltageMode)ushort.MaxValue;
+      var refVoltage = float.NaN;
+      var refVoltageMode = (RefVoltageMode)ushort.MaxValue;
       switch (wiringMode)
       {
         case WiringMode.Wiring3P4W:
         {
           if (voltMode == RefVoltageMode.LL)
           {
-            rv1 = (float)Math.Round(volt / Math.Sqrt(3), 6);
-            rv2 = RefVoltageMode.LN;
+            refVoltage = (float)Math.Round(volt / Math.Sqrt(3), 6);
+            refVoltageMode = RefVoltageMode.LN;
           }
           else if (voltMode == RefVoltageMode.LN)
           {
-            rv1 = volt;
-            rv2 = RefVoltageMode.LN;
+            refVoltage = volt;
+            refVoltageMode = RefVoltageMode.LN;
           }
         }
         break;
@@ -264,8 +264,8 @@ namespace LanvoNix.Modbus.A3700N.Main
         {
           if (voltMode == RefVoltageMode.LN)
           {
-            rv1 = volt;
-            rv2 = RefVoltageMode.LN;
+            refVoltage = volt;
+            refVoltageMode = RefVoltageMode.LN;
           }
         }
         break;
@@ -273,15 +273,15 @@ namespace LanvoNix.Modbus.A3700N.Main
         {
           if (voltMode == RefVoltageMode.LN)
           {
-            rv1 = volt;
-            rv2 = RefVoltageMode.LN;
+            refVoltage = volt;
+            refVoltageMode = RefVoltageMode.LN;
           }
           else if (voltMode == RefVoltageMode.LL)
           {
             // In split-phase wiring each leg is half of line-to-line. Example: 240 LL gives 120
             // LN.
-            rv1 = (float)Math.Round((volt) / 2d, 6);
-            rv2 = RefVoltageMode.LN;
+            refVoltage = (float)Math.Round((volt) / 2d, 6);
+            refVoltageMode = RefVoltageMode.LN;
           }
         }
         break;
@@ -289,15 +289,15 @@ namespace LanvoNix.Modbus.A3700N.Main
         {
           if (voltMode == RefVoltageMode.LL)
           {
-            rv1 = volt;
-            rv2 = RefVoltageMode.LL;
+            refVoltage = volt;
+            refVoltageMode = RefVoltageMode.LL;
           }
         }
         break;
       }
       r.WiringMode = wiringMode;
-      r.RefVoltage = rv1;
-      r.RefVoltageMode = rv2;
+      r.RefVoltage = refVoltage;
+      r.RefVoltageMode = refVoltageMode;
 
       r.IsValidSlidingReferenceVoltage = _rInfoM.Buffer[7] <= 1 && _rInfoM.Buffer[8] < 7;
 
