@@ -10,7 +10,7 @@ namespace LanvoNix.Modbus.SharedV2
     /// </summary>
     public static class SharedAlias
     {
-        private static readonly ConcurrentDictionary<string, SharedData_Base> _dxnry = new ConcurrentDictionary<string, SharedData_Base>();
+        private static readonly ConcurrentDictionary<string, SharedData_Base> _dictionary = new ConcurrentDictionary<string, SharedData_Base>();
 
         public static event EventHandler<SharedAliasEventArgs> OnReported;
 
@@ -27,7 +27,7 @@ namespace LanvoNix.Modbus.SharedV2
             {
                 SharedData_Base data;
                 // A missing entry leaves data null and it is created below.
-                _dxnry.TryGetValue(item, out data);
+                _dictionary.TryGetValue(item, out data);
 
                 if (data == null)
                 {
@@ -37,7 +37,7 @@ namespace LanvoNix.Modbus.SharedV2
 
                     // If another thread added the key first, this instance is not stored but is
                     // still updated for this call.
-                    _dxnry.TryAdd(item, data);
+                    _dictionary.TryAdd(item, data);
                 }
                 // Models without a fixed port look up the client by an address that includes the
                 // port.
@@ -58,10 +58,10 @@ namespace LanvoNix.Modbus.SharedV2
         {
             // The matching keys are copied to a list before removing so the match runs over a
             // fixed set.
-            List<string> removedList = _dxnry.Keys.Where(match).ToList();
+            List<string> removedList = _dictionary.Keys.Where(match).ToList();
             foreach (var item in removedList)
             {
-                _dxnry.TryRemove(item, out SharedData_Base removed);
+                _dictionary.TryRemove(item, out SharedData_Base removed);
             }
         }
 
@@ -73,13 +73,13 @@ namespace LanvoNix.Modbus.SharedV2
         {
             if (String.IsNullOrWhiteSpace(ipAddr)) return null;
 
-            _dxnry.TryGetValue(ipAddr, out SharedData_Base data);
+            _dictionary.TryGetValue(ipAddr, out SharedData_Base data);
             if (data == null)
             {
                 data = SharedAliasFactory.Create(type, ipAddr);
                 if (data == null) return null;
 
-                _dxnry.TryAdd(ipAddr, data);
+                _dictionary.TryAdd(ipAddr, data);
             }
             ModbusTcpClient mcm = !type.IsFixedPort() ? ManagerTcpClientWithPort.GetDevice(type, (AddressPair)ipAddr)?.Device : ManagerTcpClient.GetDevice(type, ipAddr)?.Device;
             data?.TryUpdate(type, mcm, SharedCategory.All);
@@ -90,13 +90,13 @@ namespace LanvoNix.Modbus.SharedV2
         {
             if (String.IsNullOrWhiteSpace(ipAddr)) return null;
 
-            _dxnry.TryGetValue(ipAddr, out SharedData_Base data);
+            _dictionary.TryGetValue(ipAddr, out SharedData_Base data);
             if (data == null)
             {
                 data = SharedAliasFactory.Create(type, ipAddr);
                 if (data == null) return null;
 
-                _dxnry.TryAdd(ipAddr, data);
+                _dictionary.TryAdd(ipAddr, data);
             }
             ModbusTcpClient mcm = !type.IsFixedPort() ? ManagerTcpClientWithPort.GetDevice(type, (AddressPair)ipAddr)?.Device : ManagerTcpClient.GetDevice(type, ipAddr)?.Device;
             data?.TryUpdate(type, mcm, cate);
