@@ -26,8 +26,8 @@ namespace LanvoNix.Modbus.Common
         {
             // Ids run from start upward; each is cast to ushort, so values above 65535 wrap. Without
             // a range the 40 module ids from 0 are scanned, as the module readers ask.
-            var fuck = Enumerable.Range(start, count).Select(f => (ushort)f).ToList();
-            return GetData(client, ctor, fuck, listBlkRedundancy);
+            var ids = Enumerable.Range(start, count).Select(f => (ushort)f).ToList();
+            return GetData(client, ctor, ids, listBlkRedundancy);
         }
 
         /// <summary>
