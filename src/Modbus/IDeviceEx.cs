@@ -279,8 +279,7 @@ namespace LanvoNix.Modbus
 		{
 			char a = System.Convert.ToChar((code >> 8) & 0xFF);
 			char b = System.Convert.ToChar(code & 0xFF);
-			string serialModel = String.Format("{0}{1}", a, b).TrimEnd('\0');
-			return serialModel;
+			return String.Format("{0}{1}", a, b).TrimEnd('\0');
 		}
 
 		/// <summary>

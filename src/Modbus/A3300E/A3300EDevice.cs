@@ -1089,8 +1089,7 @@ namespace LanvoNix.Modbus.A3300E
         {
             ushort[] retVal = new ushort[2];
             _client.ReadHoldingRegisters((ushort)SystemCfgAddressMapA3300E.Execute, 2, retVal);
-            WiringMode mode = (WiringMode)retVal[1];
-            return mode;
+            return (WiringMode)retVal[1];
         }
 
         /// <summary>

@@ -80,8 +80,7 @@ namespace LanvoNix.Modbus.A3500E
 		{
 			var readStuffTsenInfos = IBizGetterEx.GetData(_client, (ushort id) => new BizStuffTsenInfo(id), list);
 			// Flattens the per-module lists into one list of items.
-			var readTsenItemInfos = readStuffTsenInfos.SelectMany(f => f.TsenInfo).ToList();
-			return readTsenItemInfos;
+			return readStuffTsenInfos.SelectMany(f => f.TsenInfo).ToList();
 		}
 
 		public List<StuffModuleIdSetup> GetModuleIdSetup()

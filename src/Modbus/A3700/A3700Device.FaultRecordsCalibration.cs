@@ -58,8 +58,7 @@ namespace LanvoNix.Modbus.A3700
             if ( savedCount != counter [ 1 ] )
                 return null;
 
-            List<WaveformDataCollect> retVal = GetSaved6FrameWaveformData ( savedCount );
-            return retVal;
+            return GetSaved6FrameWaveformData ( savedCount );
         }
 
         List<WaveformDataCollect> GetSaved6FrameWaveformData ( ushort savedCount )

@@ -122,8 +122,7 @@ namespace LanvoNix.Modbus.Common
                     .ToArray();
                 IDeviceEx.SetByteArray(i.Brick.Buffer, 0, i.WordLength, curr);
             }
-            T stuff = it.MakeStuff();
-            return stuff;
+            return it.MakeStuff();
         }
     }
 }

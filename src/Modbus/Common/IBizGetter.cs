@@ -59,8 +59,7 @@ namespace LanvoNix.Modbus.Common
 
             // Results are built only after every chunk has been exchanged, because MakeStuff reads
             // the filled blocks.
-            var p = apply.Select(f => f.MakeStuff()).ToList();
-            return p;
+            return apply.Select(f => f.MakeStuff()).ToList();
         }
 
         public static List<T> GetData<T, TU>(this IModbus client, Func<TU, IBizGetter<T>> ctor, List<TU> ids)
@@ -80,8 +79,7 @@ namespace LanvoNix.Modbus.Common
                     client.ReadWriteExpandedMultiblockRegisters(curr.ToArray());
             }
 
-            var p = apply.Select(f => f.MakeStuff()).ToList();
-            return p;
+            return apply.Select(f => f.MakeStuff()).ToList();
         }    
 
         /// <summary>
@@ -97,8 +95,7 @@ namespace LanvoNix.Modbus.Common
                     client.ReadWriteExpandedMultiblockRegisters(curr.ToArray());
             }
 
-            var list = listBiz.Select(f => f.MakeStuff()).ToList();
-            return list;
+            return listBiz.Select(f => f.MakeStuff()).ToList();
         }
     }
 }

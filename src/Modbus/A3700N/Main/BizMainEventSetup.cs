@@ -390,8 +390,7 @@ namespace LanvoNix.Modbus.A3700N.Main
     internal static ushort[] FloatToRegisters(float v)
     {
       var a = BitConverter.GetBytes(v);
-      var r = new ushort[2] { (ushort)((a[3] << 8) | a[2]), (ushort)((a[1] << 8) | (a[0])) };
-      return r;
+      return new ushort[2] { (ushort)((a[3] << 8) | a[2]), (ushort)((a[1] << 8) | (a[0])) };
     }
   }
 }
