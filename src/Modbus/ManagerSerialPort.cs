@@ -58,7 +58,7 @@ namespace LanvoNix.Modbus
             {
                 if (_stream == null || !byte.TryParse(devAddr, out addr))
                     return null;
-                return new ModbusRtuClient(_stream, addr, _sync, _port != null ? _port.DiscardInBuffer : (Action)null);
+                return new ModbusRtuClient(_stream, addr, _sync, _port != null ? _port.DiscardInBuffer : null);
             }
         }
 

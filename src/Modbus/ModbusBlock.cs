@@ -99,7 +99,7 @@ namespace LanvoNix.Modbus
             // The response holds a 2-byte error code followed by 2 bytes per register. Example:
             // Length 10 gives 22 bytes.
             var len = sizeof(ushort) + sizeof(ushort) * this.Length;
-            return (uint)len;
+            return len;
         }
 
         public void AlterPage(ushort page)
@@ -222,7 +222,7 @@ namespace LanvoNix.Modbus
         {
             // option + page + address + length + data
             var size = sizeof(ushort) + sizeof(ushort) + sizeof(ushort) + sizeof(ushort) + (sizeof(ushort) * Length);
-            return (uint)size;
+            return size;
         }
 
         public uint GetResponseByteLength()

@@ -172,7 +172,7 @@ namespace LanvoNix.Modbus
             PutWord(pdu, 1, (uint)blocks.Length);
             Array.Copy(body, 0, pdu, 3, body.Length);
 
-            var lengthExpected = 3 + (int)blocks.Sum(f => (long)f.GetResponseByteLength());
+            var lengthExpected = 3 + (int)blocks.Sum(f => f.GetResponseByteLength());
             var resp = Exchange(pdu, lengthExpected);
 
             var offset = 3;

@@ -171,25 +171,25 @@ namespace LanvoNix.Modbus.A3000F
             // Registers that are not mapped to a property are written as 0, so they are reset
             // rather than kept.
             buffer[1] = 0;
-            buffer[2] = (ushort)r.MinimumMeasuredVoltage;
+            buffer[2] = r.MinimumMeasuredVoltage;
             // A 32-bit value is split high word first, matching IDeviceEx.ToUInt32 on read. For
             // example, 70000 is sent as 1 (high) and 4464 (low), since 70000 - 65536 = 4464.
             buffer[3] = (ushort)(r.PrimaryVoltage >> 16);
             buffer[4] = (ushort)(r.PrimaryVoltage & 0xFFFF);
-            buffer[5] = (ushort)r.SecondaryVoltage;
+            buffer[5] = r.SecondaryVoltage;
             buffer[6] = (ushort)(r.PrimaryCurrent >> 16);
             buffer[7] = (ushort)(r.PrimaryCurrent & 0xFFFF);
-            buffer[8] = (ushort)r.SecondaryCurrent;
+            buffer[8] = r.SecondaryCurrent;
             buffer[9] = (ushort)r.DemandEvaluationPowerSource;
-            buffer[10] = (ushort)r.NumOfSubdemand;
-            buffer[11] = (ushort)r.SubDemandUpdatePeriod;
+            buffer[10] = r.NumOfSubdemand;
+            buffer[11] = r.SubDemandUpdatePeriod;
             buffer[12] = 0;
             buffer[13] = (ushort)r.QMethod;
             buffer[14] = (ushort)r.SMethod;
             buffer[15] = 0;
             buffer[16] = 0;
             buffer[17] = 0;
-            buffer[18] = (ushort)r.MinimumMeasuredCurrent;
+            buffer[18] = r.MinimumMeasuredCurrent;
             buffer[19] = 0;
             buffer[20] = 0;
             buffer[21] = 0;
@@ -198,7 +198,7 @@ namespace LanvoNix.Modbus.A3000F
             // Both power-factor settings share one register: the sign goes in the high byte and
             // the invalid mode in the low byte. For example, a sign of 1 and an invalid mode of 2
             // give 0x0102 = 258. GetMeasurementSetup splits this with >> 8 and & 0xFF.
-            int v = (int)((UInt16)r.PowerFactorSign << 8 | (UInt16)r.PowerFactorInvalid & 0xFF);
+            int v = (UInt16)r.PowerFactorSign << 8 | (UInt16)r.PowerFactorInvalid & 0xFF;
             buffer[24] = (UInt16)v;
             buffer[25] = (ushort)r.ReactivePowerSign;
 
@@ -233,15 +233,15 @@ namespace LanvoNix.Modbus.A3000F
         {
             var buffer = new ushort[13];
 
-            buffer[4] = (ushort)r.SetupExitTimeout;
+            buffer[4] = r.SetupExitTimeout;
             buffer[5] = (ushort)r.EnergyDisplayType;
             buffer[6] = 0;
             buffer[7] = 0;
             buffer[8] = 0;
-            buffer[9] = (ushort)r.FndBrightness;
-            buffer[10] = (ushort)r.LedBrightness;
+            buffer[9] = r.FndBrightness;
+            buffer[10] = r.LedBrightness;
             buffer[11] = (ushort)r.MaxMinMode;
-            buffer[12] = (ushort)r.MaxMinTimeout;
+            buffer[12] = r.MaxMinTimeout;
 
             _client.WriteMultipleRegisters(10200 + 1, 13, buffer);
             _client.WriteSingleRegister(10200, 1);
@@ -514,11 +514,11 @@ namespace LanvoNix.Modbus.A3000F
         /// Each of these commands writes 1 to its own register in the 10310..10315 range. Register
         /// 10314 is not among them because it holds DemoMode.
         /// </summary>
-        public void SetSyncDemand() => _client.WriteSingleRegister(10310, (ushort)1);
-        public void ResetDemand() => _client.WriteSingleRegister(10311, (ushort)1);
-        public void ResetPeak() => _client.WriteSingleRegister(10312, (ushort)1);
-        public void ResetEnergy() => _client.WriteSingleRegister(10313, (ushort)1);
-        public void ResetPeakDemand() => _client.WriteSingleRegister(10315, (ushort)1);
+        public void SetSyncDemand() => _client.WriteSingleRegister(10310, 1);
+        public void ResetDemand() => _client.WriteSingleRegister(10311, 1);
+        public void ResetPeak() => _client.WriteSingleRegister(10312, 1);
+        public void ResetEnergy() => _client.WriteSingleRegister(10313, 1);
+        public void ResetPeakDemand() => _client.WriteSingleRegister(10315, 1);
 
         /// <summary>
         /// Four values are written one after another to the single register 10330, with a
@@ -531,7 +531,7 @@ namespace LanvoNix.Modbus.A3000F
 
             for (byte i = 0; i < buffer.Length; i++)
             {
-                _client.WriteSingleRegister((ushort)(10330), buffer[i]);
+                _client.WriteSingleRegister(10330, buffer[i]);
                 Thread.Sleep(1000);
             }
         }
@@ -544,7 +544,7 @@ namespace LanvoNix.Modbus.A3000F
         {
             try
             {
-                _client.WriteSingleRegister(65001, (UInt16)(512 + 0));
+                _client.WriteSingleRegister(65001, 512 + 0);
             }
             catch
             {
@@ -587,13 +587,13 @@ namespace LanvoNix.Modbus.A3000F
         public void SetBackupDataWhole(BackupData data, List<BackupCategory> listCate)
         {
             if (listCate.Contains(BackupCategory.Measurement))
-                SetMeasurementSetup(data.Measurement as StuffMainMeasSetup);
+                SetMeasurementSetup(data.Measurement);
             if (listCate.Contains(BackupCategory.Energy))
-                SetEnergyLevelSetup(data.EnergyLevel as StuffMainEnergyLevelSetup);
+                SetEnergyLevelSetup(data.EnergyLevel);
             if (listCate.Contains(BackupCategory.UserInterface))
-                SetUserInterfaceSetup(data.UserInterface as StuffMainUserInterfaceSetup);
+                SetUserInterfaceSetup(data.UserInterface);
             if (listCate.Contains(BackupCategory.Network))
-                SetSerialSetup(data.Network as StuffMainSerialSetup);
+                SetSerialSetup(data.Network);
         }
 
         /// <summary>
@@ -665,8 +665,8 @@ namespace LanvoNix.Modbus.A3000F
             buffer[28] = (ushort)(r.KVAhRecC >> 16);
             buffer[29] = (ushort)(r.KVAhRecC & 0XFFFF);
 
-            _client.WriteMultipleRegisters(10400 + 1, (ushort)30, buffer);
-            _client.WriteSingleRegister(10400, (ushort)1);
+            _client.WriteMultipleRegisters(10400 + 1, 30, buffer);
+            _client.WriteSingleRegister(10400, 1);
         }
 
         /// <summary>
@@ -700,8 +700,8 @@ namespace LanvoNix.Modbus.A3000F
             buffer[2] = (ushort)r.Parity;
             buffer[3] = (ushort)r.StopBits;
 
-            _client.WriteMultipleRegisters(10250 + 1, (ushort)4, buffer);
-            _client.WriteSingleRegister(10250, (ushort)1);
+            _client.WriteMultipleRegisters(10250 + 1, 4, buffer);
+            _client.WriteSingleRegister(10250, 1);
         }
         #endregion
     }

@@ -72,8 +72,8 @@ namespace LanvoNix.Modbus.A3500E
 		{
 			return IBizGetterEx.GetData(_client,
 					(ushort id) => new BizStuffModuleInfo(id),
-					(int)A3700N._MyConstants.MODULE_MIN,
-					(int)A3700N._MyConstants.MODULE_COUNT);
+					A3700N._MyConstants.MODULE_MIN,
+					A3700N._MyConstants.MODULE_COUNT);
 		}
 
 		public List<ItemTsenInfo> GetTsenList(List<ushort> list)

@@ -69,8 +69,8 @@ namespace LanvoNix.Modbus.A3700
                 // parameter, depending on the mode.
                 buffer_Config[idx + 4] = ch.DigitalOutputMode == DigitalOutputMode.CountablePulse ? (ushort)ch.CountablePulseParam : (ushort) ch.DigitalOutputParam;
 
-                buffer_Config[idx + 6] = (ushort)ch.MaxPulseCommand;
-                buffer_Config[idx + 7] = (ushort)ch.CountablePulseLimit;
+                buffer_Config[idx + 6] = ch.MaxPulseCommand;
+                buffer_Config[idx + 7] = ch.CountablePulseLimit;
                 buffer_Config[idx + 8] = (ushort)ch.DigitalOutputInterruptState;
                 // With the older layout the count goes into one register at offset 5 and loses its
                 // upper 16 bits; the newer layout uses a marker word followed by the high and low
@@ -247,8 +247,8 @@ namespace LanvoNix.Modbus.A3700
                 buffer_Config[idx + 3] = ch.OnTime;
                 buffer_Config[idx + 4] = ch.DigitalOutputMode == DigitalOutputMode.CountablePulse ? (ushort)ch.CountablePulseParam : (ushort)ch.DigitalOutputParam;
 
-                buffer_Config[idx + 6] = (ushort)ch.MaxPulseCommand;
-                buffer_Config[idx + 7] = (ushort)ch.CountablePulseLimit;
+                buffer_Config[idx + 6] = ch.MaxPulseCommand;
+                buffer_Config[idx + 7] = ch.CountablePulseLimit;
                 buffer_Config[idx + 8] = (ushort)ch.DigitalOutputInterruptState;
                 if (buffer_firmware[0] < 330)
                 {
@@ -328,8 +328,8 @@ namespace LanvoNix.Modbus.A3700
                 buffer_Config[idx + 3] = ch.OnTime;
                 buffer_Config[idx + 4] = ch.DigitalOutputMode == DigitalOutputMode.CountablePulse ? (ushort)ch.CountablePulseParam : (ushort)ch.DigitalOutputParam;
 
-                buffer_Config[idx + 6] = (ushort)ch.MaxPulseCommand;
-                buffer_Config[idx + 7] = (ushort)ch.CountablePulseLimit;
+                buffer_Config[idx + 6] = ch.MaxPulseCommand;
+                buffer_Config[idx + 7] = ch.CountablePulseLimit;
                 buffer_Config[idx + 8] = (ushort)ch.DigitalOutputInterruptState;
                 if (buffer_firmware[0] < 330)
                 {
@@ -406,8 +406,8 @@ namespace LanvoNix.Modbus.A3700
                 buffer_Config[idx + 3] = ch.OnTime;
                 buffer_Config[idx + 4] = ch.DigitalOutputMode == DigitalOutputMode.CountablePulse ? (ushort)ch.CountablePulseParam : (ushort)ch.DigitalOutputParam;
 
-                buffer_Config[idx + 6] = (ushort)ch.MaxPulseCommand;
-                buffer_Config[idx + 7] = (ushort)ch.CountablePulseLimit;
+                buffer_Config[idx + 6] = ch.MaxPulseCommand;
+                buffer_Config[idx + 7] = ch.CountablePulseLimit;
                 buffer_Config[idx + 8] = (ushort)ch.DigitalOutputInterruptState;
                 if (buffer_firmware[0] < 330)
                 {
@@ -443,7 +443,7 @@ namespace LanvoNix.Modbus.A3700
             _client.WriteMultipleRegisters(startAddr_Config_MODULE_TYPE, Size, buffer_Config);
             _client.WriteSingleRegister(startAddr_CMDCode_Reset, (ushort)r.ModuleType);
             // A single register carries the one DO channel's timed-latch timeout.
-            _client.WriteSingleRegister(startAddr_Config_CH_DO, (ushort)buffer_Config_CH_DO);
+            _client.WriteSingleRegister(startAddr_Config_CH_DO, buffer_Config_CH_DO);
         }
 
         public void SetRTDSetup(SetupRTD r)
@@ -545,8 +545,8 @@ namespace LanvoNix.Modbus.A3700
                 buffer_Config[idx + 3] = ch_do.OnTime;
                 buffer_Config[idx + 4] = ch_do.DigitalOutputMode == DigitalOutputMode.CountablePulse ? (ushort)ch_do.CountablePulseParam : (ushort)ch_do.DigitalOutputParam;
 
-                buffer_Config[idx + 6] = (ushort)ch_do.MaxPulseCommand;
-                buffer_Config[idx + 7] = (ushort)ch_do.CountablePulseLimit;
+                buffer_Config[idx + 6] = ch_do.MaxPulseCommand;
+                buffer_Config[idx + 7] = ch_do.CountablePulseLimit;
                 buffer_Config[idx + 8] = (ushort)ch_do.DigitalOutputInterruptState;
                 if (buffer_firmware[0] < 330)
                 {
@@ -566,7 +566,7 @@ namespace LanvoNix.Modbus.A3700
             ushort startAddr_CMDCode_Reset = (ushort)(startAddr + 171);
             _client.WriteMultipleRegisters(startAddr_Config_MODULE_TYPE, Size, buffer_Config);
             _client.WriteSingleRegister(startAddr_CMDCode_Reset, (ushort)r.ModuleType);
-            _client.WriteSingleRegister(startAddr_Config_CH_DO, (ushort)buffer_Config_CH_DO);
+            _client.WriteSingleRegister(startAddr_Config_CH_DO, buffer_Config_CH_DO);
         }
 
         #region START CONFIG

@@ -442,7 +442,7 @@ namespace LanvoNix.Modbus.A3700
                 refreshIndex = uint.MaxValue;
                 return list;
             }
-            var count = Math.Min((uint)Math.Min((int)stored, capacity), newest);
+            var count = Math.Min((uint)Math.Min(stored, capacity), newest);
             var oldest = newest - count + 1;
             var from = oldest;
             if (!isFirst && lastIndex != uint.MaxValue && lastIndex <= newest)

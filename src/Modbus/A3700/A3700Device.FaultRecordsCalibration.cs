@@ -17,7 +17,7 @@ namespace LanvoNix.Modbus.A3700
             WaveformDataAltered r = new WaveformDataAltered ( );
             // Register 40004 is cleared before the selection index is written, so the selection
             // below starts from a known state.
-            _client.WriteSingleRegister ( 40004 , ( ushort ) 0 );
+            _client.WriteSingleRegister ( 40004 , 0 );
 
             // The 32-bit selection index is split high word first across 40002 and 40003.
             ushort [ ] setIndex = new ushort [ ] { ( ushort ) (selectionIndex>>16) , ( ushort ) ( selectionIndex & 0xFFFF ) };
@@ -44,7 +44,7 @@ namespace LanvoNix.Modbus.A3700
         // 기존 사용하던 로직 방식으로 호출
         public List<WaveformDataCollect> GetSave6FrameWaveformDataList_Prev ( uint selectionIndex , ushort savedCount )
         {
-            _client.WriteSingleRegister ( 40004 , ( ushort ) 0 );
+            _client.WriteSingleRegister ( 40004 , 0 );
 
             ushort [ ] setIndex = new ushort [ ] { ( ushort ) ( selectionIndex >> 16 ) , ( ushort ) ( selectionIndex & 0xFFFF ) };
             _client.WriteMultipleRegisters ( 40002 , 2 , setIndex );
@@ -74,7 +74,7 @@ namespace LanvoNix.Modbus.A3700
                 ushort [ ] date = new ushort [ 8 ];
                 // Choosing the saved slot at 40103 must come before reading 40104 onward, because
                 // those registers describe the slot selected there.
-                _client.WriteSingleRegister ( 40103 , ( ushort ) ( j ) );
+                _client.WriteSingleRegister ( 40103 , j );
                 // 시작시간 과 끝시간 알아 낸다.                  
                 _client.ReadHoldingRegisters ( 40104 , 1 , date );
 
@@ -351,7 +351,7 @@ namespace LanvoNix.Modbus.A3700
                 // read on that last pass are dropped.
                 if ( z.RemainCount == 0 )
                     break;
-                _client.WriteSingleRegister ( 62304 , ( ushort ) 1 ); // auto fault record ack
+                _client.WriteSingleRegister ( 62304 , 1 ); // auto fault record ack
                 r.IndexSelection = z.IndexSelection;
                 r.FaultRecords.AddRange ( z.FaultRecords );
             }
@@ -366,7 +366,7 @@ namespace LanvoNix.Modbus.A3700
 
         public void SetAutoFaultRecordAck ( )
         {
-            _client.WriteSingleRegister ( 62304 , ( ushort ) 1 ); // auto fault record ack
+            _client.WriteSingleRegister ( 62304 , 1 ); // auto fault record ack
         }
 
         public ComtradeInfo GetComtradeInfo ( )
@@ -401,7 +401,7 @@ namespace LanvoNix.Modbus.A3700
 
             commtradeInfo.StationName = stationName;
             commtradeInfo.DeviceID = deviceID;
-            commtradeInfo.PrimaryVoltage = (float)(vol1 / 10);
+            commtradeInfo.PrimaryVoltage = vol1 / 10;
             // The secondary voltage is one word, also in tenths, and is truncated the same way.
             commtradeInfo.SecondaryVoltage = (ushort)(vol2 / 10);
 
@@ -437,12 +437,12 @@ namespace LanvoNix.Modbus.A3700
         // set non-volatile memory in all modules
         public void SetMeasurementEventAlarmClear ( )
         {
-            _client.WriteSingleRegister ( 41000 , ( ushort ) 1 ); 
+            _client.WriteSingleRegister ( 41000 , 1 ); 
         }
         // set mp non-volatile memory
         public void SetMeasurementEventDataClear ( )
         {
-            _client.WriteSingleRegister ( 2421 , ( ushort ) 1 );
+            _client.WriteSingleRegister ( 2421 , 1 );
         }
 
         public StuffMainCalibValue GetMainCalibParameter ( )
@@ -451,7 +451,7 @@ namespace LanvoNix.Modbus.A3700
             ushort [ ] kk = new ushort [ 1 ];
             // Writing 1 to 9501 comes before the block read of 9502 onward. The single read of
             // 9501 that follows has a result that is not used.
-            _client.WriteSingleRegister ( 9501 , ( ushort ) 1 );
+            _client.WriteSingleRegister ( 9501 , 1 );
             _client.ReadHoldingRegisters ( 9501 , 1 , kk );
 
             ushort [ ] data = new ushort [  56 ];

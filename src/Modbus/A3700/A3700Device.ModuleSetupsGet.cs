@@ -459,7 +459,7 @@ namespace LanvoNix.Modbus.A3700
                 AI.AnalogRange = (AnalogRange)SetupDat[diID + 1];
                 AI.HighValue = SetupDat.ToFloat(diID + 2);
                 AI.LowValue = SetupDat.ToFloat(diID + 4);
-                AI.MovingAverageSize = EstimateMovingAverage((ushort)SetupDat[diID + 6]);
+                AI.MovingAverageSize = EstimateMovingAverage(SetupDat[diID + 6]);
                 AI.AbsoluteEnable = (EnableState)SetupDat[diID + 7];
                 AI.Threshold = SetupDat.ToFloat(diID + 8);
                 AI.Hysteresis = SetupDat.ToFloat(diID + 10);

@@ -85,7 +85,7 @@ namespace LanvoNix.Modbus.A3700
                 // is, otherwise the 32-bit value at +10/+11 is read; below 330 only the single
                 // register at +5 counts. The setters write the same split, so both sides must
                 // change together.
-                channel.CountablePulseValue = buffer[0] >= 330 ? buffer_setup[offsetParam + 5] < 10000 ? (uint)buffer_setup[offsetParam + 5] : IDeviceEx.ToUInt32(buffer_setup, offsetParam + 10) : buffer_setup[offsetParam + 5];
+                channel.CountablePulseValue = buffer[0] >= 330 ? buffer_setup[offsetParam + 5] < 10000 ? buffer_setup[offsetParam + 5] : IDeviceEx.ToUInt32(buffer_setup, offsetParam + 10) : buffer_setup[offsetParam + 5];
                 channel.MaxPulseCommand = buffer_setup[offsetParam + 6];
                 channel.CountablePulseLimit = buffer_setup[offsetParam + 7];
                 channel.DigitalOutputInterruptState = (EnableState)buffer_setup[offsetParam + 8];
@@ -174,7 +174,7 @@ namespace LanvoNix.Modbus.A3700
                 channel.OnTime = buffer_setup[offsetParam + 3];
                 channel.DigitalOutputParam = channel.DigitalOutputMode == DigitalOutputMode.CountablePulse ? 0 : (DigitalOutputParam)buffer_setup[offsetParam + 4];
                 channel.CountablePulseParam = (CountablePulseParam)(channel.DigitalOutputMode != DigitalOutputMode.CountablePulse ? 0 : buffer_setup[offsetParam + 4]);
-                channel.CountablePulseValue = buffer[0] >= 330 ? buffer_setup[offsetParam + 5] < 10000 ? (uint)buffer_setup[offsetParam + 5] : IDeviceEx.ToUInt32(buffer_setup, offsetParam + 10) : buffer_setup[offsetParam + 5];
+                channel.CountablePulseValue = buffer[0] >= 330 ? buffer_setup[offsetParam + 5] < 10000 ? buffer_setup[offsetParam + 5] : IDeviceEx.ToUInt32(buffer_setup, offsetParam + 10) : buffer_setup[offsetParam + 5];
                 channel.MaxPulseCommand = buffer_setup[offsetParam + 6];
                 channel.CountablePulseLimit = buffer_setup[offsetParam + 7];
                 channel.DigitalOutputInterruptState = (EnableState)buffer_setup[offsetParam + 8];
@@ -251,7 +251,7 @@ namespace LanvoNix.Modbus.A3700
                 channel.OnTime = buffer_setup[offsetParam + 3];
                 channel.DigitalOutputParam = channel.DigitalOutputMode == DigitalOutputMode.CountablePulse ? 0 : (DigitalOutputParam)buffer_setup[offsetParam + 4];
                 channel.CountablePulseParam = (CountablePulseParam)(channel.DigitalOutputMode != DigitalOutputMode.CountablePulse ? 0 : buffer_setup[offsetParam + 4]);
-                channel.CountablePulseValue = buffer[0] >= 330 ? buffer_setup[offsetParam + 5] < 10000 ? (uint)buffer_setup[offsetParam + 5] : IDeviceEx.ToUInt32(buffer_setup, offsetParam + 10) : buffer_setup[offsetParam + 5];
+                channel.CountablePulseValue = buffer[0] >= 330 ? buffer_setup[offsetParam + 5] < 10000 ? buffer_setup[offsetParam + 5] : IDeviceEx.ToUInt32(buffer_setup, offsetParam + 10) : buffer_setup[offsetParam + 5];
                 channel.MaxPulseCommand = buffer_setup[offsetParam + 6];
                 channel.CountablePulseLimit = buffer_setup[offsetParam + 7];
                 channel.DigitalOutputInterruptState = (EnableState)buffer_setup[offsetParam + 8];
@@ -338,7 +338,7 @@ namespace LanvoNix.Modbus.A3700
                 channel.OnTime = buffer_setup[offsetParam + 3];
                 channel.DigitalOutputParam = channel.DigitalOutputMode == DigitalOutputMode.CountablePulse ? 0 : (DigitalOutputParam)buffer_setup[offsetParam + 4];
                 channel.CountablePulseParam = (CountablePulseParam)(channel.DigitalOutputMode != DigitalOutputMode.CountablePulse ? 0 : buffer_setup[offsetParam + 4]);
-                channel.CountablePulseValue = buffer[0] >= 330 ? buffer_setup[offsetParam + 5] < 10000 ? (uint)buffer_setup[offsetParam + 5] : IDeviceEx.ToUInt32(buffer_setup, offsetParam + 10) : buffer_setup[offsetParam + 5];
+                channel.CountablePulseValue = buffer[0] >= 330 ? buffer_setup[offsetParam + 5] < 10000 ? buffer_setup[offsetParam + 5] : IDeviceEx.ToUInt32(buffer_setup, offsetParam + 10) : buffer_setup[offsetParam + 5];
                 channel.MaxPulseCommand = buffer_setup[offsetParam + 6];
                 channel.CountablePulseLimit = buffer_setup[offsetParam + 7];
                 channel.DigitalOutputInterruptState = (EnableState)buffer_setup[offsetParam + 8];
@@ -517,9 +517,9 @@ namespace LanvoNix.Modbus.A3700
                 ChannelDI di = r.Channels.Find(f => f.ChannelID == i + 1);
 
                 buffer_setup[offsetParam] = (ushort)di.InputPolarity;
-                buffer_setup[offsetParam + 1] = (ushort)di.ActiveWidth;
+                buffer_setup[offsetParam + 1] = di.ActiveWidth;
                 buffer_setup[offsetParam + 2] = (ushort)di.DigitalInputEvent;
-                buffer_setup[offsetParam + 3] = (ushort)di.DigitalInputChangeHoldTime;
+                buffer_setup[offsetParam + 3] = di.DigitalInputChangeHoldTime;
             }
 
             ushort offsetModuleStartRestart = (ushort)(offsetModuleTypeInfo + 171);

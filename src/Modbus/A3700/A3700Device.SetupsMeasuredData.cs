@@ -70,8 +70,8 @@ namespace LanvoNix.Modbus.A3700
             // They come from a second device round trip, so this call fails if that read fails.
             StuffMeasurementSetup measurementSetup = this.GetMeasurementSetup();
 
-            event_setup.ReferenceVoltage = (float)measurementSetup.ReferenceVoltage;
-            event_setup.ReferenceCurrent = (float)measurementSetup.ReferenceCurrent;
+            event_setup.ReferenceVoltage = measurementSetup.ReferenceVoltage;
+            event_setup.ReferenceCurrent = measurementSetup.ReferenceCurrent;
             event_setup.WiringMode = measurementSetup.WiringMode;
 
             return event_setup;
@@ -207,10 +207,10 @@ namespace LanvoNix.Modbus.A3700
             {
                 // This blocks the calling thread, which would be the UI thread if called from a
                 // form, for the whole offset time.
-                System.Threading.Thread.Sleep((int)r.InvertCommandOffsetTime);
+                System.Threading.Thread.Sleep(r.InvertCommandOffsetTime);
                 // Any nonzero state becomes 0 and 0 becomes 1, so the register is forced back to a
                 // binary value.
-                data = (ushort)r.EventSavedEnable == 0 ? (ushort)1 : (ushort)0;
+                data = r.EventSavedEnable == 0 ? (ushort)1 : (ushort)0;
                 _client.WriteSingleRegister(2528, data);
             }
         }

@@ -105,7 +105,7 @@ namespace LanvoNix.Modbus.A3700
         {
             // Returns 0 when the underlying value of Enable is zero or the offset is zero, without
             // evaluating dates.
-            if ((UInt16)Enable == 0 || !(TimeOffset > 0)) return 0;
+            if (Enable == 0 || !(TimeOffset > 0)) return 0;
 
             // The year is taken from local time, so a UTC near New Year picks the local year's
             // rule.

@@ -52,7 +52,7 @@ namespace LanvoNix.Modbus.A3700N
             ushort id = 2901;
             uint section = 0;
             // Writing 0xffff to the lock register relocks setup without reading its state first.
-            IModbusEx.WriteExpanded(_client, section, id, (ushort)0xffff);
+            IModbusEx.WriteExpanded(_client, section, id, 0xffff);
 
         }
 
@@ -80,14 +80,14 @@ namespace LanvoNix.Modbus.A3700N
         {
             ushort id = 2902;
             uint section = 0;
-            IModbusEx.WriteExpanded(_client, section, id, (ushort)0xffff);
+            IModbusEx.WriteExpanded(_client, section, id, 0xffff);
         }
 
         internal void UnlockCalibration()
         {
             // Unlike the other locks, this uses section 0xffff and register 0x0065 and never reads
             // the state first, so the sequence is always sent.
-            ushort section = (ushort)0xffff;
+            ushort section = 0xffff;
             ushort id = 0x0065;
 
             IModbusBlock[] messages = new IModbusBlock[]

@@ -517,7 +517,7 @@ namespace LanvoNix.Modbus.A3700N
         }
         public void SetClearDipStartEvent()
         {
-            _client.WriteExpanded(0, 62096, (ushort)1);
+            _client.WriteExpanded(0, 62096, 1);
         }
 
         public FaultRecord GetFaultRecordPrev()
@@ -616,7 +616,7 @@ namespace LanvoNix.Modbus.A3700N
                     break;
                 if (faults2.RemainCount == 1 && faults2.FaultRecords.Count == 0)
                     break;
-                _client.WriteExpanded(0, 62304, (ushort)1);
+                _client.WriteExpanded(0, 62304, 1);
                 // Only the last page's selection index is kept, so the result reports where paging
                 // ended.
                 faults.IndexSelection = faults2.IndexSelection;
@@ -631,7 +631,7 @@ namespace LanvoNix.Modbus.A3700N
         }
         public void SetAutoFaultRecordAck()
         {
-            _client.WriteExpanded(0, 62304, (ushort)1);
+            _client.WriteExpanded(0, 62304, 1);
         }
 
         private StuffMeasWhole GetMeasuredData_IndexInc()

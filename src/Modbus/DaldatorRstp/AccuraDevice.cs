@@ -155,7 +155,7 @@ namespace LanvoNix.Modbus.DaldatorRstp
                     _client.WriteSingleRegister(0x0640, 1);
                     // 0xFCBD + 0x32 = 0xFCEF, which is 0x32 (50) registers past the error report
                     // address used for this model.
-                    _client.WriteSingleRegister(0xFCBD + 0x32, (ushort)1);
+                    _client.WriteSingleRegister(0xFCBD + 0x32, 1);
 
                     break;
                 case (ushort)DeviceType.A3700N_V2:
@@ -202,7 +202,7 @@ namespace LanvoNix.Modbus.DaldatorRstp
                     _client.WriteSingleRegister(0xD6D8, 0);
                     _client.WriteSingleRegister(0xD6D8, 0x0640); // 사전작업 : Protected Area Set
                     _client.WriteSingleRegister(0xD6D8, 1);
-                    _client.WriteSingleRegister(0xFCBD + 0x32, (ushort)1);
+                    _client.WriteSingleRegister(0xFCBD + 0x32, 1);
 
                     break;
             }
@@ -231,17 +231,17 @@ namespace LanvoNix.Modbus.DaldatorRstp
             // field starts at 10.
             reportBridgeState.RootPriority.RootPathCost = IDeviceEx.ToUInt32(buffer, 8);
             reportBridgeState.RootPriority.DesignatedBridgeID = IDeviceEx.ToByteArray(buffer, 10, 4);
-            reportBridgeState.RootPriority.DesignatedPortID = (ushort)buffer[14];
+            reportBridgeState.RootPriority.DesignatedPortID = buffer[14];
 
             reportBridgeState.RootTimeInfo = new TimeInfoRstp();
-            reportBridgeState.RootTimeInfo.ForwardDelay = (ushort)buffer[15];
-            reportBridgeState.RootTimeInfo.HelloTime = (ushort)buffer[16];
-            reportBridgeState.RootTimeInfo.MaxAge = (ushort)buffer[17];
-            reportBridgeState.RootTimeInfo.MessageAge = (ushort)buffer[18];
+            reportBridgeState.RootTimeInfo.ForwardDelay = buffer[15];
+            reportBridgeState.RootTimeInfo.HelloTime = buffer[16];
+            reportBridgeState.RootTimeInfo.MaxAge = buffer[17];
+            reportBridgeState.RootTimeInfo.MessageAge = buffer[18];
 
-            reportBridgeState.RootPort = (ushort)buffer[19];
+            reportBridgeState.RootPort = buffer[19];
 
-            reportBridgeState.LoopState = (ushort)buffer[20];
+            reportBridgeState.LoopState = buffer[20];
 
             reportBridgeState.PortState1 = SetBufferToPortStateReport(buffer, 21);
             reportBridgeState.PortState2 = SetBufferToPortStateReport(buffer, 47);
@@ -371,17 +371,17 @@ namespace LanvoNix.Modbus.DaldatorRstp
             reportBridgeState.RootPriority.RootBridgeID = IDeviceEx.ToByteArray(buffer, 4, 4);
             reportBridgeState.RootPriority.RootPathCost = IDeviceEx.ToUInt32(buffer, 8);
             reportBridgeState.RootPriority.DesignatedBridgeID = IDeviceEx.ToByteArray(buffer, 10, 4);
-            reportBridgeState.RootPriority.DesignatedPortID = (ushort)buffer[14];
+            reportBridgeState.RootPriority.DesignatedPortID = buffer[14];
 
             reportBridgeState.RootTimeInfo = new TimeInfoRstp();
-            reportBridgeState.RootTimeInfo.ForwardDelay = (ushort)buffer[15];
-            reportBridgeState.RootTimeInfo.HelloTime = (ushort)buffer[16];
-            reportBridgeState.RootTimeInfo.MaxAge = (ushort)buffer[17];
-            reportBridgeState.RootTimeInfo.MessageAge = (ushort)buffer[18];
+            reportBridgeState.RootTimeInfo.ForwardDelay = buffer[15];
+            reportBridgeState.RootTimeInfo.HelloTime = buffer[16];
+            reportBridgeState.RootTimeInfo.MaxAge = buffer[17];
+            reportBridgeState.RootTimeInfo.MessageAge = buffer[18];
 
-            reportBridgeState.RootPort = (ushort)buffer[19];
+            reportBridgeState.RootPort = buffer[19];
 
-            reportBridgeState.LoopState = (ushort)buffer[20];
+            reportBridgeState.LoopState = buffer[20];
 
             reportBridgeState.PortState1 = SetBufferToPortStateReport(buffer, 21);
             reportBridgeState.PortState2 = SetBufferToPortStateReport(buffer, 47);
@@ -434,17 +434,17 @@ namespace LanvoNix.Modbus.DaldatorRstp
                     RootBridgeID = IDeviceEx.ToByteArray_LittleEndian(buffer, 4, 4),
                     RootPathCost = IDeviceEx.ToUInt32_LittleEndian(buffer, 8),
                     DesignatedBridgeID = IDeviceEx.ToByteArray_LittleEndian(buffer, 10, 4),
-                    DesignatedPortID = (ushort)buffer[14],
+                    DesignatedPortID = buffer[14],
                 },
                 RootTimeInfo = new TimeInfoRstp()
                 {
-                    ForwardDelay = (ushort)buffer[15],
-                    HelloTime = (ushort)buffer[16],
-                    MaxAge = (ushort)buffer[17],
-                    MessageAge = (ushort)buffer[18],
+                    ForwardDelay = buffer[15],
+                    HelloTime = buffer[16],
+                    MaxAge = buffer[17],
+                    MessageAge = buffer[18],
                 },
-                RootPort = (ushort)buffer[19],
-                LoopState = (ushort)buffer[20],
+                RootPort = buffer[19],
+                LoopState = buffer[20],
                 PortState1 = SetBufferToPortStateReport_Temporary(buffer, 22),
                 PortState2 = SetBufferToPortStateReport_Temporary(buffer, 50),
             };

@@ -341,7 +341,7 @@ namespace LanvoNix.Modbus.Shared
                 data.TimeConverter = stuffMainTimezoneSetup;
                 // Compares references, so each read returns a new object and reports a change even
                 // when the settings are equal.
-                return (object)oldTimeConv != (object)stuffMainTimezoneSetup;
+                return oldTimeConv != stuffMainTimezoneSetup;
             });
             return res.IsValid && res.Data;
         }

@@ -62,8 +62,8 @@ namespace LanvoNix.Modbus.A3300EN.Main
             _rwEvent.RegisterWrite.Buffer[2] = (ushort)data.TemperatureOverDetection;
             // The limits are written unchanged. Nothing here checks that the start limit relates
             // to the end limit in any way.
-            _rwEvent.RegisterWrite.Buffer[3] = (ushort)data.TemperatureEventStart;
-            _rwEvent.RegisterWrite.Buffer[4] = (ushort)data.TemperatrueEventEnd;
+            _rwEvent.RegisterWrite.Buffer[3] = data.TemperatureEventStart;
+            _rwEvent.RegisterWrite.Buffer[4] = data.TemperatrueEventEnd;
         }
 
         public void GetRegistersWriteSamrt(IModbus client, List<SectionType> filters)

@@ -133,7 +133,7 @@ namespace LanvoNix.Modbus.A3700N.Event {
         /// log holds); null means the whole log.
         /// </summary>
         internal static IEnumerable<ushort> GetNewIndices(ushort newest, ushort count, ushort? index, int max) {
-            int n = Math.Min((int)count, max);
+            int n = Math.Min(count, max);
             if (index != null)
                 n = Math.Min(n, (ushort)(newest - index.Value));
             for (int i = 0; i < n; i++)
@@ -154,8 +154,8 @@ namespace LanvoNix.Modbus.A3700N.Event {
             }
             var b = _client.ReadExpanded(0, address, length);
             int max = ((int)length - 2) / 2;
-            int nUnder = Math.Min((int)b[0], max);
-            int nOver = Math.Min((int)b[1], max - nUnder);
+            int nUnder = Math.Min(b[0], max);
+            int nOver = Math.Min(b[1], max - nUnder);
             ItemPQCurve Point(int i) => new ItemPQCurve { Threshold = b[2 + 2 * i], DelayTime = b[3 + 2 * i] };
             return new StuffPQCurveSetup {
                 CurveType = type,

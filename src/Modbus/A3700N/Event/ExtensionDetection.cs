@@ -84,7 +84,7 @@ namespace LanvoNix.Modbus.A3700N.Event
 			var staleCount = buffer[1];
 			// Word 1 is clamped to 12, so a header of 20 still reads only 12 samples per phase and
 			// never runs past the 72 checked registers.
-			item.ValidCount = (staleCount < (ushort)12) ? staleCount : ((ushort)12);
+			item.ValidCount = (staleCount < 12) ? staleCount : ((ushort)12);
 
 			for (int i = 0; i < item.ValidCount; i++)
 			{
@@ -114,7 +114,7 @@ namespace LanvoNix.Modbus.A3700N.Event
 			item.Wiring = null; // 'Current' trend has no 'Wiring'
 
 			var staleCount = buffer[1];
-			item.ValidCount = (staleCount < (ushort)12) ? staleCount : ((ushort)12);
+			item.ValidCount = (staleCount < 12) ? staleCount : ((ushort)12);
 
 			for (int i = 0; i < item.ValidCount; i++)
 			{

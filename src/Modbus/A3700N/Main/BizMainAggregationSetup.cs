@@ -24,7 +24,7 @@ namespace LanvoNix.Modbus.A3700N.Main
             ModbusBrickMainReadWrite[] list = { _rwAggregation };
             foreach (var rw in list)
             {
-                foreach (var r in rw.GetReadBlocks()) yield return (IModbusBlock)r;
+                foreach (var r in rw.GetReadBlocks()) yield return r;
             }
         }
 
@@ -33,7 +33,7 @@ namespace LanvoNix.Modbus.A3700N.Main
             ModbusBrickMainReadWrite[] list = { _rwAggregation };
             foreach (var rw in list)
             {
-                foreach (var r in rw.GetWriteBlocks()) yield return (IModbusBlock)r;
+                foreach (var r in rw.GetWriteBlocks()) yield return r;
             }
         }
 

@@ -34,7 +34,7 @@ namespace LanvoNix.Modbus.A3700N.Main
             ModbusBrickMainReadWrite[] list = { _rwTestModeTimeout };
             foreach (var rw in list)
             {
-                foreach (var r in rw.GetReadBlocks()) yield return (IModbusBlock)r;
+                foreach (var r in rw.GetReadBlocks()) yield return r;
             }
             yield return _rTestMode;
 
@@ -44,7 +44,7 @@ namespace LanvoNix.Modbus.A3700N.Main
             ModbusBrickMainReadWrite[] list = { _rwTestModeTimeout };
             foreach (var rw in list)
             {
-                foreach (var r in rw.GetWriteBlocks()) yield return (IModbusBlock)r;
+                foreach (var r in rw.GetWriteBlocks()) yield return r;
             }
             yield return _wTestMode;
         }

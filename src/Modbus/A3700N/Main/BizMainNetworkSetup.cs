@@ -281,7 +281,7 @@ namespace LanvoNix.Modbus.A3700N.Main
             _rwDhcp.BlockWrite.Buffer[0] = (ushort)r.DhcpMode;
 
             // Serial
-            _rwSerial.BlockWrite.Buffer[0] = (ushort)r.DeviceAddr;
+            _rwSerial.BlockWrite.Buffer[0] = r.DeviceAddr;
             // The serial brick spans five registers, but only the first four are written.
             _rwSerial.BlockWrite.Buffer[1] = (ushort)r.BaudRate;
             _rwSerial.BlockWrite.Buffer[2] = (ushort)r.Parity;

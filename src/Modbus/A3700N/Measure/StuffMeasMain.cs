@@ -1238,12 +1238,12 @@ namespace LanvoNix.Modbus.A3700N.Measure
             // whatever the device reports as the cycle count. Phase A voltage starts at 312, and
             // each following array starts 24 registers later: 336, 360, 384, 408 and 432. The six
             // arrays end at 455, just before the cycle count.
-            data.VRmsCycleA = IDeviceEx.ToFloatArray(buffer, 312, (int)MaxOfCycle);
-            data.VRmsCycleB = IDeviceEx.ToFloatArray(buffer, 336, (int)MaxOfCycle);
-            data.VRmsCycleC = IDeviceEx.ToFloatArray(buffer, 360, (int)MaxOfCycle);
-            data.IRmsCycleA = IDeviceEx.ToFloatArray(buffer, 384, (int)MaxOfCycle);
-            data.IRmsCycleB = IDeviceEx.ToFloatArray(buffer, 408, (int)MaxOfCycle);
-            data.IRmsCycleC = IDeviceEx.ToFloatArray(buffer, 432, (int)MaxOfCycle);
+            data.VRmsCycleA = IDeviceEx.ToFloatArray(buffer, 312, MaxOfCycle);
+            data.VRmsCycleB = IDeviceEx.ToFloatArray(buffer, 336, MaxOfCycle);
+            data.VRmsCycleC = IDeviceEx.ToFloatArray(buffer, 360, MaxOfCycle);
+            data.IRmsCycleA = IDeviceEx.ToFloatArray(buffer, 384, MaxOfCycle);
+            data.IRmsCycleB = IDeviceEx.ToFloatArray(buffer, 408, MaxOfCycle);
+            data.IRmsCycleC = IDeviceEx.ToFloatArray(buffer, 432, MaxOfCycle);
             // The cycle count is one register at 456, directly after the six arrays.
             data.NumberOfCycle = buffer[456];
             // The count is clamped to 12 so that it never exceeds the length of the arrays above.
