@@ -98,8 +98,7 @@ namespace LanvoNix.Modbus
         {
             // The response holds a 2-byte error code followed by 2 bytes per register. Example:
             // Length 10 gives 22 bytes.
-            var len = sizeof(ushort) + sizeof(ushort) * this.Length;
-            return len;
+            return sizeof(ushort) + sizeof(ushort) * this.Length;
         }
 
         public void AlterPage(ushort page)
@@ -221,8 +220,7 @@ namespace LanvoNix.Modbus
         public uint GetRequestByteLength()
         {
             // option + page + address + length + data
-            var size = sizeof(ushort) + sizeof(ushort) + sizeof(ushort) + sizeof(ushort) + (sizeof(ushort) * Length);
-            return size;
+            return sizeof(ushort) + sizeof(ushort) + sizeof(ushort) + sizeof(ushort) + (sizeof(ushort) * Length);
         }
 
         public uint GetResponseByteLength()
