@@ -77,8 +77,8 @@ namespace LanvoNix.Modbus.DaldatorRstp
                 // This model uses the little-endian readers, whose port blocks start at offsets 22
                 // and 50 rather than 21 and 47, so its bridge read is 78 registers long, not 73.
                 case (ushort)DeviceType.A3700N_V2:
-                    ReportBridgeState bridgeStateReportA3500N_temp = GetBridgeStateReport_Temporary(0x0FD3);
-                    ReportRstpError rstpErrorReportA3500N_temp = GetRstpErrorReport_Temporary(0x1037);
+                    ReportBridgeState bridgeStateReportA3500N_temp = GetBridgeStateReport_LittleEndian(0x0FD3);
+                    ReportRstpError rstpErrorReportA3500N_temp = GetRstpErrorReport_LittleEndian(0x1037);
                     userArea = GetUserArea_BrandNew();
                     return new StateRstp(bridgeStateReportA3500N_temp, rstpErrorReportA3500N_temp)
                     {
@@ -417,7 +417,7 @@ namespace LanvoNix.Modbus.DaldatorRstp
         /// Little-endian variant. Its port blocks are 28 registers long, at 22 and 50, and 50 + 28
         /// = 78. Register 21 and each block's offset 11 are not decoded.
         /// </summary>
-        private ReportBridgeState GetBridgeStateReport_Temporary(ushort addr)
+        private ReportBridgeState GetBridgeStateReport_LittleEndian(ushort addr)
         {
             ushort readLength = 78;
 
@@ -445,14 +445,14 @@ namespace LanvoNix.Modbus.DaldatorRstp
                 },
                 RootPort = buffer[19],
                 LoopState = buffer[20],
-                PortState1 = SetBufferToPortStateReport_Temporary(buffer, 22),
-                PortState2 = SetBufferToPortStateReport_Temporary(buffer, 50),
+                PortState1 = SetBufferToPortStateReport_LittleEndian(buffer, 22),
+                PortState2 = SetBufferToPortStateReport_LittleEndian(buffer, 50),
             };
 
             return reportBridgeState;
         }
 
-        private ReportRstpError GetRstpErrorReport_Temporary(ushort addr)
+        private ReportRstpError GetRstpErrorReport_LittleEndian(ushort addr)
         {
             ushort readLength = 15;
 
@@ -481,7 +481,7 @@ namespace LanvoNix.Modbus.DaldatorRstp
         /// Same fields as SetBufferToPortStateReport, except that the priority vector and timers
         /// are shifted up by one register, starting at offset 12 instead of 11.
         /// </summary>
-        private ReportPortState SetBufferToPortStateReport_Temporary(ushort[] buffer, int startIndex)
+        private ReportPortState SetBufferToPortStateReport_LittleEndian(ushort[] buffer, int startIndex)
         {
             ReportPortState reportPortState = new ReportPortState()
             {
