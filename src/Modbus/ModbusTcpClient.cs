@@ -38,7 +38,7 @@ namespace LanvoNix.Modbus
         /// A client for host (an address or a name) and port; it connects on Open or on the first
         /// request.
         /// </summary>
-        public static ModbusTcpClient Create(string host, int port = 502)
+        public static ModbusTcpClient Create(string host, int port = AddressPair.DefaultPort)
         {
             IPAddress address;
             if (!IPAddress.TryParse(host, out address))
