@@ -79,7 +79,7 @@ namespace LanvoNix.Modbus.DaldatorRstp
                 case (ushort)DeviceType.A3700N_V2:
                     ReportBridgeState bridgeStateReportA3500N_temp = GetBridgeStateReport_LittleEndian(0x0FD3);
                     ReportRstpError rstpErrorReportA3500N_temp = GetRstpErrorReport_LittleEndian(0x1037);
-                    userArea = GetUserArea_BrandNew();
+                    userArea = GetUserArea_ForA3700N();
                     return new StateRstp(bridgeStateReportA3500N_temp, rstpErrorReportA3500N_temp)
                     {
                         Model = deviceType.ToString(),
@@ -93,7 +93,7 @@ namespace LanvoNix.Modbus.DaldatorRstp
                 case (ushort)DeviceType.A3700N:
                     ReportBridgeState bridgeStateReportA3500N = GetBridgeStateReport_ForA3700N(0xEAC5);
                     ReportRstpError rstpErrorReportA3500N = GetRstpErrorReport_ForA3700N(0xEB29);
-                    userArea = GetUserArea_BrandNew();
+                    userArea = GetUserArea_ForA3700N();
                     return new StateRstp(bridgeStateReportA3500N, rstpErrorReportA3500N)
                     {
                         Model = deviceType.ToString(),
@@ -306,7 +306,7 @@ namespace LanvoNix.Modbus.DaldatorRstp
         /// Reads registers 3301-3331 but decodes only 15 registers, starting at index 16, as ASCII.
         /// The trailing NUL characters are trimmed.
         /// </summary>
-        private string GetUserArea_BrandNew()
+        private string GetUserArea_ForA3700N()
         {
             // Address : 3301 ~ 3331 (31)
             ushort[] buffer = _client.ReadHoldingRegisters(3301, 31);
