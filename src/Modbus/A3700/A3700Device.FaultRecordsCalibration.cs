@@ -233,7 +233,7 @@ namespace LanvoNix.Modbus.A3700
             ushort [ ] data = new ushort [ 7 ];
             // Word 0 is skipped; word 1 holds the module count and words 2 to 6 the five module
             // slot IDs.
-            _client.ReadHoldingRegisters ( 50001 , 7 , data );
+            _client.ReadHoldingRegisters ( AddrModuleIDSetup , 7 , data );
 
             StuffModuleIDSetup r = new StuffModuleIDSetup ( )
             {

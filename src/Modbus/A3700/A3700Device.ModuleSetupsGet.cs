@@ -522,7 +522,7 @@ namespace LanvoNix.Modbus.A3700
             // Register 1651 holds the module count. Entries are then requested by index starting
             // at 0, and entries that cannot be read are skipped, so the list can be shorter than
             // the count.
-            _client.ReadHoldingRegisters(1651, 1, modulesCount);
+            _client.ReadHoldingRegisters(AddrModuleCount, 1, modulesCount);
 
             for (ushort m = 0; m < modulesCount[0]; m++)
             {

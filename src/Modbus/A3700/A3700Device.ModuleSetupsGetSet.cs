@@ -100,7 +100,7 @@ namespace LanvoNix.Modbus.A3700
             ushort[] moduleCount = new ushort[1];
             // Register 1651 holds the module count. Slots for which GetModuleInfo returns null are
             // left out of the list.
-            _client.ReadHoldingRegisters(1651, 1, moduleCount);
+            _client.ReadHoldingRegisters(AddrModuleCount, 1, moduleCount);
             for (ushort loopIndex = 0; loopIndex < moduleCount[0]; loopIndex++)
             {
                 StuffModuleInfo info = GetModuleInfo(loopIndex);
@@ -185,7 +185,7 @@ namespace LanvoNix.Modbus.A3700
 
             List<StuffModuleInfo> modules = new List<StuffModuleInfo>();
             ushort[] moduleCount = new ushort[1];
-            _client.ReadHoldingRegisters(1651, 1, moduleCount);
+            _client.ReadHoldingRegisters(AddrModuleCount, 1, moduleCount);
             for (ushort loopIndex = 0; loopIndex < moduleCount[0]; loopIndex++)
             {
                 StuffModuleInfo info = GetModuleInfo(loopIndex);

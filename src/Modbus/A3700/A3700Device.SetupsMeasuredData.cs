@@ -23,7 +23,7 @@ namespace LanvoNix.Modbus.A3700
             // The eight phase registers are written first, and register 2201 is set to 1
             // afterwards. The same pattern of writing values and then a flag register appears at
             // 2541, 2551, 2561 and 1995.
-            _client.WriteSingleRegister(2201, 1);
+            _client.WriteSingleRegister(AddrPhaseSetup, 1);
         }
 
         public StuffEventSetup GetEventSetup()
