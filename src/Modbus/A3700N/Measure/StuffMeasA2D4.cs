@@ -34,7 +34,7 @@ namespace LanvoNix.Modbus.A3700N.Measure {
 		private static readonly float SCALE = 1000.00F;
 
 		public static StuffMeasA2D4 MakeStuff(ushort[] buffer) {
-			if(buffer == null || buffer.Length < 600)
+			if(buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			var st = new StuffMeasA2D4();

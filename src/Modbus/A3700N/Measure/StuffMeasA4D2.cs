@@ -58,7 +58,7 @@ namespace LanvoNix.Modbus.A3700N.Measure
         {
             // Returns null for a null buffer or one shorter than 600 words, so callers must check
             // the result before use.
-            if (buffer == null || buffer.Length < 600)
+            if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
                 return null;
             return new StuffMeasA4D2()
             {

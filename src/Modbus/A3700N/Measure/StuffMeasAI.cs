@@ -31,7 +31,7 @@ namespace LanvoNix.Modbus.A3700N.Measure {
 		private static readonly float SCALE = 1000.00F;
 
 		public static StuffMeasAI MakeStuff(ushort[] buffer) {
-			if(buffer == null || buffer.Length < 600)
+			if(buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			var st = new StuffMeasAI();

@@ -1099,7 +1099,7 @@ namespace LanvoNix.Modbus.A3700N.Measure
         {
             // A null buffer or one shorter than 600 registers gives null rather than a partly
             // filled object, so callers must check for null before using the result.
-            if (buffer == null || buffer.Length < 600)
+            if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
                 return null;
 
             StuffMeasMain data = new StuffMeasMain();

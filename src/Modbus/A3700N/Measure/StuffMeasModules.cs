@@ -68,7 +68,7 @@ namespace LanvoNix.Modbus.A3700N.Measure {
 		}
 
 		public static StuffMeasDIO MakeStuff(ushort[] buffer) {
-			if(buffer == null || buffer.Length < 600)
+			if(buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			return new StuffMeasDIO {
@@ -212,7 +212,7 @@ namespace LanvoNix.Modbus.A3700N.Measure {
 		}
 
 		public static StuffMeasDI MakeStuff(ushort[] buffer) {
-			if(buffer == null || buffer.Length < 600)
+			if(buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			return new StuffMeasDI {
@@ -320,7 +320,7 @@ namespace LanvoNix.Modbus.A3700N.Measure {
 		}
 
 		public static StuffMeasDO MakeStuff(ushort[] buffer) {
-			if(buffer == null || buffer.Length < 600)
+			if(buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			return new StuffMeasDO {
@@ -391,7 +391,7 @@ namespace LanvoNix.Modbus.A3700N.Measure {
 		}
 
 		public static StuffMeasDC MakeStuff(ushort[] buffer) {
-			if(buffer == null || buffer.Length < 600)
+			if(buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			return new StuffMeasDC {
@@ -455,7 +455,7 @@ namespace LanvoNix.Modbus.A3700N.Measure {
 		}
 
 		public static StuffMeasRTD MakeStuff(ushort[] buffer) {
-			if(buffer == null || buffer.Length < 600)
+			if(buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			return new StuffMeasRTD {
@@ -499,7 +499,7 @@ namespace LanvoNix.Modbus.A3700N.Measure {
 		}
 
 		public static StuffMeasELD MakeStuff(ushort[] buffer) {
-			if(buffer == null || buffer.Length < 600)
+			if(buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			return new StuffMeasELD {
@@ -555,7 +555,7 @@ namespace LanvoNix.Modbus.A3700N.Measure {
 		}
 
 		public static StuffMeasTEMP MakeStuff(ushort[] buffer) {
-			if(buffer == null || buffer.Length < 600)
+			if(buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
 				return null;
 
 			return new StuffMeasTEMP {

@@ -89,7 +89,7 @@ namespace LanvoNix.Modbus.A3700N.Measure.Peak {
         /// minimum. A null or shorter buffer gives null rather than a partly filled record.
         /// </summary>
         public new static StuffMeasPeakAO MakeStuff(ushort[] buffer) {
-            if (buffer == null || buffer.Length < 600)
+            if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
                 return null;
 
             var stuff = new StuffMeasPeakAO();

@@ -45,7 +45,7 @@ namespace LanvoNix.Modbus.A3700N.Measure.Peak {
         /// gives null.
         /// </summary>
         public new static StuffMeasPeakDC MakeStuff(ushort[] buffer) {
-            if (buffer == null || buffer.Length < 600)
+            if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
                 return null;
 
             var stuff = new StuffMeasPeakDC();

@@ -59,7 +59,7 @@ namespace LanvoNix.Modbus.A3700N.Measure.Peak {
         /// The 600-word minimum covers that. A null or shorter buffer gives null.
         /// </summary>
         public new static StuffMeasPeakELD MakeStuff(ushort[] buffer) {
-            if (buffer == null || buffer.Length < 600)
+            if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
                 return null;
 
             var stuff = new StuffMeasPeakELD();

@@ -691,7 +691,7 @@ namespace LanvoNix.Modbus.A3700N.Measure.Peak
             // The highest word read is 599, the second half of Temperature_Min_TimeStamp. So 600
             // is the minimum length, and anything shorter would fail with an index error partway
             // through parsing.
-            if (buffer == null || buffer.Length < 600)
+            if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
                 return null;
 
             var stuff = new StuffMeasPeakMain();

@@ -75,7 +75,7 @@ namespace LanvoNix.Modbus.A3700N.Measure.Peak {
         public static StuffMeasPeakRTD MakeStuff(ushort[] buffer) {
             // Null or shorter than 600 registers gives null instead of an exception; 600 covers
             // every block, the last of which ends at 511.
-            if (buffer == null || buffer.Length < 600)
+            if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
                 return null;
 
             var stuff = new StuffMeasPeakRTD();

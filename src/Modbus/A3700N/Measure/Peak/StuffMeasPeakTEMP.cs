@@ -101,7 +101,7 @@ namespace LanvoNix.Modbus.A3700N.Measure.Peak {
         public static StuffMeasPeakTEMP MakeStuff(ushort[] buffer) {
             // Null or shorter than 600 registers gives null; the highest register read is 523,
             // inside the 600 checked.
-            if (buffer == null || buffer.Length < 600)
+            if (buffer == null || buffer.Length < ModbusBlockMeas.MaxSize)
                 return null;
 
             var stuff = new StuffMeasPeakTEMP();
