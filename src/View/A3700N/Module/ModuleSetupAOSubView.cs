@@ -357,7 +357,7 @@ namespace LanvoNix.View.A3700N.Module
                     cell.Value = xo;
                 }
 
-                // 그리드 뷰 셀 스타일 갱신 (2019/06/05, XCOM-37)
+                // 그리드 뷰 셀 스타일 갱신
                 var rows = cells.Select(f => f.OwningRow).Distinct().ToList();
 
                 foreach (var row in rows)
@@ -1188,7 +1188,6 @@ namespace LanvoNix.View.A3700N.Module
             if (dv == null)
                 return;
 
-            // 2019/11/22, Issue# XCOM-120
             if (e.ColumnIndex < 0)
                 return;
 
