@@ -62,14 +62,14 @@ namespace LanvoNix.View.Common {
             return BizVScroll.ColorList[at % BizVScroll.ColorList.Length];
         }
 
-        class Thingy {
+        class MinimapInfo {
             public int Location { get; set; }
             public int Displayed { get; set; }
             public int Total { get; set; }
             public List<UserVScrollMarker> Markers { get; set; }
         }
 
-        private Thingy Translate(DataGridView dv) {
+        private MinimapInfo Translate(DataGridView dv) {
             if (dv == null) return null;
             if (dv.FirstDisplayedScrollingRowIndex < 0 || dv.FirstDisplayedScrollingRowIndex >= dv.Rows.Count) return null;
             var visible = dv.Rows.OfType<DataGridViewRow>().Where(f => f.Visible).ToList();
@@ -78,7 +78,7 @@ namespace LanvoNix.View.Common {
             var total = visible.Count;
             // The marker index is the position among visible rows, matching Location and Total.
             var markers = visible.Select(GetMarkerMethod(dv)).Where(f => f != null).ToList();
-            return new Thingy {
+            return new MinimapInfo {
                 Location = location, Displayed = displayed, Total = total, Markers = markers,
             };
         }
