@@ -66,8 +66,7 @@ namespace LanvoNix.View.A3700N
                 var moduleType = module?.ModuleType;
                 // When no connected module has that ID, the text is built for an unknown module
                 // type.
-                var ret = notification.ToDisplayString(moduleType ?? ModuleType.Unknown);
-                return ret;
+                return notification.ToDisplayString(moduleType ?? ModuleType.Unknown);
             }
             return NotificationDO.Unknown.ToDisplayString();
         }

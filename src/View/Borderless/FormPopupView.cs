@@ -183,8 +183,7 @@ namespace LanvoNix.View.Borderless
         {
             // Matches the exact runtime type only. Returns null before OnLoad or when creation
             // failed.
-            Control c = this.pbWindow.Controls.OfType<Control>().FirstOrDefault(f => f.GetType() == this.SrcType);
-            return c;
+            return this.pbWindow.Controls.OfType<Control>().FirstOrDefault(f => f.GetType() == this.SrcType);
         }
         #endregion
     }

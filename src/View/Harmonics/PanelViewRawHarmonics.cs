@@ -168,8 +168,7 @@ namespace LanvoNix.View.Harmonics
 
             // A null list shows every row, and an empty list hides every row. Orders are matched
             // as text, so order 0 matches "DC".
-            bool visible = listOrder == null || listOrder.Exists(f => f == GetOrderString(altered.Order));
-            return visible;
+            return listOrder == null || listOrder.Exists(f => f == GetOrderString(altered.Order));
         }
 
         // Convert to string order value order

@@ -36,8 +36,7 @@ namespace LanvoNix.View.Parsers
                 m *= 10;
             }
             var src = result.Item1;
-            var eresult = src.ToString("F" + (DecimalPlaces - limit).ToString()) + result.Item2;
-            return eresult;
+            return src.ToString("F" + (DecimalPlaces - limit).ToString()) + result.Item2;
         }
     }
 }

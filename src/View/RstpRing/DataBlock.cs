@@ -214,8 +214,7 @@ namespace LanvoNix.View.RstpRing
             if (bytes == null || bytes.Length == 0)
                 return string.Empty;
 
-            var result = bytes.Select(f => f.ToString()).Aggregate((f, g) => f + "." + g);
-            return result;
+            return bytes.Select(f => f.ToString()).Aggregate((f, g) => f + "." + g);
         }
     }
 }

@@ -1048,8 +1048,7 @@ namespace LanvoNix.View.A3700.Comtrade
                 sb.Append(sArr[0]);
             }
 
-            string ret = sb.ToString();
-            return ret;
+            return sb.ToString();
         }
 
         /// <summary>
@@ -1102,8 +1101,7 @@ namespace LanvoNix.View.A3700.Comtrade
                 sb.Append(sArr[0]);
             }
 
-            string ret = sb.ToString();
-            return ret;
+            return sb.ToString();
         }
 
         #endregion

@@ -1022,8 +1022,7 @@ namespace LanvoNix.View.A3700.DataBackup
       if (string.IsNullOrWhiteSpace(text))
         return text;
 
-      var newText = Regex.Replace(text, @"[_]*([A-Z]+)", " $1", RegexOptions.Compiled).Trim();
-      return newText;
+      return Regex.Replace(text, @"[_]*([A-Z]+)", " $1", RegexOptions.Compiled).Trim();
     }
 
     /// <summary>

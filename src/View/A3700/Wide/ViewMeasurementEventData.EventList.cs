@@ -144,8 +144,7 @@ namespace LanvoNix.View.A3700.Wide
         {
             if (item == null) return false;
             // A null filter list shows every event type.
-            var exp = listType == null || listType.Contains(EventTypeEx.ToDisplayString(item.EventType));
-            return exp;
+            return listType == null || listType.Contains(EventTypeEx.ToDisplayString(item.EventType));
         }
 
         public List<EventData> GetLambda(ModbusTcpClient d, CancellationToken token)

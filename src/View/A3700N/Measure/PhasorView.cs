@@ -274,8 +274,7 @@ namespace LanvoNix.View.A3700N.Measure
         {
             var a = (A3700NMeasure)new TamperedModbus(Alias, d);
             // The phasors are the fundamental (VFund, IFund) of the base aggregation.
-            var val = a.GetPhasorData(AggregationType.BaseAggregation, null);
-            return val;
+            return a.GetPhasorData(AggregationType.BaseAggregation, null);
         }
 
         private void InitializePhasor()

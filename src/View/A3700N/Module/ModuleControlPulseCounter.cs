@@ -368,8 +368,7 @@ namespace LanvoNix.View.A3700N.Module
                     changes.Name = string.Format("{0} Module, {1}-{2}, {3}", v.ModuleType, v.ChannelType, v.ChannelNumber, changes.Name);
                 }
             }
-            var all = hash.SelectMany(f => f.Changes).ToList();
-            return all;
+            return hash.SelectMany(f => f.Changes).ToList();
         }
 
         private void SetLambda(ModbusTcpClient d, WatchableDiffType diff)

@@ -378,8 +378,7 @@ namespace LanvoNix.View.A3700N.Module
                 }
             }
             //
-            var result = vTest.SelectMany(f => f.Changes).ToList();
-            return result;
+            return vTest.SelectMany(f => f.Changes).ToList();
         }
         /// <summary>
         /// Re-reads the meter, overlays the grid edits, then writes back every channel of every

@@ -269,8 +269,7 @@ namespace LanvoNix.View.A3700N.Module
         private List<StuffModuleSetup> GetLambda(ModbusTcpClient d)
         {
             var move = (A3700NModule)new TamperedModbus(this.Alias, d);
-            var data = move.GetModuleSetup();
-            return data;
+            return move.GetModuleSetup();
         }
 
         public List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> providers, WatchableDiffType diff)
@@ -328,8 +327,7 @@ namespace LanvoNix.View.A3700N.Module
                     .Select(f =>
                     {
                         var match = listPrev.FirstOrDefault(h => h.ModuleID == f.ModuleID);
-                        var res = f.GetConfigFrom(match, diff);
-                        return res;
+                        return f.GetConfigFrom(match, diff);
                     }).Where(f => f != null).ToList();
 
             move.UnlockControl();
