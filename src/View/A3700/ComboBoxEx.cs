@@ -57,7 +57,7 @@ namespace LanvoNix.View.A3700
                 // 9.75).
                 var arrowRect = new PointF[]
                 {
-                    new PointF((float) (it.Width - arrowSize / 2), it.Height / 2 + arrowHalfSize / 2f),
+                    new PointF(it.Width - arrowSize / 2, it.Height / 2 + arrowHalfSize / 2f),
                     new PointF(it.Width - arrowSize / 2 + arrowHalfSize, it.Height / 2 - arrowHalfSize / 2f),
                     new PointF(it.Width - arrowSize / 2 - arrowHalfSize, it.Height / 2 - arrowHalfSize / 2f),
                 };
@@ -196,7 +196,7 @@ namespace LanvoNix.View.A3700
                 var arrowHalfSize = 4.5f;
                 var arrowRect = new PointF[]
                 {
-                    new PointF((float) (it.Width - arrowSize / 2), it.Height / 2 + arrowHalfSize / 2f),
+                    new PointF(it.Width - arrowSize / 2, it.Height / 2 + arrowHalfSize / 2f),
                     new PointF(it.Width - arrowSize / 2 + arrowHalfSize, it.Height / 2 - arrowHalfSize / 2f),
                     new PointF(it.Width - arrowSize / 2 - arrowHalfSize, it.Height / 2 - arrowHalfSize / 2f),
                 };
@@ -386,7 +386,7 @@ namespace LanvoNix.View.A3700
                 var arrowHalfSize = 4.5f;
                 var arrowRect = new PointF[]
                 {
-                    new PointF((float) (it.Width - arrowSize / 2), it.Height / 2 + arrowHalfSize / 2f),
+                    new PointF(it.Width - arrowSize / 2, it.Height / 2 + arrowHalfSize / 2f),
                     new PointF(it.Width - arrowSize / 2 + arrowHalfSize, it.Height / 2 - arrowHalfSize / 2f),
                     new PointF(it.Width - arrowSize / 2 - arrowHalfSize, it.Height / 2 - arrowHalfSize / 2f),
                 };

@@ -194,7 +194,7 @@ namespace LanvoNix.View.A3700
             if (type == typeof(int)) return new ProviderInt(int.MinValue, int.MaxValue);
             if (type == typeof(float)) return new ProviderSingle(float.MinValue, float.MaxValue, 3);
             if (type == typeof(DateTime)) return new ProviderDateTime("yyyy-MM-dd HH:mm:ss");
-            if (type == typeof(byte[])) return name.IndexOf("Mac", StringComparison.OrdinalIgnoreCase) >= 0 ? (IParseProvider)new ProviderMacAddress() : new ProviderIPAddress();
+            if (type == typeof(byte[])) return name.IndexOf("Mac", StringComparison.OrdinalIgnoreCase) >= 0 ? new ProviderMacAddress() : new ProviderIPAddress();
             if (type == typeof(string)) return new ProviderStringTrim();
             return null;
         }

@@ -464,7 +464,7 @@ namespace LanvoNix.View.DaldadexTools
             if (!this.IsHandleCreated)
                 return;
             if (this.InvokeRequired)
-                this.BeginInvoke((Action) (() => RefreshMany()));
+                this.BeginInvoke(() => RefreshMany());
             else
                 RefreshMany();
         }

@@ -35,7 +35,7 @@ namespace LanvoNix.View.Parsers
                 // Parsing uses the current culture; the value is rounded before clamping, so the
                 // result is a range bound or a rounded value.
                 if (double.TryParse(valueStr, out valueTmp))
-                    return _ExtensionsParsers.FitToRange(this.Minimum, Math.Round(valueTmp, (int)this.DecimalPlaces), this.Maximum);
+                    return _ExtensionsParsers.FitToRange(this.Minimum, Math.Round(valueTmp, this.DecimalPlaces), this.Maximum);
             }
             // Unparseable or non-string input becomes DBNull, not zero.
             return System.DBNull.Value;
@@ -46,7 +46,7 @@ namespace LanvoNix.View.Parsers
             if (value is DBNull) return DBNull.Value;
             // Any non-double, non-DBNull value formats as zero.
             double valueDouble = value is double ? (double)value : 0;
-            valueDouble = Math.Round(valueDouble, (int)this.DecimalPlaces);
+            valueDouble = Math.Round(valueDouble, this.DecimalPlaces);
             return valueDouble.ToString("F" + this.DecimalPlaces);
         }
     }

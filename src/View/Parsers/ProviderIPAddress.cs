@@ -26,7 +26,7 @@ namespace LanvoNix.View.Parsers
             var fvalue = value as byte[];
             // Always joins decimal bytes with '.', so a 16-byte IPv6 array is shown in dotted form
             // too.
-            return (fvalue != null) ? fvalue.Select(f => f.ToString()).Aggregate((f, g) => f + "." + g) : (object)DBNull.Value;
+            return (fvalue != null) ? fvalue.Select(f => f.ToString()).Aggregate((f, g) => f + "." + g) : DBNull.Value;
         }
     }
 }

@@ -49,7 +49,7 @@ namespace LanvoNix.View.Parsers
                     dOut = (float)_ExtensionsParsers.FitToRange<double>(Minimum, dOut, Maximum);
                     // The double path returns a double, not a float, so the stored type depends on
                     // which parse succeeded.
-                    return (dOut / (double)PERCENT);
+                    return (dOut / PERCENT);
                 }
             }
 

@@ -24,7 +24,7 @@ namespace LanvoNix.View.Parsers
             var fvalue = value as string[];
             // An empty array yields an empty string; a one-element array returns only
             // that element.
-            return (fvalue != null) ? string.Join(Seperator, fvalue.Select(f => string.Format(TextFormat, f))) : (object)DBNull.Value;
+            return (fvalue != null) ? string.Join(Seperator, fvalue.Select(f => string.Format(TextFormat, f))) : DBNull.Value;
         }
     }
 }

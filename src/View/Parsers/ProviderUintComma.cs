@@ -87,7 +87,7 @@ namespace LanvoNix.View.Parsers
         {
             // A uint converted to Single can never equal Single.MaxValue, so this check never
             // returns null and the maximum is always shown.
-            if ((Single)this.Maximum == Single.MaxValue)
+            if (this.Maximum == Single.MaxValue)
                 return null;
             else
                 return FormatHandler(this.Maximum).ToString();
@@ -101,7 +101,7 @@ namespace LanvoNix.View.Parsers
         {
             // Single.MinValue is negative and a uint never is, so this condition is always false
             // and the minimum is always shown.
-            if ((Single)this.Maximum == Single.MaxValue && (Single)this.Minimum == Single.MinValue)
+            if (this.Maximum == Single.MaxValue && this.Minimum == Single.MinValue)
                 return null;
             else
                 return FormatHandler(this.Minimum).ToString();

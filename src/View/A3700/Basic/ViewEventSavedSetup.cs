@@ -131,7 +131,7 @@ namespace LanvoNix.View.A3700.Basic
 
                 // The auto-apply timer runs at the command period just sent, so editing the period
                 // field also changes how often ApplyMany repeats.
-                this.timUpdate.Interval = (int)sts.CommandsPeriod;
+                this.timUpdate.Interval = sts.CommandsPeriod;
                 // Later reads write into this same object, so what was applied and what was read
                 // share one instance.
                 _lastSetup = sts;

@@ -332,7 +332,7 @@ namespace LanvoNix.View.A3700.Basic
 
 			// DBNull.Value is a single shared instance, so the reference comparison finds unread
 			// values.
-			if (items.Any((f) => f.Parameter == (object)DBNull.Value))
+			if (items.Any((f) => f.Parameter == DBNull.Value))
 				switchCtrls(powerCtrls, false);
 			else
 				switchCtrls(powerCtrls, true);

@@ -676,12 +676,12 @@ namespace LanvoNix.View.A3700.Comtrade
             if (lastSampleRate.EndSampleNumber != sampleDataList.Count)
                 throw new COMTRADEException(COMTRADEError.Read, "Not equal to end sample number and sample data count");
 
-            int minValueLimit = (int)ct._cfg.SaveFileType == 0 ? -99999 : -32768;
-            int maxValueLimit = (int)ct._cfg.SaveFileType == 0 ? 99999 : 32767;
+            int minValueLimit = ct._cfg.SaveFileType == 0 ? -99999 : -32768;
+            int maxValueLimit = ct._cfg.SaveFileType == 0 ? 99999 : 32767;
             // ASCII allows up to 10 digits for the index and 13 for the timestamp; binary allows
             // up to 32 bits for both.
-            long minIndexLimit = (long)((int)ct._cfg.SaveFileType == 0 ? 9999999999 : uint.MaxValue);
-            long minTimestampLimit = (long)((int)ct._cfg.SaveFileType == 0 ? 9999999999999 : uint.MaxValue);
+            long minIndexLimit = ct._cfg.SaveFileType == 0 ? 9999999999 : uint.MaxValue;
+            long minTimestampLimit = ct._cfg.SaveFileType == 0 ? 9999999999999 : uint.MaxValue;
             long indexCheckNumber = 1;
             long timestampCheckNumber = 0;
 
@@ -850,10 +850,10 @@ namespace LanvoNix.View.A3700.Comtrade
         /// </summary>
         private void CheckValidateData()
         {
-            int minValueLimit = (int)_cfg.SaveFileType == 0 ? -99999 : -32768;
-            int maxValueLimit = (int)_cfg.SaveFileType == 0 ? 99999 : 32767;
-            long minIndexLimit = (long)((int)_cfg.SaveFileType == 0 ? 9999999999 : uint.MaxValue);
-            long minTimestampLimit = (long)((int)_cfg.SaveFileType == 0 ? 9999999999999 : uint.MaxValue);
+            int minValueLimit = _cfg.SaveFileType == 0 ? -99999 : -32768;
+            int maxValueLimit = _cfg.SaveFileType == 0 ? 99999 : 32767;
+            long minIndexLimit = _cfg.SaveFileType == 0 ? 9999999999 : uint.MaxValue;
+            long minTimestampLimit = _cfg.SaveFileType == 0 ? 9999999999999 : uint.MaxValue;
             long indexCheckNumber = 1;
             long timestampCheckNumber = 0;
 
@@ -975,8 +975,8 @@ namespace LanvoNix.View.A3700.Comtrade
                 {
                     StringBuilder sb = new StringBuilder();
 
-                    string indexStr = ToLittleEndianFor4Bytes((long)sample.Index);
-                    string tmStampStr = ToLittleEndianFor4Bytes((long)sample.TimeStamp);
+                    string indexStr = ToLittleEndianFor4Bytes(sample.Index);
+                    string tmStampStr = ToLittleEndianFor4Bytes(sample.TimeStamp);
                     string analogStr = ToLittelEndianForBinary16Analog(sample.AnalogValues);
                     string statusStr = ToLittleEndianForStatus(sample.StatusValues);
 
@@ -1113,7 +1113,7 @@ namespace LanvoNix.View.A3700.Comtrade
             // A row must have exactly 2 + analog + status fields. Empty analog fields become null,
             // while an empty status field throws.
             string[] values = readValue.Split(DELIMITER);
-            uint totalCount = (uint)2 + analogCount + statusCount;
+            uint totalCount = 2 + analogCount + statusCount;
             if (values.Length != totalCount)
                 throw new COMTRADEException(COMTRADEError.Read, "Missing field in sample data");
 
@@ -1187,10 +1187,10 @@ namespace LanvoNix.View.A3700.Comtrade
                 throw new COMTRADEException(COMTRADEError.Read, "Missing field in sample data");
 
             int index = 0;
-            long sampleDataIndex = (long)BitConverter.ToUInt32(readValue, index);
+            long sampleDataIndex = BitConverter.ToUInt32(readValue, index);
             index += 4;
 
-            long sampleDataTimestamp = (long)BitConverter.ToUInt32(readValue, index);
+            long sampleDataTimestamp = BitConverter.ToUInt32(readValue, index);
             index += 4;
 
             List<int?> analogValues = new List<int?>();
@@ -1236,7 +1236,7 @@ namespace LanvoNix.View.A3700.Comtrade
         /// </summary>
         private int? BytesToBigEndianShort(byte[] bytes, int startIndex)
         {
-            int? value = (int)BitConverter.ToInt16(bytes, startIndex);
+            int? value = BitConverter.ToInt16(bytes, startIndex);
 
             // if value is -32768 then return Empty
             int? ret = (value == -32768) ? null : value;

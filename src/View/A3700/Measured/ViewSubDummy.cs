@@ -43,7 +43,7 @@ namespace LanvoNix.View.A3700.Measured
             // current id and only resets the watch source.
             if (data != null)
             {
-                MeasuredDataModule md = data as MeasuredDataModule;
+                MeasuredDataModule md = data;
                 this.ModuleID = md.ModuleID;
                 _viewSource.ApplyChanges(md);
             }

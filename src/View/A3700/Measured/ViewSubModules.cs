@@ -16,7 +16,7 @@ namespace LanvoNix.View.A3700.Measured
         public void RefreshData(MeasuredDataModule data)
         {
             var d = data as TData;
-            ModuleID = d?.ModuleID ?? (ushort)0xFFFF;
+            ModuleID = d?.ModuleID ?? 0xFFFF;
             ShowValues(string.Format("{0} Module [{1}]", ModuleType.ToDisplayString(), d?.ModuleID), d);
         }
 

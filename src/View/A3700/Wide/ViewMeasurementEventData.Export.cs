@@ -72,7 +72,7 @@ namespace LanvoNix.View.A3700.Wide
       // share it with its own extension.
       string fileNamePrefix = fileName.Replace(Comtrade1999.EXTENSION_CONFIGURATION, "");
       const int SECOND = 64;
-      int analogCount = (ushort)chartType  == 0 ? 3 : 6;
+      int analogCount = chartType == 0 ? 3 : 6;
       
       const int CYCLES = 12;
       // Sample count per channel is 64 samples per cycle times 12 cycles, times analogCount:
@@ -89,7 +89,7 @@ namespace LanvoNix.View.A3700.Wide
       cfg.AnalogChannelCount = 6;
       cfg.StatusChannelCount = 0;
 
-      WaveformDataAltered data3 = (ushort)chartType == 0 ? chtWaveformFrame3.Tag as WaveformDataAltered : chtWaveformFrame6.Tag as WaveformDataAltered;
+      WaveformDataAltered data3 = chartType == 0 ? chtWaveformFrame3.Tag as WaveformDataAltered : chtWaveformFrame6.Tag as WaveformDataAltered;
       if (data3 == null) return;
 
       float[] newScaleFactor;

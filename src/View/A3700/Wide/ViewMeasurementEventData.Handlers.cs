@@ -132,7 +132,7 @@ namespace LanvoNix.View.A3700.Wide
                                 break;
                             }
                     }
-                    this.usCurrEventIndex.Text = string.Format("{0}", (object)eventDatum.EventIndex);
+                    this.usCurrEventIndex.Text = string.Format("{0}", eventDatum.EventIndex);
                     this.ubExport.Enabled = this._isEnableExportReport;
                 }
                 // Chart data comes from the UserIndex in the USER_INDEX cell. Without it the

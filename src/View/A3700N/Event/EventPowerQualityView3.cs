@@ -1219,7 +1219,7 @@ namespace LanvoNix.View.A3700N.Event
                 MakeKey = row =>
                 {
                     var item = row.Tag as StuffEvent;
-                    return item == null ? (EventSource?)null : item.EventSource;
+                    return item == null ? null : item.EventSource;
                 }
             };
             var vScroll = dv.Controls.OfType<VScrollBar>().FirstOrDefault();
@@ -1292,7 +1292,7 @@ namespace LanvoNix.View.A3700N.Event
                     var v = item.Threshold/10.0;
                     var t = item.DelayTime/1000.0;
                     if (t <= 0)
-                        t = (object)item == (object)list[0] ? MINIMUM_DURATION : MAXIMUM_DURATION_UPPER;
+                        t = item == list[0] ? MINIMUM_DURATION : MAXIMUM_DURATION_UPPER;
                     cht.Series[0].Points.AddXY(t, v);
                 }
             }
@@ -1307,7 +1307,7 @@ namespace LanvoNix.View.A3700N.Event
                     var v = item.Threshold / 10.0;
                     var t = item.DelayTime / 1000.0;
                     if (t <= 0)
-                        t = (object)item == (object)list[0] ? MINIMUM_DURATION : MAXIMUM_DURATION_UPPER;
+                        t = item == list[0] ? MINIMUM_DURATION : MAXIMUM_DURATION_UPPER;
                     cht.Series[1].Points.AddXY(t, v);
                 }
             }

@@ -120,7 +120,7 @@ namespace LanvoNix.View.A3700N.Main
                 // The maximum current reference is the rated current scaled by the CT ratio, with
                 // integer division. For example, rated 5, primary 100 and secondary 5 give 5*100/5
                 // = 100.
-                provider.Maximum = (uint)(rated * primary / secondary);
+                provider.Maximum = rated * primary / secondary;
                 // A very small ratio could push the maximum below the minimum, so the range is
                 // clamped to stay valid.
                 if (provider.Maximum < provider.Minimum) provider.Maximum = provider.Minimum;

@@ -134,7 +134,7 @@ namespace LanvoNix.View.A3700N.Main {
 
             Watch.Enable.AddBindings(expressionComboBoxPair, cboEnable, usEnable, paramConverter: new ProviderEnum<EnableState>(f => _EnumModbus.ToDisplayString(f)));
             // The upper bound is 65535 & 0xF000 = 61440, so values from 0 to 61440 pass.
-            Watch.BridgePriority.AddBindings(expressionTextBoxPair, utbBridgePriority, usBridgePriority, paramConverter: new ProviderUshort(ushort.MinValue, (ushort)(ushort.MaxValue & 0xF000)));
+            Watch.BridgePriority.AddBindings(expressionTextBoxPair, utbBridgePriority, usBridgePriority, paramConverter: new ProviderUshort(ushort.MinValue, ushort.MaxValue & 0xF000));
             Watch.BridgeMaxAge.AddBindings(expressionTextBoxPair, utbBridgeMaxAge, usBridgeMaxAge, paramConverter: new ProviderUshort(6, 40));
             Watch.BridgeHelloTime.AddBindings(expressionTextBoxPair, utbBridgeHelloTime, usBridgeHelloTime, paramConverter: new ProviderUshort(1, 2));
             Watch.BridgeForwardDelay.AddBindings(expressionTextBoxPair, utbBridgeForwardDelay, usBridgeForwardDelay, paramConverter: new ProviderUshort(4, 30));

@@ -51,20 +51,20 @@ namespace LanvoNix.View.A3700N.Main
 
 
         public MainSystemSetupWatch() {
-            EthernetLedPeriod.Converter = new LanvoNix.View.Parsers.ProviderUshortExponentV2((ushort)200, (ushort)5000, (ushort)3, (ushort)1, (ushort)400);
-            EthernetLedOnTime.Converter = new LanvoNix.View.Parsers.ProviderUshortExponentV2((ushort)100, (ushort)5000, (ushort)3, (ushort)1, (ushort)200);
+            EthernetLedPeriod.Converter = new LanvoNix.View.Parsers.ProviderUshortExponentV2(200, 5000, 3, 1, 400);
+            EthernetLedOnTime.Converter = new LanvoNix.View.Parsers.ProviderUshortExponentV2(100, 5000, 3, 1, 200);
             // Each period change caps the matching on-time at the new period, so a light is never
             // on longer than it blinks; f=>f makes the cap equal to the period itself.
             EthernetLedPeriod.PropertyChanged += ((ss, ee) => SetUpperLimitAlter(EthernetLedPeriod, EthernetLedOnTime, f=>f));
 
-            EventLedPeriod.Converter = new LanvoNix.View.Parsers.ProviderUshortExponent((ushort)2, (ushort)50, (ushort)1, (ushort)10);
-            EventLedOnTime.Converter = new LanvoNix.View.Parsers.ProviderUshortExponent((ushort)1, (ushort)50, (ushort)1, (ushort)5);
+            EventLedPeriod.Converter = new LanvoNix.View.Parsers.ProviderUshortExponent(2, 50, 1, 10);
+            EventLedOnTime.Converter = new LanvoNix.View.Parsers.ProviderUshortExponent(1, 50, 1, 5);
             // Uses SetUpperLimit rather than SetUpperLimitAlter because these two use the
             // ProviderUshortExponent converter, which the Alter variant would skip.
             EventLedPeriod.PropertyChanged += ((ss, ee) => SetUpperLimit(EventLedPeriod, EventLedOnTime, f=>f));
 
-            RS485LedPeriod.Converter = new LanvoNix.View.Parsers.ProviderUshortExponentV2((ushort)200, (ushort)5000, (ushort)3, (ushort)1, (ushort)400);
-            RS485LedOnTime.Converter = new LanvoNix.View.Parsers.ProviderUshortExponentV2((ushort)100, (ushort)5000, (ushort)3, (ushort)1, (ushort)200);
+            RS485LedPeriod.Converter = new LanvoNix.View.Parsers.ProviderUshortExponentV2(200, 5000, 3, 1, 400);
+            RS485LedOnTime.Converter = new LanvoNix.View.Parsers.ProviderUshortExponentV2(100, 5000, 3, 1, 200);
             RS485LedPeriod.PropertyChanged += ((ss, ee) => SetUpperLimitAlter(RS485LedPeriod, RS485LedOnTime, f=>f));
 
             // The breaker input types are shown but not edited, and no before/after comparison is

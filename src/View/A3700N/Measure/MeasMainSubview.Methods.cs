@@ -19,7 +19,7 @@ namespace LanvoNix.View.A3700N.Measure
             // Falls back to ushort.MaxValue when the data is missing or not main-measure data.
             ModuleID = data2?.ModuleID ?? ushort.MaxValue;
 
-            var dModelDetail = SharedAlias.GetData(Alias, _ipAddress as string) as IModelDetail;
+            var dModelDetail = SharedAlias.GetData(Alias, _ipAddress) as IModelDetail;
 
             var sModelDetail = (string)null;
 

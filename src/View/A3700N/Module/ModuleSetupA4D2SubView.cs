@@ -357,7 +357,7 @@ namespace LanvoNix.View.A3700N.Module
             // ones.
             _configsDO = new BindingList<StuffChannelDOWatch>(list);
 
-            _configsDO.ToList().ForEach((Action<StuffChannelDOWatch>)(f =>
+            _configsDO.ToList().ForEach(f =>
             {
                 // Every field of the row carries the same label, for example "DO Channel 3" for
                 // channel 3.
@@ -373,7 +373,7 @@ namespace LanvoNix.View.A3700N.Module
                 f.MaxCommand.Alias = label;
                 f.CountLimit.Alias = label;
                 f.EnergyScale.Alias = label;
-            }));
+            });
 
             dvDO.DataSource = _configsDO;
             // Leaves no cell highlighted after a reload.
@@ -390,7 +390,7 @@ namespace LanvoNix.View.A3700N.Module
                                  }).ToList();
             _configsAO = new BindingList<StuffChannelAOWatch>(list);
 
-            _configsAO.ToList().ForEach((Action<StuffChannelAOWatch>)(f =>
+            _configsAO.ToList().ForEach(f =>
             {
                 var label = string.Format("AO Channel {0}", f.ChannelID.Parameter);
                 f.MeasuredParam.Alias = label;
@@ -401,7 +401,7 @@ namespace LanvoNix.View.A3700N.Module
                 f.ModuleType.Alias = label;
                 f.DataOffset.Alias = label;
                 f.DataType.Alias = label;
-            }));
+            });
 
             dvAO.DataSource = _configsAO;
             dvAO.ClearSelection();
@@ -536,7 +536,7 @@ namespace LanvoNix.View.A3700N.Module
                 // Requires StuffChannelDOWatch to have a public property named after the column's
                 // DataPropertyName. Its DisplayName attribute titles the menu, and the header text
                 // is used when the attribute is absent.
-                var dn = (DisplayNameAttribute)typeof(StuffChannelDOWatch).GetProperty(column.DataPropertyName)
+                var dn = typeof(StuffChannelDOWatch).GetProperty(column.DataPropertyName)
                                               .GetCustomAttributes(true).OfType<DisplayNameAttribute>().FirstOrDefault();
 
                 _cmInterrupt.InnerControl.Source = cells;

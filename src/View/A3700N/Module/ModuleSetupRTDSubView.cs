@@ -58,7 +58,7 @@ namespace LanvoNix.View.A3700N.Module
             var stuff = src as StuffModuleSetupRTD;
             // A non-RTD source leaves UInt16.MaxValue as the module ID, and GetChangesLambda later
             // stamps that ID on every change it returns.
-            ModuleID = stuff == null ? (ushort)UInt16.MaxValue : stuff.ModuleID;
+            ModuleID = stuff == null ? ushort.MaxValue : stuff.ModuleID;
 
             var title = _ConstantsModule.GetTitle(src);
             if (!string.IsNullOrWhiteSpace(title))

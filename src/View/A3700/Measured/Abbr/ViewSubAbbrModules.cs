@@ -26,7 +26,7 @@ namespace LanvoNix.View.A3700.Measured.Abbr
         public void RefreshData(AbbrDataModule data)
         {
             var d = data as TData;
-            ModuleID = d?.ModuleID ?? (ushort)0xFFFF;
+            ModuleID = d?.ModuleID ?? 0xFFFF;
             ShowValues(string.Format("{0} Module [{1}]", ModuleType.ToDisplayString(), d?.ModuleID), d, NamesOf<TWatch>());
         }
 

@@ -291,7 +291,7 @@ namespace LanvoNix.View.A3700.Measured.Peak
                             listDone.Add(new
                             {
                                 View = subMain as Control,
-                                Link = ubs as Control,
+                                Link = ubs,
                                 ModuleID = (ushort)0,
                             });
                             subMain.RefreshData(fetchedMain);
@@ -356,7 +356,7 @@ namespace LanvoNix.View.A3700.Measured.Peak
                             listDone.Add(new
                             {
                                 View = view as Control,
-                                Link = ubs as Control,
+                                Link = ubs,
                                 ModuleID = view.ModuleID,
                             });
                         }

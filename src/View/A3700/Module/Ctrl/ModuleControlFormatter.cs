@@ -47,7 +47,7 @@ namespace LanvoNix.View.A3700.Module.Ctrl
 					if (v > max)
 						v = max;
 
-					dest = (float)v;
+					dest = v;
 					return true;
 				}
 			}

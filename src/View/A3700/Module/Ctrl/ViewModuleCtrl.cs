@@ -168,8 +168,8 @@ namespace LanvoNix.View.A3700.Module.Ctrl
 
                                         flpModules.Controls.Add(ret);
                                         flpMinimized.Controls.Add(viewControl);
-                                        ((Control)ret).Tag = viewControl;
-                                        ((Control)ret).VisibleChanged += Common_VisibleChanged;
+                                        ret.Tag = viewControl;
+                                        ret.VisibleChanged += Common_VisibleChanged;
                                         // The module control and its summary button point at each
                                         // other through Tag. When one of them is hidden,
                                         // Common_VisibleChanged shows the other, so exactly one of
@@ -306,7 +306,7 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                                 // When no module came back, the ID and type arguments are null,
                                 // and String.Format renders them as empty text.
                                 usBottom.Text = String.Format(@"Refresh {3}, {4} | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, ts.TotalMilliseconds,
-                                    first != null ? (object)first.ModuleID : null, first != null ? (object)first.ModuleType : null);
+                                    first != null ? first.ModuleID : null, first != null ? first.ModuleType : null);
                                 usReset.Enabled = true; // UI
                                 userLoading.Visible = false;
                             }

@@ -604,7 +604,7 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                         return;
 
                     string extraText = "[min]";
-                    using (var brush = new SolidBrush((ushort)dataRow.Mask == 0 ? SystemColors.ControlDark : ViewConstant.CellRemarkColor))
+                    using (var brush = new SolidBrush(dataRow.Mask == 0 ? SystemColors.ControlDark : ViewConstant.CellRemarkColor))
                     using (var format = new StringFormat() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near })
                     using (var font2 = new Font(dv.Font.FontFamily, 8))
                     {

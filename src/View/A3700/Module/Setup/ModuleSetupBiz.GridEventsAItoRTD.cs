@@ -187,7 +187,7 @@ namespace LanvoNix.View.A3700.Module.Setup
 
                     // Any ChannelType whose numeric value is not 0 gets the "2)" marker, not only
                     // the second enum member.
-                    var s = (ushort)model.ChannelType == 0 ? "1)" : "2)";
+                    var s = model.ChannelType == 0 ? "1)" : "2)";
                     using (var brush = new SolidBrush(Color.DarkRed))
                     using (var format = new StringFormat() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near })
                     using (var font = new Font(dv.Font.FontFamily, 8, FontStyle.Bold))
@@ -215,7 +215,7 @@ namespace LanvoNix.View.A3700.Module.Setup
 
                         // Unit follows ChannelType: value 0 shows volts, any other value shows
                         // amperes.
-                        var s = (ushort)model.ChannelType == 0 ? "[V]" : "[A]";
+                        var s = model.ChannelType == 0 ? "[V]" : "[A]";
                         using (var brush = new SolidBrush(ViewConstant.CellRemarkColor))
                         using (var format = new StringFormat() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near })
                         using (var font = new Font(dv.Font.FontFamily, 8))
@@ -229,7 +229,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                         if (model == null)
                             return;
 
-                        var s = (ushort)model.ChannelType == 0 ? "[V]" : "[A]";
+                        var s = model.ChannelType == 0 ? "[V]" : "[A]";
                         using (var brush = new SolidBrush(ViewConstant.CellRemarkColor))
                         using (var format = new StringFormat() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near })
                         using (var font = new Font(dv.Font.FontFamily, 8))

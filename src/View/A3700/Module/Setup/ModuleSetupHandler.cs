@@ -658,15 +658,15 @@ namespace LanvoNix.View.A3700.Module.Setup
             switch (propName)
             {
                 case "DigitalOutputMode":
-                    var DICTRL_U16_DGO_MODE  = (DigitalOutputMode)(src as DigitalOutputMode? ?? DigitalOutputMode.Latch);
+                    var DICTRL_U16_DGO_MODE  = src as DigitalOutputMode? ?? DigitalOutputMode.Latch;
                     dest = SetupDOEx.ToDisplayString(DICTRL_U16_DGO_MODE);
                     return true;
                 case "DigitalOutputParam":
-                    var DICTRL_U16_DGO_PARAM  = (DigitalOutputParam)(src as DigitalOutputParam? ?? DigitalOutputParam.No);
+                    var DICTRL_U16_DGO_PARAM  = src as DigitalOutputParam? ?? DigitalOutputParam.No;
                     dest = SetupDOEx.ToDisplayString(DICTRL_U16_DGO_PARAM);
                     return true;
                 case "CountablePulseParam":
-                    var DICTRL_U16_DGO_CWTYPE = (CountablePulseParam)(src as CountablePulseParam? ?? CountablePulseParam.No);
+                    var DICTRL_U16_DGO_CWTYPE = src as CountablePulseParam? ?? CountablePulseParam.No;
                     dest = SetupDOEx.ToDisplayString(DICTRL_U16_DGO_CWTYPE);
                     return true;
             }
@@ -739,7 +739,7 @@ namespace LanvoNix.View.A3700.Module.Setup
         {
             if (propName == "DC_String")
             {
-                var DICTRL_U16_DGI_CWDEF  = (DCString)(src as DCString? ?? DCString.No);
+                var DICTRL_U16_DGI_CWDEF  = src as DCString? ?? DCString.No;
                 dest = SetupDIEx.ToDisplayString(DICTRL_U16_DGI_CWDEF);
                 return true;
             }
@@ -818,23 +818,23 @@ namespace LanvoNix.View.A3700.Module.Setup
             switch (propName)
             {
                 case "AnalogOutputParam":
-                    var analogOutputParam = (AnalogOutputParam)(src as AnalogOutputParam? ?? AnalogOutputParam.No);
+                    var analogOutputParam = src as AnalogOutputParam? ?? AnalogOutputParam.No;
                     dest = SetupAOEx.ToDisplayString(analogOutputParam);
                     return true;
                 case "AnalogRange":
-                    var analogRange = (AnalogRange)(src as AnalogRange? ?? AnalogRange._4_20);
+                    var analogRange = src as AnalogRange? ?? AnalogRange._4_20;
                     dest = AnalogRangeEx.ToDisplayString(analogRange);
                     return true;
                 case "ModuleID":
-                    var moduleID = (AnalogOutputModuleID)(src as AnalogOutputModuleID? ?? AnalogOutputModuleID.MCU);
+                    var moduleID = src as AnalogOutputModuleID? ?? AnalogOutputModuleID.MCU;
                     dest = AnalogOutputIDEx.ToDisplayString(moduleID);
                     return true;
                 case "ModuleType":
-                    var moduleType = (AnalogOutputModuleType)(src as AnalogOutputModuleType? ?? AnalogOutputModuleType.MCU);
+                    var moduleType = src as AnalogOutputModuleType? ?? AnalogOutputModuleType.MCU;
                     dest = AnalogOutputTypeEx.ToDisplayString(moduleType);
                     return true;
                 case "DataType":
-                    var dataType = (AnalogOutputDataType)(src as AnalogOutputDataType? ?? AnalogOutputDataType.INT16);
+                    var dataType = src as AnalogOutputDataType? ?? AnalogOutputDataType.INT16;
                     dest = AnalogOutputDataTypeEx.ToDisplayString(dataType);
                     return true;
                 // DBNull passes through unchanged so an empty grid cell stays empty; a non-float
@@ -950,11 +950,11 @@ namespace LanvoNix.View.A3700.Module.Setup
             switch (propName)
             {
                 case "MovingAverageSize":
-                    var movingAverageSize  = (MovingAverageSize) (src as MovingAverageSize? ?? MovingAverageSize._1);
+                    var movingAverageSize  = src as MovingAverageSize? ?? MovingAverageSize._1;
                     dest = SetupAIEx.ToDisplayString(movingAverageSize);
                     return true;
                 case "AnalogRange":
-                    var analogRange = (AnalogRange)(src as AnalogRange? ?? AnalogRange._4_20);
+                    var analogRange = src as AnalogRange? ?? AnalogRange._4_20;
                     dest = AnalogRangeEx.ToDisplayString(analogRange);
                     return true;
                 case "HighValue":
@@ -1195,7 +1195,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             switch (propName)
             {
                 case "Rms":
-                    var RMSCALC_U16_RMS_CALC_MODE  = (RmsType)(src as RmsType? ?? RmsType.HalfCycle);
+                    var RMSCALC_U16_RMS_CALC_MODE  = src as RmsType? ?? RmsType.HalfCycle;
                     dest = SetupELDEx.ToDisplayString(RMSCALC_U16_RMS_CALC_MODE);
                     return true;
             }
@@ -1254,7 +1254,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             switch (propName)
             {
                 case "Wiring":
-                    var DCACTRL_U16_DRTD_WIRE_CFG  = (RtdWiringMode)(src as RtdWiringMode? ?? RtdWiringMode.Wiring2);
+                    var DCACTRL_U16_DRTD_WIRE_CFG  = src as RtdWiringMode? ?? RtdWiringMode.Wiring2;
                     dest = SetupRTDEx.ToDisplayString(DCACTRL_U16_DRTD_WIRE_CFG);
                     return true;
             }
@@ -1289,7 +1289,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             switch (propName)
             {
                 case "Type":
-                    var type = (SenseType) (src as SenseType? ?? SenseType.P100);
+                    var type = src as SenseType? ?? SenseType.P100;
                     // The enum name itself is shown; a value of another type falls back to P100.
                     dest = type.ToString();
                     return true;

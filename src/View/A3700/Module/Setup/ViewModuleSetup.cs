@@ -226,7 +226,7 @@ namespace LanvoNix.View.A3700.Module.Setup
                             flpModules.Controls.SetChildIndex((item as Control), i);
                             flpMinimized.Controls.SetChildIndex(under, i);
 
-                            listDone.Add(new { View = item as Control, Link = (Control)under, ModuleID = (ushort)item.ModuleID });
+                            listDone.Add(new { View = item as Control, Link = under, ModuleID = item.ModuleID });
                         }
 
 

@@ -80,7 +80,7 @@ namespace LanvoNix.View.A3700.Module.Setup
             // keys gathered before this refresh.
             _bizModule.ClearListkey();
 
-            RefreshModuleData?.Invoke((ushort)ModuleID, ModuleType, true);
+            RefreshModuleData?.Invoke(ModuleID, ModuleType, true);
         }
 
         private void ubApply_Click(object sender, EventArgs e)

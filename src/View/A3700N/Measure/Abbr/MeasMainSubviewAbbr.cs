@@ -45,7 +45,7 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
 		{
 			var mainData = data as StuffMeasAbbrMain;
 			// Any data that is not main-module data sets ModuleID to ushort.MaxValue.
-			ModuleID = mainData == null ? (ushort)ushort.MaxValue : mainData.ModuleID;
+			ModuleID = mainData == null ? ushort.MaxValue : mainData.ModuleID;
 
 			var title = _ConstantsMeas.GetTitle(data);
 			if (!string.IsNullOrWhiteSpace(title))

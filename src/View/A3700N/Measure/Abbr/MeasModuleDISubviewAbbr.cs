@@ -80,7 +80,7 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
 
             // A null or non-DI record leaves ModuleID at ushort.MaxValue. A later clear request
             // sends that value as the module.
-            this.ModuleID = m == null ? (ushort)ushort.MaxValue : m.ModuleID;
+            this.ModuleID = m == null ? ushort.MaxValue : m.ModuleID;
 
             string n = _ConstantsMeas.GetTitle(data);
 

@@ -182,7 +182,7 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
                     rollback = true;
                     return;
                 }
-                _lastIndex = (uint)whole.Info.MeasurementIndex;
+                _lastIndex = whole.Info.MeasurementIndex;
                 _watch.ApplyChanges(whole.Info);
 
                 var listDone = new List<Tuple<IMeasSubviewAbbr, object>>();
@@ -209,7 +209,7 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
                             continue;
                         }
 
-                        var control = wrap as Control;
+                        var control = wrap;
                         // Only these view types get a clear callback. The main view clears the
                         // dip-start event, and DIO, DI and DC views clear a per-channel hold.
                         switch (control)

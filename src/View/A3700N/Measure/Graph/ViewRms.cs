@@ -37,7 +37,7 @@ namespace LanvoNix.View.A3700N.Measure.Graph
         protected override void Fill(StuffRmsData data)
         {
             dvRms.Rows.Clear();
-            int count = System.Math.Min((int)data.NumuberOfValidPoints, data.VA.Length);
+            int count = System.Math.Min(data.NumuberOfValidPoints, data.VA.Length);
             for (int i = 0; i < count; i++)
                 dvRms.Rows.Add(i + 1, data.VA[i], data.VB[i], data.VC[i], data.IA[i], data.IB[i], data.IC[i]);
         }

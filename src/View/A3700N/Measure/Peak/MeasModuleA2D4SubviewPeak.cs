@@ -85,26 +85,26 @@ namespace LanvoNix.View.A3700N.Measure.Peak
             //
             // A2D4 Max
             //
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue1_Max, f => f.Text1, ulUserScale_Max, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue1_Max_Timestamp, f => f.TextUnder1, ulUserScale_Max, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue2_Max, f => f.Text2, ulUserScale_Max, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue2_Max_Timestamp, f => f.TextUnder2, ulUserScale_Max, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue1_Max, f => f.Text1, ulOutput_Max, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue1_Max_Timestamp, f => f.TextUnder1, ulOutput_Max, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue2_Max, f => f.Text2, ulOutput_Max, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue2_Max_Timestamp, f => f.TextUnder2, ulOutput_Max, (IParseProvider)null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue1_Max, f => f.Text1, ulUserScale_Max, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue1_Max_Timestamp, f => f.TextUnder1, ulUserScale_Max, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue2_Max, f => f.Text2, ulUserScale_Max, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue2_Max_Timestamp, f => f.TextUnder2, ulUserScale_Max, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue1_Max, f => f.Text1, ulOutput_Max, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue1_Max_Timestamp, f => f.TextUnder1, ulOutput_Max, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue2_Max, f => f.Text2, ulOutput_Max, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue2_Max_Timestamp, f => f.TextUnder2, ulOutput_Max, null);
 
             //
             // A2D4 Min
             //
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue1_Min, f => f.Text1, ulUserScale_Min, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue1_Min_Timestamp, f => f.TextUnder1, ulUserScale_Min, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue2_Min, f => f.Text2, ulUserScale_Min, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue2_Min_Timestamp, f => f.TextUnder2, ulUserScale_Min, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue1_Min, f => f.Text1, ulOutput_Min, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue1_Min_Timestamp, f => f.TextUnder1, ulOutput_Min, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue2_Min, f => f.Text2, ulOutput_Min, (IParseProvider)null);
-            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue2_Min_Timestamp, f => f.TextUnder2, ulOutput_Min, (IParseProvider)null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue1_Min, f => f.Text1, ulUserScale_Min, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue1_Min_Timestamp, f => f.TextUnder1, ulUserScale_Min, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue2_Min, f => f.Text2, ulUserScale_Min, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_UserScaledValue2_Min_Timestamp, f => f.TextUnder2, ulUserScale_Min, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue1_Min, f => f.Text1, ulOutput_Min, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue1_Min_Timestamp, f => f.TextUnder1, ulOutput_Min, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue2_Min, f => f.Text2, ulOutput_Min, null);
+            BizBinding.AddBindings<UserLabelQuintupleMulti>(_watch.AO_OutputValue2_Min_Timestamp, f => f.TextUnder2, ulOutput_Min, null);
         }
 
         public void Apply(StuffMeasPeak data)

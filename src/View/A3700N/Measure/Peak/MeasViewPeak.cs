@@ -41,7 +41,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
             var time = display ? (SharedAlias.GetData(Alias, IPSelected) as SharedData_BasedOnA3700N)?.TimeConverter : null;
             _ConstantsMeas.ConvTimespanForPeak.DisplayPeak = display;
             _ConstantsMeas.ConvTimespanForPeak.Converter = _ConstantsMeas.ConvTimespanForPeak2.Converter = time;
-            _ConstantsMeas.ConvTimespanForPeak.StartUtc = _ConstantsMeas.ConvTimespanForPeak2.StartUtc = display ? data.Info.StartUtc : (DateTime?)null;
+            _ConstantsMeas.ConvTimespanForPeak.StartUtc = _ConstantsMeas.ConvTimespanForPeak2.StartUtc = display ? data.Info.StartUtc : null;
             var views = flpSubunits.Controls.OfType<IMeasSubviewPeak>().ToList();
             var shown = data.Modules.OfType<StuffMeasPeak>().Select((meas, i) =>
             {
