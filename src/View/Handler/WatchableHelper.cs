@@ -26,9 +26,9 @@ namespace LanvoNix.View.Handler
         /// </summary>
         public static IEnumerable<XChangesCore> GetChangesBetween<T>(T src, T dst, IComparable subSection, string alias, IEnumerable<IParseProvider> providers = null, WatchableIgnoreType ignore = WatchableIgnoreType.XmlIgnoreAttribute)
         {
-            Type xx = typeof(T);
+            Type type = typeof(T);
             var i = 0;
-            foreach (PropertyInfo info in xx.GetProperties())
+            foreach (PropertyInfo info in type.GetProperties())
             {
                 if (CanIgnoreDiff(info, ignore)) continue;
                 // A null copy stands in as an empty string for every property, so each property of
@@ -98,9 +98,9 @@ namespace LanvoNix.View.Handler
                 pi.GetCustomAttributes(true).OfType<DisplayNameAttribute>()
                             .FirstOrDefault()?.DisplayName;
 
-            Type xx = typeof(T);
+            Type type = typeof(T);
             var i = 0;
-            foreach (PropertyInfo info in xx.GetProperties())
+            foreach (PropertyInfo info in type.GetProperties())
             {
                 if (CanIgnoreDiff(info, ignore)) continue;
                 object objSrc = src == null ? string.Empty :
@@ -225,8 +225,8 @@ namespace LanvoNix.View.Handler
                 parseLambda = parseLambda
             };
 
-            Type xx = typeof(T);
-            foreach (PropertyInfo propInfo in xx.GetProperties())
+            Type type = typeof(T);
+            foreach (PropertyInfo propInfo in type.GetProperties())
             {
                 if (CanIgnoreDiff(propInfo, ignore)) continue;
 
@@ -273,8 +273,8 @@ namespace LanvoNix.View.Handler
                 parseLambda = parseLambda
             };
 
-            Type xx = typeof(T);
-            foreach (PropertyInfo propInfo in xx.GetProperties())
+            Type type = typeof(T);
+            foreach (PropertyInfo propInfo in type.GetProperties())
             {
                 if (CanIgnoreDiff(propInfo, ignore)) continue;
 
@@ -398,8 +398,8 @@ namespace LanvoNix.View.Handler
             if (orig == null) return false;
             if (alter == null) return false;
 
-            Type xx = typeof(T);
-            var properties = xx.GetProperties();
+            Type type = typeof(T);
+            var properties = type.GetProperties();
             foreach (PropertyInfo propInfo in properties)
             {
                 if (CanIgnoreWrite(propInfo)) continue;
@@ -436,8 +436,8 @@ namespace LanvoNix.View.Handler
             if (listProp == null) return false;
             if (alter == null) return false;
 
-            Type xx = typeof(T);
-            var properties = xx.GetProperties();
+            Type type = typeof(T);
+            var properties = type.GetProperties();
             foreach (PropertyInfo propInfo in properties)
             {
                 if (CanIgnoreWrite(propInfo)) continue;

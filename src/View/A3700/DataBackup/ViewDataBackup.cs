@@ -495,10 +495,10 @@ namespace LanvoNix.View.A3700.DataBackup
             var rsp = result.OrderBy(f => f.IPAddress, _comparer).ToList();
 
             // Each error becomes one line: address, group display name and message.
-            var sensei = rsp.SelectMany(f => f.Errors, (f, g) => new { f.IPAddress, g.Src, g.Message });
-            if (sensei.Count() > 0)
+            var errors = rsp.SelectMany(f => f.Errors, (f, g) => new { f.IPAddress, g.Src, g.Message });
+            if (errors.Count() > 0)
             {
-              var message2 = sensei
+              var message2 = errors
                 .Select(f => $"— {f.IPAddress}, <{f.Src.ToDisplayString()}>, {f.Message}")
                 .Aggregate((f, g) => f + Environment.NewLine + g);
 
@@ -706,61 +706,61 @@ namespace LanvoNix.View.A3700.DataBackup
 
       foreach (var v in data)
       {
-        var weini = new List<XChangesForBackup>();
+        var changes = new List<XChangesForBackup>();
         // The same object is passed as both sides, and showAll makes every value appear as a row.
-        weini.AddRange(GetChanges<WatchMeasurementSetup, StuffMeasurementSetup>(v.Measurement, v.Measurement,
+        changes.AddRange(GetChanges<WatchMeasurementSetup, StuffMeasurementSetup>(v.Measurement, v.Measurement,
           new ViewMeasurementSetup(), SetupType.Measurement.ToDisplayString(), 10000,
           true));
-        weini.AddRange(GetChanges<WatchEnergyLevelSetup, StuffEnergyLevelSetup>(v.EnergyLevel, v.EnergyLevel,
+        changes.AddRange(GetChanges<WatchEnergyLevelSetup, StuffEnergyLevelSetup>(v.EnergyLevel, v.EnergyLevel,
           new ViewEnergyLevelSetup(), SetupType.EnergyLevel.ToDisplayString(), 20000,
           true));
-        weini.AddRange(GetChanges<WatchPhaseSetup, StuffPhaseSetup>(v.Phase, v.Phase,
+        changes.AddRange(GetChanges<WatchPhaseSetup, StuffPhaseSetup>(v.Phase, v.Phase,
           new ViewPhaseSetup(), SetupType.Phase.ToDisplayString(), 20000,
           true));
-        weini.AddRange(GetChanges<WatchAggregationSetup, StuffAggregationSetup>(v.Aggregation, v.Aggregation,
+        changes.AddRange(GetChanges<WatchAggregationSetup, StuffAggregationSetup>(v.Aggregation, v.Aggregation,
           new ViewAggregationSetup(), SetupType.Aggregation.ToDisplayString(), 30000,
           true));
-        weini.AddRange(GetChanges<WatchNetworkSetup, StuffNetworkSetup>(v.Ethernet, v.Ethernet,
+        changes.AddRange(GetChanges<WatchNetworkSetup, StuffNetworkSetup>(v.Ethernet, v.Ethernet,
           new ViewNetworkSetup(), SetupType.Ethernet.ToDisplayString(), 40000,
           true));
-        weini.AddRange(GetChanges<WatchSerialSetup, StuffSerialSetup>(v.Serial, v.Serial,
+        changes.AddRange(GetChanges<WatchSerialSetup, StuffSerialSetup>(v.Serial, v.Serial,
           new ViewSerialSetup(), SetupType.Serial.ToDisplayString(), 50000,
           true));
-        weini.AddRange(GetChanges<WatchNtpSetup, StuffNtpSetup>(v.Ntp, v.Ntp,
+        changes.AddRange(GetChanges<WatchNtpSetup, StuffNtpSetup>(v.Ntp, v.Ntp,
           new ViewNtpSetup(), SetupType.Ntp.ToDisplayString(), 60000,
           true));
-        weini.AddRange(GetChanges<WatchRstpSetup, StuffRstpSetup>(v.Rstp, v.Rstp,
+        changes.AddRange(GetChanges<WatchRstpSetup, StuffRstpSetup>(v.Rstp, v.Rstp,
           new ViewRstpSetup(), SetupType.Rstp.ToDisplayString(), 70000,
           true));
-        weini.AddRange(GetChanges<WatchSummerTimeSetup, StuffSummerTimeSetup>(v.SummerTime, v.SummerTime,
+        changes.AddRange(GetChanges<WatchSummerTimeSetup, StuffSummerTimeSetup>(v.SummerTime, v.SummerTime,
           new ViewSummerTimeSetup(), SetupType.SummerTime.ToDisplayString(), 80000,
           true));
-        weini.AddRange(GetChanges<WatchUserInterfaceSetup, StuffUserInterfaceSetup>(v.UserInterface, v.UserInterface,
+        changes.AddRange(GetChanges<WatchUserInterfaceSetup, StuffUserInterfaceSetup>(v.UserInterface, v.UserInterface,
           new ViewUserInterfaceSetup(), SetupType.UserInterface.ToDisplayString(), 90000,
           true));
-        weini.AddRange(GetChanges<WatchGeneralSetup, StuffGeneralSetup>(v.General, v.General,
+        changes.AddRange(GetChanges<WatchGeneralSetup, StuffGeneralSetup>(v.General, v.General,
           new ViewGeneralSetup(), SetupType.General.ToDisplayString(), 100000,
           true));
-        weini.AddRange(GetChanges<WatchUserAreaSetup, StuffUserAreaSetup>(v.UserArea, v.UserArea,
+        changes.AddRange(GetChanges<WatchUserAreaSetup, StuffUserAreaSetup>(v.UserArea, v.UserArea,
           new ViewUserAreaSetup(), SetupType.UserArea.ToDisplayString(), 105000,
           true));
-        weini.AddRange(GetChanges<WatchLedSetup, StuffLedSetup>(v.LED, v.LED,
+        changes.AddRange(GetChanges<WatchLedSetup, StuffLedSetup>(v.LED, v.LED,
           new ViewLedSetup(), SetupType.LED.ToDisplayString(), 110000,
           true));
-        weini.AddRange(GetChanges<WatchDipSwellSetup, StuffDipSwellSetup>(v.DipSwell, v.DipSwell,
+        changes.AddRange(GetChanges<WatchDipSwellSetup, StuffDipSwellSetup>(v.DipSwell, v.DipSwell,
           new ViewDipSwellSetup(), SetupType.DipSwell.ToDisplayString(), 120000,
           true));
-        weini.AddRange(GetChanges<WatchEventSetup, StuffEventSetup>(v.Event, v.Event,
+        changes.AddRange(GetChanges<WatchEventSetup, StuffEventSetup>(v.Event, v.Event,
           new ViewEventSetup(), SetupType.Event.ToDisplayString(), 130000,
           true));
-        weini.AddRange(GetChanges(v.Module, v.Module,
+        changes.AddRange(GetChanges(v.Module, v.Module,
           SetupType.Module.ToDisplayString(), 140000,
           true));
         // Rows take the backup entry's address, so entries in the report can be told apart by
         // meter.
-        foreach (var w in weini) w.Address = v.IPAddress;
+        foreach (var w in changes) w.Address = v.IPAddress;
 
-        result.AddRange(weini);
+        result.AddRange(changes);
       }
 
       return result;
@@ -960,19 +960,19 @@ namespace LanvoNix.View.A3700.DataBackup
           var collB = ((IEnumerable)value2).OfType<object>();
           // Zip pairs items by position and stops at the shorter list. Extra items on either side
           // produce no rows.
-          var sensei = collA.Zip(collB, (p, c) => new { Curr = p, Prev = c }).ToList();
+          var pairs = collA.Zip(collB, (p, c) => new { Curr = p, Prev = c }).ToList();
 
-          for (var i = 0; i < sensei.Count; i++)
+          for (var i = 0; i < pairs.Count; i++)
           {
             // Item labels are 1-based unless getName yields a name. For example, the second item
             // of "Channel" with no name gives "Channel [ 2 ]". Nested labels are joined to the
             // parent alias with a newline.
             var dispIndex = (i + 1) as object;
-            if (getName != null) dispIndex = getName.Invoke(sensei[i].Curr) ?? getName.Invoke(sensei[i].Prev) ?? dispIndex;
+            if (getName != null) dispIndex = getName.Invoke(pairs[i].Curr) ?? getName.Invoke(pairs[i].Prev) ?? dispIndex;
             var aliasy = string.Format("{0} [ {1} ]", nameDisplay, dispIndex);
             if (!string.IsNullOrWhiteSpace(@alias)) aliasy = @alias + Environment.NewLine + aliasy;
 
-            var recursion = GetChangesBetween(sensei[i].Curr, sensei[i].Prev, aliasy, dictionary, getName,
+            var recursion = GetChangesBetween(pairs[i].Curr, pairs[i].Prev, aliasy, dictionary, getName,
               maxNested - 1, showAll);
             if (recursion.Count() > 0) result.AddRange(recursion);
           }

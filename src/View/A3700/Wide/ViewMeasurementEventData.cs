@@ -552,8 +552,8 @@ namespace LanvoNix.View.A3700.Wide
 
                 // Open waveform panels also get the new offset, each worked out from the time of
                 // its own event.
-                var testvv = Application.OpenForms.OfType<PanelWaveForms>().AsParallel().WithDegreeOfParallelism(8);
-                testvv.ForAll(f =>
+                var panels = Application.OpenForms.OfType<PanelWaveForms>().AsParallel().WithDegreeOfParallelism(8);
+                panels.ForAll(f =>
                 {
                     short new_timezoneOffset = shared.TimezoneOffset ?? default(short);
                     int new_dstOffset = shared.DstConverter != null ? shared.DstConverter.GetDstOffset(f.Data.EventUtc, new_timezoneOffset) : 0;

@@ -635,10 +635,10 @@ namespace LanvoNix.View.A3700N.Main
 
                     // The exclamation is cleared for the newly picked output. It is checked again
                     // on the next refresh.
-                    var zzz = _notification.FirstOrDefault(f => uslDrop.Equals(f.Item2));
-                    if (zzz != null)
+                    var pair = _notification.FirstOrDefault(f => uslDrop.Equals(f.Item2));
+                    if (pair != null)
                     {
-                        zzz.Item1.DrawExclamation = false;
+                        pair.Item1.DrawExclamation = false;
                     }
                     break;
             }
@@ -652,7 +652,7 @@ namespace LanvoNix.View.A3700N.Main
             if (ub == null || ub.IsDisposed) return;
 
             if (xo1 == null || !(xo1.Parameter is NotificationDO dd)) { usl.DrawExclamation = false; return; }
-            if (xo2 == null || !(xo2.Parameter is NotificationModuleType venchi)) { usl.DrawExclamation = false; return; }
+            if (xo2 == null || !(xo2.Parameter is NotificationModuleType storedType)) { usl.DrawExclamation = false; return; }
 
             // The NotificationDO value packs the module ID into its high byte and the output
             // channel into its low byte. For example, 0x0203 selects channel 3 on module 2. The
@@ -665,10 +665,10 @@ namespace LanvoNix.View.A3700N.Main
             // The stored type and the type of the fitted module must agree, and both must be in
             // the supported list. M0C0 passes this step even without a matching module, but it
             // still has to clear the channel check below.
-            var t1 = venchi != NotificationModuleType.Invalid && aType == venchi;
+            var t1 = storedType != NotificationModuleType.Invalid && aType == storedType;
             if (t1)
             {
-                t1 = _surpports.Contains(venchi) && _surpports.Contains(aType);
+                t1 = _surpports.Contains(storedType) && _surpports.Contains(aType);
             }
             else
             {
@@ -710,7 +710,7 @@ namespace LanvoNix.View.A3700N.Main
 
             // The exclamation shows whenever the chosen output failed any of the checks above.
             if (usl.DrawExclamation != (!t1)) usl.DrawExclamation = !t1;
-            ub.Text = dd.ToDisplayString(venchi) ?? "";
+            ub.Text = dd.ToDisplayString(storedType) ?? "";
         }
 
         private void PaintModuleType(UserButtonThree ctrl, PaintEventArgs pe, ModuleType cType)

@@ -214,7 +214,7 @@ namespace LanvoNix.View.A3700N.Module
             colHysteresis2.DataPropertyName = "Hysteresis2";
             colLowLimit2.DataPropertyName = "LowLimit2";
             // color(read-only, popop-only/enable-only/both)
-            var xograph = new Font(dvRTD.Font.FontFamily, 9.0f);
+            var font = new Font(dvRTD.Font.FontFamily, 9.0f);
             var colFrozens = new DataGridViewTextBoxColumn[] { this.colChannel };
             var colBlues = new DataGridViewTextBoxColumn[]
             {
@@ -238,7 +238,7 @@ namespace LanvoNix.View.A3700N.Module
                 // HandleCellMouseClick recognises it as not clickable.
                 if (colFrozens.Contains(f))
                 {
-                    f.DefaultCellStyle.Font = xograph;
+                    f.DefaultCellStyle.Font = font;
                     continue;
                 }
 
@@ -246,7 +246,7 @@ namespace LanvoNix.View.A3700N.Module
                 if (colBlues.Contains(f))
                 {
                     f.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                    f.DefaultCellStyle.Font = xograph;
+                    f.DefaultCellStyle.Font = font;
                     f.ReadOnly = false;
                     continue;
                 }

@@ -140,21 +140,21 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                                 var modules = firstElement.Modules.OrderBy(f => f.ModuleID).ToList();
                                 for (int index = 0; index < modules.Count; index++)
                                 {
-                                    var gfgf = modules.ElementAtOrDefault(index);
+                                    var module = modules.ElementAtOrDefault(index);
                                     // An INVALID module is skipped but still uses up its index.
-                                    if (gfgf.ModuleType == ModuleTypeInfo.INVALID) continue;
+                                    if (module.ModuleType == ModuleTypeInfo.INVALID) continue;
 
-                                    var info = new InfoModuleCtrl(gfgf.ModuleType, gfgf.ModuleID);
+                                    var info = new InfoModuleCtrl(module.ModuleType, module.ModuleID);
 
                                     // 컨트롤이 기존에 존재하지 않으면 추가하고 반환
                                     IModuleCtrl modelControl =
                                         flpModules.Controls.OfType<IModuleCtrl>().FirstOrDefault(
-                                            f => f.ModuleID == gfgf.ModuleID && f.ModuleType == gfgf.ModuleType);
+                                            f => f.ModuleID == module.ModuleID && f.ModuleType == module.ModuleType);
 
                                     Control viewControl = null;
                                     if (modelControl == null)
                                     {
-                                        var ret = IModuleCtrlEx.CreateControl(gfgf);
+                                        var ret = IModuleCtrlEx.CreateControl(module);
                                         // The factory may return null or a control that is not an
                                         // IModuleCtrl. That module then gets no controls in this
                                         // pass.
@@ -188,7 +188,7 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                                         if (viewControl != null) viewControl.Text = info.ToString();
                                     }
 
-                                    modelControl.RefreshData(gfgf, _changeReported);
+                                    modelControl.RefreshData(module, _changeReported);
                                     _changeReported = false;
 
                                     // Moving both controls to the same index keeps the two panels
@@ -295,10 +295,10 @@ namespace LanvoNix.View.A3700.Module.Ctrl
                             var first = list.ElementAtOrDefault(0);
                             if (first != null)
                             {
-                                var hawa = flpModules.Controls.OfType<IModuleCtrl>().Where(
+                                var moduleControl = flpModules.Controls.OfType<IModuleCtrl>().Where(
                                     f => f.ModuleID == first.ModuleID && f.ModuleType == first.ModuleType).FirstOrDefault();
 
-                                if (hawa != null) hawa.RefreshData(first, false);
+                                if (moduleControl != null) moduleControl.RefreshData(first, false);
                             }
 
                             if (useDisplay)

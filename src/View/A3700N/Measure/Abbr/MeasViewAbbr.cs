@@ -585,13 +585,13 @@ namespace LanvoNix.View.A3700N.Measure.Abbr
             {
                 var sub = prev.Bottom + flp.Top + flp.Padding.Vertical + 
                     panel.VerticalScroll.Value - panel.Height;
-                var sith = sub;
-                if (sith > panel.VerticalScroll.Maximum - panel.Height)
-                    sith = panel.VerticalScroll.Maximum - panel.Height;
-                if (sith != panel.VerticalScroll.Value)
+                var posit = sub;
+                if (posit > panel.VerticalScroll.Maximum - panel.Height)
+                    posit = panel.VerticalScroll.Maximum - panel.Height;
+                if (posit != panel.VerticalScroll.Value)
                 {
                     panel.AutoScroll = false;
-                    panel.VerticalScroll.Value = sith;
+                    panel.VerticalScroll.Value = posit;
                     panel.AutoScroll = true;
                 }
             }
