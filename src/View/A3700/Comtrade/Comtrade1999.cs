@@ -1239,9 +1239,7 @@ namespace LanvoNix.View.A3700.Comtrade
             int? value = BitConverter.ToInt16(bytes, startIndex);
 
             // if value is -32768 then return Empty
-            int? ret = (value == -32768) ? null : value;
-
-            return ret;
+            return (value == -32768) ? null : value;
         }
 
         /// <summary>

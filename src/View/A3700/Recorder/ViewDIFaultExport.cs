@@ -211,9 +211,7 @@ namespace LanvoNix.View.A3700.Recorder
             // InvalidCastException.
             var device = (Modbus.A3700.A3700Device)d;
 
-            var fr = device.GetFaultRecordAll();
-
-            return fr;
+            return device.GetFaultRecordAll();
         }
 
         private void ubClose_Click(object sender, EventArgs e)

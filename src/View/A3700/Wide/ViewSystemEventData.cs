@@ -511,9 +511,7 @@ namespace LanvoNix.View.A3700.Wide
                     }
 
                     sw.Stop();
-                    TimeSpan interval = sw.Elapsed;
-                    
-                    return interval;
+                    return sw.Elapsed;
                 });
                 // The continuation runs on the UI thread, so it can touch the buttons, the label
                 // and the message box.

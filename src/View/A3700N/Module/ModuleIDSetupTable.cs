@@ -415,9 +415,7 @@ namespace LanvoNix.View.A3700N.Module
             var others = new[] { ModuleType.Unknown, ModuleType.Main };
             var tam = new TamperedModbus(Alias, d);
             var mod = (A3700NModule)tam;
-            List<StuffModuleIdSetup> configs = mod.GetModuleIdSetup().Where(f => !others.Contains(f.ModuleType)).ToList();
-
-            return configs;
+            return mod.GetModuleIdSetup().Where(f => !others.Contains(f.ModuleType)).ToList();
         }
 
         private List<XNameValueCore> GetNameValueLambda(ModbusTcpClient d, List<IParseProvider> converters)

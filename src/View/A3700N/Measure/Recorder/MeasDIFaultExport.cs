@@ -187,9 +187,7 @@ namespace LanvoNix.View.A3700N.Measure.Recorder {
         public FaultRecord GetLambda(ModbusTcpClient d, CancellationToken token) {
             A3700NMeasure m = new TamperedModbus(Alias, d);
 
-            FaultRecord record = m.GetFaultRecordPrev();
-
-            return record;
+            return m.GetFaultRecordPrev();
         }
 
         public FaultRecord GetLambda2(ModbusTcpClient d, CancellationToken token) {
@@ -200,9 +198,7 @@ namespace LanvoNix.View.A3700N.Measure.Recorder {
             if (ushort.TryParse(tbInputIndex.Text, out var usIndex))
                 m.SetFaultRecordAck(usIndex);
 
-            FaultRecord record = m.GetFaultRecordAll();
-
-            return record;
+            return m.GetFaultRecordAll();
         }
 
         protected override void OnParentChanged(EventArgs e) {
