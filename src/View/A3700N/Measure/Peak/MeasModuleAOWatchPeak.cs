@@ -1,6 +1,6 @@
 using System;
 
-using Device = LanvoNix.Modbus.A3700N.Measure.Peak.StuffMeasPeakAO;
+using LanvoNix.Modbus.A3700N.Measure.Peak;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {
@@ -9,7 +9,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
     /// user-scaled value and an output value, both with a maximum, a minimum and a time stamp for
     /// each.
     /// </summary>
-    public class MeasModuleAOWatchPeak : Watchable<Device>
+    public class MeasModuleAOWatchPeak : Watchable<StuffMeasPeakAO>
     {
         /// <summary>
         /// Gets no converter in the constructor, so it is shown with whatever default formatting

@@ -1,6 +1,6 @@
 using System;
 
-using Device = LanvoNix.Modbus.A3700N.Measure.Peak.StuffMeasPeakDC;
+using LanvoNix.Modbus.A3700N.Measure.Peak;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {
@@ -8,7 +8,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
     /// View model for the peak readings of a DC measurement module: voltage, current, power and
     /// battery current, each with a maximum, a minimum and a time stamp for each.
     /// </summary>
-    public class MeasModuleDCWatchPeak : Watchable<Device>
+    public class MeasModuleDCWatchPeak : Watchable<StuffMeasPeakDC>
     {
         /// <summary>
         /// No converter is assigned to this one in the constructor.

@@ -1,6 +1,6 @@
 using System;
 
-using Device = LanvoNix.Modbus.A3700N.Measure.Peak.StuffMeasPeakELD;
+using LanvoNix.Modbus.A3700N.Measure.Peak;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {
@@ -8,7 +8,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
     /// View model for the peak readings of an earth leakage module: six leakage currents, each with
     /// a maximum, a minimum and a time stamp for each.
     /// </summary>
-    public class MeasModuleELDWatchPeak : Watchable<Device>
+    public class MeasModuleELDWatchPeak : Watchable<StuffMeasPeakELD>
     {
         /// <summary>
         /// Left without a converter by the constructor.

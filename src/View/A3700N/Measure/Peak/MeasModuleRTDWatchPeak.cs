@@ -1,6 +1,6 @@
 using System;
 
-using Device = LanvoNix.Modbus.A3700N.Measure.Peak.StuffMeasPeakRTD;
+using LanvoNix.Modbus.A3700N.Measure.Peak;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {
@@ -8,7 +8,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
     /// View model for the peak readings of a resistance thermometer module: three channels, each
     /// with resistance and temperature maximum, minimum and their time stamps.
     /// </summary>
-    public class MeasModuleRTDWatchPeak : Watchable<Device>
+    public class MeasModuleRTDWatchPeak : Watchable<StuffMeasPeakRTD>
     {
         /// <summary>
         /// No converter is assigned to this one in the constructor.

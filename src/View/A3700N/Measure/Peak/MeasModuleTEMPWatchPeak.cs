@@ -1,6 +1,6 @@
 using System;
 
-using Device = LanvoNix.Modbus.A3700N.Measure.Peak.StuffMeasPeakTEMP;
+using LanvoNix.Modbus.A3700N.Measure.Peak;
 
 namespace LanvoNix.View.A3700N.Measure.Peak
 {
@@ -9,7 +9,7 @@ namespace LanvoNix.View.A3700N.Measure.Peak
     /// with temperature and humidity maximum, minimum and their time stamps, plus one validity flag
     /// per channel.
     /// </summary>
-    public class MeasModuleTEMPWatchPeak : Watchable<Device>
+    public class MeasModuleTEMPWatchPeak : Watchable<StuffMeasPeakTEMP>
     {
         /// <summary>
         /// Gets no converter in the constructor.
