@@ -272,15 +272,15 @@ namespace LanvoNix.View.A2300.Basic
             {
                 // Take(0) produces an empty list of the same item type, which clears the parameter
                 // choices while no mode is selected.
-                comboBox4.DataSource = _parameters.Take(0).Select(f => new av<string, object>(f.Value, f.Key)).ToList();
+                comboBox4.DataSource = _parameters.Take(0).Select(f => new DisplayValue<string, object>(f.Value, f.Key)).ToList();
             }
             else if (value == DigitalOutputMode.CountablePulse)
             {
-                comboBox4.DataSource = _parameters.Where(f => f.Key is CountablePulseParam).Select(f => new av<string, object>(f.Value, f.Key)).ToList();
+                comboBox4.DataSource = _parameters.Where(f => f.Key is CountablePulseParam).Select(f => new DisplayValue<string, object>(f.Value, f.Key)).ToList();
             }
             else
             {
-                comboBox4.DataSource = _parameters.Where(f => f.Key is DigitalOutputParam).Select(f => new av<string, object>(f.Value, f.Key)).ToList();
+                comboBox4.DataSource = _parameters.Where(f => f.Key is DigitalOutputParam).Select(f => new DisplayValue<string, object>(f.Value, f.Key)).ToList();
             }
         }
 

@@ -422,10 +422,10 @@ namespace LanvoNix.View.A2300.Basic
             // still be read.
             var popups = new[]
             {
-                new av<string, Encoding> ("UTF-16", Encoding.Unicode),
-                new av<string, Encoding> ("UTF-16 (big endian)", Encoding.BigEndianUnicode),
-                new av<string, Encoding> ("UTF-8", Encoding.UTF8),
-                new av<string, Encoding> ("ASCII", Encoding.ASCII),
+                new DisplayValue<string, Encoding> ("UTF-16", Encoding.Unicode),
+                new DisplayValue<string, Encoding> ("UTF-16 (big endian)", Encoding.BigEndianUnicode),
+                new DisplayValue<string, Encoding> ("UTF-8", Encoding.UTF8),
+                new DisplayValue<string, Encoding> ("ASCII", Encoding.ASCII),
             };
 
             var converter = new ProviderEncoding(Encoding.Unicode);

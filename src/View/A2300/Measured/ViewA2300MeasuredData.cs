@@ -85,7 +85,7 @@ namespace LanvoNix.View.A2300.Measured
 				AggregationSelection.Aggregation14,
 				AggregationSelection.Aggregation15,
 				AggregationSelection.Event,
-			}.Select(f => new av<string, AggregationSelection>(AggregationSelectionEx.ToDisplayString(f, " "), f));
+			}.Select(f => new DisplayValue<string, AggregationSelection>(AggregationSelectionEx.ToDisplayString(f, " "), f));
 
 			_ExtensionsView.InitializeNormal(cboAggrSelection);
 			cboAggrSelection.DisplayMember = "Display";
@@ -326,8 +326,8 @@ namespace LanvoNix.View.A2300.Measured
 							// in matching positions. For example, IDs 5, 2, 9 end up at indices 1,
 							// 0, 2.
 							var order = listDone.OrderBy(f => f.Item1.SubunitID)
-								.Select((f, i) => new aw<Control, Control, int>(f.Item1 as Control, f.Item2 as Control, i));
-							foreach (aw<Control, Control, int> fi in order)
+								.Select((f, i) => new ControlLinkIndex<Control, Control, int>(f.Item1 as Control, f.Item2 as Control, i));
+							foreach (ControlLinkIndex<Control, Control, int> fi in order)
 							{
 								if (fi.Control != null) flpSubunits.Controls.SetChildIndex(fi.Control, fi.Index);
 								if (fi.Link != null) flpMinimized.Controls.SetChildIndex(fi.Link, fi.Index);
@@ -675,7 +675,7 @@ namespace LanvoNix.View.A2300.Measured
 		{
 			flpSubunits.Controls
 				.OfType<Control>()
-				.Select(f => new ie<Control, Control>(f, f.Tag as Control))
+				.Select(f => new ViewLink<Control, Control>(f, f.Tag as Control))
 				.Where(f => f.View is ISubunit && f.Ctrl != null)
 				.OrderBy(f => f.View.TabIndex)
 				.Where(f => f.View != null &&

@@ -535,7 +535,7 @@ namespace LanvoNix.View.A2300.Wide
         {
             var list = (from f in data.OrderBy(f2 => f2.IPAddress, _comparer)
                         from g in f.Data
-                        select new ij<ConfigTEMPV2, String>(g, f.IPAddress))
+                        select new SetupAtAddress<ConfigTEMPV2, String>(g, f.IPAddress))
                         .Where(f => f.Item != null)
                         .Select((f, index) =>
                         {
@@ -547,7 +547,7 @@ namespace LanvoNix.View.A2300.Wide
             //Threshold
             var thr = (from f in list.OrderBy(f => f.IPAddress, _comparer).ThenBy(f => f.SubunitID)
                        from f2 in f.GetEventThreshold()
-                       select new ik<ConfigTEMPV2EventThr, String, UInt16>(f2, f.IPAddress, f.SubunitID))
+                       select new SetupAtAddressSubunit<ConfigTEMPV2EventThr, String, UInt16>(f2, f.IPAddress, f.SubunitID))
                        .Where(f => f.Item != null)
                        .Select(f =>
                        {
@@ -560,7 +560,7 @@ namespace LanvoNix.View.A2300.Wide
             //Diff
             var diff = (from f in data.OrderBy(f2 => f2.IPAddress, _comparer)
                         from g in f.Data
-                        select new ik<ConfigTEMPV2EventDiff, String, UInt16>(g.EventDiff, f.IPAddress, g.SubunitID))
+                        select new SetupAtAddressSubunit<ConfigTEMPV2EventDiff, String, UInt16>(g.EventDiff, f.IPAddress, g.SubunitID))
                         .Where(f => f.Item != null)
                         .Select((f, index) =>
                         {

@@ -72,7 +72,7 @@ namespace LanvoNix.View.A2300.Measured.Graph
                 .Min() : _ConstantsView.ScalesForVoltage.Max();
             // Each item shows the formatted scale and carries the raw double as its value.
             var delta1Provider = _ConstantsView.ScalesForVoltage
-                .Select(f => new av<string, double>(
+                .Select(f => new DisplayValue<string, double>(
                     string.Format("{0}", _convRangeVolt.FormatHandler((float)f)), f)).ToList();
             cboVScale.IntegralHeight = false;
             cboVScale.MaxDropDownItems = 12;

@@ -986,7 +986,7 @@ public class ViewA2300EventMeasure : UserControl, IPollable, IReportee<SharedTyp
 			// Visibility is computed in a task and applied on the UI thread through the captured
 			// synchronization context.
 			await Task.Factory
-				.StartNew(() => rows.Select(f => new bx<DataGridViewRow, bool>(f.Row,
+				.StartNew(() => rows.Select(f => new RowVisibility<DataGridViewRow, bool>(f.Row,
 					IsRowVisible(f.Item, filterType))).ToList())
 				.ContinueWith(tt => tt.Result.ForEach(pair =>
 				{

@@ -1011,38 +1011,38 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
 			// Each entry maps a column to the property it edits, plus the properties that change
 			// with it. A unit change can also rewrite ExpressionType, the other unit and the final
 			// scale, so those are marked too and are written with the edited property.
-			ih<DataGridViewTextBoxColumn, string, string[]>[] array = new ih<DataGridViewTextBoxColumn, string, string[]>[]
+			GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>[] array = new GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>[]
 			{
-				new ih<DataGridViewTextBoxColumn, string, string[]>(this.colValidity, "Validity", new string[0]),
-				new ih<DataGridViewTextBoxColumn, string, string[]>(this.colDataType, "DataType", new string[0]),
-				new ih<DataGridViewTextBoxColumn, string, string[]>(this.colFlowType, "FlowType", new string[0]),
-				new ih<DataGridViewTextBoxColumn, string, string[]>(this.colUniqueID, "UniqueNumber", new string[0]),
-				new ih<DataGridViewTextBoxColumn, string, string[]>(this.colVolumeFinal, "VolumeGather", new string[]
+				new GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>(this.colValidity, "Validity", new string[0]),
+				new GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>(this.colDataType, "DataType", new string[0]),
+				new GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>(this.colFlowType, "FlowType", new string[0]),
+				new GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>(this.colUniqueID, "UniqueNumber", new string[0]),
+				new GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>(this.colVolumeFinal, "VolumeGather", new string[]
 				{
 					"ExpressionType",
 					"VolumeIntegrate",
 					"BytesFinalScale",
 					"FinalScale"
 				}),
-				new ih<DataGridViewTextBoxColumn, string, string[]>(this.colVolumeDevice, "VolumeIntegrate", new string[]
+				new GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>(this.colVolumeDevice, "VolumeIntegrate", new string[]
 				{
 					"ExpressionType",
 					"VolumeGather",
 					"BytesFinalScale",
 					"FinalScale"
 				}),
-				new ih<DataGridViewTextBoxColumn, string, string[]>(this.colExprType, "ExpressionType", new string[]
+				new GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>(this.colExprType, "ExpressionType", new string[]
 				{
 					"BytesFinalScale",
 					"FinalScale"
 				}),
-				new ih<DataGridViewTextBoxColumn, string, string[]>(this.colVersion, "Version", new string[0]),
-				new ih<DataGridViewTextBoxColumn, string, string[]>(this.colFinalScale, "BytesFinalScale", new string[]
+				new GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>(this.colVersion, "Version", new string[0]),
+				new GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>(this.colFinalScale, "BytesFinalScale", new string[]
 				{
 					"FinalScale"
 				})
 			};
-			ih<DataGridViewTextBoxColumn, string, string[]> target = array.FirstOrDefault((ih<DataGridViewTextBoxColumn, string, string[]> f) => f.Column.Index == e.ColumnIndex);
+			GridColumnProperty<DataGridViewTextBoxColumn, string, string[]> target = array.FirstOrDefault((GridColumnProperty<DataGridViewTextBoxColumn, string, string[]> f) => f.Column.Index == e.ColumnIndex);
 			if (target == null)
 			{
 				return;
@@ -1055,11 +1055,11 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
 			// Only associated names that are also some entry's PropName get a highlighted cell.
 			// "FinalScale" matches no entry and is marked without highlighting; the final scale
 			// column is keyed as "BytesFinalScale".
-			List<ih<DataGridViewTextBoxColumn, string, string[]>> others = (from f in array
+			List<GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>> others = (from f in array
 			where target.Associated.Contains(f.PropName)
-			select f).ToList<ih<DataGridViewTextBoxColumn, string, string[]>>();
+			select f).ToList<GridColumnProperty<DataGridViewTextBoxColumn, string, string[]>>();
 			dv[target.Column.Index, e.RowIndex].Style.ApplyStyle(this._styleChanged);
-			foreach (ih<DataGridViewTextBoxColumn, string, string[]> other in others)
+			foreach (GridColumnProperty<DataGridViewTextBoxColumn, string, string[]> other in others)
 			{
 				dv[other.Column.Index, e.RowIndex].Style.ApplyStyle(this._styleChanged);
 			}
