@@ -232,15 +232,15 @@ namespace LanvoNix.View.A3500E.DataBackup
 			// for any other module show as a type mismatch.
 			var src = m.GetData<Modbus.A3700N.Module.StuffModuleIdSetup>((pos) => new Modbus.A3700N.Module.BizStuffModuleIdSetup(pos), 1, regs[0])
 				.Where(f => f.OperState != 0 && f.ConnState == Modbus.A3700N.ConnectionState.Connected)
-				.Select(f => new an<ushort, Modbus.A3700N.ModuleType>((ushort)f.ModuleID, f.ModuleType))
+				.Select(f => new ModuleIdType<ushort, Modbus.A3700N.ModuleType>((ushort)f.ModuleID, f.ModuleType))
 				.ToList();
 			// The main module is always added to the device side, so main-module blocks can match
 			// whatever the module-setup read returns.
-			src.Add(new an<ushort, LanvoNix.Modbus.A3700N.ModuleType>(Modbus.A3700N._MyConstants.MAIN, Modbus.A3700N.ModuleType.Main));
+			src.Add(new ModuleIdType<ushort, LanvoNix.Modbus.A3700N.ModuleType>(Modbus.A3700N._MyConstants.MAIN, Modbus.A3700N.ModuleType.Main));
 			var modules = new List<ushort>();
 			// One check per module ID and type pair, even when a module has blocks in several
 			// categories.
-			var left = data.Blocks.Select(f => new an<ushort, Modbus.A3700N.ModuleType>(f.ModuleID, f.ModuleType)).Distinct();
+			var left = data.Blocks.Select(f => new ModuleIdType<ushort, Modbus.A3700N.ModuleType>(f.ModuleID, f.ModuleType)).Distinct();
 			foreach (var dst in left)
 			{
 				var rt = src.FirstOrDefault(f => f.ModuleID == dst.ModuleID);

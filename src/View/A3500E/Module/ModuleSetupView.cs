@@ -204,7 +204,7 @@ namespace LanvoNix.View.A3500E.Module {
 				// false sorts before true, so the MAIN module comes first and the rest keep the
 				// device order; the same index then places both the panel and its checkbox,
 				// keeping the two lists aligned.
-				var ctrs = listDone.OrderBy(f => f.Item1.ModuleID != _MyConstants.MAIN).Select((f, i) => new aw<Control, Control, int>(f.Item1 as Control, f.Item2 as Control, i));
+				var ctrs = listDone.OrderBy(f => f.Item1.ModuleID != _MyConstants.MAIN).Select((f, i) => new ControlLinkIndex<Control, Control, int>(f.Item1 as Control, f.Item2 as Control, i));
 
 				foreach (var c in ctrs) {
 
