@@ -127,7 +127,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
             _menu2.InitializeEvents(dvMenu2);
             _menu3.InitializeEvents(dvMenu3);
 
-            IEnumerable<av<string, AggregationType>> aggrs = new[]
+            IEnumerable<DisplayValue<string, AggregationType>> aggrs = new[]
                                                              {
                                                                  AggregationType.BaseAggregation
                                                                , AggregationType.Aggregation1
@@ -137,11 +137,11 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                                                                , AggregationType.Aggregation5
                                                                , AggregationType.Aggregation6
                                                              }
-                .Select(f => new av<string, AggregationType>(f.ToDisplayString(" "), f));
+                .Select(f => new DisplayValue<string, AggregationType>(f.ToDisplayString(" "), f));
 
             cboDefaultAggr.InitializeNormal_Alter();
-            cboDefaultAggr.DisplayMember = nameof(av<string, object>.Display);
-            cboDefaultAggr.ValueMember = nameof(av<string, object>.Value);
+            cboDefaultAggr.DisplayMember = nameof(DisplayValue<string, object>.Display);
+            cboDefaultAggr.ValueMember = nameof(DisplayValue<string, object>.Value);
             cboDefaultAggr.DataSource = aggrs.ToList();
             // Setting the value raises SelectedValueChanged, which also calls UpdateDurations.
             cboDefaultAggr.SelectedValue = _aggr;

@@ -299,7 +299,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                                             let id = f.ModuleID
                                             let display = $"[{f.ModuleID:D2}] {f.Model}"
                                             let info = new InnerModule { ModuleID = f.ModuleID, ModuleType = f.ModuleType, CMProperty = (f as StuffUnitInfoCm)?.CMProperty }
-                                            select new df<ushort, string, InnerModule>(id, display, info)).ToList();
+                                            select new ModuleDisplayValue<ushort, string, InnerModule>(id, display, info)).ToList();
 
                             var result = (from f in listInfo
                                           orderby f.ModuleID
