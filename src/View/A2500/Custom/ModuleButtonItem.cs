@@ -4,13 +4,13 @@ namespace LanvoNix.View.A2500.Custom
     /// One entry of the module selection popup: whether it is the current module, whether a line
     /// break follows it, and its button.
     /// </summary>
-    internal sealed class fn<TSelected, TFlowBreak, TCtrl>
+    internal sealed class ModuleButtonItem<TSelected, TFlowBreak, TCtrl>
     {
         public TSelected Selected { get; }
         public TFlowBreak FlowBreak { get; }
         public TCtrl Ctrl { get; }
 
-        public fn(TSelected selected, TFlowBreak flowBreak, TCtrl ctrl)
+        public ModuleButtonItem(TSelected selected, TFlowBreak flowBreak, TCtrl ctrl)
         {
             Selected = selected;
             FlowBreak = flowBreak;

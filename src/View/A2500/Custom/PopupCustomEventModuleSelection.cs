@@ -128,7 +128,7 @@ namespace LanvoNix.View.A2500.Custom
             // The current entry is matched by ID, not by reference. A line break follows a
             // default-constructed module and the last entry.
             var defListm = list
-                .Select( f => new fn<bool, bool, Control>(
+                .Select( f => new ModuleButtonItem<bool, bool, Control>(
                     f.ID == Value?.ID,
                     f.Equals( main ) || f.Equals( tempLast ),
                     createButton( f, width )
@@ -139,7 +139,7 @@ namespace LanvoNix.View.A2500.Custom
             // marked as selected.
             if (Value != null && !list.Contains( Value ))
             {
-                var item = new fn<bool, bool, Control>(
+                var item = new ModuleButtonItem<bool, bool, Control>(
                     true,
                     false,
                     createInvalidButton( Value, widthTemp )
