@@ -295,8 +295,8 @@ namespace LanvoNix.View.A2500.Measure.Peak
         /// </summary>
         void AlterBindingSummary(bool isMax) {
             var row = new[] {
-                new fi<bool, string, XObject, XObject, XObject, UserGroupPanel>(true, "Max", _watchPeak.IAverage_Max, _watchPeak.ZFund_Max, _watchPeak.PTotal_Max, usTitleCurrent_Max),
-                new fi<bool, string, XObject, XObject, XObject, UserGroupPanel>(false, "Min", _watchPeak.IAverage_Min, _watchPeak.ZFund_Min, _watchPeak.PTotal_Min, usTitleCurrent_Min),
+                new PeakSideSource<bool, string, XObject, XObject, XObject, UserGroupPanel>(true, "Max", _watchPeak.IAverage_Max, _watchPeak.ZFund_Max, _watchPeak.PTotal_Max, usTitleCurrent_Max),
+                new PeakSideSource<bool, string, XObject, XObject, XObject, UserGroupPanel>(false, "Min", _watchPeak.IAverage_Min, _watchPeak.ZFund_Min, _watchPeak.PTotal_Min, usTitleCurrent_Min),
             }.FirstOrDefault(f => f.IsMax == isMax);
             if (row == null) return;
 

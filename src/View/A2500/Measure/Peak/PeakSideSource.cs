@@ -4,7 +4,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
     /// One side (max or min) of the three-phase peak summary: its caption, the current, leakage
     /// and power values, and the group panel whose colours it takes.
     /// </summary>
-    internal sealed class fi<TIsMax, TText, TI, TZ, TP, TCtrl>
+    internal sealed class PeakSideSource<TIsMax, TText, TI, TZ, TP, TCtrl>
     {
         public TIsMax IsMax { get; }
         public TText TextMaxMin { get; }
@@ -13,7 +13,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
         public TP SrcP { get; }
         public TCtrl SrcCtrl { get; }
 
-        public fi(TIsMax isMax, TText textMaxMin, TI srcI, TZ srcZ, TP srcP, TCtrl srcCtrl)
+        public PeakSideSource(TIsMax isMax, TText textMaxMin, TI srcI, TZ srcZ, TP srcP, TCtrl srcCtrl)
         {
             IsMax = isMax;
             TextMaxMin = textMaxMin;
