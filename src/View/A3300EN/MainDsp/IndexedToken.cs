@@ -4,9 +4,9 @@ namespace LanvoNix.View.A3300EN.MainDsp
     /// A command token paired with its position, as InputToDataSet enumerates the tokens of a DSP
     /// test command line.
     /// </summary>
-    internal class fr<T, TIndex>
+    internal class IndexedToken<T, TIndex>
     {
-        public fr(T value, TIndex idx)
+        public IndexedToken(T value, TIndex idx)
         {
             this.value = value;
             this.idx = idx;

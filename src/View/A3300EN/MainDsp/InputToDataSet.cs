@@ -69,7 +69,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
             if (arr == null || arr.Length < cmd.ParamCnt) return new DataInfo() { Error = cmd.Usage + "\r\n" };
 
             // Index 0 is the keyword and is skipped by the switch.
-            foreach (var info in arr.OfType<string>().Select((f, i) => new fr<string, Int32>(f, i)).ToList())
+            foreach (var info in arr.OfType<string>().Select((f, i) => new IndexedToken<string, Int32>(f, i)).ToList())
             {
                 switch (info.idx)
                 {
@@ -108,7 +108,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
             // This usage message is prefixed with "> ", unlike the read parser's.
             if (arr == null || arr.Length < cmd.ParamCnt) return new DataInfo() { Error = "> " + cmd.Usage + "\r\n" };
             
-            foreach (var info in arr.OfType<string>().Select((f, i) => new fr<string, Int32>(f, i)).ToList())
+            foreach (var info in arr.OfType<string>().Select((f, i) => new IndexedToken<string, Int32>(f, i)).ToList())
             {
                 switch (info.idx)
                 {
@@ -153,7 +153,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
             // an extra token is missing, so at least one value is usually present.
             if (arr == null || arr.Length < cmd.ParamCnt) return new DataInfo() { Error = "> " + cmd.Usage + "\r\n" };
 
-            foreach (var info in arr.OfType<string>().Select((f, i) => new fr<string, Int32>(f, i)).ToList())
+            foreach (var info in arr.OfType<string>().Select((f, i) => new IndexedToken<string, Int32>(f, i)).ToList())
             {
                 switch (info.idx)
                 {
