@@ -464,7 +464,7 @@ namespace LanvoNix.View.A2500.Measure
 		/// SetHeaderColorPhase relies on that empty result to leave a label's existing colours
 		/// untouched. Line-to-line pairs take the colour of their first phase, so AB matches A.
 		/// </summary>
-		internal static Color iit(AN.PhaseType ph)
+		internal static Color GetColorOrEmpty(AN.PhaseType ph)
 		{
 			switch (ph)
 			{
@@ -616,9 +616,9 @@ namespace LanvoNix.View.A2500.Measure
 		/// </summary>
 		public static void SetHeaderColorPhase(AN.PhaseType a, AN.PhaseType b, AN.PhaseType c, params UserLabelQuintuple[] list)
 		{
-			var da = iit(a);
-			var db = iit(b);
-			var dc = iit(c);
+			var da = GetColorOrEmpty(a);
+			var db = GetColorOrEmpty(b);
+			var dc = GetColorOrEmpty(c);
 
 			foreach (var it in list)
 			{
@@ -632,7 +632,7 @@ namespace LanvoNix.View.A2500.Measure
 		}
 
 		/// <summary>
-		/// Unlike iit, unlisted phases fall back to the light PhaseUnknown colour rather than
+		/// Unlike GetColorOrEmpty, unlisted phases fall back to the light PhaseUnknown colour rather than
 		/// Color.Empty. Line-to-line pairs again reuse their first phase's colour.
 		/// </summary>
 		public static readonly Func<AN.PhaseType, Color> GetColor = it =>
