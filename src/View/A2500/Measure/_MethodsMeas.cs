@@ -205,7 +205,7 @@ namespace LanvoNix.View.A2500.Measure
 
             if (imgFault == null)
             {
-                e.Graphics.DrawImage(imgOn, iie(rf, imgOn.Size, StringAlignment.Center));
+                e.Graphics.DrawImage(imgOn, Refit(rf, imgOn.Size, StringAlignment.Center));
             }
             else
             {
@@ -213,8 +213,8 @@ namespace LanvoNix.View.A2500.Measure
                 // its left edge. The fault icon sits in the third part, pushed toward its right
                 // edge.
                 var rfArr = RectangleFEx.Slice(rf, new float[] { 2, 3, 3, 2 });
-                e.Graphics.DrawImage(imgOn, iie(rfArr[1], imgOn.Size, StringAlignment.Near));
-                e.Graphics.DrawImage(imgFault, iie(rfArr[2], imgFault.Size, StringAlignment.Far));
+                e.Graphics.DrawImage(imgOn, Refit(rfArr[1], imgOn.Size, StringAlignment.Near));
+                e.Graphics.DrawImage(imgFault, Refit(rfArr[2], imgFault.Size, StringAlignment.Far));
             }
 
             e.Graphics.Restore(gsOld);
@@ -326,7 +326,7 @@ namespace LanvoNix.View.A2500.Measure
         /// trimmed on the side given by align. For dst 100x20 and src 50x50, horzRemain is -80.
         /// Center gives 20x20 in the middle, and Near removes the 80 from the right.
         /// </summary>
-        internal static RectangleF iie(RectangleF dst, Size src, StringAlignment align)
+        internal static RectangleF Refit(RectangleF dst, Size src, StringAlignment align)
         {
             float horzRemain = src.Width * dst.Height / src.Height - dst.Width;
             if (horzRemain < 0)
