@@ -454,10 +454,10 @@ namespace LanvoNix.View.A2500.ModuleStatus
             // Each radius is clamped to the smaller of width and height, so an arc's bounding
             // square never goes past the rectangle. The value is used as the arc's diameter, not
             // its radius.
-            radiusTL = hwk(radiusTL, width, height);
-            radiusTR = hwk(radiusTR, width, height);
-            radiusBL = hwk(radiusBL, width, height);
-            radiusBR = hwk(radiusBR, width, height);
+            radiusTL = ClampRadius(radiusTL, width, height);
+            radiusTR = ClampRadius(radiusTR, width, height);
+            radiusBL = ClampRadius(radiusBL, width, height);
+            radiusBR = ClampRadius(radiusBR, width, height);
             // A square corner gets a 1 px stub line instead of an arc. This keeps four segments in
             // the figure, so CloseFigure joins the corners in the same order as for rounded ones.
             var extra = 1;
@@ -483,7 +483,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
             gp.CloseFigure();
             return gp;
         }
-        internal static float hwk(float radius, float width, float height)
+        internal static float ClampRadius(float radius, float width, float height)
         {
             // Both checks run in turn, so the result is min(radius, width, height). Zero or
             // negative radii pass through unchanged and count as square corners.
