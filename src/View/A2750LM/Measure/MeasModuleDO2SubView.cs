@@ -60,18 +60,18 @@ namespace LanvoNix.View.A2750LM.Measure
         {
             // Each cell is bound to one channel's bit. The rows for 5–6 and 11–12 use only two
             // columns.
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text1, ulDOStatus1To4, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch01)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text2, ulDOStatus1To4, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch02)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text3, ulDOStatus1To4, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch03)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text4, ulDOStatus1To4, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch04)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text1, ulDOStatus5To6, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch05)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text2, ulDOStatus5To6, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch06)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text1, ulDOStatus7To10, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch07)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text2, ulDOStatus7To10, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch08)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text3, ulDOStatus7To10, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch09)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text4, ulDOStatus7To10, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch10)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text1, ulDOStatus11To12, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch11)));
-            BizBinding.AddBindings(_watch.DOStatus, f => f.Text2, ulDOStatus11To12, new ProviderViaMethod(null, v => hcs(v, ChannelState.Ch12)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text1, ulDOStatus1To4, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch01)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text2, ulDOStatus1To4, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch02)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text3, ulDOStatus1To4, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch03)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text4, ulDOStatus1To4, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch04)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text1, ulDOStatus5To6, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch05)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text2, ulDOStatus5To6, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch06)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text1, ulDOStatus7To10, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch07)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text2, ulDOStatus7To10, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch08)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text3, ulDOStatus7To10, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch09)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text4, ulDOStatus7To10, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch10)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text1, ulDOStatus11To12, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch11)));
+            BizBinding.AddBindings(_watch.DOStatus, f => f.Text2, ulDOStatus11To12, new ProviderViaMethod(null, v => GetChannelStateText(v, ChannelState.Ch12)));
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace LanvoNix.View.A2750LM.Measure
         /// non-ChannelState value counts as no bits, so every channel reads "Open". For example,
         /// with Ch01 and Ch03 set, Ch03 gives "Closed" and Ch02 gives "Open".
         /// </summary>
-        internal static object hcs(object value, ChannelState chnl)            { return ((int)(value as ChannelState?).GetValueOrDefault() & (int)chnl) > 0 ? "Closed" : "Open"; }
+        internal static object GetChannelStateText(object value, ChannelState chnl)            { return ((int)(value as ChannelState?).GetValueOrDefault() & (int)chnl) > 0 ? "Closed" : "Open"; }
 
         // IMeasSubview implementation
         public void Apply(StuffMeas data)

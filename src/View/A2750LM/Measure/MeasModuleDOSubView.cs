@@ -61,7 +61,7 @@ namespace LanvoNix.View.A2750LM.Measure
                 this.ulDOStatus1To4,
                 new ProviderViaMethod(
                     null,
-                    val => hct(val, ChannelState.Ch01)));
+                    val => GetChannelStateText(val, ChannelState.Ch01)));
 
                 BizBinding.AddBindings(
                 this._watch.DOStatus,
@@ -69,7 +69,7 @@ namespace LanvoNix.View.A2750LM.Measure
                 this.ulDOStatus1To4,
                 new ProviderViaMethod(
                     null,
-                    val => hct(val, ChannelState.Ch02)));
+                    val => GetChannelStateText(val, ChannelState.Ch02)));
 
                 BizBinding.AddBindings(
                 this._watch.DOStatus,
@@ -77,7 +77,7 @@ namespace LanvoNix.View.A2750LM.Measure
                 this.ulDOStatus1To4,
                 new ProviderViaMethod(
                     null,
-                    val => hct(val, ChannelState.Ch03)));
+                    val => GetChannelStateText(val, ChannelState.Ch03)));
 
                 BizBinding.AddBindings(
                 this._watch.DOStatus,
@@ -85,7 +85,7 @@ namespace LanvoNix.View.A2750LM.Measure
                 this.ulDOStatus1To4,
                 new ProviderViaMethod(
                     null,
-                    val => hct(val, ChannelState.Ch04)));
+                    val => GetChannelStateText(val, ChannelState.Ch04)));
 
                 // Channels 5 and 6 use the first two cells of the second row, so Text1 and Text2
                 // are repeated with another control.
@@ -95,7 +95,7 @@ namespace LanvoNix.View.A2750LM.Measure
                 this.ulDOStatus5To6,
                 new ProviderViaMethod(
                     null,
-                    val => hct(val, ChannelState.Ch05)));
+                    val => GetChannelStateText(val, ChannelState.Ch05)));
 
                 BizBinding.AddBindings(
                 this._watch.DOStatus,
@@ -103,7 +103,7 @@ namespace LanvoNix.View.A2750LM.Measure
                 this.ulDOStatus5To6,
                 new ProviderViaMethod(
                     null,
-                    val => hct(val, ChannelState.Ch06)));
+                    val => GetChannelStateText(val, ChannelState.Ch06)));
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace LanvoNix.View.A2750LM.Measure
         /// type counts as no bits, so the result is "Open". If value holds Ch01 and Ch03, Ch03
         /// gives "Closed" and Ch02 gives "Open".
         /// </summary>
-        internal static object hct(object value, ChannelState chnl)
+        internal static object GetChannelStateText(object value, ChannelState chnl)
         {
             return ((int)((value as ChannelState?) ?? default(ChannelState)) & (int)chnl) > 0 ? "Closed" : "Open";
         }
