@@ -200,7 +200,7 @@ namespace LanvoNix.View.A2300.Basic
                 }).RunSynchronously();
                 #endregion
 
-                WatchableHandler.From(AccuraType.A2300).ApplyChanges<StuffA2300MeasurementConfig>(ipAddrList, (WatchA2300MeasurementConfig)_info, GetLambda, SetLambda, log, (ts, result, isChanged) =>
+                WatchableHandler.From(AccuraType.A2300).ApplyChanges<StuffA2300MeasurementConfig>(ipAddrList, _info, GetLambda, SetLambda, log, (ts, result, isChanged) =>
                 {
                     #region update result
                     // _count is shared by Apply, Refresh and Compare, so the number grows across
@@ -239,7 +239,7 @@ namespace LanvoNix.View.A2300.Basic
                         else
                         {
                             // refresh IP do not failed
-                            WatchableHandler.From(AccuraType.A2300).Refresh(_lastIPAddress, (WatchA2300MeasurementConfig)_info, GetLambda, null);
+                            WatchableHandler.From(AccuraType.A2300).Refresh(_lastIPAddress, _info, GetLambda, null);
 
                             // Only the meters that accepted the write are reported, not the whole
                             // assigned list.
@@ -249,7 +249,7 @@ namespace LanvoNix.View.A2300.Basic
                     else
                     {
                         // refresh whole IP address
-                        WatchableHandler.From(AccuraType.A2300).Refresh(_lastIPAddress, (WatchA2300MeasurementConfig)_info, GetLambda, null);
+                        WatchableHandler.From(AccuraType.A2300).Refresh(_lastIPAddress, _info, GetLambda, null);
 
                         OnReporting?.Invoke(this, new Modbus.Shared.SharedChangedArgs<SharedTypeA2300>(SharedTypeA2300.Measurement, result.Successful));
                     }
@@ -271,7 +271,7 @@ namespace LanvoNix.View.A2300.Basic
                 #endregion
 
                 #region do work
-                WatchableHandler.From(AccuraType.A2300).Refresh(_lastIPAddress, (WatchA2300MeasurementConfig)_info, GetLambda, ts =>
+                WatchableHandler.From(AccuraType.A2300).Refresh(_lastIPAddress, _info, GetLambda, ts =>
                 {
                     #region update fields
                     // Re-evaluated after the read so the mode box's enabled state matches the
@@ -306,7 +306,7 @@ namespace LanvoNix.View.A2300.Basic
                 #endregion
 
                 #region do work
-                WatchableHandler.From(AccuraType.A2300).Compare(_lastIPAddress, (WatchA2300MeasurementConfig)_info, GetLambda, ts =>
+                WatchableHandler.From(AccuraType.A2300).Compare(_lastIPAddress, _info, GetLambda, ts =>
                 {
                     #region update result
                     usBottom.Text = $"Compare | #{++_count} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";

@@ -47,8 +47,8 @@ namespace LanvoNix.View.A2300.Measured {
         /// </summary>
         protected override void OnLoad(EventArgs e) {
             // One parser instance is shared by the THD, unbalance and temperature bindings.
-            var thdParser = new ProviderSingle((ushort)1);
-            var floatParser = new ProviderSingle((ushort)3);
+            var thdParser = new ProviderSingle(1);
+            var floatParser = new ProviderSingle(3);
             var prefixParser = new ProviderSingleStdPrefix() {
                 UseNegative = false,
             };

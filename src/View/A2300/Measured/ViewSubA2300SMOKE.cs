@@ -76,7 +76,7 @@ namespace LanvoNix.View.A2300.Measured
         {
             if (data is MeasuredDataSMOKE m)
             {
-                this.SubunitID = (ushort)m.SubunitID;
+                this.SubunitID = m.SubunitID;
                 this.ViewSource.ApplyChanges(m);
             }
             else

@@ -87,7 +87,7 @@ namespace LanvoNix.View.A2300.Wide
                 GetOrder = (f) => new WatchableHelper.InnerOrder(f.SubunitID),
 
                 GetAddress = (f) => f.IPAddress,
-                GetSubSection = (f) => (ushort?)f.SubunitID,
+                GetSubSection = (f) => f.SubunitID,
                 GetAlias = null,
 
                 TryFormat = TryFormat,

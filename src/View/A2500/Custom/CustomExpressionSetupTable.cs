@@ -220,7 +220,7 @@ namespace LanvoNix.View.A2500.Custom
             var changesListX = list
                 .Select(f => new { Config = f, View = listIpAddr.FirstOrDefault(g => f.Index.Equals(g.Index.Parameter)) })
                 .Where(f => f.View != null)
-                .Select(f => new { Index = f.Config.Index, Changes = ((Watchable<StuffCustomExpressionSetup>)f.View.MakeClone()).GetChangesFrom(new[] { f.Config }, provider, diff).ToList() })
+                .Select(f => new { Index = f.Config.Index, Changes = f.View.MakeClone().GetChangesFrom(new[] { f.Config }, provider, diff).ToList() })
                 .ToList();
             // Change names are prefixed per row, so "Script" on index 3 becomes "<Index 3>
             // Script".

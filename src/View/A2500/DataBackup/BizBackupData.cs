@@ -38,7 +38,7 @@ namespace LanvoNix.View.A2500.DataBackup
             // register to the expected size. For example, ranges of 10 and 25 registers need
             // exactly 70 data bytes. Any other byte count means the backup does not fit this block
             // layout.
-            return biz.GetBlockRestore().Sum(f => (long) (f.Length * 2u)) == blk.Data.Count;
+            return biz.GetBlockRestore().Sum(f => f.Length * 2u) == blk.Data.Count;
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace LanvoNix.View.A2500.DataBackup
             // A block can pass one check and fail the other if the two range sets differ. A size
             // mismatch returns an empty list rather than throwing.
             var sum = biz.GetBlockBackup()
-                         .Sum(f => (long)(f.Length * 2u));
+                         .Sum(f => f.Length * 2u);
             if (sum != blk.Data.Count) return new List<XChangesCore>();
             // The order of the cases matters only where one Biz type derives from another. A
             // derived type must come before its base, or the base case will catch it first.

@@ -135,7 +135,7 @@ namespace LanvoNix.View.A2500.Measure
             var dataCm3PDc = data as StuffMeasCm3PDc;
             // Null or any other subtype gives ModuleID 65535 and an Invalid module type. The
             // titles below still use the original data.
-            ModuleID = (dataCm3PDc == null) ? (ushort)UInt16.MaxValue : dataCm3PDc.ModuleID;
+            ModuleID = (dataCm3PDc == null) ? UInt16.MaxValue : dataCm3PDc.ModuleID;
             ModuleType = (dataCm3PDc == null) ? MeasModuleType.Invalid : dataCm3PDc.ModuleType;
 
             // Both titles get the same text because only one of them shows, depending on

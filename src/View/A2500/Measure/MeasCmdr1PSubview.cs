@@ -187,8 +187,8 @@ namespace LanvoNix.View.A2500.Measure
             // Each row pairs the strip caption with its sources: DC current, residual, power and
             // energy, or RMS current and residual with Real power and energy.
             var bbs = new[] {
-                new { IsDC = true, Text = "DC", Text2 = "DC", SrcI = (XObject)_watch.IDC1, SrcRm = (XObject)_watch.RmDC, SrcP = (XObject)_watch.PDC1, SrcE = (XObject)_watch.EDCNet1 },
-                new { IsDC = false, Text = "RMS", Text2 = "Real", SrcI = (XObject)_watch.IRms1, SrcRm = (XObject)_watch.RmRms, SrcP = (XObject)_watch.PReal1, SrcE = (XObject)_watch.ERealNet1 }
+                new { IsDC = true, Text = "DC", Text2 = "DC", SrcI = _watch.IDC1, SrcRm = _watch.RmDC, SrcP = _watch.PDC1, SrcE = _watch.EDCNet1 },
+                new { IsDC = false, Text = "RMS", Text2 = "Real", SrcI = _watch.IRms1, SrcRm = _watch.RmRms, SrcP = _watch.PReal1, SrcE = _watch.ERealNet1 }
             };
 
             var bb = bbs.FirstOrDefault(f => f.IsDC == isDCType);

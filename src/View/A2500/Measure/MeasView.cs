@@ -158,7 +158,7 @@ namespace LanvoNix.View.A2500.Measure
                     return;
                 }
 
-                _lastIndex = new uint?((uint)info.Info.FetchedIndex);
+                _lastIndex = new uint?(info.Info.FetchedIndex);
                 _watch.ApplyChanges(info.Info);
 
                 // When the shared data is not of type SharedDataA2500, the time converter becomes

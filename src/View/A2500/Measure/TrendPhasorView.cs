@@ -328,8 +328,8 @@ namespace LanvoNix.View.A2500.Measure
 			var result = client.GetPhasorData
 			(
 				aggr: AggregationType.BaseAggregation,
-				id: (ushort)(_moduleSelected?.ModuleID ?? 100),
-				idParent: (ushort)(_moduleSelected?.ModuleIDAlternative ?? 100),
+				id: _moduleSelected?.ModuleID ?? 100,
+				idParent: _moduleSelected?.ModuleIDAlternative ?? 100,
 				indexLast: null
 			);
 
@@ -496,9 +496,9 @@ namespace LanvoNix.View.A2500.Measure
 			var font = new Font("Segoe UI", 8f);
 			var hier = new[]
 			{
-				new { IdxLegend = 0, Header = $"Mag.\n[V]", MinWidth = (int)320, List = new [] { new { IndexColor = 0, Tag = "V A" }, new { IndexColor = 1, Tag = "V B" }, new { IndexColor = 2, Tag = "V C" } } },
-				new { IdxLegend = 1, Header = $"Mag.\n[A]", MinWidth = (int)360, List = new [] { new { IndexColor = 3, Tag = "I A" }, new { IndexColor = 4, Tag = "I B" }, new { IndexColor = 5, Tag = "I C" } } },
-				new { IdxLegend = 2, Header = $"Mag.\n[mA]", MinWidth = (int)480, List = new [] { new { IndexColor = 6, Tag = "ZCT A" }, new { IndexColor = 7, Tag = "ZCT B" }, new { IndexColor = 8, Tag = "ZCT C" }, new { IndexColor = 9, Tag = "ZCT RSD" } } },
+				new { IdxLegend = 0, Header = $"Mag.\n[V]", MinWidth = 320, List = new [] { new { IndexColor = 0, Tag = "V A" }, new { IndexColor = 1, Tag = "V B" }, new { IndexColor = 2, Tag = "V C" } } },
+				new { IdxLegend = 1, Header = $"Mag.\n[A]", MinWidth = 360, List = new [] { new { IndexColor = 3, Tag = "I A" }, new { IndexColor = 4, Tag = "I B" }, new { IndexColor = 5, Tag = "I C" } } },
+				new { IdxLegend = 2, Header = $"Mag.\n[mA]", MinWidth = 480, List = new [] { new { IndexColor = 6, Tag = "ZCT A" }, new { IndexColor = 7, Tag = "ZCT B" }, new { IndexColor = 8, Tag = "ZCT C" }, new { IndexColor = 9, Tag = "ZCT RSD" } } },
 			};
 
 			foreach (var itemA in hier)

@@ -703,7 +703,7 @@ namespace LanvoNix.View.A2500.Measure
 		{
 			if (!(value > 0)) return "-";
 
-			var s = TimeSpan.FromSeconds((Double)value);
+			var s = TimeSpan.FromSeconds(value);
 			return s.TotalHours < 1
 				? s.ToString(@"mm\:ss")
 				: s.ToString(@"h\:mm\:ss")

@@ -1482,7 +1482,7 @@ namespace LanvoNix.View.A2500.Module
                 bounds.Inflate(-3, 0);
                 // Same remark as the AC grid: rated 200 and min-measure 250 give 5 [A]. This grid
                 // finds the rated column through the watch property, not by its name string.
-                float newRating = (ushort)(ushort)xo2.Parameter * (ushort)xo.Parameter * 0.0001f;
+                float newRating = (ushort)xo2.Parameter * (ushort)xo.Parameter * 0.0001f;
                 var format = this._iRating.FormatHandler(newRating) + " [A]";
                 using (var brush = new SolidBrush(ViewMethods.CellRemarkColor))
                 using (var strf = new StringFormat() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Near, })

@@ -209,8 +209,8 @@ namespace LanvoNix.View.A2500.Module
         private void RatingCurrent_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             // 정격 전류에 따라 CT 비 값 범위가 달라짐.
-            var rating = (ushort)(RatingCurrent.Parameter as ushort? ?? (ushort)5);
-            var ratioCt = (ushort)(CtRatio.Parameter as ushort? ?? (ushort)1);
+            var rating = RatingCurrent.Parameter as ushort? ?? 5;
+            var ratioCt = CtRatio.Parameter as ushort? ?? 1;
             // 모듈 유형마다 CT 비 입력 방법이 다름에 유의한다!!!
             switch ((ModuleType.Parameter as ModuleType?))
             {
@@ -234,8 +234,8 @@ namespace LanvoNix.View.A2500.Module
         private void CtRatio_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             // CT 비 값에 따라 정격 전류 값과 TDD 기준 전류 값 범위가 달라짐.
-            var rating = (ushort)(RatingCurrent.Parameter as ushort? ?? (ushort)5);
-            var ratioCt = (ushort)(CtRatio.Parameter as ushort? ?? (ushort)1);
+            var rating = RatingCurrent.Parameter as ushort? ?? 5;
+            var ratioCt = CtRatio.Parameter as ushort? ?? 1;
             UpdateCtRatio(rating, ratioCt);
         }
 
@@ -247,8 +247,8 @@ namespace LanvoNix.View.A2500.Module
             var volt = ModuleVoltage.Parameter as VoltageType?;
 
             var mode = LoadMode.Parameter as ModuleCmOperatingMode?;
-            var rating = (ushort)(RatingCurrent.Parameter as ushort? ?? (ushort)5);
-            var ratioCt = (ushort)(CtRatio.Parameter as ushort? ?? (ushort)1);
+            var rating = RatingCurrent.Parameter as ushort? ?? 5;
+            var ratioCt = CtRatio.Parameter as ushort? ?? 1;
 
             // This uses the same ceiling rule as UpdateCtRatio and must stay in step with it. With
             // CT ratios up to 9999 from ConvCtRatioAbove5A, 9999 × 5 = 49995 still fits in a
@@ -259,7 +259,7 @@ namespace LanvoNix.View.A2500.Module
             // range is rewritten here rather than replaced.
             ConvTddINominal.Minimum = 0;
             ConvTddINominal.Maximum = current_range_max;
-            ConvTddINominal.Default = (ushort)0;
+            ConvTddINominal.Default = 0;
             ConvTddINominal.Annotation = AnnotationRemark.RatedCurrent.Desc;
 
             // A null voltage type, or one other than AC or DC, leaves all feeder and rated-current

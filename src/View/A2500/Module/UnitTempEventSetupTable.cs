@@ -661,7 +661,7 @@ namespace LanvoNix.View.A2500.Module
                             listSelection
                             .Select(f => f.OwningRow.DataBoundItem)
                             .OfType<UnitTempEventSetupWatch>()
-                            .Select(f => (object)f.DiffSelectionB.Parameter)
+                            .Select(f => f.DiffSelectionB.Parameter)
                             .OfType<ModuleTempSelection>()
                             .Where(f => f != ModuleTempSelection.MaxMin)
                             .ToList();
@@ -692,7 +692,7 @@ namespace LanvoNix.View.A2500.Module
                             listSelection
                             .Select(f => f.OwningRow.DataBoundItem)
                             .OfType<UnitTempEventSetupWatch>()
-                            .Select(f => (object)f.DiffSelectionA.Parameter)
+                            .Select(f => f.DiffSelectionA.Parameter)
                             .OfType<ModuleTempSelection>()
                             .Where(f => f != ModuleTempSelection.MaxMin)
                             .ToList();

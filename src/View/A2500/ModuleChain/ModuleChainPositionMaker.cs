@@ -345,11 +345,11 @@ namespace LanvoNix.View.A2500.ModuleChain
             // 5, the test is true only when c is even. Even columns count rows downward (y = index
             // % 5), and odd columns count upward (y = 4 - index % 5). So index 4 sits at the
             // bottom of column 0, and index 5 sits at the bottom of column 1.
-            double y = Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1 ? index % DIV_COLUMN : Math.Abs((index % DIV_COLUMN) - (DIV_COLUMN - 1));
+            double y = Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1 ? index % DIV_COLUMN : Math.Abs((index % DIV_COLUMN) - (DIV_COLUMN - 1));
             // Left columns step outward by module width plus right strip (50 + 25 = 75). Index 0
             // gives x = 51 + 15 + 75 = 141, and index 5 gives 216. The value is subtracted from
             // center.X.
-            double x = _main.Width / 2 + _mainMargin + (Math.Truncate((double)index / DIV_COLUMN) + 1) * (_module.Width + _moduleRight.Width);
+            double x = _main.Width / 2 + _mainMargin + (Math.Truncate(index / DIV_COLUMN) + 1) * (_module.Width + _moduleRight.Width);
             // Rows are 90 apart (module 50 plus gap 40) below the 120 header. Row 3 starts at 120
             // + 270 = 390.
             double initY = _spaceHeader.Height + (_module.Height + _moduleBottom.Height) * y;
@@ -363,11 +363,11 @@ namespace LanvoNix.View.A2500.ModuleChain
         {
             // Uses the same snake-order row rule as GetRectLeftModule, so both sides stay level
             // row for row.
-            double y = Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1 ? index % DIV_COLUMN : Math.Abs((index % DIV_COLUMN) - (DIV_COLUMN - 1));
+            double y = Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1 ? index % DIV_COLUMN : Math.Abs((index % DIV_COLUMN) - (DIV_COLUMN - 1));
             // The right side starts closer to the main unit than the left. Column 0 is at 51 + 30
             // = 81 from center, because the left side's extra 75 also covers the module's own
             // width, which is drawn to the right of its X.
-            double x = _main.Width / 2 + _mainMargin * 2 + Math.Truncate((double)index / DIV_COLUMN) * (_module.Width + _moduleRight.Width);
+            double x = _main.Width / 2 + _mainMargin * 2 + Math.Truncate(index / DIV_COLUMN) * (_module.Width + _moduleRight.Width);
             double initY = _spaceHeader.Height + (_module.Height + _moduleBottom.Height) * y;
 
             PointF loc = new PointF(Convert.ToSingle(center.X + x), Convert.ToSingle(initY));
@@ -437,7 +437,7 @@ namespace LanvoNix.View.A2500.ModuleChain
                 // In an even column the last module's bottom is free. The return line comes from
                 // the main unit's lower port at four fifths of its height, runs under all rows,
                 // and rises into the module's bottom.
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     PointF pt1 = new PointF(mainRect.Left + 5, mainRect.Top + mainRect.Height * 4 / 5);
                     PointF pt2 = new PointF(mainRect.Left + 5 - _mainMargin, pt1.Y);
@@ -476,7 +476,7 @@ namespace LanvoNix.View.A2500.ModuleChain
             {
                 List<PointF[]> linePoints = new List<PointF[]>();
                 LineInfo lineInfoChain;
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     // The first module of a new column joins the previous column over the top, 15
                     // above. The previous column lies 75 to the right (nearer the main unit), so
@@ -586,7 +586,7 @@ namespace LanvoNix.View.A2500.ModuleChain
                 // return row at 560.
                 RectangleF lastRect = GetRectRightModule(4, center);
                 LineInfo lineInfoConflict;
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     PointF pt1 = new PointF(mainRect.Right - 5, mainRect.Top + mainRect.Height * 4 / 5);
                     PointF pt2 = new PointF(mainRect.Right - 5 + _mainMargin, pt1.Y);
@@ -624,7 +624,7 @@ namespace LanvoNix.View.A2500.ModuleChain
             {
                 List<PointF[]> linePoints = new List<PointF[]>();
                 LineInfo lineInfoChain;
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     if (index % DIV_COLUMN == 0)
                     {
@@ -728,7 +728,7 @@ namespace LanvoNix.View.A2500.ModuleChain
             {
                 #region 1개 하드웨어로 구현
                 RectangleF lastRect = GetRectLeftModule(4, center);
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     PointF pt1 = new PointF(mainRect.Left + 5, mainRect.Top + mainRect.Height * 4 / 5);
                     PointF pt2 = new PointF(mainRect.Left + 5 - _mainMargin, pt1.Y);
@@ -755,7 +755,7 @@ namespace LanvoNix.View.A2500.ModuleChain
 
             if (index != 0 && !splitChain)
             {
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     if (index % DIV_COLUMN == 0)
                     {
@@ -826,7 +826,7 @@ namespace LanvoNix.View.A2500.ModuleChain
                 #region 1개 하드웨어로 구현
                 RectangleF lastRect = GetRectRightModule(4, center);
 
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     PointF pt1 = new PointF(mainRect.Right - 5, mainRect.Top + mainRect.Height * 4 / 5);
                     PointF pt2 = new PointF(mainRect.Right - 5 + _mainMargin, pt1.Y);
@@ -852,7 +852,7 @@ namespace LanvoNix.View.A2500.ModuleChain
             }
             if (index != 0 && !splitChain)
             {
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     if (index % DIV_COLUMN == 0)
                     {
@@ -925,7 +925,7 @@ namespace LanvoNix.View.A2500.ModuleChain
             {
                 #region 1개 하드웨어로 구현
                 RectangleF lastRect = GetRectLeftModule(4, center);
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     PointF pt1 = new PointF(mainRect.Left + 5, mainRect.Top + mainRect.Height * 4 / 5);
                     PointF pt2 = new PointF(mainRect.Left + 5 - _mainMargin, pt1.Y);
@@ -952,7 +952,7 @@ namespace LanvoNix.View.A2500.ModuleChain
 
             if (index != 0)
             {
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     if (index % DIV_COLUMN == 0)
                     {
@@ -1025,7 +1025,7 @@ namespace LanvoNix.View.A2500.ModuleChain
             {
                 #region 1개 하드웨어로 구현
                 RectangleF lastRect = GetRectRightModule(4, center);
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     PointF pt1 = new PointF(mainRect.Right - 5, mainRect.Top + mainRect.Height * 4 / 5);
                     PointF pt2 = new PointF(mainRect.Right - 5 + _mainMargin, pt1.Y);
@@ -1051,7 +1051,7 @@ namespace LanvoNix.View.A2500.ModuleChain
             }
             if (index != 0)
             {
-                if (Math.Abs((Math.Truncate((double)index / DIV_COLUMN) + 1) % 2 - 1) < 1)
+                if (Math.Abs((Math.Truncate(index / DIV_COLUMN) + 1) % 2 - 1) < 1)
                 {
                     if (index % DIV_COLUMN == 0)
                     {

@@ -2333,7 +2333,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
                 return;
 
             //
-            var curr = (object)cell.Value;
+            var curr = cell.Value;
             // Screen rectangle of the clicked cell: the mouse position minus the click offset
             // inside the cell, so the menu opens over the cell.
             var org = new Rectangle(
@@ -2417,7 +2417,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
                 return;
 
             //
-            var curr = (object)cell.Value;
+            var curr = cell.Value;
             var org = new Rectangle(
                     MousePosition.X - e.X,
                     MousePosition.Y - e.Y,

@@ -100,7 +100,7 @@ namespace LanvoNix.View.A2500.Popups
                 // Channel Tags are 1-based positions in TabIndex order, so ubChannel01 gets 1 and
                 // ubChannel12 gets 12. UpdateChannels matches against these Tags and Apply returns
                 // them as the channel ID.
-                radio.Tag = (ushort)++chnl;
+                radio.Tag = ++chnl;
                 radio.Click += CtrlChnl_Click;
             }
 

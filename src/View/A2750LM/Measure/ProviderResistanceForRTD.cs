@@ -39,7 +39,7 @@ namespace LanvoNix.View.A2750LM.Measure
 
             // Rounding happens before the limit check, so 99999.96 with one decimal becomes 100000
             // and shows "Open".
-            result = (float)Math.Round(result, (int)DecimalPlaces);
+            result = (float)Math.Round(result, DecimalPlaces);
             return string.Format("{0}", result >= MAX_TEMP ? "Open" : "" + result.ToString("F" + DecimalPlaces.ToString()));
         }
 

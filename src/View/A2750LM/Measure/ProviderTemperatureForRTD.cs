@@ -38,7 +38,7 @@ namespace LanvoNix.View.A2750LM.Measure
 
             // Rounding first means a value just under the limit can still round up to it and show
             // the dash.
-            result = (float)Math.Round(result, (int)DecimalPlaces);
+            result = (float)Math.Round(result, DecimalPlaces);
             return string.Format("{0}", result >= MAX_TEMP ? "—" : "" + result.ToString("F" + DecimalPlaces.ToString()));
         }
 

@@ -56,7 +56,7 @@ namespace LanvoNix.View.A2750LM.Measure
         /// second value.
         /// </summary>
         public static readonly ProviderUshortExponentV2 ConvStdAI
-            = new ProviderUshortExponentV2((ushort)0, (ushort)20000, (ushort)3, (ushort)2, (ushort)1);
+            = new ProviderUshortExponentV2(0, 20000, 3, 2, 1);
 
         /// <summary>
         /// Zero decimals, so 1234.6 shows as "1235"; PT100 readings below use one decimal instead.

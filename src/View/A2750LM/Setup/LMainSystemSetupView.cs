@@ -60,7 +60,7 @@ namespace LanvoNix.View.A2750LM.Setup
             this.AddBindings(Watch.LogicFunction, _ConstantsA2750LM.ExprCbo, cboLogicFunc, uslLogicFunc, usTitle.Text, new ProviderEnum<EnableState>(EnableState.Deactive, f => _EnumModbus.ToDisplayString(f)), null);
 
             // Minutes, -720 to 840, that is -12 h to +14 h.
-            this.AddBindings(Watch.TimezoneOffset, _ConstantsA2750LM.ExprUtb, utbTimezoneOffset, uslTimezoneOffset, usTitle.Text, new ProviderShort(-720, 840, (short)540) , null);
+            this.AddBindings(Watch.TimezoneOffset, _ConstantsA2750LM.ExprUtb, utbTimezoneOffset, uslTimezoneOffset, usTitle.Text, new ProviderShort(-720, 840, 540) , null);
 
             this.AddBindings(Watch.SystemUtc, _ConstantsA2750LM.ExprUtb, utbSystemUtc, uslSystemUtc, usTitle.Text, providerLocalFull, null);
             this.AddBindings(Watch.SystemTimeLocal, _ConstantsA2750LM.ExprUtb, utbSystemLocal, uslSystemLocal, usTitle.Text, providerUtcFull, null);

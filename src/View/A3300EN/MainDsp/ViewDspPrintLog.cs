@@ -151,7 +151,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
                 })).RunSynchronously();
 
                 if (_lastDeviceAddress.Count > 0)
-                    WatchableHandlerRtu.Create().Refresh<StuffMainDspLog>(_lastDeviceAddress, (Watchable<StuffMainDspLog>)_watch, GetLambda, RefreshMany_OnComplete);
+                    WatchableHandlerRtu.Create().Refresh<StuffMainDspLog>(_lastDeviceAddress, _watch, GetLambda, RefreshMany_OnComplete);
             }
         }
 

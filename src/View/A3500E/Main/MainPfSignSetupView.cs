@@ -123,10 +123,10 @@ namespace LanvoNix.View.A3500E.Main
                             if (frm.ShowDialog() == DialogResult.Yes)
                                 ApplyMany(result.Fail); //Retry with failed ipaddress only
                             else
-                                WatchableHandler.From(Alias, 0).Refresh(temp, (MainPfSignWatch)w, GetLambda);
+                                WatchableHandler.From(Alias, 0).Refresh(temp, w, GetLambda);
                         }
                         else
-                            WatchableHandler.From(Alias, 0).Refresh(temp, (MainPfSignWatch)w, GetLambda);
+                            WatchableHandler.From(Alias, 0).Refresh(temp, w, GetLambda);
                     },
                     WatchableDiffType.Changed);
             }

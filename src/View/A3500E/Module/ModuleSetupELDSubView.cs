@@ -111,12 +111,12 @@ namespace LanvoNix.View.A3500E.Module {
             _configsDO.AsParallel().ForAll(item => {
                 int id = (int)item.ChannelID.Parameter;
                 var dataOrig = stuff.Channels_DO.Find(f => f.ChannelID == id);
-                item.WriteChangesTo((StuffChannelDO)dataOrig, diff);
+                item.WriteChangesTo(dataOrig, diff);
             });
             _configsELD.AsParallel().ForAll(item => {
                 int id = (int)item.ChannelID.Parameter;
                 var dataOrig = stuff.Channels_ELD.Find(f => f.ChannelID == id);
-                item.WriteChangesTo((StuffChannelELD)dataOrig, diff);
+                item.WriteChangesTo(dataOrig, diff);
             });
             // This is the same instance that was passed in, changed in place, and no copy is made.
             return stuff;

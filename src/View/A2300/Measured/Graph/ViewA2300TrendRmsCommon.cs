@@ -36,7 +36,7 @@ namespace LanvoNix.View.A2300.Measured.Graph
 
         private readonly ProviderSingleAssociated _convRangeY1 = new ProviderSingleAssociated()
                                                                      {
-                                                                         DecimalPlaces = -(int)3,
+                                                                         DecimalPlaces = -3,
                                                                          Unit = "V",
                                                                          DisplayType = ProviderDisplayType.Digits_Prefix_Unit_Brackets,
                                                                          UseMilli = true
@@ -44,7 +44,7 @@ namespace LanvoNix.View.A2300.Measured.Graph
 
         private readonly ProviderSingleAssociated _convRangeY2 = new ProviderSingleAssociated()
                                                                      {
-                                                                         DecimalPlaces = -(int)3,
+                                                                         DecimalPlaces = -3,
                                                                          Unit = "A",
                                                                          DisplayType = ProviderDisplayType.Digits_Prefix_Unit_Brackets,
                                                                          UseMilli = true

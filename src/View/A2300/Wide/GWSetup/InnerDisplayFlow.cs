@@ -273,7 +273,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
 
 			// Saving always enables the channel, even if it was disabled before.
 			itemChnl.Validity		= EnableState.Enable;
-			itemChnl.Value		= (byte)	this.DataValue;
+			itemChnl.Value		= this.DataValue;
 
 			return true;
 		}

@@ -1033,14 +1033,14 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
             {
                 // A missing address counts as 0. In base-1 mode the shown value is one higher than
                 // the stored one: stored 0 shows 1, and stored 0xFF shows 100 in the hex column.
-                var val = (uint)(src as uint?).GetValueOrDefault();
+                var val = (src as uint?).GetValueOrDefault();
                 dest = (isBaseOne ? val + 1 : val).ToString();
                 return true;
             }
 
             if (propName == "RequestAddressHex")
             {
-                var val = (uint)(src as uint?).GetValueOrDefault();
+                var val = (src as uint?).GetValueOrDefault();
                 dest = (isBaseOne ? val + 1 : val).ToString("X");
                 return true;
             }

@@ -77,7 +77,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                 if (et == UserExprElementType.EOS) break;
                 else if (et == UserExprElementType.MODULE)
                 {
-                    byte chStreamID = (byte)(bytes[i + 1]);
+                    byte chStreamID = bytes[i + 1];
                     UserExprModuleType mt = (UserExprModuleType)(bytes[i + 2]);
                     UInt16 ch = (UInt16)((bytes[i + 3] << 8) | (bytes[i + 4]));
 
@@ -139,7 +139,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
 
                 if (et == UserExprElementType.MODULE)
                 {
-                    byte chStreamID = (byte)(bytes[u + 1]);
+                    byte chStreamID = bytes[u + 1];
                     UserExprModuleType mt = (UserExprModuleType)(bytes[u + 2]);
                     UInt16 ch = (UInt16)((bytes[u + 3] << 8) | (bytes[u + 4]));
                     UserExprDataType st = (UserExprDataType)(bytes[u + 5]);
@@ -178,7 +178,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                     switch (st)
                     {
                         case UserExprDataType.INT8: inc += 1; value = (sbyte)(bytes[u + 2]); break;
-                        case UserExprDataType.UINT8: inc += 1; value = (byte)(bytes[u + 2]); break;
+                        case UserExprDataType.UINT8: inc += 1; value = bytes[u + 2]; break;
                         // The payload is big-endian, so it is reversed before BitConverter reads
                         // it on a little-endian machine, e.g. 0xFF 0xFE becomes INT16 -2.
                         case UserExprDataType.INT16: inc += 2; value = BitConverter.ToInt16(bytes.Skip(u + 2).Take(2).Reverse().ToArray(), 0); break;

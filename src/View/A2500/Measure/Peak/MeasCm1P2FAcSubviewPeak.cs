@@ -219,10 +219,10 @@ namespace LanvoNix.View.A2500.Measure.Peak
         {
             var exps = new[]
             {
-                new { Order = 0, IsMax = true , TextMaxMin = "Fd.1", TextFeeder = "Max", SrcI = (XObject)this._watchPeak.I1_Max , SrcZ = (XObject)this._watchPeak.ZFund1_Max, SrcP = (XObject)this._watchPeak.P1_Max, SrcInfo = (XObject)this._watchPeak.PhaseInfo1, SrcCtrl = this.usTitleCurrent_Max },
-                new { Order = 1, IsMax = true , TextMaxMin = "Fd.2", TextFeeder = "Max", SrcI = (XObject)this._watchPeak.I2_Max , SrcZ = (XObject)this._watchPeak.ZFund2_Max, SrcP = (XObject)this._watchPeak.P2_Max, SrcInfo = (XObject)this._watchPeak.PhaseInfo2, SrcCtrl = this.usTitleCurrent_Max },
-                new { Order = 0, IsMax =false , TextMaxMin = "Fd.1", TextFeeder = "Min", SrcI = (XObject)this._watchPeak.I1_Min , SrcZ = (XObject)this._watchPeak.ZFund1_Max, SrcP = (XObject)this._watchPeak.P1_Min, SrcInfo = (XObject)this._watchPeak.PhaseInfo1, SrcCtrl = this.usTitleCurrent_Min },
-                new { Order = 1, IsMax =false , TextMaxMin = "Fd.2", TextFeeder = "Min", SrcI = (XObject)this._watchPeak.I2_Min , SrcZ = (XObject)this._watchPeak.ZFund2_Max, SrcP = (XObject)this._watchPeak.P2_Min, SrcInfo = (XObject)this._watchPeak.PhaseInfo2, SrcCtrl = this.usTitleCurrent_Min },
+                new { Order = 0, IsMax = true , TextMaxMin = "Fd.1", TextFeeder = "Max", SrcI = this._watchPeak.I1_Max , SrcZ = this._watchPeak.ZFund1_Max, SrcP = this._watchPeak.P1_Max, SrcInfo = this._watchPeak.PhaseInfo1, SrcCtrl = this.usTitleCurrent_Max },
+                new { Order = 1, IsMax = true , TextMaxMin = "Fd.2", TextFeeder = "Max", SrcI = this._watchPeak.I2_Max , SrcZ = this._watchPeak.ZFund2_Max, SrcP = this._watchPeak.P2_Max, SrcInfo = this._watchPeak.PhaseInfo2, SrcCtrl = this.usTitleCurrent_Max },
+                new { Order = 0, IsMax =false , TextMaxMin = "Fd.1", TextFeeder = "Min", SrcI = this._watchPeak.I1_Min , SrcZ = this._watchPeak.ZFund1_Max, SrcP = this._watchPeak.P1_Min, SrcInfo = this._watchPeak.PhaseInfo1, SrcCtrl = this.usTitleCurrent_Min },
+                new { Order = 1, IsMax =false , TextMaxMin = "Fd.2", TextFeeder = "Min", SrcI = this._watchPeak.I2_Min , SrcZ = this._watchPeak.ZFund2_Max, SrcP = this._watchPeak.P2_Min, SrcInfo = this._watchPeak.PhaseInfo2, SrcCtrl = this.usTitleCurrent_Min },
             };
             var exp = exps.FirstOrDefault(f => f.Order == order & f.IsMax == isMax);
 

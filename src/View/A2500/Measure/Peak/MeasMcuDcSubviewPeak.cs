@@ -195,8 +195,8 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     TextDCType = "DC",
                     TextDCType1 = "DC",
                     TextMaxMin = "Max",
-                    SrcV = (XObject)_watchPeak.VDCAverage_Max,
-                    SrcCtrl = (UserGroupPanel)usTitleVoltage_Max,
+                    SrcV = _watchPeak.VDCAverage_Max,
+                    SrcCtrl = usTitleVoltage_Max,
                 },
                 new
                 {
@@ -205,8 +205,8 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     TextDCType = "RMS",
                     TextDCType1 = "Real",
                     TextMaxMin = "Max",
-                    SrcV = (XObject)_watchPeak.VRmsAverage_Max,
-                    SrcCtrl = (UserGroupPanel)usTitleVoltage_Max,
+                    SrcV = _watchPeak.VRmsAverage_Max,
+                    SrcCtrl = usTitleVoltage_Max,
                 },
                 new
                 {
@@ -215,8 +215,8 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     TextDCType = "DC",
                     TextDCType1 = "DC",
                     TextMaxMin = "Min",
-                    SrcV = (XObject)_watchPeak.VDCAverage_Min,
-                    SrcCtrl = (UserGroupPanel)usTitleVoltage_Min,
+                    SrcV = _watchPeak.VDCAverage_Min,
+                    SrcCtrl = usTitleVoltage_Min,
                 },
                 new
                 {
@@ -225,8 +225,8 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     TextDCType = "RMS",
                     TextDCType1 = "Real",
                     TextMaxMin = "Min",
-                    SrcV = (XObject)_watchPeak.VRmsAverage_Min,
-                    SrcCtrl = (UserGroupPanel)usTitleVoltage_Min,
+                    SrcV = _watchPeak.VRmsAverage_Min,
+                    SrcCtrl = usTitleVoltage_Min,
                 },
             };
 

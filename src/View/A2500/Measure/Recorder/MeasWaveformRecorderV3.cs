@@ -365,7 +365,7 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                 Padding = new global::System.Windows.Forms.Padding(8, 0, 8, 0),
                 Name = "ugcbSubunit" + info.ModuleID.ToString(),
                 Offset = new global::System.Drawing.Point(12, 0),
-                TabIndex = (int)(info.ModuleID + 1),
+                TabIndex = info.ModuleID + 1,
                 Tag = info,
                 Text = text,
                 Size = new global::System.Drawing.Size(width, 20),
