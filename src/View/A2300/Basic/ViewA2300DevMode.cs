@@ -191,8 +191,7 @@ namespace LanvoNix.View.A2300.Basic
 			// Both unlocks come before every read or write of the mode.
 			device.UnlockControl();
 			device.UnlockSetup();
-			UInt16 mode = device.GetDevelopmentMode();
-			return mode;
+			return device.GetDevelopmentMode();
 		}
 		private void SetLambdaDevMode(ModbusTcpClient d, UInt16 mode)
 		{

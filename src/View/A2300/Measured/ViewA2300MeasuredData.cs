@@ -442,8 +442,7 @@ namespace LanvoNix.View.A2300.Measured
 				_prevSelected = _lastSelected;
 			}
 
-			var data = device.GetMeasuredData(_lastMeasuredIndex);
-			return data;
+			return device.GetMeasuredData(_lastMeasuredIndex);
 		}
 
 		/// <summary>

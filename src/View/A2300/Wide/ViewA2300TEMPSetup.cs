@@ -263,8 +263,7 @@ namespace LanvoNix.View.A2300.Wide
         private List<ConfigTEMP> GetLambda(ModbusTcpClient d, CancellationToken token)
         {
             var device = (A2300Device)d;
-            var data = device.GetConfigTEMPList();
-            return data;
+            return device.GetConfigTEMPList();
         }
 
         /// <summary>

@@ -212,8 +212,7 @@ namespace LanvoNix.View.A2500.DataBackup
             }).ToList();
 
             // If make is null, r is null and null is returned, not an empty list.
-            var r = make?.Invoke(ipCurr, Stuff_listData2, listOfConfigs, null, DIFF_MODE);
-            return r;
+            return make?.Invoke(ipCurr, Stuff_listData2, listOfConfigs, null, DIFF_MODE);
         }
 
         /// <summary>
@@ -242,8 +241,7 @@ namespace LanvoNix.View.A2500.DataBackup
                 return g;
             }).ToList();
 
-            var r = make?.Invoke(ipCurr, Stuff_listData2, listOfConfigs, null, DIFF_MODE);
-            return r;
+            return make?.Invoke(ipCurr, Stuff_listData2, listOfConfigs, null, DIFF_MODE);
         }
 
         /// <summary>

@@ -211,8 +211,7 @@ namespace LanvoNix.View.A2500.Main
                 // The change list ignores its inputs and always holds one entry, so every targeted
                 // meter is treated as changed.
                 WatchableHandler.From(Alias).ApplyChanges(temp, (a, b) => {
-                    var fa = new List<XChangesCore>{ new XChangesCore(null, vName, null, vAction) };
-                    return fa;
+                    return new List<XChangesCore>{ new XChangesCore(null, vName, null, vAction) };
                 }, clientProxy =>
                 {
                     setLambda.Invoke(clientProxy);

@@ -267,8 +267,7 @@ namespace LanvoNix.View.A2500.Module
                             break;
                     }
                 }
-            var ret = changesAll.SelectMany(f => f.Changes).ToList();
-            return ret;
+            return changesAll.SelectMany(f => f.Changes).ToList();
         }
 
         /// <summary>
@@ -442,8 +441,7 @@ namespace LanvoNix.View.A2500.Module
                            from st in new[] { f.Single, f.Feeder1, f.Feeder2, f.Feeder3 }
                            where st != null
                            select st).ToList();
-            var changesAll = GetChangesFrom(ipCurr, ListSrc, _configs, provider, diff);
-            return changesAll;
+            return GetChangesFrom(ipCurr, ListSrc, _configs, provider, diff);
         }
         /// <summary>
         /// Reads the device's current setup, writes the grid's changes into the matching feeder

@@ -423,8 +423,7 @@ namespace LanvoNix.View.A2500.Module
                 }
             }
 
-            List<XChangesCore> changes = zip.SelectMany(f => f.Changes).ToList();
-            return changes;
+            return zip.SelectMany(f => f.Changes).ToList();
         }
 
         private void HandlePopupCloseWithRow<T>(IMenuData<T> inner, ToolStripDropDownClosingEventArgs ee)

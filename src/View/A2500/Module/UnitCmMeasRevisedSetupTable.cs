@@ -272,8 +272,7 @@ namespace LanvoNix.View.A2500.Module
                     vvv.ModuleID = vv.mod;
             }
 
-            var list2 = vvList.SelectMany(f => f.list).ToList();
-            return list2;
+            return vvList.SelectMany(f => f.list).ToList();
         }
 
         private void InitializePopups()

@@ -793,8 +793,7 @@ namespace LanvoNix.View.A2500.Module
                     row.ModuleID = grp.ModuleID;
             }
 
-            var result = zippedChanges.SelectMany(f => f.Changes).ToList();
-            return result;
+            return zippedChanges.SelectMany(f => f.Changes).ToList();
         }
 
         protected override void Dispose(bool disposing)

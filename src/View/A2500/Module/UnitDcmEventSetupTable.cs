@@ -185,8 +185,7 @@ namespace LanvoNix.View.A2500.Module
                 }
             }
 
-            List<XChangesCore> ret = temp.SelectMany(f => f.Changes).ToList();
-            return ret;
+            return temp.SelectMany(f => f.Changes).ToList();
         }
         #endregion
 
@@ -310,8 +309,7 @@ namespace LanvoNix.View.A2500.Module
         {
             var mx = (A2500Module)new TamperedModbus(Alias, d);
 
-            var listCurr = mx.GetUnitDcmEventSetup();
-            return listCurr;
+            return mx.GetUnitDcmEventSetup();
         }
 
         private List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> provider, WatchableDiffType diff)
@@ -321,8 +319,7 @@ namespace LanvoNix.View.A2500.Module
             List<StuffUnitDcmEventSetup> list = GetLambda(d, CancellationToken.None);
             string ipCurr = d.IpEndpoint.ToAddressString();
 
-            var diffs = GetChangesFrom(ipCurr, list, _configs.ToList(), provider, diff);
-            return diffs;
+            return GetChangesFrom(ipCurr, list, _configs.ToList(), provider, diff);
         }
 
         /// <summary>

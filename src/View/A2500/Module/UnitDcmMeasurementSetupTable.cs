@@ -169,8 +169,7 @@ namespace LanvoNix.View.A2500.Module
 			foreach (var f in unionList)
 				foreach (var g in f.Changes) g.ModuleID = f.ModuleID;
 
-			var tList = unionList.SelectMany(f => f.Changes).ToList();
-			return tList;
+			return unionList.SelectMany(f => f.Changes).ToList();
 		}
 
 		private void InitializeBindings()

@@ -249,8 +249,7 @@ namespace LanvoNix.View.A2500.Module
                 }
             }
             // 변경내용
-            var results = (from f in @group from g in f.Changes select g).ToList();
-            return results;
+            return (from f in @group from g in f.Changes select g).ToList();
         }
 
         private void InitializeBindings()

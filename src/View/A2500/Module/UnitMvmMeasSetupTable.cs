@@ -202,8 +202,7 @@ namespace LanvoNix.View.A2500.Module
                 foreach (var f in module.Changes)
                     f.ModuleID = module.ModuleID;
 
-            var result = changes.SelectMany(f => f.Changes).ToList();
-            return result;
+            return changes.SelectMany(f => f.Changes).ToList();
         }
 
         //// Private: Apply

@@ -124,8 +124,7 @@ namespace LanvoNix.View.A2500.Module {
             var vList = configs.Where(f => f.IPAddress.Parameter.Equals(ipCurr)).ToList();
             var rList = list.Select(f => new { Config = f, View = vList.FirstOrDefault(g => f.ModuleID.Equals(g.ModuleID.Parameter)) }).Where(f => f.View != null).Select(f => new { ModuleID = f.Config.ModuleID, Changes = f.View.GetChangesFrom(new[] { f.Config }, provider, diffType, true, IsNotUsedConverter).ToList() }).ToList();
             foreach (var item in rList) { foreach (var c in item.Changes) c.ModuleID = item.ModuleID; }
-            var rv = rList.SelectMany(f => f.Changes).ToList();
-            return rv;
+            return rList.SelectMany(f => f.Changes).ToList();
         }
         internal static bool IsNotUsedConverter(XObject xo) {
             return Object.Equals(UnitTempDigitalIOSetupWatch.ConvNotUsed, xo?.Converter);

@@ -286,8 +286,7 @@ namespace LanvoNix.View.A2500.Module {
 
 		private List<StuffUnitTempInterfaceSetup> GetLambda(ModbusTcpClient d, CancellationToken token) {
 			A2500Module modTcp = new TamperedModbus(Alias, d);
-			var ret = modTcp.GetUnitTempInterfaceSetup();
-			return ret;
+			return modTcp.GetUnitTempInterfaceSetup();
 		}
 		/// <summary>
 		/// Compares fresh device values with a copy of the grid rows taken now, so a later
@@ -299,8 +298,7 @@ namespace LanvoNix.View.A2500.Module {
 			var configs = new List<UnitTempInterfaceSetupWatch>();
 			if (_configs != null && _configs.Any()) configs.AddRange(_configs);
 
-			var ret = GetChangesFrom(ipCurr, listFrom, configs, provider, diff);
-			return ret;
+			return GetChangesFrom(ipCurr, listFrom, configs, provider, diff);
 		}
 		private void SetLambda(ModbusTcpClient d, WatchableDiffType diff) {
 			A2500Module a2500 = new TamperedModbus(Alias, d);

@@ -252,8 +252,7 @@ namespace LanvoNix.View.A2500.Module
                 }
             }
 
-            var list2 = changes.SelectMany(f => f.Changes).ToList();
-            return list2;
+            return changes.SelectMany(f => f.Changes).ToList();
         }
 
         #endregion

@@ -668,8 +668,7 @@ namespace LanvoNix.View.A2500.Module {
                 foreach (var xc in cs.Changes) xc.ModuleID = cs.Measure.ModuleID;
             }
 
-            var changes = changesByModule.SelectMany(f => f.Changes).ToList();
-            return changes;
+            return changesByModule.SelectMany(f => f.Changes).ToList();
         }
 
         #endregion

@@ -282,8 +282,7 @@ namespace LanvoNix.View.A2750LM.Measure
         private StuffMeasWhole GetLambda(LanvoNix.Modbus.ModbusRtuClient d)
         {
             var rtu = new A2750LMDevice(d);
-            var measured = rtu.GetMeasuredData();
-            return measured;
+            return rtu.GetMeasuredData();
         }
 
         private void UbReset_Click(object sender, EventArgs e) => RefreshMany();

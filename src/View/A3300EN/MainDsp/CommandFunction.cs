@@ -82,8 +82,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
 
             if (rResult.Data.Count == 0) return NOT_FOUND_DATA;
 
-            var ret = string.Format("{0} : \t", inputInfo.Address) + string.Join("", rResult.Data[0].Select((f,indx) => string.Format("{0:X4}{1}", f, GetReadIndex(rResult.Data[0].Length, indx, (int)inputInfo.Address)))) + "\r\n";
-            return ret;
+            return string.Format("{0} : \t", inputInfo.Address) + string.Join("", rResult.Data[0].Select((f,indx) => string.Format("{0:X4}{1}", f, GetReadIndex(rResult.Data[0].Length, indx, (int)inputInfo.Address)))) + "\r\n";
         }
 
         /// <summary>
@@ -160,8 +159,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
             var lstCmd = StuffCommand.GetCommand().ToList();
             // Because cmd comes from BizMainDsp, it never equals these fresh instances, so the
             // filter keeps every usage line.
-            var lstString = string.Join("", lstCmd.Where(f => f != cmd || !f.Cmd.Equals("print_log")).Select(f => "\t" + f.Usage + "\r\n"));
-            return lstString;
+            return string.Join("", lstCmd.Where(f => f != cmd || !f.Cmd.Equals("print_log")).Select(f => "\t" + f.Usage + "\r\n"));
         }
 
         public string ProcClear(List<string> deviceAddresses, ACommand cmd, Array info, Int32 prarmCnt, Action<string, int> option)

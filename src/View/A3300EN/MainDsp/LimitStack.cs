@@ -45,8 +45,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
                 return default(T);
             }
 
-            var ret = _data[_curIndex];
-            return ret;
+            return _data[_curIndex];
         }
 
         private void GetCurrentIndex()

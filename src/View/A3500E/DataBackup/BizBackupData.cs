@@ -167,8 +167,7 @@ namespace LanvoNix.View.A3500E.DataBackup
                 return w;
             }).ToList();
             // A null make returns null here instead of an empty list.
-            List<XChangesCore> ret = make?.Invoke(ipCurr, tNext, wCurr, null, WatchableDiffType.Different);
-            return ret;
+            return make?.Invoke(ipCurr, tNext, wCurr, null, WatchableDiffType.Different);
         }
 
         /// <summary>

@@ -312,8 +312,7 @@ namespace LanvoNix.View.A3500E.Main
         private StuffMainControlSetup GetLambda(ModbusTcpClient d)
         {
             A3500EMain method = new TamperedModbus(Alias, d);
-            var result = method.GetMainControlSetup();
-            return result;
+            return method.GetMainControlSetup();
         }
 
         private void SetLambda(ModbusTcpClient d, StuffMainControlSetup r, List<SectionType> filter)

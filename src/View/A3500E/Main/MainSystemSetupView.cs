@@ -222,8 +222,7 @@ namespace LanvoNix.View.A3500E.Main
         private StuffMainSystemSetup GetLambda(ModbusTcpClient d)
         {
             A3500EMain ifc = new TamperedModbus(Alias, d);
-            var r = ifc.GetMainSystemSetup();
-            return r;
+            return ifc.GetMainSystemSetup();
         }
         /// <summary>
         /// Each call builds its own wrapper on connection d and unlocks control and setup before

@@ -153,8 +153,7 @@ namespace LanvoNix.View.A3500E.Module
 			if (tempList.Count > 0)
 				configs02 = processor.GetTsenList(tempList).Select(CacheModuleInfo.From).ToList();
 
-			var result = totalList.Concat(configs02).ToList();
-			return result;
+			return totalList.Concat(configs02).ToList();
 		}
 
 		List<XNameValueCore> GetNameValueLambda(ModbusTcpClient client, List<IParseProvider> converters)

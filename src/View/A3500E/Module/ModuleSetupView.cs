@@ -287,8 +287,7 @@ namespace LanvoNix.View.A3500E.Module {
 
 		private List<StuffModuleSetup> GetLambda(ModbusTcpClient d) {
 			A3500EModule h = new TamperedModbus(Alias, d);
-			List<StuffModuleSetup> r = h.GetModuleSetup();
-			return r;
+			return h.GetModuleSetup();
 		}
 
 		private List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> providers, WatchableDiffType diff) {

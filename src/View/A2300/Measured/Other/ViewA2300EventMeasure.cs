@@ -1015,8 +1015,7 @@ public class ViewA2300EventMeasure : UserControl, IPollable, IReportee<SharedTyp
 		var isTypeShow = listType is null || listType.Contains(item.EventType.ToDisplayString());
 
 		// Result
-		var yes = isTypeShow;
-		return yes;
+		return isTypeShow;
 	}
 
 	public List<EventData>? GetLambda(ModbusTcpClient d, CancellationToken token)

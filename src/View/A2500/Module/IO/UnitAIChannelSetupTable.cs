@@ -216,8 +216,7 @@ namespace LanvoNix.View.A2500.Module.IO
                 }
             }
 
-            var result2 = result.SelectMany(f => f.Changes).ToList();
-            return result2;
+            return result.SelectMany(f => f.Changes).ToList();
         }
         #endregion
 
@@ -340,8 +339,7 @@ namespace LanvoNix.View.A2500.Module.IO
         private List<StuffUnitAIChannelSetupMerged> GetLambda(ModbusTcpClient d, CancellationToken token)
         {
             var mb = (A2500Module)new TamperedModbus(Alias, d);
-            var response = mb.GetUnitIOAIChannelSetup();
-            return response;
+            return mb.GetUnitIOAIChannelSetup();
         }
 
         /// <summary>
@@ -360,8 +358,7 @@ namespace LanvoNix.View.A2500.Module.IO
             if (_configs?.Any() == true)
                 configInst.AddRange(_configs);
 
-            var result = GetChangesFrom(ipCurr, dataInst, configInst, provider, diff);
-            return result;
+            return GetChangesFrom(ipCurr, dataInst, configInst, provider, diff);
         }
 
         /// <summary>

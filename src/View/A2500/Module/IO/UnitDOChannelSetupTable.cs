@@ -151,8 +151,7 @@ namespace LanvoNix.View.A2500.Module.IO
                     butOne.Name = string.Format("<Chnl {0}> {1}", each.ChannelID, butOne.Name);
                 }
 
-            var sums = changes.SelectMany(f => f.Changes).ToList();
-            return sums;
+            return changes.SelectMany(f => f.Changes).ToList();
         }
 
         private void InitializeBindings()

@@ -195,8 +195,7 @@ namespace LanvoNix.View.A2500.Module.IO
                 }
             }
 
-            var sources = changeGroups.SelectMany(f => f.Changes).ToList();
-            return sources;
+            return changeGroups.SelectMany(f => f.Changes).ToList();
         }
         //===========================================================================
         private void InitializeBindings()
@@ -276,8 +275,7 @@ namespace LanvoNix.View.A2500.Module.IO
         private List<StuffUnitRtdChannelSetupMerged> GetLambda(ModbusTcpClient d, CancellationToken token)
         {
             A2500Module device = new TamperedModbus(Alias, d);
-            var data = device.GetUnitIORtdChannelSetup();
-            return data;
+            return device.GetUnitIORtdChannelSetup();
         }
 
         private List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> provider, WatchableDiffType diff)
