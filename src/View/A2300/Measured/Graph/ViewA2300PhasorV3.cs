@@ -382,7 +382,7 @@ namespace LanvoNix.View.A2300.Measured.Graph {
             }
             userPhasor1.Invalidate();
 
-            chtLegend.Titles[0].Text = ((int?)(data?.ModuleID) == 0xFFFF ? PT_NAME : data?.ModuleInfo.GetDesc()) ?? "";
+            chtLegend.Titles[0].Text = ((int?)(data?.ModuleID) == PT_UNIT_ID ? PT_NAME : data?.ModuleInfo.GetDesc()) ?? "";
         }
 
         private void FillLegend() {
