@@ -203,10 +203,10 @@ namespace LanvoNix.View.A2500.Measure
                     }
                     else
                     {
-                        var ssbc = subview as Control;
-                        if (ssbc == null) continue;
+                        var control = subview as Control;
+                        if (control == null) continue;
 
-                        var link = ssbc.Tag as Control;
+                        var link = control.Tag as Control;
                         if (link != null) link.Text = titleView;
                         subview.Apply(sub);
 

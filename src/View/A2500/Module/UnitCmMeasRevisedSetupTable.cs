@@ -268,8 +268,8 @@ namespace LanvoNix.View.A2500.Module
             // same device stay told apart once flattened.
             foreach (var vv in vvList)
             {
-                foreach (var vvv in vv.list)
-                    vvv.ModuleID = vv.mod;
+                foreach (var change in vv.list)
+                    change.ModuleID = vv.mod;
             }
 
             return vvList.SelectMany(f => f.list).ToList();

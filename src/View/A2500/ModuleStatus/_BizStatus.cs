@@ -493,7 +493,7 @@ namespace LanvoNix.View.A2500.ModuleStatus
         }
 
 
-        #region dsfwef
+        #region Refit
         /// <summary>
         /// size 조절을 위한...
         /// </summary>

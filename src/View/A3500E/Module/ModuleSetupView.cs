@@ -292,7 +292,7 @@ namespace LanvoNix.View.A3500E.Module {
 
 		private List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> providers, WatchableDiffType diff) {
 
-			var xxrc = new List<XChangesCore>();
+			var allChanges = new List<XChangesCore>();
 
 			A3500EModule h = new TamperedModbus(Alias, d);
 			List<StuffModuleSetup> listSetup = h.GetModuleSetup();
@@ -311,7 +311,7 @@ namespace LanvoNix.View.A3500E.Module {
 				var reflect1 = (megaStu == null) ? (ModuleType?)null : megaStu.ModuleType;
 				var reflect2 = (megaSub == null) ? (ModuleType?)null : megaSub.ModuleType;
 				if (megaStu == null || megaSub == null || reflect1 != reflect2) {
-					xxrc.Add(new XChangesCore(string.Empty, "Module type not matched.", reflect1, reflect2));
+					allChanges.Add(new XChangesCore(string.Empty, "Module type not matched.", reflect1, reflect2));
 					continue;
 				}
 
@@ -321,11 +321,11 @@ namespace LanvoNix.View.A3500E.Module {
 				var setup = listSetup.FirstOrDefault(f => f.ModuleID == id);
 				var changes = mega.GetChangesLambda(setup, providers, diff);
 
-				if (changes != null) xxrc.AddRange(changes);
+				if (changes != null) allChanges.AddRange(changes);
 
 			}
 
-			return xxrc;
+			return allChanges;
 		}
 
 		private void SetLambda(ModbusTcpClient d, WatchableDiffType diff) {

@@ -247,10 +247,10 @@ namespace LanvoNix.View.A2500.Measure.Peak
                     }
                     else
                     {
-                        var obss = view as Control;
-                        if (obss == null) continue;
+                        var control = view as Control;
+                        if (control == null) continue;
 
-                        var sb = obss.Tag as UserGroupCheckbox;
+                        var sb = control.Tag as UserGroupCheckbox;
                         if (sb != null)
                         {
                             sb.Text = text;
@@ -259,7 +259,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
                             if (sub.IsConnected) sb.IsBlinked = false;
                         }
                         view.Apply(sub);
-                        listDone.Add(Tuple.Create(view, obss.Tag));
+                        listDone.Add(Tuple.Create(view, control.Tag));
                     }
                 }
 
@@ -269,15 +269,15 @@ namespace LanvoNix.View.A2500.Measure.Peak
                 // Module 100 sorts first because false orders before true, and the rest follow by
                 // ModuleID. The same position is applied to a panel and its checkbox, so both
                 // lists match.
-                var wwwws = listDone
+                var reorder = listDone
                     .OrderBy(f => !(f.Item1.ModuleID == Modbus.A2500._MyConstants.MCU_ID))
                     .ThenBy(f => f.Item1.ModuleID)
                     .Select((f, i) => new { Control = f.Item1 as Control, Link = f.Item2 as Control, Index = i });
 
-                foreach (var www in wwwws)
+                foreach (var cb in reorder)
                 {
-                    if (www.Control != null) flpSubunits.Controls.SetChildIndex(www.Control, www.Index);
-                    if (www.Link != null) flpController.Controls.SetChildIndex(www.Link, www.Index);
+                    if (cb.Control != null) flpSubunits.Controls.SetChildIndex(cb.Control, cb.Index);
+                    if (cb.Link != null) flpController.Controls.SetChildIndex(cb.Link, cb.Index);
                 }
 
                 var ugcbShowAll = flpController.Controls.OfType<UserGroupCheckbox>().FirstOrDefault(f => f.Tag.Equals("ugcb.ShowHideAll"));
@@ -286,12 +286,12 @@ namespace LanvoNix.View.A2500.Measure.Peak
                 if (ugcbShowAll != null) flpController.Controls.SetChildIndex(ugcbShowAll, 0);
 
                 // Panels that no module claimed in this pass are removed and disposed.
-                var xx0s = flpSubunits.Controls.OfType<Control>().Except(listDone
+                var unclaimed = flpSubunits.Controls.OfType<Control>().Except(listDone
                     .Select(f => f.Item1).Reverse().OfType<Control>()).ToList();
-                foreach (var www in xx0s)
+                foreach (var panel in unclaimed)
                 {
-                    flpSubunits.Controls.Remove(www);
-                    www.Dispose();
+                    flpSubunits.Controls.Remove(panel);
+                    panel.Dispose();
                 }
 
                 var xx1s = flpController.Controls.OfType<Control>().Except(listDone
@@ -530,14 +530,14 @@ namespace LanvoNix.View.A2500.Measure.Peak
         private void TimBlink_Tick(object sender, EventArgs e)
         {
             if (!(_lastAggr == AggregationType.Display)) return;
-            var doo = flpController.Controls.OfType<UserGroupCheckbox>().ToList();
+            var checkboxes = flpController.Controls.OfType<UserGroupCheckbox>().ToList();
             _blink++;
-            foreach (UserGroupCheckbox sb in doo)
+            foreach (UserGroupCheckbox sb in checkboxes)
             {
-                var snsn = sb.Tag as IMeasSubviewPeak;
-                if (snsn != null)
+                var subview = sb.Tag as IMeasSubviewPeak;
+                if (subview != null)
                 {
-                    if (!snsn.IsConnected) sb.IsBlinked = _blink % 2 == 0;
+                    if (!subview.IsConnected) sb.IsBlinked = _blink % 2 == 0;
                     else sb.IsBlinked = false;
                 }
             }

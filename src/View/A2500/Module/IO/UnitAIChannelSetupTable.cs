@@ -481,7 +481,7 @@ namespace LanvoNix.View.A2500.Module.IO
             // MousePosition is in screen coordinates and e.X, e.Y are inside the cell, so the
             // difference is the cell's top-left on screen, e.g. mouse (700,400) with e (15,8)
             // gives (685,392).
-            var bobo = new Rectangle(MousePosition.X - e.X, MousePosition.Y - e.Y, dv.Columns[e.ColumnIndex].Width, dv.Rows[e.RowIndex].Height);
+            var cellRect = new Rectangle(MousePosition.X - e.X, MousePosition.Y - e.Y, dv.Columns[e.ColumnIndex].Width, dv.Rows[e.RowIndex].Height);
 
             // A click outside the selection selects only that cell. A click inside keeps only the
             // selected cells in its column, so one fill never spans two columns.
@@ -535,7 +535,7 @@ namespace LanvoNix.View.A2500.Module.IO
                 _cmDitto.InnerControl.Value = cell.FormattedValue;
                 _cmDitto.InnerControl.ValueTitle = fname;
 
-                _cmDitto.Show(bobo);
+                _cmDitto.Show(cellRect);
 
                 return;
             }
@@ -554,7 +554,7 @@ namespace LanvoNix.View.A2500.Module.IO
                     _cmInputType.InnerControl.Source = sels;
                     _cmInputType.InnerControl.Value = inputType;
 
-                    _cmInputType.Show(bobo);
+                    _cmInputType.Show(cellRect);
                     break;
             }
         }
