@@ -447,8 +447,7 @@ namespace LanvoNix.Presentation
 				default:
 					break;
 			}
-			var rect = new Rectangle(result, underlineSize);
-			return rect;
+			return new Rectangle(result, underlineSize);
 		}
 
 		private static RectangleF GetTextArea(UserLabelUnderline ctrl)

@@ -37,8 +37,7 @@ namespace LanvoNix.Presentation.A2700
             get
             {
                 CheckInner();
-                var active = _collection.FirstOrDefault(f => f.IsOver);
-                return active;
+                return _collection.FirstOrDefault(f => f.IsOver);
             }
         }
 

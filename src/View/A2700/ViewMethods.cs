@@ -321,8 +321,7 @@ namespace LanvoNix.View.A2700
                 foreach (var g in c.Changes)
                     g.ModuleID = c.SubunitID;
 
-            var changes = subChanges.SelectMany(f => f.Changes).ToList();
-            return changes;
+            return subChanges.SelectMany(f => f.Changes).ToList();
         }
         #endregion
 
@@ -556,8 +555,7 @@ namespace LanvoNix.View.A2700
                 foreach (var g in c.Changes)
                     g.ModuleID = c.SubunitID;
 
-            var changes = subChanges.SelectMany(f => f.Changes).ToList();
-            return changes;
+            return subChanges.SelectMany(f => f.Changes).ToList();
         }
 
         /// <summary>
@@ -589,8 +587,7 @@ namespace LanvoNix.View.A2700
                 foreach (var g in c.Changes)
                     g.ModuleID = c.SubunitID;
 
-            var changes = subChanges.SelectMany(f => f.Changes).ToList();
-            return changes;
+            return subChanges.SelectMany(f => f.Changes).ToList();
         }
 
         /// <summary>
@@ -834,8 +831,7 @@ namespace LanvoNix.View.A2700
                 foreach (var g in c.Changes)
                     g.ModuleID = c.SubunitID;
 
-            var changes = subChanges.SelectMany(f => f.Changes).ToList();
-            return changes;
+            return subChanges.SelectMany(f => f.Changes).ToList();
         }
 
         /// <summary>
@@ -1023,8 +1019,7 @@ namespace LanvoNix.View.A2700
                 foreach (var g in c.Changes)
                     g.ModuleID = c.SubunitID;
 
-            var changes = subChanges.SelectMany(f => f.Changes).ToList();
-            return changes;
+            return subChanges.SelectMany(f => f.Changes).ToList();
         }
         #endregion
     }

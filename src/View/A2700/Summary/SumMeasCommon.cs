@@ -179,8 +179,7 @@ namespace LanvoNix.View.A2700.Summary
         internal static object GetEnum_OperState(object value)
         {
             // Anything that is not a UnitTotalState maps to the enum's zero value.
-            var lv_v = (value is UnitTotalState) ? (UnitTotalState)value : 0;
-            return lv_v;
+            return (value is UnitTotalState) ? (UnitTotalState)value : 0;
         }
     }
 }

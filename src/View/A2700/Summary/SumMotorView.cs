@@ -364,8 +364,7 @@ namespace LanvoNix.View.A2700.Summary
         private List<StuffUnitSummaryMotor> GetLambda(ModbusTcpClient d)
         {
             var summary = new A2700Summary(d);
-            var list = summary.GetUnitSummaryMotorList();
-            return list;
+            return summary.GetUnitSummaryMotorList();
         }
 
         #region Control Event

@@ -49,8 +49,7 @@ namespace LanvoNix.View.A2700.Udp
 
         if (!success) return string.Empty;
 
-        var contents = ReadFileContents();
-        return contents;
+        return ReadFileContents();
       }
       finally
       {

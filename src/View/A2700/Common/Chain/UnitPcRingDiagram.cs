@@ -181,8 +181,7 @@ namespace LanvoNix.View.A2700.Common.Chain
         private ConnectionInfoP GetLambda(ModbusTcpClient d)
         {
             A2700View v = new A2700View(d);
-            ConnectionInfoP r = v.GetModuleConnectionInfo();
-            return r;
+            return v.GetModuleConnectionInfo();
         }
 
         private ConnectionInfoP GetLambda2(ModbusTcpClient d)
@@ -192,8 +191,7 @@ namespace LanvoNix.View.A2700.Common.Chain
             // panel shows what the device holds after the save.
             v.UnlockSetup();
             v.SaveModuleConnectionInfo();
-            ConnectionInfoP r = v.GetModuleConnectionInfo();
-            return r;
+            return v.GetModuleConnectionInfo();
         }
 
         #endregion

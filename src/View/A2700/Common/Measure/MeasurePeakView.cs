@@ -297,8 +297,7 @@ namespace LanvoNix.View.A2700.Common.Measure
             var client = new A2700View(d);
             // Passes a copy so later toggles cannot change the list during the read.
             var indices = _listChecked.ToList();
-            var st = client.GetMeasuredPeak(indices, _ctsPolling.Token);
-            return st;
+            return client.GetMeasuredPeak(indices, _ctsPolling.Token);
         }
 
         private void UsReset_Click(object sender, EventArgs e)

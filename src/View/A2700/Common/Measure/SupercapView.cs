@@ -406,8 +406,7 @@ namespace LanvoNix.View.A2700.Common.Measure
             }
 
             var actor = new A2700Summary(d);
-            var result = actor.GetMeasuredSupercapAlter(checkedSubunitIds);
-            return result;
+            return actor.GetMeasuredSupercapAlter(checkedSubunitIds);
         }
 
         private void UsReset_Click(object sender, EventArgs e) { this.RefreshMany(); }

@@ -170,8 +170,7 @@ namespace LanvoNix.View.A2700.Main.Setup
 
         private StuffMainControlLogic GetLambda(ModbusTcpClient d)
         {
-            var x = new A2700Main(d).GetMainControlLogic();
-            return x;
+            return new A2700Main(d).GetMainControlLogic();
         }
 
         private void SetLambda(ModbusTcpClient d, StuffMainControlLogic r)
@@ -245,8 +244,7 @@ namespace LanvoNix.View.A2700.Main.Setup
             var toConverter = new ProviderMainLogicParam { Source = item };
             object value = toConverter.FormatHandler(item.Value);
             if (!string.IsNullOrWhiteSpace(item.ParamName)) value = string.Format("{0} = {1}", item.ParamName, toConverter.FormatHandler(item.Value));
-            var xnv      = new XNameValueCore(string.Empty, s1, value) { Index = new XIndex(new[] { tabIndex }) } ;
-            return xnv;
+            return new XNameValueCore(string.Empty, s1, value) { Index = new XIndex(new[] { tabIndex }) } ;
         }
         
         private void UpdateConverter(List<StuffMainControlLogic> data)

@@ -181,8 +181,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
         private List<StuffUnitDIOSetup> GetLambda(ModbusTcpClient d)
         {
             var handler = new A2700Unit(d);
-            var results = handler.GetUnitDIOSetupList();
-            return results;
+            return handler.GetUnitDIOSetupList();
         }
 
         private List<XNameValueCore> GetNameValueLambda(ModbusTcpClient d, List<IParseProvider> providers)
