@@ -25,14 +25,14 @@ namespace LanvoNix.Presentation
         {
           // Reads a non-public ToolStripDropDown property by reflection; any failure, including a
           // missing property, yields null instead of throwing.
-          object obj = typeof (ToolStripDropDown).GetProperty("SourceControlInternal", BindingFlags.Instance | BindingFlags.NonPublic).GetValue((object) this, new object[0]);
+          object obj = typeof (ToolStripDropDown).GetProperty("SourceControlInternal", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this, new object[0]);
           if (obj != null)
             return obj as Control;
-          return (Control) null;
+          return null;
         }
         catch
         {
-          return (Control) null;
+          return null;
         }
       }
     }
@@ -66,29 +66,29 @@ namespace LanvoNix.Presentation
       this.Margin = Padding.Empty;
       this.InnerControl = new T();
       // Lets the hosted control close the menu by raising its own Closing event.
-      this.InnerControl.Closing += (ToolStripDropDownClosingEventHandler) ((ss, ee) => this.OnClosing(ee));
+      this.InnerControl.Closing += (ss, ee) => this.OnClosing(ee);
       // The host takes the control's later sizes (.NET's host does; Mono's keeps its first size
       // and re-centres the control in it): set before the host's own Resize handler runs.
       this.InnerControl.Resize += (ss, ee) => this._host.Size = this.InnerControl.Size;
       // AutoSize is off so the host keeps the inner control's own size instead of measuring it.
-      this._host = new ToolStripControlHost((Control) this.InnerControl)
+      this._host = new ToolStripControlHost(this.InnerControl)
       {
         AutoSize = false,
         Padding = Padding.Empty,
         Margin = Padding.Empty
       };
-      this.Items.Add((ToolStripItem) this._host);
+      this.Items.Add(this._host);
       // The views never dispose their menus. Mono's host, when finalized, disposes the shown
       // control on the finalizer thread, where its X11 code fails and ends the process; .NET's
       // host frees nothing there. A disposed menu still disposes its host and control.
-      GC.SuppressFinalize((object) this._host);
+      GC.SuppressFinalize(this._host);
       // Disposing the inner control also disposes this menu; InnerControl is cleared first so
       // later code sees null.
-      this.InnerControl.Disposed += (EventHandler) ((ss, ee) =>
+      this.InnerControl.Disposed += (ss, ee) =>
       {
         this.InnerControl = default (T);
         this.Dispose(true);
-      });
+      };
     }
 
     protected override bool ProcessDialogKey(Keys keyData)
@@ -130,7 +130,7 @@ namespace LanvoNix.Presentation
       (this.InnerControl as IMenuControlAdvanced)?.WorkOnClosing(e.CloseReason);
       // Confirmed fires on every closing, whatever the close reason and even when the close is
       // then cancelled.
-      this.Confirmed?.Invoke((object) this, System.EventArgs.Empty);
+      this.Confirmed?.Invoke(this, System.EventArgs.Empty);
       if (!e.Cancel)
       {
         this.Hide();
@@ -150,7 +150,7 @@ namespace LanvoNix.Presentation
           // F8 hands the inner control to a developer hook only while a debugger is attached.
           if (Debugger.IsAttached)
           {
-            ContextMenuDeveloper.CaptureControl?.Invoke((Control) this.InnerControl);
+            ContextMenuDeveloper.CaptureControl?.Invoke(this.InnerControl);
             break;
           }
           break;

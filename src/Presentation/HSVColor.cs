@@ -15,7 +15,7 @@ namespace LanvoNix.Presentation
     public Color ToRGBColor()
     {
       // Grey: value 0.5 gives (int)127.5 = 127 for each channel.
-      if ((double) this.Saturation == 0.0)
+      if (this.Saturation == 0.0)
       {
         int num = (int) ((double) this.Value * (double) byte.MaxValue);
         return Color.FromArgb(num, num, num);
@@ -23,8 +23,8 @@ namespace LanvoNix.Presentation
       // Splits hue into a 60-degree sector index and fractional position f; hue 90 gives sector 1,
       // f 0.5.
       float num1 = this.Hue / 60f;
-      int num2 = (int) System.Math.Floor((double) num1);
-      float num3 = num1 - (float) num2;
+      int num2 = (int) System.Math.Floor(num1);
+      float num3 = num1 - num2;
       float num4 = this.Value;
       float num5 = this.Value * (1f - this.Saturation);
       float num6 = this.Value * (1f - this.Saturation * num3);
@@ -74,9 +74,9 @@ namespace LanvoNix.Presentation
     {
       HSVColor hsvColor = new HSVColor();
       // Channels are scaled to 0..1 before finding min and max.
-      float num1 = (float) red / (float) byte.MaxValue;
-      float num2 = (float) green / (float) byte.MaxValue;
-      float num3 = (float) blue / (float) byte.MaxValue;
+      float num1 = (float) red / byte.MaxValue;
+      float num2 = (float) green / byte.MaxValue;
+      float num3 = (float) blue / byte.MaxValue;
       float num4 = new List<float>()
       {
         num1,
@@ -92,7 +92,7 @@ namespace LanvoNix.Presentation
       // Chroma; zero means grey, and the else branch sets hue and saturation to 0.
       float num6 = num5 - num4;
       hsvColor.Value = num5;
-      if ((double) num6 != 0.0)
+      if (num6 != 0.0)
       {
         hsvColor.Saturation = num6 / num5;
         if ((double) num1 == (double) num5)
@@ -102,7 +102,7 @@ namespace LanvoNix.Presentation
         else
           hsvColor.Hue = (float) (4.0 + ((double) num1 - (double) num2) / (double) num6);
         hsvColor.Hue *= 60f;
-        if ((double) hsvColor.Hue < 0.0)
+        if (hsvColor.Hue < 0.0)
           hsvColor.Hue += 360f;
       }
       else
@@ -115,12 +115,12 @@ namespace LanvoNix.Presentation
 
     public static HSVColor FromRGB(Color color)
     {
-      return HSVColor.FromRGB((int) color.R, (int) color.G, (int) color.B);
+      return HSVColor.FromRGB(color.R, color.G, color.B);
     }
 
     public override string ToString()
     {
-      return string.Format("H={0}, S={1}, V={2}", (object) this.Hue, (object) this.Saturation, (object) this.Value);
+      return string.Format("H={0}, S={1}, V={2}", this.Hue, this.Saturation, this.Value);
     }
   }
 }

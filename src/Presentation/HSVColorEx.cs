@@ -10,9 +10,9 @@ namespace LanvoNix.Presentation
       HSVColor hsvColor = HSVColor.FromRGB(color);
       hsvColor.Hue += hueAngle;
       // Wraps in both directions so the hue stays within 0..360 before ToRGBColor.
-      while ((double) hsvColor.Hue >= 360.0)
+      while (hsvColor.Hue >= 360.0)
         hsvColor.Hue -= 360f;
-      while ((double) hsvColor.Hue < 0.0)
+      while (hsvColor.Hue < 0.0)
         hsvColor.Hue += 360f;
       return hsvColor.ToRGBColor();
     }
@@ -27,14 +27,14 @@ namespace LanvoNix.Presentation
       int num = 1;
       // Value rises by percent; if it would pass 1 it is capped and saturation is cut at double
       // rate to keep lightening. Example: V 0.8, S 0.5, 50% gives V 1.0 and S 0.5 * 0 = 0.
-      float num1 = (float) ((double) hsvColor.Value * (double) (100 + percent) / 100.0);
-      if ((double) num1 > 1.0)
+      float num1 = (float) ((double) hsvColor.Value * (100 + percent) / 100.0);
+      if (num1 > 1.0)
       {
         num1 = 1f;
         num = 2;
       }
-      float num2 = (float) ((double) hsvColor.Saturation * (double) (100 - percent * num) / 100.0);
-      if ((double) num2 < 0.0)
+      float num2 = (float) ((double) hsvColor.Saturation * (100 - percent * num) / 100.0);
+      if (num2 < 0.0)
         num2 = 0.0f;
       hsvColor.Value = num1;
       hsvColor.Saturation = num2;
@@ -51,14 +51,14 @@ namespace LanvoNix.Presentation
       int num = 1;
       // With percent clamped to 0..100 this value never goes below 0, so the doubled saturation
       // boost is not reached.
-      float num1 = (float) ((double) hsvColor.Value * (double) (100 - percent) / 100.0);
-      if ((double) num1 < 0.0)
+      float num1 = (float) ((double) hsvColor.Value * (100 - percent) / 100.0);
+      if (num1 < 0.0)
       {
         num1 = 0.0f;
         num = 2;
       }
-      float num2 = (float) ((double) hsvColor.Saturation * (double) (100 + percent * num) / 100.0);
-      if ((double) num2 > 1.0)
+      float num2 = (float) ((double) hsvColor.Saturation * (100 + percent * num) / 100.0);
+      if (num2 > 1.0)
         num2 = 1f;
       hsvColor.Saturation = num2;
       hsvColor.Value = num1;
@@ -80,15 +80,15 @@ namespace LanvoNix.Presentation
       if (chromaPercent < -100)
         chromaPercent = -100;
       HSVColor hsvColor = HSVColor.FromRGB(color);
-      float num1 = (float) ((double) hsvColor.Value * (double) (100 + valuePercent) / 100.0);
-      if ((double) num1 < 0.0)
+      float num1 = (float) ((double) hsvColor.Value * (100 + valuePercent) / 100.0);
+      if (num1 < 0.0)
         num1 = 0.0f;
-      if ((double) num1 > 1.0)
+      if (num1 > 1.0)
         num1 = 1f;
-      float num2 = (float) ((double) hsvColor.Saturation * (double) (100 + chromaPercent) / 100.0);
-      if ((double) num2 > 1.0)
+      float num2 = (float) ((double) hsvColor.Saturation * (100 + chromaPercent) / 100.0);
+      if (num2 > 1.0)
         num2 = 1f;
-      if ((double) num2 < 0.0)
+      if (num2 < 0.0)
         num2 = 0.0f;
       hsvColor.Saturation = num2;
       hsvColor.Value = num1;
@@ -101,7 +101,7 @@ namespace LanvoNix.Presentation
       hsvColor.Saturation = 0.0f;
       // The clamp range applies only when both bounds lie in 0..1 and min <= max; otherwise the
       // value is left unchanged.
-      Func<float, bool> func = (Func<float, bool>) (f => 0.0 <= (double) f && (double) f <= 1.0);
+      Func<float, bool> func = f => 0.0 <= f && f <= 1.0;
       if ((double) minValue <= (double) maxValue && func(minValue) && func(maxValue))
       {
         if ((double) hsvColor.Value < (double) minValue)

@@ -496,13 +496,13 @@ namespace LanvoNix.Presentation
             brush.Color = ctrl.ForeColor;
             format.Alignment = ctrl.Alignment;
             format.LineAlignment = ctrl.LineAlignment;
-            UserShapeEx.DrawString(pe.Graphics, ctrl.Text ?? string.Empty, ctrl.Font, (Brush) brush, (RectangleF) ctrl.Area, format, 0.9f, ctrl.UseGraphicPath, false);
+            UserShapeEx.DrawString(pe.Graphics, ctrl.Text ?? string.Empty, ctrl.Font, brush, ctrl.Area, format, 0.9f, ctrl.UseGraphicPath, false);
             // In the designer each area is tinted with a faint colour (grey, red, green, blue) so
             // its bounds can be seen.
             if (ctrl.DesignMode)
             {
               brush.Color = Color.FromArgb(24, 128, 128, 128);
-              pe.Graphics.FillRectangle((Brush) brush, ctrl.Area);
+              pe.Graphics.FillRectangle(brush, ctrl.Area);
             }
           }
           // The extra texts also need a non-empty fore colour; a fore colour set to Color.Empty hides
@@ -513,11 +513,11 @@ namespace LanvoNix.Presentation
             format.Alignment = ctrl.Alignment1st;
             format.LineAlignment = ctrl.LineAlignment1st;
             // A null extra font falls back to the control's Font.
-            UserShapeEx.DrawString(pe.Graphics, ctrl.Text1st ?? string.Empty, ctrl.Font1st ?? ctrl.Font, (Brush) brush, (RectangleF) ctrl.Area1st, format, 0.9f, ctrl.UseGraphicPath1st, false);
+            UserShapeEx.DrawString(pe.Graphics, ctrl.Text1st ?? string.Empty, ctrl.Font1st ?? ctrl.Font, brush, ctrl.Area1st, format, 0.9f, ctrl.UseGraphicPath1st, false);
             if (ctrl.DesignMode)
             {
-              brush.Color = Color.FromArgb(24, (int) byte.MaxValue, 0, 0);
-              pe.Graphics.FillRectangle((Brush) brush, ctrl.Area1st);
+              brush.Color = Color.FromArgb(24, byte.MaxValue, 0, 0);
+              pe.Graphics.FillRectangle(brush, ctrl.Area1st);
             }
           }
           if (!ctrl.Area2nd.IsEmpty && !ctrl.ForeColor2nd.IsEmpty)
@@ -525,11 +525,11 @@ namespace LanvoNix.Presentation
             brush.Color = ctrl.ForeColor2nd;
             format.Alignment = ctrl.Alignment2nd;
             format.LineAlignment = ctrl.LineAlignment2nd;
-            UserShapeEx.DrawString(pe.Graphics, ctrl.Text2nd ?? string.Empty, ctrl.Font2nd ?? ctrl.Font, (Brush) brush, (RectangleF) ctrl.Area2nd, format, 0.9f, ctrl.UseGraphicPath2nd, false);
+            UserShapeEx.DrawString(pe.Graphics, ctrl.Text2nd ?? string.Empty, ctrl.Font2nd ?? ctrl.Font, brush, ctrl.Area2nd, format, 0.9f, ctrl.UseGraphicPath2nd, false);
             if (ctrl.DesignMode)
             {
-              brush.Color = Color.FromArgb(24, 0, (int) byte.MaxValue, 0);
-              pe.Graphics.FillRectangle((Brush) brush, ctrl.Area2nd);
+              brush.Color = Color.FromArgb(24, 0, byte.MaxValue, 0);
+              pe.Graphics.FillRectangle(brush, ctrl.Area2nd);
             }
           }
           if (!ctrl.Area3rd.IsEmpty && !ctrl.ForeColor3rd.IsEmpty)
@@ -537,11 +537,11 @@ namespace LanvoNix.Presentation
             brush.Color = ctrl.ForeColor3rd;
             format.Alignment = ctrl.Alignment3rd;
             format.LineAlignment = ctrl.LineAlignment3rd;
-            UserShapeEx.DrawString(pe.Graphics, ctrl.Text3rd ?? string.Empty, ctrl.Font3rd ?? ctrl.Font, (Brush) brush, (RectangleF) ctrl.Area3rd, format, 0.9f, ctrl.UseGraphicPath3rd, false);
+            UserShapeEx.DrawString(pe.Graphics, ctrl.Text3rd ?? string.Empty, ctrl.Font3rd ?? ctrl.Font, brush, ctrl.Area3rd, format, 0.9f, ctrl.UseGraphicPath3rd, false);
             if (ctrl.DesignMode)
             {
-              brush.Color = Color.FromArgb(24, 0, 0, (int) byte.MaxValue);
-              pe.Graphics.FillRectangle((Brush) brush, ctrl.Area3rd);
+              brush.Color = Color.FromArgb(24, 0, 0, byte.MaxValue);
+              pe.Graphics.FillRectangle(brush, ctrl.Area3rd);
             }
           }
         }

@@ -16,14 +16,14 @@ namespace LanvoNix.Presentation
     {
       _stopSignal = false;
       _watch.Restart();
-      _task = Task.Factory.StartNew((Action) (() =>
+      _task = Task.Factory.StartNew(() =>
       {
         while (!_stopSignal)
         {
           TimeSpan elapsed = _watch.Elapsed;
           // Elapsed is sampled on the worker thread only to choose the format; the text itself
           // reads the stopwatch again on the UI thread.
-          _MyExtensions.InvokeLocal(control, (Action) (() =>
+          _MyExtensions.InvokeLocal(control, () =>
           {
             if (!control.Enabled)
               return;
@@ -31,7 +31,7 @@ namespace LanvoNix.Presentation
               control.Text = _watch.Elapsed.ToString("hh\\:mm\\:ss");
             else
               control.Text = _watch.Elapsed.ToString("mm\\:ss");
-          }));
+          });
           // Refreshes about twice a second; Stop takes effect only after the current sleep ends.
           Thread.Sleep(500);
           // Checked after the invoke, so a control disposed during the sleep is still passed to
@@ -41,7 +41,7 @@ namespace LanvoNix.Presentation
           if (control.IsDisposed)
             break;
         }
-      }));
+      });
     }
 
     public void Stop()

@@ -85,8 +85,8 @@ namespace LanvoNix.View.A2700.Unit.Setup {
       list.Add(new ExpressionPair<LanvoNix.Presentation.UserShapeMulti>((c => c.BorderColorAlternative), (i => i.BackColor), false, false));
       // The variable controls are enabled only when the device value is a ushort. Any other value,
       // such as null, disables the title and the field together.
-      var fe = new ProviderViaMethod(null, e => { return (object)(e is ushort); });
-      var fc = new ProviderViaMethod(null, e => { return (object)(e is ushort ? _Constants.ColorEnabled : _Constants.ColorDisabled); });
+      var fe = new ProviderViaMethod(null, e => { return e is ushort; });
+      var fc = new ProviderViaMethod(null, e => { return e is ushort ? _Constants.ColorEnabled : _Constants.ColorDisabled; });
       foreach (var o in obj) {
         // usTitleVariable.Text is read once here, so later changes to that caption do not reach
         // the bindings.

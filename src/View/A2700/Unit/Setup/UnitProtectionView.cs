@@ -297,7 +297,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                         nameValue.Address = d.IpEndpoint.Address.ToString();
                         // The alias is the entry's index in this device's list, not its SubunitID.
                         nameValue.AddressAlias = i;
-                        nameValue.Value = ((object)nameValue.Value).ToString(providers);
+                        nameValue.Value = nameValue.Value.ToString(providers);
                     }
                     nameValues.AddRange(myNames);
                 }
