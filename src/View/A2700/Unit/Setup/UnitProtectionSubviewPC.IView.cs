@@ -148,36 +148,36 @@ namespace LanvoNix.View.A2700.Unit.Setup
         private void CboThrCoolingMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             var control = cboThrCoolingMode.SelectedValue as ThrCoolingModeType?;
-            var colorDisabled = Color.FromArgb(34, 41, 59);
-            var colorEnabled = Color.FromArgb(162, 172, 184);
+            var colorEnabled = Color.FromArgb(34, 41, 59);
+            var colorDisabled = Color.FromArgb(162, 172, 184);
             if (!control.HasValue)
             {
-                usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorDisabled;
-                usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = colorDisabled;
-                usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorDisabled;
+                usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorEnabled;
+                usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = colorEnabled;
+                usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorEnabled;
                 return;
             }
 
-            // Time mode uses only the restart level, while RestartLevel mode uses the reset
+            // Time mode greys only the restart level, while RestartLevel mode greys the reset
             // timeout and pause time. Fields are only dimmed by colour and remain editable.
             switch (control.Value)
             {
                 case ThrCoolingModeType.Time:
-                    usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorDisabled;
-                    usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = colorDisabled;
-                    usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorEnabled;
-                    break;
-
-                case ThrCoolingModeType.RestartLevel:
                     usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorEnabled;
                     usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = colorEnabled;
                     usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorDisabled;
                     break;
 
-                default:
+                case ThrCoolingModeType.RestartLevel:
                     usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorDisabled;
                     usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = colorDisabled;
-                    usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorDisabled;
+                    usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorEnabled;
+                    break;
+
+                default:
+                    usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorEnabled;
+                    usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = colorEnabled;
+                    usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorEnabled;
                     break;
             }
         }
