@@ -98,33 +98,33 @@ namespace LanvoNix.View.A2700.Unit.Setup {
     private void CboThrCoolingMode_SelectedIndexChanged(object sender, EventArgs e) {
       ThrCoolingModeType? tag = cboThrCoolingMode.SelectedValue as ThrCoolingModeType?;
 
-      Color color1 = Color.FromArgb(34, 41, 59);
-      Color dc = Color.FromArgb(162, 172, 184);
+      Color colorEnabled = Color.FromArgb(34, 41, 59);
+      Color colorDisabled = Color.FromArgb(162, 172, 184);
       Color color2;
       
       // With no mode, or any mode other than Time or RestartLevel, all three fields stay active.
       if(tag == null) {
-        usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = color1;
-        usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = color1;
-        usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = color1;
+        usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = colorEnabled;
+        usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = colorEnabled;
+        usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = colorEnabled;
       } else
         switch(tag.Value) {
           // Time mode greys only the restart level. RestartLevel mode greys the reset timeout and
           // the pause time.
           case ThrCoolingModeType.Time:
-            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = color1;
-            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = color1;
-            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = dc;
+            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = colorEnabled;
+            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = colorEnabled;
+            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = colorDisabled;
             break;
           case ThrCoolingModeType.RestartLevel:
-            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = dc;
-            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = dc;
-            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = color1;
+            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = colorDisabled;
+            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = colorDisabled;
+            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = colorEnabled;
             break;
           default:
-            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = color1;
-            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = color1;
-            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = color1;
+            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = colorEnabled;
+            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = colorEnabled;
+            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = colorEnabled;
             break;
       }
     }
