@@ -100,31 +100,30 @@ namespace LanvoNix.View.A2700.Unit.Setup {
 
       Color colorEnabled = Color.FromArgb(34, 41, 59);
       Color colorDisabled = Color.FromArgb(162, 172, 184);
-      Color color2;
       
       // With no mode, or any mode other than Time or RestartLevel, all three fields stay active.
       if(tag == null) {
-        usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = colorEnabled;
-        usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = colorEnabled;
-        usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = colorEnabled;
+        usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorEnabled;
+        usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = colorEnabled;
+        usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorEnabled;
       } else
         switch(tag.Value) {
           // Time mode greys only the restart level. RestartLevel mode greys the reset timeout and
           // the pause time.
           case ThrCoolingModeType.Time:
-            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = colorEnabled;
-            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = colorEnabled;
-            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = colorDisabled;
+            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorEnabled;
+            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = colorEnabled;
+            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorDisabled;
             break;
           case ThrCoolingModeType.RestartLevel:
-            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = colorDisabled;
-            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = colorDisabled;
-            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = colorEnabled;
+            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorDisabled;
+            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = colorDisabled;
+            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorEnabled;
             break;
           default:
-            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = color2 = colorEnabled;
-            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = color2 = colorEnabled;
-            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = color2 = colorEnabled;
+            usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorEnabled;
+            usThrPauseTime.ForeColor = utbThrPauseTime.ForeColor = colorEnabled;
+            usThrRestartLevel.ForeColor = utbThrRestartLevel.ForeColor = colorEnabled;
             break;
       }
     }
