@@ -9,6 +9,7 @@ using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Unit.Summary;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Summary
 {
@@ -23,8 +24,8 @@ namespace LanvoNix.View.A2700.Summary
             var red = Color.FromArgb(192, 80, 77); 
             var orange = Color.FromArgb(237, 125, 49); 
             var white = Color.White; 
-            var colorEnable = Color.FromArgb(34, 41, 59);
-            var colorDisable = Color.FromArgb(162, 172, 184);
+            var colorEnable = _Constants.ColorEnabled;
+            var colorDisable = _Constants.ColorDisabled;
 
 
             //ForeColor
@@ -187,8 +188,8 @@ namespace LanvoNix.View.A2700.Summary
             var orange = Color.FromArgb(237, 125, 49);
             var yellow = Color.FromArgb(255, 192, 0);
             var white = Color.White; 
-            var colorEnable = Color.FromArgb(34, 41, 59);
-            var colorDisable = Color.FromArgb(162, 172, 184);
+            var colorEnable = _Constants.ColorEnabled;
+            var colorDisable = _Constants.ColorDisabled;
 
             //ForeColor
             var titles = new[]
@@ -342,8 +343,8 @@ namespace LanvoNix.View.A2700.Summary
             var red = Color.FromArgb(192, 80, 77); 
             var orange = Color.FromArgb(237, 125, 49);
             var white = Color.White; 
-            var colorEnable = Color.FromArgb(34, 41, 59);
-            var colorDisable = Color.FromArgb(162, 172, 184);
+            var colorEnable = _Constants.ColorEnabled;
+            var colorDisable = _Constants.ColorDisabled;
 
             //Mccb
             var titleVP = new ProviderViaMethod(null, value => this.FormatHandler_MccbFunc(value, 

@@ -8,6 +8,7 @@ using LanvoNix.Modbus.A2700;
 using LanvoNix.Modbus.A2700.Unit;
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Summary
 {
@@ -205,8 +206,8 @@ namespace LanvoNix.View.A2700.Summary
             Color red = Color.FromArgb(192, 80, 77);
             Color orange = Color.FromArgb(237, 125, 49);
             Color white = Color.White;
-            Color colorEnable = Color.FromArgb(34, 41, 59);
-            Color colorDisable = Color.FromArgb(162, 172, 184);
+            Color colorEnable = _Constants.ColorEnabled;
+            Color colorDisable = _Constants.ColorDisabled;
 
             // This label list carries twelve functions, Mcs and Iocr included. It is kept in step
             // with the fault rows below rather than with the alarm rows.

@@ -8,6 +8,7 @@ using System.Linq.Expressions;
 
 using LanvoNix.Presentation;
 using LanvoNix.View.Parsers;
+using LanvoNix.View.A2700.Main;
 
 namespace LanvoNix.View.A2700.Summary {
     [ToolboxItem(false)]
@@ -206,8 +207,8 @@ namespace LanvoNix.View.A2700.Summary {
 
             // The dark colour marks an enabled function and the grey one a disabled function. Both
             // are used for titles and function columns alike.
-            var colorEnable = Color.FromArgb(34, 41, 59);
-            var colorDisable = Color.FromArgb(162, 172, 184);
+            var colorEnable = _Constants.ColorEnabled;
+            var colorDisable = _Constants.ColorDisabled;
 
             // The order here only sets the order in which bindings are added. Each entry pairs a
             // name label with the view-source entry whose state colours it.

@@ -119,7 +119,7 @@ namespace LanvoNix.View.A2700.Main.Info
             // fColor is the same gray the designer gives every text box as ForeColor, and dColor
             // is a lighter gray.
             var fColor = Color.FromArgb(98, 107, 122);
-            var dColor = Color.FromArgb(162, 172, 184);
+            var dColor = _Constants.ColorDisabled;
 
             // For change fore color for getter-only control.
             var bpc = new ProviderBooleanColor(fColor, dColor);

@@ -32,7 +32,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             var cLoc = Color.FromArgb(203, 228, 197).BlendWith(Color.FromArgb( 41, 206,   0), 20);
             var cRem = Color.FromArgb(229, 184, 107).BlendWith(Color.FromArgb(255, 140,  16), 20);
             var cDis =   Color.FromArgb( 98, 107, 122);
-            var cEna =   Color.FromArgb( 34,  41,  59);
+            var cEna =   _Constants.ColorEnabled;
 
             // Locals
             var modeLoc = new MotorControlMode[] {

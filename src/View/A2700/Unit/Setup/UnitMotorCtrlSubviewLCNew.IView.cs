@@ -20,7 +20,7 @@ namespace LanvoNix.View.A2700.Unit.Setup {
       var cRem = LanvoNix.Presentation.HSVColorEx.BlendWith(System.Drawing.Color.FromArgb(229, 184, 107), System.Drawing.Color.FromArgb(255, 140, 16), 20);
 
       var cDis = System.Drawing.Color.FromArgb(98, 107, 122);
-      var cEna = System.Drawing.Color.FromArgb(34, 41, 59);
+      var cEna = _Constants.ColorEnabled;
 
       BizBinding.AddBinding2(usMcc1Local, ViewSource.MotorControlMode, (i => i.BackColorAlternative),
                              (c => c.Parameter), new ProviderViaMethod(null, e => { return FormatMotorControlMode(e, cLoc, cBas, E.MccLocLopLoc); }));

@@ -98,8 +98,8 @@ namespace LanvoNix.View.A2700.Unit.Setup {
     private void CboThrCoolingMode_SelectedIndexChanged(object sender, EventArgs e) {
       ThrCoolingModeType? tag = cboThrCoolingMode.SelectedValue as ThrCoolingModeType?;
 
-      Color colorEnabled = Color.FromArgb(34, 41, 59);
-      Color colorDisabled = Color.FromArgb(162, 172, 184);
+      Color colorEnabled = _Constants.ColorEnabled;
+      Color colorDisabled = _Constants.ColorDisabled;
       
       // With no mode, or any mode other than Time or RestartLevel, all three fields stay active.
       if(tag == null) {

@@ -148,8 +148,8 @@ namespace LanvoNix.View.A2700.Unit.Setup
         private void CboThrCoolingMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             var control = cboThrCoolingMode.SelectedValue as ThrCoolingModeType?;
-            var colorEnabled = Color.FromArgb(34, 41, 59);
-            var colorDisabled = Color.FromArgb(162, 172, 184);
+            var colorEnabled = _Constants.ColorEnabled;
+            var colorDisabled = _Constants.ColorDisabled;
             if (!control.HasValue)
             {
                 usThrFaultResetTimeout.ForeColor = utbThrFaultResetTimeout.ForeColor = colorEnabled;
