@@ -3,53 +3,53 @@ namespace LanvoNix.View.A2700
     // Small immutable pairs the A2700 screens build in their queries and binding tables.
 
     /// <summary>A view and the unit index it shows.</summary>
-    public sealed class eb<TView, TIndex>
+    public sealed class ViewIndex<TView, TIndex>
     {
         public TView View { get; }
         public TIndex Index { get; }
-        public eb(TView view, TIndex index) { View = view; Index = index; }
+        public ViewIndex(TView view, TIndex index) { View = view; Index = index; }
     }
 
     /// <summary>A view, its unit index and its place among the panel's children.</summary>
-    public sealed class ge<TView, TIndex, TOrder>
+    public sealed class ViewIndexOrder<TView, TIndex, TOrder>
     {
         public TView View { get; }
         public TIndex Index { get; }
         public TOrder Order { get; }
-        public ge(TView view, TIndex index, TOrder order) { View = view; Index = index; Order = order; }
+        public ViewIndexOrder(TView view, TIndex index, TOrder order) { View = view; Index = index; Order = order; }
     }
 
     /// <summary>A combo box item bound by DisplayMember "Display" and ValueMember "Value".</summary>
-    public sealed class av<TDisplay, TValue>
+    public sealed class DisplayValue<TDisplay, TValue>
     {
         public TDisplay Display { get; }
         public TValue Value { get; }
-        public av(TDisplay display, TValue value) { Display = display; Value = value; }
+        public DisplayValue(TDisplay display, TValue value) { Display = display; Value = value; }
     }
 
     /// <summary>A value and the name shown for it.</summary>
-    public sealed class bw<TValue, TName>
+    public sealed class NamedValue<TValue, TName>
     {
         public TValue Value { get; }
         public TName Name { get; }
-        public bw(TValue value, TName name) { Value = value; Name = name; }
+        public NamedValue(TValue value, TName name) { Value = value; Name = name; }
     }
 
     /// <summary>A grid row and whether it is to be shown.</summary>
-    public sealed class bx<TRow, TVisible>
+    public sealed class RowVisible<TRow, TVisible>
     {
         public TRow Row { get; }
         public TVisible Visible { get; }
-        public bx(TRow row, TVisible visible) { Row = row; Visible = visible; }
+        public RowVisible(TRow row, TVisible visible) { Row = row; Visible = visible; }
     }
 
     /// <summary>An index, the control that shows it and the field bound to it.</summary>
-    public sealed class jo<TKey, TTitle, TField>
+    public sealed class KeyTitleField<TKey, TTitle, TField>
     {
         public TKey Key { get; }
         public TTitle Title { get; }
         public TField XObject { get; }
-        public jo(TKey key, TTitle title, TField field) { Key = key; Title = title; XObject = field; }
+        public KeyTitleField(TKey key, TTitle title, TField field) { Key = key; Title = title; XObject = field; }
     }
 
     /// <summary>A title control and the field it is bound to.</summary>

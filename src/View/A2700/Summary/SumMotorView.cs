@@ -156,7 +156,7 @@ namespace LanvoNix.View.A2700.Summary
                     _listChecked.AddRange(model.Select(f => (UInt16)f.SubunitID));
                 }
 
-                var views = new List<eb<Control, UInt16>>();
+                var views = new List<ViewIndex<Control, UInt16>>();
 
                 lock (_syncObject)
                 {
@@ -222,7 +222,7 @@ namespace LanvoNix.View.A2700.Summary
                             break;
                     }
 
-                    views.Add(new eb<Control, ushort>(created.Item1, created.Item2));
+                    views.Add(new ViewIndex<Control, ushort>(created.Item1, created.Item2));
                 }
 
                 // 뷰를 그리회 남은 View 들은 모두 더 이상 필요하지 않은걸로 간주함.
@@ -232,7 +232,7 @@ namespace LanvoNix.View.A2700.Summary
                 foreach (var c in removeIndice) { c.Disposed -= View_Disposed; c.Dispose(); }
 
                 // 컨트롤 순서 변경 (Indice as ArrayOrder)
-                var arrange = views.OrderBy(f => f.Index).Select((f, i) => new ge<Control, ushort, int>(f.View, f.Index, i)).ToList();
+                var arrange = views.OrderBy(f => f.Index).Select((f, i) => new ViewIndexOrder<Control, ushort, int>(f.View, f.Index, i)).ToList();
                 // Shown views are re-stacked in ascending subunit ID. For example, IDs 9, 7 and 8
                 // land at positions 1, 2 and 0.
                 foreach (var a in arrange) flpSubunits.Controls.SetChildIndex(a.View, a.Order); 

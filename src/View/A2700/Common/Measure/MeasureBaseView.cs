@@ -473,14 +473,14 @@ namespace LanvoNix.View.A2700.Common.Measure
                 }
 
                 #region Combine
-                var listKey = new List<eb<Control, ushort>>() { }; // (Control, ByteIndex)
+                var listKey = new List<ViewIndex<Control, ushort>>() { }; // (Control, ByteIndex)
                 
                 var data = SharedA2700.GetData(_address);
 
                 if (_listChecked.Contains(0))
                 {
                     var ret = CreateMain(dataX.Main, data);
-                    listKey.Add(new eb<Control, ushort>(ret.Item1, ret.Item2));
+                    listKey.Add(new ViewIndex<Control, ushort>(ret.Item1, ret.Item2));
                 }
 
                 // Only sub-units are paged, five per page, and the main meter shows on every page.
@@ -505,7 +505,7 @@ namespace LanvoNix.View.A2700.Common.Measure
                     if (unit == null) continue;
                     var ret = CreateModule(
                         fillIndex++, unit, data);
-                    listKey.Add(new eb<Control, ushort>(ret.Item1, ret.Item2));
+                    listKey.Add(new ViewIndex<Control, ushort>(ret.Item1, ret.Item2));
                 }
 
                 var sink = flpSubunits.Controls
@@ -525,7 +525,7 @@ namespace LanvoNix.View.A2700.Common.Measure
                 // by the units in ascending id.
                 var repair = listKey
                     .OrderBy(f => f.Index)
-                    .Select((f, i) => new ge<Control, ushort, int>(
+                    .Select((f, i) => new ViewIndexOrder<Control, ushort, int>(
                         f.View, f.Index, i))
                     .ToList();
                 foreach (var f in repair)

@@ -138,11 +138,11 @@ namespace LanvoNix.View.A2700.Hull.Summary
 
                 // Starts empty. Each entry pairs a view kept this cycle with its subunit ID, and
                 // that ID later sets the display order.
-                var dataBase = new List<eb<Control, ushort>>(Enumerable.Repeat(new eb<Control, ushort>(null, 0), 0));
+                var dataBase = new List<ViewIndex<Control, ushort>>(Enumerable.Repeat(new ViewIndex<Control, ushort>(null, 0), 0));
                 if (_listChecked.Contains(0))
                 {
                     var cmp = CreateMain(core.Main);
-                    dataBase.Add(new eb<Control, ushort>(cmp.Item1, cmp.Item2));
+                    dataBase.Add(new ViewIndex<Control, ushort>(cmp.Item1, cmp.Item2));
                 }
 
                 // The main board (ID 0) sits outside paging, and other checked IDs are sorted and
@@ -163,13 +163,13 @@ namespace LanvoNix.View.A2700.Hull.Summary
                         case StuffLUnitSummaryDIO unit:
                             {
                                 var cmp = CreateModuleDIO(indexIOModule++, unit);
-                                dataBase.Add(new eb<Control, ushort>(cmp.Item1, cmp.Item2));
+                                dataBase.Add(new ViewIndex<Control, ushort>(cmp.Item1, cmp.Item2));
                                 break;
                             }
                         case StuffLUnitSummaryAI2 unit:
                             {
                                 var cmp = CreateModuleAI2(indexHIUModule++, unit);
-                                dataBase.Add(new eb<Control, ushort>(cmp.Item1, cmp.Item2));
+                                dataBase.Add(new ViewIndex<Control, ushort>(cmp.Item1, cmp.Item2));
                                 break;
                             }
                         default:
@@ -188,7 +188,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                 }
 
                 // Reorders children by subunit ID, so the main board (ID 0) always comes first.
-                var order = dataBase.OrderBy(f => f.Index).Select((f, i) => new ge<Control, ushort, int>(f.View, f.Index, i)).ToList();
+                var order = dataBase.OrderBy(f => f.Index).Select((f, i) => new ViewIndexOrder<Control, ushort, int>(f.View, f.Index, i)).ToList();
                 foreach (var i in order)
                     flpSubunits.Controls.SetChildIndex(i.View, i.Order);
             }

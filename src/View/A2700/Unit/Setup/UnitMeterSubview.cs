@@ -327,14 +327,14 @@ namespace LanvoNix.View.A2700.Unit.Setup
             MotorType? val = cboMotorType.SelectedValue as MotorType?;
 
             // 콤보 박스에 데이터를 미등록
-            if (val == null) cboPhaseSelection.DataSource = _parameters.Take(0).Select(f => new av<String, Object>(f.Value, f.Key)).ToList();
+            if (val == null) cboPhaseSelection.DataSource = _parameters.Take(0).Select(f => new DisplayValue<String, Object>(f.Value, f.Key)).ToList();
             else
             {
                 // 값변경
                 if (val.Value == MotorType.ThreePhaseMotor)
-                    cboPhaseSelection.DataSource = _parameters.Where(f => f.Key is PhaseType3P).Select(f => new av<String, Object>(f.Value, f.Key)).ToList();
+                    cboPhaseSelection.DataSource = _parameters.Where(f => f.Key is PhaseType3P).Select(f => new DisplayValue<String, Object>(f.Value, f.Key)).ToList();
                 else
-                    cboPhaseSelection.DataSource = _parameters.Where(f => f.Key is PhaseType).Select(f => new av<String, Object>(f.Value, f.Key)).ToList();
+                    cboPhaseSelection.DataSource = _parameters.Where(f => f.Key is PhaseType).Select(f => new DisplayValue<String, Object>(f.Value, f.Key)).ToList();
             }
         }
 

@@ -38,17 +38,17 @@ namespace LanvoNix.View.A2700.Unit.Setup
         }
 
         private void UpdateVariable(StuffUnitMotorControlSetup curr) {
-            jo<ushort, UserShapeMulti, XObject>[] variables = new[] {
-                        new jo<ushort, UserShapeMulti, XObject>(0, usVariable0, ViewSource.Variable_0),
-                        new jo<ushort, UserShapeMulti, XObject>(1, usVariable1, ViewSource.Variable_1),
-                        new jo<ushort, UserShapeMulti, XObject>(2, usVariable2, ViewSource.Variable_2),
-                        new jo<ushort, UserShapeMulti, XObject>(3, usVariable3, ViewSource.Variable_3),
-                        new jo<ushort, UserShapeMulti, XObject>(4, usVariable4, ViewSource.Variable_4),
-                        new jo<ushort, UserShapeMulti, XObject>(5, usVariable5, ViewSource.Variable_5),
-                        new jo<ushort, UserShapeMulti, XObject>(6, usVariable6, ViewSource.Variable_6),
-                        new jo<ushort, UserShapeMulti, XObject>(7, usVariable7, ViewSource.Variable_7),
-                        new jo<ushort, UserShapeMulti, XObject>(8, usVariable8, ViewSource.Variable_8),
-                        new jo<ushort, UserShapeMulti, XObject>(9, usVariable9, ViewSource.Variable_9),
+            KeyTitleField<ushort, UserShapeMulti, XObject>[] variables = new[] {
+                        new KeyTitleField<ushort, UserShapeMulti, XObject>(0, usVariable0, ViewSource.Variable_0),
+                        new KeyTitleField<ushort, UserShapeMulti, XObject>(1, usVariable1, ViewSource.Variable_1),
+                        new KeyTitleField<ushort, UserShapeMulti, XObject>(2, usVariable2, ViewSource.Variable_2),
+                        new KeyTitleField<ushort, UserShapeMulti, XObject>(3, usVariable3, ViewSource.Variable_3),
+                        new KeyTitleField<ushort, UserShapeMulti, XObject>(4, usVariable4, ViewSource.Variable_4),
+                        new KeyTitleField<ushort, UserShapeMulti, XObject>(5, usVariable5, ViewSource.Variable_5),
+                        new KeyTitleField<ushort, UserShapeMulti, XObject>(6, usVariable6, ViewSource.Variable_6),
+                        new KeyTitleField<ushort, UserShapeMulti, XObject>(7, usVariable7, ViewSource.Variable_7),
+                        new KeyTitleField<ushort, UserShapeMulti, XObject>(8, usVariable8, ViewSource.Variable_8),
+                        new KeyTitleField<ushort, UserShapeMulti, XObject>(9, usVariable9, ViewSource.Variable_9),
                     };
 
             foreach (var variable in variables) {

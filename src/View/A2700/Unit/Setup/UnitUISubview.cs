@@ -75,7 +75,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
             cboTestResetLedColorLC.ValueMember = "Value";
             // Green is left out of the reset colour list, so a reset colour of Green has no entry
             // to show. This combo is filled from its own list instead of InitializeEnums.
-            cboTestResetLedColorLC.DataSource = ((LedColorLC[])Enum.GetValues(typeof(LedColorLC))).OfType<LedColorLC>().Where(f => f != LedColorLC.Green).Select(f => new av<string, LedColorLC>(f.ToString(), f)).ToList();
+            cboTestResetLedColorLC.DataSource = ((LedColorLC[])Enum.GetValues(typeof(LedColorLC))).OfType<LedColorLC>().Where(f => f != LedColorLC.Green).Select(f => new DisplayValue<string, LedColorLC>(f.ToString(), f)).ToList();
 
 
 

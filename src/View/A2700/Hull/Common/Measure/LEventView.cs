@@ -86,8 +86,8 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
 
             var items = new[]
             {
-                new av<string, ushort>("IO1 Port", 1),
-                new av<string, ushort>("IO2 Port", 2),
+                new DisplayValue<string, ushort>("IO1 Port", 1),
+                new DisplayValue<string, ushort>("IO2 Port", 2),
             };
 
             _ExtensionsView.InitializeNormal(cboPortID);
@@ -116,8 +116,8 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
             // labelled INVALID_TYPE. The legend colour comes from the same BizVScroll palette the
             // minimap uses, with white where it has none.
             var eventList = Enum.GetValues(typeof(LEventType)).OfType<LEventType>()
-                .Select(f => new bw<LEventType, string>(f, f.ToDisplayString()))
-                .Concat(new[] {new bw<LEventType, string>((LEventType) 0xffff, _ConstantsMeas.INVALID_TYPE),})
+                .Select(f => new NamedValue<LEventType, string>(f, f.ToDisplayString()))
+                .Concat(new[] {new NamedValue<LEventType, string>((LEventType) 0xffff, _ConstantsMeas.INVALID_TYPE),})
                 .ToList();
             var srcList = Enum.GetValues(typeof(LEventSource)).OfType<LEventSource>()
                 .Where(f => (ushort) f != 0)
@@ -381,7 +381,7 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
                 // context, because row properties must only change there.
                 await Task.Factory.StartNew(() =>
                     gridRows
-                        .Select(f => new bx<DataGridViewRow, bool>(f, IsRowVisible(f.Tag as LEventData, filterType, filterSrc)))
+                        .Select(f => new RowVisible<DataGridViewRow, bool>(f, IsRowVisible(f.Tag as LEventData, filterType, filterSrc)))
                         .ToList())
                 .ContinueWith(tt =>
                     tt.Result.ForEach(pair =>
