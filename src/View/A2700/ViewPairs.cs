@@ -51,29 +51,11 @@ namespace LanvoNix.View.A2700
         public TField XObject { get; }
         public KeyTitleField(TKey key, TTitle title, TField field) { Key = key; Title = title; XObject = field; }
     }
-
-    /// <summary>A title control and the field it is bound to.</summary>
-    public sealed class bp<TTitle, TTarget>
-    {
-        public TTitle Title { get; }
-        public TTarget Target { get; }
-        public bp(TTitle title, TTarget target) { Title = title; Target = target; }
-    }
-
-    /// <summary>The function, count and occurrence controls of one protection row and its field.</summary>
-    public sealed class bq<TFunc, TCount, TOccur, TTarget>
-    {
-        public TFunc Func { get; }
-        public TCount Count { get; }
-        public TOccur Occur { get; }
-        public TTarget Target { get; }
-        public bq(TFunc func, TCount count, TOccur occur, TTarget target) { Func = func; Count = count; Occur = occur; Target = target; }
-    }
 }
 
 namespace LanvoNix.View.A2700.Summary
 {
-    /// <summary>A title control and the field it is bound to (as bp).</summary>
+    /// <summary>A title control and the field it is bound to.</summary>
     public sealed class Binding<TTitle, TTarget>
     {
         public TTitle Title { get; }
@@ -81,7 +63,7 @@ namespace LanvoNix.View.A2700.Summary
         public Binding(TTitle title, TTarget target) { Title = title; Target = target; }
     }
 
-    /// <summary>The function, count and occurrence controls of one row and its field (as bq).</summary>
+    /// <summary>The function, count and occurrence controls of one row and its field.</summary>
     public sealed class Binding<TFunc, TCount, TOccur, TTarget>
     {
         public TFunc Func { get; }

@@ -211,25 +211,25 @@ namespace LanvoNix.View.A2700.Summary
 
             // This label list carries twelve functions, Mcs and Iocr included. It is kept in step
             // with the fault rows below rather than with the alarm rows.
-            bp<UserLabel, XObject>[] labels = new bp<UserLabel, XObject>[]
+            Binding<UserLabel, XObject>[] labels = new Binding<UserLabel, XObject>[]
             {
-                new bp<UserLabel, XObject>(usNameThr, _viewSource.Thr),
-                new bp<UserLabel, XObject>(usNameOcr, _viewSource.Ocr),
-                new bp<UserLabel, XObject>(usNamePocr, _viewSource.Pocr),
-                new bp<UserLabel, XObject>(usNamePsr, _viewSource.Psr),
-                new bp<UserLabel, XObject>(usNameUbcr, _viewSource.Ubcr),
-                new bp<UserLabel, XObject>(usNameJam, _viewSource.Jam),
-                new bp<UserLabel, XObject>(usNameLsr, _viewSource.Lsr),
-                new bp<UserLabel, XObject>(usNameGrzct, _viewSource.GrZct),
-                new bp<UserLabel, XObject>(usNameGrct, _viewSource.GrCt),
-                new bp<UserLabel, XObject>(usNameUcr, _viewSource.Ucr),
-                new bp<UserLabel, XObject>(usNameMcs, _viewSource.Mcs),
-                new bp<UserLabel, XObject>(usNameIocr, _viewSource.Iocr),
+                new Binding<UserLabel, XObject>(usNameThr, _viewSource.Thr),
+                new Binding<UserLabel, XObject>(usNameOcr, _viewSource.Ocr),
+                new Binding<UserLabel, XObject>(usNamePocr, _viewSource.Pocr),
+                new Binding<UserLabel, XObject>(usNamePsr, _viewSource.Psr),
+                new Binding<UserLabel, XObject>(usNameUbcr, _viewSource.Ubcr),
+                new Binding<UserLabel, XObject>(usNameJam, _viewSource.Jam),
+                new Binding<UserLabel, XObject>(usNameLsr, _viewSource.Lsr),
+                new Binding<UserLabel, XObject>(usNameGrzct, _viewSource.GrZct),
+                new Binding<UserLabel, XObject>(usNameGrct, _viewSource.GrCt),
+                new Binding<UserLabel, XObject>(usNameUcr, _viewSource.Ucr),
+                new Binding<UserLabel, XObject>(usNameMcs, _viewSource.Mcs),
+                new Binding<UserLabel, XObject>(usNameIocr, _viewSource.Iocr),
             };
             // One provider instance is shared by every label. It holds no row state, only the two
             // colours captured here, so sharing it is fine.
             ProviderViaMethod labelColor = new ProviderViaMethod(null, v => FormatHandler_ProtectionFunc(v, colorEnable, colorDisable));
-            foreach (bp<UserLabel, XObject> label in labels)
+            foreach (Binding<UserLabel, XObject> label in labels)
             {
                 BizBinding.AddBinding2(label.Title, label.Target, c => c.ForeColor, i => i.Parameter, labelColor);
             }
@@ -237,20 +237,20 @@ namespace LanvoNix.View.A2700.Summary
             // Each fault row ties three shapes to one protection element: Func shows its setting,
             // Count shows the trip count, and Occur is the live marker. All three read the same
             // Target, so a row must keep the shapes and the element of the same function together.
-            bq<UserShape, UserShape, UserShape, XObject>[] faults = new bq<UserShape, UserShape, UserShape, XObject>[]
+            Binding<UserShape, UserShape, UserShape, XObject>[] faults = new Binding<UserShape, UserShape, UserShape, XObject>[]
             {
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncThr, usFaultCountThr, usFaultOccurThr, _viewSource.Thr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncOcr, usFaultCountOcr, usFaultOccurOcr, _viewSource.Ocr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncPocr, usFaultCountPocr, usFaultOccurPocr, _viewSource.Pocr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncPsr, usFaultCountPsr, usFaultOccurPsr, _viewSource.Psr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncUbcr, usFaultCountUbcr, usFaultOccurUbcr, _viewSource.Ubcr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncJam, usFaultCountJam, usFaultOccurJam, _viewSource.Jam),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncLsr, usFaultCountLsr, usFaultOccurLsr, _viewSource.Lsr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncGrzct, usFaultCountGrzct, usFaultOccurGrzct, _viewSource.GrZct),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncGrct, usFaultCountGrct, usFaultOccurGrct, _viewSource.GrCt),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncUcr, usFaultCountUcr, usFaultOccurUcr, _viewSource.Ucr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncMcs, usFaultCountMcs, usFaultOccurMcs, _viewSource.Mcs),
-                new bq<UserShape, UserShape, UserShape, XObject>(usFaultFuncIocr, usFaultCountIocr, usFaultOccurIocr, _viewSource.Iocr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncThr, usFaultCountThr, usFaultOccurThr, _viewSource.Thr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncOcr, usFaultCountOcr, usFaultOccurOcr, _viewSource.Ocr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncPocr, usFaultCountPocr, usFaultOccurPocr, _viewSource.Pocr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncPsr, usFaultCountPsr, usFaultOccurPsr, _viewSource.Psr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncUbcr, usFaultCountUbcr, usFaultOccurUbcr, _viewSource.Ubcr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncJam, usFaultCountJam, usFaultOccurJam, _viewSource.Jam),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncLsr, usFaultCountLsr, usFaultOccurLsr, _viewSource.Lsr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncGrzct, usFaultCountGrzct, usFaultOccurGrzct, _viewSource.GrZct),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncGrct, usFaultCountGrct, usFaultOccurGrct, _viewSource.GrCt),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncUcr, usFaultCountUcr, usFaultOccurUcr, _viewSource.Ucr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncMcs, usFaultCountMcs, usFaultOccurMcs, _viewSource.Mcs),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usFaultFuncIocr, usFaultCountIocr, usFaultOccurIocr, _viewSource.Iocr),
             };
             // The text, colour and visibility providers all go through FormatHandler_FaultFunc
             // with different result pairs. The same enabled or disabled decision therefore drives
@@ -260,7 +260,7 @@ namespace LanvoNix.View.A2700.Summary
             ProviderViaMethod faultOccurVisible = new ProviderViaMethod(null, v => FormatHandler_FaultFunc(v, true, false));
             ProviderViaMethod faultCount = new ProviderViaMethod(null, FormatHandler_FaultCount);
             ProviderViaMethod faultOccurColor = new ProviderViaMethod(null, v => FormatHandler_FaultOccurence(v, red, white));
-            foreach (bq<UserShape, UserShape, UserShape, XObject> fault in faults)
+            foreach (Binding<UserShape, UserShape, UserShape, XObject> fault in faults)
             {
                 BizBinding.AddBinding2(fault.Func, fault.Target, c => c.Text, i => i.Parameter, faultFuncText);
                 BizBinding.AddBinding2(fault.Func, fault.Target, c => c.ForeColor, i => i.Parameter, faultFuncColor);
@@ -276,18 +276,18 @@ namespace LanvoNix.View.A2700.Summary
 
             // Psr and Mcs are bound for fault only and have no alarm row. Their alarm shapes are
             // not declared among the fields.
-            bq<UserShape, UserShape, UserShape, XObject>[] alarms = new bq<UserShape, UserShape, UserShape, XObject>[]
+            Binding<UserShape, UserShape, UserShape, XObject>[] alarms = new Binding<UserShape, UserShape, UserShape, XObject>[]
             {
-                new bq<UserShape, UserShape, UserShape, XObject>(usAlarmFuncThr, usAlarmCountThr, usAlarmOccurThr, _viewSource.Thr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usAlarmFuncOcr, usAlarmCountOcr, usAlarmOccurOcr, _viewSource.Ocr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usAlarmFuncPocr, usAlarmCountPocr, usAlarmOccurPocr, _viewSource.Pocr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usAlarmFuncUbcr, usAlarmCountUbcr, usAlarmOccurUbcr, _viewSource.Ubcr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usAlarmFuncJam, usAlarmCountJam, usAlarmOccurJam, _viewSource.Jam),
-                new bq<UserShape, UserShape, UserShape, XObject>(usAlarmFuncLsr, usAlarmCountLsr, usAlarmOccurLsr, _viewSource.Lsr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usAlarmFuncGrzct, usAlarmCountGrzct, usAlarmOccurGrzct, _viewSource.GrZct),
-                new bq<UserShape, UserShape, UserShape, XObject>(usAlarmFuncGrct, usAlarmCountGrct, usAlarmOccurGrct, _viewSource.GrCt),
-                new bq<UserShape, UserShape, UserShape, XObject>(usAlarmFuncUcr, usAlarmCountUcr, usAlarmOccurUcr, _viewSource.Ucr),
-                new bq<UserShape, UserShape, UserShape, XObject>(usAlarmFuncIocr, usAlarmCountIocr, usAlarmOccurIocr, _viewSource.Iocr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usAlarmFuncThr, usAlarmCountThr, usAlarmOccurThr, _viewSource.Thr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usAlarmFuncOcr, usAlarmCountOcr, usAlarmOccurOcr, _viewSource.Ocr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usAlarmFuncPocr, usAlarmCountPocr, usAlarmOccurPocr, _viewSource.Pocr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usAlarmFuncUbcr, usAlarmCountUbcr, usAlarmOccurUbcr, _viewSource.Ubcr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usAlarmFuncJam, usAlarmCountJam, usAlarmOccurJam, _viewSource.Jam),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usAlarmFuncLsr, usAlarmCountLsr, usAlarmOccurLsr, _viewSource.Lsr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usAlarmFuncGrzct, usAlarmCountGrzct, usAlarmOccurGrzct, _viewSource.GrZct),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usAlarmFuncGrct, usAlarmCountGrct, usAlarmOccurGrct, _viewSource.GrCt),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usAlarmFuncUcr, usAlarmCountUcr, usAlarmOccurUcr, _viewSource.Ucr),
+                new Binding<UserShape, UserShape, UserShape, XObject>(usAlarmFuncIocr, usAlarmCountIocr, usAlarmOccurIocr, _viewSource.Iocr),
             };
             // Alarm functions have three states, "Alarm", "L.Alarm" and "Disable". The two enabled
             // states share the enabled colour and both show the marker. Only "Disable" greys the
@@ -297,7 +297,7 @@ namespace LanvoNix.View.A2700.Summary
             ProviderViaMethod alarmOccurVisible = new ProviderViaMethod(null, v => FormatHandler_AlarmFunc(v, true, true, false));
             ProviderViaMethod alarmCount = new ProviderViaMethod(null, FormatHandler_AlarmCount);
             ProviderViaMethod alarmOccurColor = new ProviderViaMethod(null, v => FormatHandler_AlarmOccurence(v, orange, white));
-            foreach (bq<UserShape, UserShape, UserShape, XObject> alarm in alarms)
+            foreach (Binding<UserShape, UserShape, UserShape, XObject> alarm in alarms)
             {
                 BizBinding.AddBinding2(alarm.Func, alarm.Target, c => c.Text, i => i.Parameter, alarmFuncText);
                 BizBinding.AddBinding2(alarm.Func, alarm.Target, c => c.ForeColor, i => i.Parameter, alarmFuncColor);
