@@ -226,17 +226,17 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     // it.
                     view.ViewSource.ApplyChanges(r);
                     var cores = view.ViewSource.GetNameValues(new[] { r }, Remake(providers, r), " ― ");
-                    var cocks = new List<XNameValueCore>(cores);
-                    foreach (var cock in cocks)
+                    var nameValues = new List<XNameValueCore>(cores);
+                    foreach (var nameValue in nameValues)
                     {
-                        cock.Address = d.IpEndpoint.Address.ToString();
-                        cock.AddressAlias = i;
+                        nameValue.Address = d.IpEndpoint.Address.ToString();
+                        nameValue.AddressAlias = i;
                         // Values are stored as text formatted with the providers, so rows from
                         // different devices are compared as strings.
-                        cock.Value = cock.Value.ToString(providers);
+                        nameValue.Value = nameValue.Value.ToString(providers);
                     }
 
-                    compares.AddRange(cocks);
+                    compares.AddRange(nameValues);
                 }
             }
 
@@ -298,29 +298,29 @@ namespace LanvoNix.View.A2700.Unit.Setup
 
                 // Only the first device's list is displayed. A null first list skips the status
                 // text but still increments the counter.
-                var sat = list.ElementAtOrDefault(0);
-                if (sat == null) { nopage = true; return; }
+                var stuffs = list.ElementAtOrDefault(0);
+                if (stuffs == null) { nopage = true; return; }
 
                 if (urSingle.Checked)
                 {
-                    var cocksA = sat.Where(f => f.ModuleTypeP == ModuleTypeP.A2750P).ToList();
-                    var cocksB = sat.Where(f => f.ModuleTypeP == ModuleTypeP.A2750PH).ToList();
+                    var stuffsA2750p = stuffs.Where(f => f.ModuleTypeP == ModuleTypeP.A2750P).ToList();
+                    var stuffsA2750ph = stuffs.Where(f => f.ModuleTypeP == ModuleTypeP.A2750PH).ToList();
                     // An empty group skips its update call, and its panel is not hidden here.
-                    var cocksC = sat.Where(f => f.IsPCAlone()).ToList();
-                    var cocksD = sat.Where(f => f.HasINV()).ToList();
-                    var cocksE = sat.Where(f => f.HasVOL()).ToList();
+                    var stuffsPc = stuffs.Where(f => f.IsPCAlone()).ToList();
+                    var stuffsPcInv = stuffs.Where(f => f.HasINV()).ToList();
+                    var stuffsPcVol = stuffs.Where(f => f.HasVOL()).ToList();
 
-                    if (cocksA.Count > 0) flpSubunits.UpdatePanelMerged<StuffUnitDIOSetup, UnitDIOSubviewP>(cocksA);
-                    if (cocksB.Count > 0) flpSubunits.UpdatePanelMerged<StuffUnitDIOSetup, UnitDIOSubviewPH>(cocksB);
-                    if (cocksC.Count > 0) flpSubunits.UpdatePanelMerged<StuffUnitDIOSetup, UnitDIOSubviewPC>(cocksC);
-                    if (cocksD.Count > 0) flpSubunits.UpdatePanelMerged<StuffUnitDIOSetup, UnitDIOSubviewPCINV>(cocksD);
-                    if (cocksE.Count > 0) flpSubunits.UpdatePanelMerged<StuffUnitDIOSetup, UnitDIOSubviewPCVOL>(cocksE);
+                    if (stuffsA2750p.Count > 0) flpSubunits.UpdatePanelMerged<StuffUnitDIOSetup, UnitDIOSubviewP>(stuffsA2750p);
+                    if (stuffsA2750ph.Count > 0) flpSubunits.UpdatePanelMerged<StuffUnitDIOSetup, UnitDIOSubviewPH>(stuffsA2750ph);
+                    if (stuffsPc.Count > 0) flpSubunits.UpdatePanelMerged<StuffUnitDIOSetup, UnitDIOSubviewPC>(stuffsPc);
+                    if (stuffsPcInv.Count > 0) flpSubunits.UpdatePanelMerged<StuffUnitDIOSetup, UnitDIOSubviewPCINV>(stuffsPcInv);
+                    if (stuffsPcVol.Count > 0) flpSubunits.UpdatePanelMerged<StuffUnitDIOSetup, UnitDIOSubviewPCVOL>(stuffsPcVol);
                 }
                 else
                 {
                     // _currentPage is passed by ref, so the helper can change the page that later
                     // refreshes use.
-                    flpSubunits.UpdatePanelPagingMany(flpMinimized, sat, hpr, ref _currentPage, CbCommon_CheckedChanged);
+                    flpSubunits.UpdatePanelPagingMany(flpMinimized, stuffs, GetSubviewCtor, ref _currentPage, CbCommon_CheckedChanged);
                 }
             }
 
@@ -344,7 +344,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
         /// module types, and for PC or PC_ACB entries that match none of the three checks. Unlike
         /// the compare path, this one checks IsPCAlone first.
         /// </summary>
-        private static ViewMethods.ViewCtor<StuffUnitDIOSetup> hpr(StuffUnitDIOSetup stuff)
+        private static ViewMethods.ViewCtor<StuffUnitDIOSetup> GetSubviewCtor(StuffUnitDIOSetup stuff)
         {
             if (stuff == null) return null;
             switch (stuff.ModuleTypeP)
@@ -369,26 +369,26 @@ namespace LanvoNix.View.A2700.Unit.Setup
         private List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> provider)
         {
             var results = new List<StuffUnitDIOSetup>(GetLambda(d));
-            var cocksA = results.Where(f => f.ModuleTypeP == ModuleTypeP.A2750P).ToList();
-            var cocksB = results.Where(f => f.ModuleTypeP == ModuleTypeP.A2750PH).ToList();
-            var cocksC = results.Where(f => f.IsPCAlone()).ToList();
-            var cocksD = results.Where(f => f.HasINV()).ToList();
-            var cocksE = results.Where(f => f.HasVOL()).ToList();
+            var stuffsA2750p = results.Where(f => f.ModuleTypeP == ModuleTypeP.A2750P).ToList();
+            var stuffsA2750ph = results.Where(f => f.ModuleTypeP == ModuleTypeP.A2750PH).ToList();
+            var stuffsPc = results.Where(f => f.IsPCAlone()).ToList();
+            var stuffsPcInv = results.Where(f => f.HasINV()).ToList();
+            var stuffsPcVol = results.Where(f => f.HasVOL()).ToList();
 
             if (urSingle.Checked)
             {
                 var list = new List<XChangesCore>();
-                var work = flpSubunits.GetChangesMerged<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewP>(provider, cocksA, WatchableDiffType.Changed);
-                var woot = flpSubunits.GetChangesMerged<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPH>(provider, cocksB, WatchableDiffType.Changed);
-                var wort = flpSubunits.GetChangesMerged<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPC>(provider, cocksC, WatchableDiffType.Changed);
-                var wart = flpSubunits.GetChangesMerged<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPCINV>(provider, cocksD, WatchableDiffType.Changed);
-                var wirt = flpSubunits.GetChangesMerged<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPCVOL>(provider, cocksE, WatchableDiffType.Changed);
+                var changesA2750p = flpSubunits.GetChangesMerged<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewP>(provider, stuffsA2750p, WatchableDiffType.Changed);
+                var changesA2750ph = flpSubunits.GetChangesMerged<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPH>(provider, stuffsA2750ph, WatchableDiffType.Changed);
+                var changesPc = flpSubunits.GetChangesMerged<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPC>(provider, stuffsPc, WatchableDiffType.Changed);
+                var changesPcInv = flpSubunits.GetChangesMerged<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPCINV>(provider, stuffsPcInv, WatchableDiffType.Changed);
+                var changesPcVol = flpSubunits.GetChangesMerged<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPCVOL>(provider, stuffsPcVol, WatchableDiffType.Changed);
 
-                if (work.Count > 0) list.AddRange(work);
-                if (woot.Count > 0) list.AddRange(woot);
-                if (wort.Count > 0) list.AddRange(wort);
-                if (wart.Count > 0) list.AddRange(wart);
-                if (wirt.Count > 0) list.AddRange(wirt);
+                if (changesA2750p.Count > 0) list.AddRange(changesA2750p);
+                if (changesA2750ph.Count > 0) list.AddRange(changesA2750ph);
+                if (changesPc.Count > 0) list.AddRange(changesPc);
+                if (changesPcInv.Count > 0) list.AddRange(changesPcInv);
+                if (changesPcVol.Count > 0) list.AddRange(changesPcVol);
 
                 return list;
             }
@@ -396,27 +396,27 @@ namespace LanvoNix.View.A2700.Unit.Setup
             {
                 var list = new List<XChangesCore>();
                 // In page mode, each entry gets its own change set with its own DI/DO names.
-                var work = cocksA.SelectMany(
+                var changesA2750p = stuffsA2750p.SelectMany(
                     dst => flpSubunits.GetChangesPaging<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewP>
                     (Remake(provider, dst), ToList(dst), WatchableDiffType.Changed)).ToList();
-                var woot = cocksB.SelectMany(
+                var changesA2750ph = stuffsA2750ph.SelectMany(
                     dst => flpSubunits.GetChangesPaging<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPH>
                     (Remake(provider, dst), ToList(dst), WatchableDiffType.Changed)).ToList();
-                var wort = cocksC.SelectMany(
+                var changesPc = stuffsPc.SelectMany(
                     dst => flpSubunits.GetChangesPaging<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPC>
                     (Remake(provider, dst), ToList(dst), WatchableDiffType.Changed)).ToList();
-                var wart = cocksD.SelectMany(
+                var changesPcInv = stuffsPcInv.SelectMany(
                     dst => flpSubunits.GetChangesPaging<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPCINV>
                     (Remake(provider, dst), ToList(dst), WatchableDiffType.Changed)).ToList();
-                var wirt = cocksE.SelectMany(
+                var changesPcVol = stuffsPcVol.SelectMany(
                     dst => flpSubunits.GetChangesPaging<StuffUnitDIOSetup, UnitDIOWatch, UnitDIOSubviewPCVOL>
                     (Remake(provider, dst), ToList(dst), WatchableDiffType.Changed)).ToList();
 
-                if (work.Count > 0) list.AddRange(work);
-                if (woot.Count > 0) list.AddRange(woot);
-                if (wort.Count > 0) list.AddRange(wort);
-                if (wart.Count > 0) list.AddRange(wart);
-                if (wirt.Count > 0) list.AddRange(wirt);
+                if (changesA2750p.Count > 0) list.AddRange(changesA2750p);
+                if (changesA2750ph.Count > 0) list.AddRange(changesA2750ph);
+                if (changesPc.Count > 0) list.AddRange(changesPc);
+                if (changesPcInv.Count > 0) list.AddRange(changesPcInv);
+                if (changesPcVol.Count > 0) list.AddRange(changesPcVol);
 
                 return list;
             }
@@ -432,16 +432,16 @@ namespace LanvoNix.View.A2700.Unit.Setup
             var ndigit = new ProviderEnum<DigitalInputUse>(key =>
             {
                 if (stuff?.GeneralDIOName?.ListDI != null &&
-                    stuff.GeneralDIOName.ListDI.TryGetValue(key, out string cock)
-                    && !string.IsNullOrWhiteSpace(cock)) return cock;
+                    stuff.GeneralDIOName.ListDI.TryGetValue(key, out string name)
+                    && !string.IsNullOrWhiteSpace(name)) return name;
                 return key.ToDisplayString();
             });
 
             var ndigo = new ProviderEnum<DigitalOutputUse>(key =>
             {
                 if (stuff?.GeneralDIOName?.ListDO != null &&
-                    stuff.GeneralDIOName.ListDO.TryGetValue(key, out string cock)
-                    && !string.IsNullOrWhiteSpace(cock)) return cock;
+                    stuff.GeneralDIOName.ListDO.TryGetValue(key, out string name)
+                    && !string.IsNullOrWhiteSpace(name)) return name;
                 return key.ToDisplayString();
             });
 
@@ -517,10 +517,10 @@ namespace LanvoNix.View.A2700.Unit.Setup
         /// </summary>
         private void CbCommon_CheckedChanged(object sender, EventArgs e)
         {
-            var sat = sender as UserRadioButton;
-            if (sat == null) return;
-            if (!sat.Checked) return;
-            if (!(sat.Tag is int page)) return;
+            var button = sender as UserRadioButton;
+            if (button == null) return;
+            if (!button.Checked) return;
+            if (!(button.Tag is int page)) return;
 
             _currentPage = page;
             RefreshMany();
