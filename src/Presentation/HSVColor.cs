@@ -17,7 +17,7 @@ namespace LanvoNix.Presentation
       // Grey: value 0.5 gives (int)127.5 = 127 for each channel.
       if (this.Saturation == 0.0)
       {
-        int num = (int) ((double) this.Value * (double) byte.MaxValue);
+        int num = (int) ((double) this.Value * byte.MaxValue);
         return Color.FromArgb(num, num, num);
       }
       // Splits hue into a 60-degree sector index and fractional position f; hue 90 gives sector 1,
@@ -67,7 +67,7 @@ namespace LanvoNix.Presentation
           break;
       }
       // Channels are truncated, not rounded, so a round trip through FromRGB can lose one step.
-      return Color.FromArgb((int) ((double) num8 * (double) byte.MaxValue), (int) ((double) num9 * (double) byte.MaxValue), (int) ((double) num10 * (double) byte.MaxValue));
+      return Color.FromArgb((int) ((double) num8 * byte.MaxValue), (int) ((double) num9 * byte.MaxValue), (int) ((double) num10 * byte.MaxValue));
     }
 
     public static HSVColor FromRGB(int red, int green, int blue)

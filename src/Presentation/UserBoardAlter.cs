@@ -262,7 +262,7 @@ namespace LanvoNix.Presentation
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [Category("Appearance")]
     public Font Font1st
     {
@@ -277,7 +277,7 @@ namespace LanvoNix.Presentation
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [Category("Appearance")]
     public Font Font2nd
     {
@@ -293,7 +293,7 @@ namespace LanvoNix.Presentation
     }
 
     [Category("Appearance")]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public Font Font3rd
     {
       get

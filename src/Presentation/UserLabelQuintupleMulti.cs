@@ -136,11 +136,11 @@ namespace LanvoNix.Presentation {
             // exist. At 0 no column is drawn.
             set { if (value < 0) value = 0; if (value > MaxColCount) value = MaxColCount; _colCount = value; Invalidate(); } }
         [Category("Appearance")]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public Font FontSub { get => _fontSub;
             set { _fontSub = value; Invalidate(); } }
         [Category("Appearance")]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public Font FontSubUnder { get => _fontSubUnder;
             set { _fontSubUnder = value; Invalidate(); } }
         [Category("Appearance")]

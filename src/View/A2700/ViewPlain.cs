@@ -120,7 +120,7 @@ namespace LanvoNix.View.A2700
             if (type == typeof(int)) return new ProviderInt();
             if (type == typeof(long)) return new ProviderLong();
             if (type == typeof(DateTime)) return new ProviderDateTime("yyyy-MM-dd HH:mm:ss");
-            if (type == typeof(byte[])) return name.IndexOf("Mac", StringComparison.OrdinalIgnoreCase) >= 0 ? (IParseProvider)new ProviderMacAddress() : new ProviderIPAddress();
+            if (type == typeof(byte[])) return name.IndexOf("Mac", StringComparison.OrdinalIgnoreCase) >= 0 ? new ProviderMacAddress() : new ProviderIPAddress();
             return null;
         }
 

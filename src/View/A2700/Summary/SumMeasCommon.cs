@@ -152,7 +152,7 @@ namespace LanvoNix.View.A2700.Summary
                 MethodFormat = (value) =>
                 {
                     // A non-ushort value shows as 0 rather than failing.
-                    return (value is ushort) ? (decimal)((ushort)value) / 100 : (object)decimal.Zero;
+                    return (value is ushort) ? (decimal)((ushort)value) / 100 : decimal.Zero;
                 },
                 MethodParse = (value) =>
                 {

@@ -150,7 +150,7 @@ namespace LanvoNix.View.A2700.Summary
         {
             // A null or non-OperatingState value becomes the enum's default (zero) before the
             // switch.
-            var op = (OperatingState)((value as OperatingState?).GetValueOrDefault());
+            var op = (value as OperatingState?).GetValueOrDefault();
             switch (op)
             {
                 case OperatingState.Stop:
@@ -184,7 +184,7 @@ namespace LanvoNix.View.A2700.Summary
         /// </summary>
         internal static object GetVisible_OperState(object value)
         {
-            var op = ((value as OperatingState?).GetValueOrDefault());
+            var op = (value as OperatingState?).GetValueOrDefault();
             return op == OperatingState.NotReady;
         }
 
@@ -234,7 +234,7 @@ namespace LanvoNix.View.A2700.Summary
         /// </summary>
         internal static string GetText_InhibitState(object value)
         {
-            var s = (InhibitState)((value as InhibitState?).GetValueOrDefault());
+            var s = (value as InhibitState?).GetValueOrDefault();
             return (s == 0) ? "No Inhibit" : "Inhibit";
         }
 
@@ -250,7 +250,7 @@ namespace LanvoNix.View.A2700.Summary
         /// </summary>
         internal static object GetVisible_InhibitState(object value)
         {
-            var s = (InhibitState)((value as InhibitState?).GetValueOrDefault());
+            var s = (value as InhibitState?).GetValueOrDefault();
             return s != 0;
         }
 
@@ -260,7 +260,7 @@ namespace LanvoNix.View.A2700.Summary
         /// </summary>
         internal static string GetText_LockEnable(object value, TotalLockState flag)
         {
-            var state = (TotalLockState)((value as TotalLockState?).GetValueOrDefault());
+            var state = (value as TotalLockState?).GetValueOrDefault();
             return (state).HasFlag(flag) ? "Enabled" : "Disabled";
         }
 
@@ -270,14 +270,14 @@ namespace LanvoNix.View.A2700.Summary
         /// </summary>
         internal static string GetText_LockState(object value, TotalLockState flag)
         {
-            var state = (TotalLockState)((value as TotalLockState?).GetValueOrDefault());
+            var state = (value as TotalLockState?).GetValueOrDefault();
             return (state).HasFlag(flag) ? "Lock" : "Unlock";
         }
 
         internal static object GetEnum_OperState(object value)
         {
             var s = (value as UnitTotalState?).GetValueOrDefault();
-            return (UnitTotalState)s;
+            return s;
         }
 
         /// <summary>

@@ -153,7 +153,7 @@ namespace LanvoNix.View.A2700.Summary
                 if (_isFirst)
                 {
                     _isFirst = false;
-                    _listChecked.AddRange(model.Select(f => (UInt16)f.SubunitID));
+                    _listChecked.AddRange(model.Select(f => f.SubunitID));
                 }
 
                 var views = new List<ViewIndex<Control, UInt16>>();
@@ -162,7 +162,7 @@ namespace LanvoNix.View.A2700.Summary
                 {
                     #region Toggle
 
-                    _facade.UpdateToggles(flpController, _listChecked, model.Select(f => (UInt16)f.SubunitID).ToList(), null, 120, 2);
+                    _facade.UpdateToggles(flpController, _listChecked, model.Select(f => f.SubunitID).ToList(), null, 120, 2);
 
                     #endregion
 

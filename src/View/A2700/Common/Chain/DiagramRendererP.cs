@@ -140,16 +140,16 @@ namespace LanvoNix.View.A2700.Common.Chain
 
             // The scale is clamped to at least 1. A control smaller than the board draws at full
             // size and is clipped, not shrunk.
-            float scaleX = ((float)ctrl.Width / BOARD_WIDTH) < 1F ? 1F : ((float)ctrl.Width / BOARD_WIDTH);
-            float scaleY = ((float)ctrl.Height / BOARD_HEIGHT) < 1F ? 1F : ((float)ctrl.Height / BOARD_HEIGHT);
+            float scaleX = (ctrl.Width / BOARD_WIDTH) < 1F ? 1F : (ctrl.Width / BOARD_WIDTH);
+            float scaleY = (ctrl.Height / BOARD_HEIGHT) < 1F ? 1F : (ctrl.Height / BOARD_HEIGHT);
             // The smaller axis scale is used so the board keeps its aspect ratio. For example, a
             // 1974 x 915 control gives scaleX 2 and scaleY 1.5, so the scale is 1.5.
             float scale = (scaleX > scaleY) ? scaleY : scaleX;
 
             // Centres the scaled board on the wider axis. With the example above, the left offset
             // is (1974 - 1480.5) / 2, which truncates to 246.
-            float scaleLeft = ((float)ctrl.Width - (BOARD_WIDTH * scale)) / 2F;
-            float scaleTop = ((float)ctrl.Height - (BOARD_HEIGHT * scale)) / 2F;
+            float scaleLeft = (ctrl.Width - (BOARD_WIDTH * scale)) / 2F;
+            float scaleTop = (ctrl.Height - (BOARD_HEIGHT * scale)) / 2F;
 
             float offsetX = (scaleLeft < 0F) ? 0F : (int)scaleLeft;
             float offsetY = (scaleTop < 0F) ? 0F : (int)scaleTop;
@@ -187,12 +187,12 @@ namespace LanvoNix.View.A2700.Common.Chain
             if (this.Data == null) return;
             if (ctrl.Height < 200) return;
 
-            float scaleX = ((float)ctrl.Width / BOARD_WIDTH) < 1F ? 1F : ((float)ctrl.Width / BOARD_WIDTH);
-            float scaleY = ((float)ctrl.Height / BOARD_HEIGHT) < 1F ? 1F : ((float)ctrl.Height / BOARD_HEIGHT);
+            float scaleX = (ctrl.Width / BOARD_WIDTH) < 1F ? 1F : (ctrl.Width / BOARD_WIDTH);
+            float scaleY = (ctrl.Height / BOARD_HEIGHT) < 1F ? 1F : (ctrl.Height / BOARD_HEIGHT);
             float scale = (scaleX > scaleY) ? scaleY : scaleX;
 
-            float scaleLeft = ((float)ctrl.Width - (BOARD_WIDTH * scale)) / 2F;
-            float scaleTop = ((float)ctrl.Height - (BOARD_HEIGHT * scale)) / 2F;
+            float scaleLeft = (ctrl.Width - (BOARD_WIDTH * scale)) / 2F;
+            float scaleTop = (ctrl.Height - (BOARD_HEIGHT * scale)) / 2F;
 
             float offsetX = (scaleLeft < 0F) ? 0F : (int)scaleLeft;
             float offsetY = (scaleTop < 0F) ? 0F : (int)scaleTop;

@@ -302,7 +302,7 @@ namespace LanvoNix.View.A2700.Common.Graph {
                             // New DataA2700Subunit objects are built on every reload, so the
                             // previous choice is matched by UnitID rather than by reference. If
                             // nothing matches, the first entry (main) is selected.
-                            var value = selects.Select(f => f.Value as DataA2700Subunit)
+                            var value = selects.Select(f => f.Value)
                                                .FirstOrDefault(f => prev != null
                                                        && f != null
                                                        && prev.UnitID == f.UnitID);

@@ -121,9 +121,9 @@ namespace LanvoNix.View.A2700.Common.Measure
         {
             uint nEventIndex = BitConverter.ToUInt32(data, 0 * 4 + 0);
             // Offset 4 follows the 4-byte index that starts at 0.
-            ushort nEventSourceID = (ushort)BitConverter.ToUInt16(data, 2 * 2 + 0);
+            ushort nEventSourceID = BitConverter.ToUInt16(data, 2 * 2 + 0);
             EventSource eEventSource = (EventSource)BitConverter.ToUInt16(data, 3 * 2 + 0);
-            ushort nInnerEventNumber = (ushort)BitConverter.ToUInt16(data, 4 * 2 + 0);
+            ushort nInnerEventNumber = BitConverter.ToUInt16(data, 4 * 2 + 0);
             EventType eEventType = (EventType)BitConverter.ToUInt16(data, 5 * 2 + 0);
             // The time is Unix seconds at byte 12 plus milliseconds at byte 16, converted to 100
             // ns ticks. For example, 1 s and 500 ms give 10,000,000 + 5,000,000 = 15,000,000
@@ -132,7 +132,7 @@ namespace LanvoNix.View.A2700.Common.Measure
             // The result is UTC. Any local-time display has to convert it.
             DateTime epochTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             DateTime eventTime = epochTime.AddTicks(nTimeInTicks);
-            ushort cycleOffset = (ushort)BitConverter.ToUInt16(data, 9 * 2 + 0);
+            ushort cycleOffset = BitConverter.ToUInt16(data, 9 * 2 + 0);
             EventLevelType eEventLevelType = (EventLevelType)BitConverter.ToUInt16(data, 10 * 2 + 0);
             EventCaptureType eCaptureType = (EventCaptureType)BitConverter.ToUInt16(data, 11 * 2 + 0);
             // Type-specific words start at byte 36. If the length after that is odd, the last byte

@@ -146,8 +146,8 @@ namespace LanvoNix.View.A2700.Common.Measure
             // The (ushort) casts choose the ProviderSingle overload that takes a ushort rather
             // than an int. Removing a cast can bind another constructor. The unbalance, THD/TDD
             // and angle group is built with 1; frequency is built with 3.
-            var converterVthd = new ProviderSingle((ushort)1);
-            var converterHz = new ProviderSingle((ushort)3);
+            var converterVthd = new ProviderSingle(1);
+            var converterHz = new ProviderSingle(3);
             // Crest factor and K-factor share one auto provider built with 3. Both are
             // current-only readings.
             var converterCrestFactorKFactor = new ProviderSingleAuto(3);

@@ -182,8 +182,8 @@ namespace LanvoNix.View.A2700.Common.Measure
             // instances. They are shared only among this unit's readings.
             var converterExponentInt = new ProviderIntExponent(3);
             var converterExponentUint = new ProviderUintExponent(3u);
-            var converterVthd = new ProviderSingle((ushort)1);
-            var converterHz = new ProviderSingle((ushort)3);
+            var converterVthd = new ProviderSingle(1);
+            var converterHz = new ProviderSingle(3);
             var converterCrestFactorKFactor = new ProviderSingleAuto(3);
             var converterStdPrefix = new ProviderSingleStdPrefix();
             var converterStdPrefixV = new ProviderSingleStdPrefix(3);

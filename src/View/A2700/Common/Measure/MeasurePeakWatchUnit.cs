@@ -178,7 +178,7 @@ namespace LanvoNix.View.A2700.Common.Measure
                 var xo = info.GetValue(this, null) as XObject;
                 if (xo == null || info.Name == "SubunitID")
                     continue;
-                xo.Converter = info.Name.EndsWith("_Time") ? (Parsers.IParseProvider)converterTime : converterValue;
+                xo.Converter = info.Name.EndsWith("_Time") ? converterTime : converterValue;
             }
         }
     }

@@ -77,14 +77,14 @@ namespace LanvoNix.View.A2700.Common.Measure
         {
 
             if (xo1 != null)
-                BizBinding.AddBindings(xo1, f => f.TextUnder1, uq, (IParseProvider)null);
+                BizBinding.AddBindings(xo1, f => f.TextUnder1, uq, null);
             if (xo2 != null)
-                BizBinding.AddBindings(xo2, f => f.TextUnder2, uq, (IParseProvider)null);
+                BizBinding.AddBindings(xo2, f => f.TextUnder2, uq, null);
             if (xo3 != null)
-                BizBinding.AddBindings(xo3, f => f.TextUnder3, uq, (IParseProvider)null);
+                BizBinding.AddBindings(xo3, f => f.TextUnder3, uq, null);
             if (xo4 == null)
                 return;
-            BizBinding.AddBindings(xo4, f => f.TextUnder4, uq, (IParseProvider)null);
+            BizBinding.AddBindings(xo4, f => f.TextUnder4, uq, null);
         }
 
     }

@@ -93,7 +93,7 @@ namespace LanvoNix.View.A2700.Hull.Setup {
             // Checked maps to Enable, Unchecked to Disable, Indeterminate to DBNull. In reverse,
             // Enable gives Checked, any other EnableState gives Unchecked, and a non-EnableState
             // value gives Indeterminate.
-            var prvToggle = new Parsers.ProviderViaMethod(e => e is CheckState evt && evt != CheckState.Indeterminate ? (object)(evt == CheckState.Checked ? EnableState.Enable : EnableState.Disable) : DBNull.Value, e => e is EnableState evt ? (evt == EnableState.Enable ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate);
+            var prvToggle = new Parsers.ProviderViaMethod(e => e is CheckState evt && evt != CheckState.Indeterminate ? (evt == CheckState.Checked ? EnableState.Enable : EnableState.Disable) : DBNull.Value, e => e is EnableState evt ? (evt == EnableState.Enable ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate);
             var prvThreshold = new Parsers.ProviderUshort(1, 400, 20);
 
             BizBinding.AddBindings(this.ubEventEnableDI, this.ViewSource.EventEnable_DI, Constants_Hull.ExprToggle, prvToggle, false);

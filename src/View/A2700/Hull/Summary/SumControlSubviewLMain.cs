@@ -129,92 +129,92 @@ namespace LanvoNix.View.A2700.Hull.Summary {
 		/// </summary>
 		private void ub01Close_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)1, true);
+				ControlDigitalOutput(1, true);
 		}
 
 		private void ub02Close_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)2, true);
+				ControlDigitalOutput(2, true);
 		}
 
 		private void ub03Close_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)3, true);
+				ControlDigitalOutput(3, true);
 		}
 
 		private void ub04Close_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)4, true);
+				ControlDigitalOutput(4, true);
 		}
 
 		private void ub05Close_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)5, true);
+				ControlDigitalOutput(5, true);
 		}
 
 		private void ub06Close_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)6, true);
+				ControlDigitalOutput(6, true);
 		}
 
 		private void ub07Close_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)7, true);
+				ControlDigitalOutput(7, true);
 		}
 
 		private void ub08Close_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)8, true);
+				ControlDigitalOutput(8, true);
 		}
 
 		private void ub09Close_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)9, true);
+				ControlDigitalOutput(9, true);
 		}
 
 		private void ub01Open_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)1, false);
+				ControlDigitalOutput(1, false);
 		}
 
 		private void ub02Open_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)2, false);
+				ControlDigitalOutput(2, false);
 		}
 
 		private void ub03Open_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)3, false);
+				ControlDigitalOutput(3, false);
 		}
 
 		private void ub04Open_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)4, false);
+				ControlDigitalOutput(4, false);
 		}
 
 		private void ub05Open_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)5, false);
+				ControlDigitalOutput(5, false);
 		}
 
 		private void ub06Open_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)6, false);
+				ControlDigitalOutput(6, false);
 		}
 
 		private void ub07Open_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)7, false);
+				ControlDigitalOutput(7, false);
 		}
 
 		private void ub08Open_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)8, false);
+				ControlDigitalOutput(8, false);
 		}
 
 		private void ub09Open_Click(object sender, EventArgs e) {
 			if (null != ControlDigitalOutput)
-				ControlDigitalOutput((UInt16)9, false);
+				ControlDigitalOutput(9, false);
 		}
 
 		private System.ComponentModel.IContainer components = null;

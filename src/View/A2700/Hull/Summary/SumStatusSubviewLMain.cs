@@ -94,7 +94,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                 this._viewSource.MismatchAlarm,
                 c => c.BackColor,
                 i => i.Parameter,
-                new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, GetMismatchColor)
+                new LanvoNix.View.Parsers.ProviderViaMethod(null, GetMismatchColor)
             );
             #endregion
 
@@ -108,7 +108,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch01))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch01))
                 );
 
             BizBinding.AddBinding2
@@ -117,7 +117,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch02))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch02))
                 );
 
             BizBinding.AddBinding2
@@ -126,7 +126,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch03))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch03))
                 );
 
             BizBinding.AddBinding2
@@ -135,7 +135,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch04))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch04))
                 );
 
             BizBinding.AddBinding2
@@ -144,7 +144,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch05))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch05))
                 );
 
             BizBinding.AddBinding2
@@ -153,7 +153,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch06))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch06))
                 );
 
             BizBinding.AddBinding2
@@ -162,7 +162,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch07))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch07))
                 );
 
             BizBinding.AddBinding2
@@ -171,7 +171,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch08))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch08))
                 );
 
             BizBinding.AddBinding2
@@ -180,7 +180,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch09))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch09))
                 );
 
             BizBinding.AddBinding2
@@ -189,7 +189,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch10))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch10))
                 );
 
             BizBinding.AddBinding2
@@ -198,7 +198,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch11))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch11))
                 );
 
             BizBinding.AddBinding2
@@ -207,7 +207,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch12))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch12))
                 );
 
             BizBinding.AddBinding2
@@ -216,7 +216,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch13))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch13))
                 );
 
             BizBinding.AddBinding2
@@ -225,7 +225,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch14))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch14))
                 );
 
             BizBinding.AddBinding2
@@ -234,7 +234,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch15))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch15))
                 );
 
             BizBinding.AddBinding2
@@ -243,7 +243,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch16))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch16))
                 );
 
             BizBinding.AddBinding2
@@ -252,7 +252,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch17))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch17))
                 );
 
             BizBinding.AddBinding2
@@ -261,7 +261,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DIStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch18))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetInputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch18))
                 );
             #endregion
 
@@ -274,7 +274,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DOStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch01))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch01))
                 );
 
             BizBinding.AddBinding2
@@ -283,7 +283,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DOStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch02))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch02))
                 );
 
             BizBinding.AddBinding2
@@ -292,7 +292,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DOStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch03))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch03))
                 );
 
             BizBinding.AddBinding2
@@ -301,7 +301,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DOStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch04))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch04))
                 );
 
             BizBinding.AddBinding2
@@ -310,7 +310,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DOStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch05))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch05))
                 );
 
             BizBinding.AddBinding2
@@ -319,7 +319,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DOStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch06))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch06))
                 );
 
             BizBinding.AddBinding2
@@ -328,7 +328,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DOStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch07))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch07))
                 );
 
             BizBinding.AddBinding2
@@ -337,7 +337,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DOStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch08))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch08))
                 );
 
             BizBinding.AddBinding2
@@ -346,7 +346,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
                     this._viewSource.DOStatus,
                     c => c.Text,
                     i => i.Parameter,
-                    new LanvoNix.View.Parsers.ProviderViaMethod((System.Func<object, object>)null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch09))
+                    new LanvoNix.View.Parsers.ProviderViaMethod(null, v => GetOutputText(v, Modbus.A2700.Hull.Summary.ChannelStateH.Ch09))
                 );
 
             #endregion

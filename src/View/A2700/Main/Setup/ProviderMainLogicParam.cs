@@ -89,7 +89,7 @@ namespace LanvoNix.View.A2700.Main.Setup
                         if (number < min)
                             number = min;
 
-                        return (float)number;
+                        return number;
                     }
             }
 

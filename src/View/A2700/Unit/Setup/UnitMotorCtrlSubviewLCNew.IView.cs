@@ -63,7 +63,7 @@ namespace LanvoNix.View.A2700.Unit.Setup {
     private static object FormatMotorControlMode(object e, System.Drawing.Color alter, System.Drawing.Color @base, params E[] modes) {
       // The "as E?" cast gives null for boxed values of other types instead of throwing.
       E mode = (e as E?).GetValueOrDefault();
-      return ((modes as System.Collections.Generic.IEnumerable<E>).Contains(mode) ? alter : @base);
+      return (modes.Contains(mode) ? alter : @base);
     }
 
     private void InitializeBinding_UserStarterVariables() {

@@ -186,7 +186,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
                     .From(AccuraType.A2700, 0)
                     .Compare(
                         addressList,
-                        (Watchable<StuffUnitMaintenanceSetup>)defaultView,
+                        defaultView,
                         GetLambda,
                         (ts) =>
                         {

@@ -120,7 +120,7 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
                 .Concat(new[] {new NamedValue<LEventType, string>((LEventType) 0xffff, _ConstantsMeas.INVALID_TYPE),})
                 .ToList();
             var srcList = Enum.GetValues(typeof(LEventSource)).OfType<LEventSource>()
-                .Where(f => (ushort) f != 0)
+                .Where(f => f != 0)
                 .Select(f => f.ToDisplayString())
                 .ToList();
 
