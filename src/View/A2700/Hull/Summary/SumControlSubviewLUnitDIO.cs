@@ -79,21 +79,21 @@ namespace LanvoNix.View.A2700.Hull.Summary
             // first status arrives.
             var LIGHTGRAY  = Color.LightGray;
             // Each Close lamp turns red while its channel's bit is set in DOStatus.
-            this.us01Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch01, RED, LIGHTGRAY)));
-            this.us02Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch02, RED, LIGHTGRAY)));
-            this.us03Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch03, RED, LIGHTGRAY)));
-            this.us04Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch04, RED, LIGHTGRAY)));
-            this.us05Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch05, RED, LIGHTGRAY)));
-            this.us06Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch06, RED, LIGHTGRAY)));
+            this.us01Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch01, RED, LIGHTGRAY)));
+            this.us02Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch02, RED, LIGHTGRAY)));
+            this.us03Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch03, RED, LIGHTGRAY)));
+            this.us04Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch04, RED, LIGHTGRAY)));
+            this.us05Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch05, RED, LIGHTGRAY)));
+            this.us06Close.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch06, RED, LIGHTGRAY)));
 
             // Open lamps pass the colours the other way round, so for each channel exactly one of
             // the two lamps is red.
-            this.us01Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch01, LIGHTGRAY, RED)));
-            this.us02Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch02, LIGHTGRAY, RED)));
-            this.us03Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch03, LIGHTGRAY, RED)));
-            this.us04Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch04, LIGHTGRAY, RED)));
-            this.us05Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch05, LIGHTGRAY, RED)));
-            this.us06Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => hdo(k, ChannelStateH.Ch06, LIGHTGRAY, RED)));
+            this.us01Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch01, LIGHTGRAY, RED)));
+            this.us02Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch02, LIGHTGRAY, RED)));
+            this.us03Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch03, LIGHTGRAY, RED)));
+            this.us04Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch04, LIGHTGRAY, RED)));
+            this.us05Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch05, LIGHTGRAY, RED)));
+            this.us06Open.AddBinding2(_viewSource.DOStatus, c => c.BackColor, i => i.Parameter, new ProviderViaMethod(null, k => ChannelColor(k, ChannelStateH.Ch06, LIGHTGRAY, RED)));
 
             base.OnLoad(e);
         }
@@ -677,7 +677,7 @@ namespace LanvoNix.View.A2700.Hull.Summary
         /// Otherwise the channel's flag is masked out of the status word, and any overlap picks
         /// atTrue.
         /// </summary>
-        internal static Object  hdo(Object value, ChannelStateH chnl, Color atTrue, Color atFalse) {
+        internal static Object  ChannelColor(Object value, ChannelStateH chnl, Color atTrue, Color atFalse) {
             return ((Int32)(value as Nullable<ChannelStateH>).GetValueOrDefault() & (Int32)chnl) > 0 ? atTrue : atFalse;
         }
 
