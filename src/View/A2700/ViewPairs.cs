@@ -36,11 +36,11 @@ namespace LanvoNix.View.A2700
     }
 
     /// <summary>A grid row and whether it is to be shown.</summary>
-    public sealed class RowVisible<TRow, TVisible>
+    public sealed class RowVisibility<TRow, TVisible>
     {
         public TRow Row { get; }
         public TVisible Visible { get; }
-        public RowVisible(TRow row, TVisible visible) { Row = row; Visible = visible; }
+        public RowVisibility(TRow row, TVisible visible) { Row = row; Visible = visible; }
     }
 
     /// <summary>An index, the control that shows it and the field bound to it.</summary>

@@ -5,11 +5,11 @@ namespace LanvoNix.View.A3500E
     // Small immutable pairs the A3500E screens build in their queries.
 
     /// <summary>A value and the name shown for it (event source filter).</summary>
-    public sealed class ValueWithName<TValue, TName>
+    public sealed class NamedValue<TValue, TName>
     {
         public TValue Value { get; }
         public TName Name { get; }
-        public ValueWithName(TValue value, TName name) { Value = value; Name = name; }
+        public NamedValue(TValue value, TName name) { Value = value; Name = name; }
     }
 
     /// <summary>A grid row and the place it is sorted to.</summary>

@@ -80,7 +80,7 @@ namespace LanvoNix.View.A3500E.Event
         {
             // Only measurement event sources appear in the source filter, and each item is shown
             // by its display string, the same text FilterSpread compares against.
-            var itemSource = Enum.GetValues(typeof(EventSource)).OfType<EventSource>().Where(StuffEventEx.IsMeasurementEvent).Select(f => new ValueWithName<EventSource, string>(f, f.ToDisplayString())).ToList();
+            var itemSource = Enum.GetValues(typeof(EventSource)).OfType<EventSource>().Where(StuffEventEx.IsMeasurementEvent).Select(f => new NamedValue<EventSource, string>(f, f.ToDisplayString())).ToList();
             var itemType = new[] { EventType.Over, EventType.Under, EventType.Open, EventType.Closed, EventType.Etc }.Select(f => f.ToString()).ToList();
             var itemState = Enum.GetValues(typeof(EventState)).OfType<EventState>().Select(f => f.ToString()).ToList();
 

@@ -381,7 +381,7 @@ namespace LanvoNix.View.A2700.Hull.Common.Measure
                 // context, because row properties must only change there.
                 await Task.Factory.StartNew(() =>
                     gridRows
-                        .Select(f => new RowVisible<DataGridViewRow, bool>(f, IsRowVisible(f.Tag as LEventData, filterType, filterSrc)))
+                        .Select(f => new RowVisibility<DataGridViewRow, bool>(f, IsRowVisible(f.Tag as LEventData, filterType, filterSrc)))
                         .ToList())
                 .ContinueWith(tt =>
                     tt.Result.ForEach(pair =>
