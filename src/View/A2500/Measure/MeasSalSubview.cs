@@ -150,8 +150,8 @@ namespace LanvoNix.View.A2500.Measure
         {
             var targets = new[]
             {
-                new be<int, string, XObject, XObject, XObject, XObject>(0, "Fund", _watch.IFundA, _watch.IFundB, _watch.IFundC, _watch.IFundResidual),
-                new be<int, string, XObject, XObject, XObject, XObject>(1, "RMS", _watch.IA, _watch.IB, _watch.IC, _watch.IResidual)
+                new SalChoice<int, string, XObject, XObject, XObject, XObject>(0, "Fund", _watch.IFundA, _watch.IFundB, _watch.IFundC, _watch.IFundResidual),
+                new SalChoice<int, string, XObject, XObject, XObject, XObject>(1, "RMS", _watch.IA, _watch.IB, _watch.IC, _watch.IResidual)
             };
 
             var target = targets.FirstOrDefault(f => f.Order == order);

@@ -4,7 +4,7 @@ namespace LanvoNix.View.A2500.Measure
     /// One choice of the SAL summary: its order, its caption and the values of phases A, B, C and
     /// the residual.
     /// </summary>
-    internal sealed class be<TOrder, TText, TA, TB, TC, TRes>
+    internal sealed class SalChoice<TOrder, TText, TA, TB, TC, TRes>
     {
         public TOrder Order { get; }
         public TText Text { get; }
@@ -13,7 +13,7 @@ namespace LanvoNix.View.A2500.Measure
         public TC SrcC { get; }
         public TRes SrcRes { get; }
 
-        public be(TOrder order, TText text, TA srcA, TB srcB, TC srcC, TRes srcRes)
+        public SalChoice(TOrder order, TText text, TA srcA, TB srcB, TC srcC, TRes srcRes)
         {
             Order = order;
             Text = text;
