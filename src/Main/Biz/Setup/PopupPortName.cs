@@ -42,7 +42,7 @@ namespace LanvoNix.Main.Biz.Setup
 			// Existing ports come first and COM1 upward fill the gaps. The list is cut to the
 			// button count before sorting by length, then text, so COM2 comes before COM10.
 			var finalNames = this.ListExists.Select(f => f.Key).Concat(names).Distinct().Take(qty).OrderBy(f => f.Length).ThenBy(f => f).ToList();
-			var op = allBu.Zip<UserButton, string, k<UserButton, string>>(finalNames, (f, g) => new k<UserButton, string>(f, g)).ToList();
+			var op = allBu.Zip<UserButton, string, PortButton<UserButton, string>>(finalNames, (f, g) => new PortButton<UserButton, string>(f, g)).ToList();
 			
 			foreach (var u in op)
 			{
@@ -60,12 +60,12 @@ namespace LanvoNix.Main.Biz.Setup
 	/// <summary>
 	/// A button paired with the port name it shows.
 	/// </summary>
-	internal sealed class k<TCtrl, TName>
+	internal sealed class PortButton<TCtrl, TName>
 	{
 		public TCtrl Ctrl { get; }
 		public TName Name { get; }
 
-		public k(TCtrl ctrl, TName name)
+		public PortButton(TCtrl ctrl, TName name)
 		{
 			Ctrl = ctrl;
 			Name = name;
