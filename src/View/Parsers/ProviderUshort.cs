@@ -80,13 +80,13 @@ namespace LanvoNix.View.Parsers
             decimal oInit;
             string sValue;
 
-            // fxu is applied first. In Digits_UseDefault mode, "1 200 V" becomes "1200", and that
+            // StripNonDigits is applied first. In Digits_UseDefault mode, "1 200 V" becomes "1200", and that
             // is then clamped.
-            if ((sValue = value as string) != null && ushort.TryParse(fxu(sValue), out iValue))
+            if ((sValue = value as string) != null && ushort.TryParse(StripNonDigits(sValue), out iValue))
             {
                 return _ExtensionsParsers.FitToRange(this.Minimum, iValue, this.Maximum);
             }
-            else if ((sValue = value as string) != null && decimal.TryParse(fxu(sValue), out oInit))
+            else if ((sValue = value as string) != null && decimal.TryParse(StripNonDigits(sValue), out oInit))
             {
                 return (ushort)_ExtensionsParsers.FitToRangeAlter(this.Minimum, oInit, this.Maximum);
             }
@@ -198,7 +198,7 @@ namespace LanvoNix.View.Parsers
         /// Only Digits_UseDefault strips non-digits, which also removes any decimal point and minus
         /// sign. For example, "-1.5" becomes "15".
         /// </summary>
-        private string fxu(string ssrc)
+        private string StripNonDigits(string ssrc)
         {
             if (this.ParseMode == ProviderParseType.Digits_UseDefault)
                 return new string(ssrc.Where(ch => char.IsDigit(ch)).ToArray());

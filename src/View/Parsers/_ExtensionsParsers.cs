@@ -90,7 +90,7 @@ namespace LanvoNix.View.Parsers
         {
             // Factor scales by powers of ten first; e.g. 1.5 with factor 3 gives 1500, shown as
             // 1.5 with "k".
-            var finalResult = result * fxx(factor);
+            var finalResult = result * PowerOfTen(factor);
             string prefix = string.Empty;
             var src = finalResult >= 0 ? finalResult : -finalResult;
             // Zero keeps no prefix so it is never shown as "0m".
@@ -125,7 +125,7 @@ namespace LanvoNix.View.Parsers
 
         public static void MakeMetricPrefix(double result, int powers, bool useMilli, out double factor, out string prefix)
         {
-            var finalResult = result * fxx(powers);
+            var finalResult = result * PowerOfTen(powers);
             var src = Math.Abs(finalResult);
 
             if (src == 0)
@@ -169,7 +169,7 @@ namespace LanvoNix.View.Parsers
         /// Uses repeated multiply or divide so negative exponents give fractions, e.g. -2 gives
         /// 0.01.
         /// </summary>
-        internal static double fxx(int v)
+        internal static double PowerOfTen(int v)
         {
             double ret = 1;
 

@@ -462,13 +462,13 @@ namespace LanvoNix.View.A3700N.Measure
             // Checkbox and legend name cell get the same text. CustomItems[i] must stay in step
             // with Values[i] in the order VA, VB, VC, IA, IB, IC. Cells[1] is the name cell
             // because each item adds its cells as symbol, name, magnitude, angle.
-            cbVPhaseA.Text = chtPhasorLegend.Legends[0].CustomItems[0].Cells[1].Text = gnb(vPhase1);
-            cbVPhaseB.Text = chtPhasorLegend.Legends[0].CustomItems[1].Cells[1].Text = gnb(vPhase2);
-            cbVPhaseC.Text = chtPhasorLegend.Legends[0].CustomItems[2].Cells[1].Text = gnb(vPhase3);
+            cbVPhaseA.Text = chtPhasorLegend.Legends[0].CustomItems[0].Cells[1].Text = GetVoltagePhaseName(vPhase1);
+            cbVPhaseB.Text = chtPhasorLegend.Legends[0].CustomItems[1].Cells[1].Text = GetVoltagePhaseName(vPhase2);
+            cbVPhaseC.Text = chtPhasorLegend.Legends[0].CustomItems[2].Cells[1].Text = GetVoltagePhaseName(vPhase3);
 
-            cbIPhaseA.Text = chtPhasorLegend.Legends[0].CustomItems[3].Cells[1].Text = gnc(iPhase1);
-            cbIPhaseB.Text = chtPhasorLegend.Legends[0].CustomItems[4].Cells[1].Text = gnc(iPhase2);
-            cbIPhaseC.Text = chtPhasorLegend.Legends[0].CustomItems[5].Cells[1].Text = gnc(iPhase3);
+            cbIPhaseA.Text = chtPhasorLegend.Legends[0].CustomItems[3].Cells[1].Text = GetCurrentPhaseName(iPhase1);
+            cbIPhaseB.Text = chtPhasorLegend.Legends[0].CustomItems[4].Cells[1].Text = GetCurrentPhaseName(iPhase2);
+            cbIPhaseC.Text = chtPhasorLegend.Legends[0].CustomItems[5].Cells[1].Text = GetCurrentPhaseName(iPhase3);
 
 
             // A slot whose phase is Off gets its checkbox and legend row disabled. Its vector is
@@ -583,7 +583,7 @@ namespace LanvoNix.View.A3700N.Measure
             if (data == null) return;
 
             // This mirrors MakeVoltageText so current rows switch on and off with the voltage
-            // rows. gnc still names AB, BC and CA as I A, I B and I C.
+            // rows. GetCurrentPhaseName still names AB, BC and CA as I A, I B and I C.
             switch (data.WiringMode)
             {
                 case WiringMode.Wiring3P4W when _valueType == InnerValueType.VoltageLN:
@@ -624,7 +624,7 @@ namespace LanvoNix.View.A3700N.Measure
         /// <summary>
         /// Off and any unlisted value both give "V Off".
         /// </summary>
-        internal static string gnb(A3700N_PhaseType phase)
+        internal static string GetVoltagePhaseName(A3700N_PhaseType phase)
         {
             switch (phase)
             {
@@ -646,7 +646,7 @@ namespace LanvoNix.View.A3700N.Measure
             return "V Off";
         }
 
-        internal static string gnc(A3700N_PhaseType phase)
+        internal static string GetCurrentPhaseName(A3700N_PhaseType phase)
         {
             switch (phase)
             {
