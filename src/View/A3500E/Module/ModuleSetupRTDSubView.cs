@@ -209,7 +209,7 @@ namespace LanvoNix.View.A3500E.Module {
 
         private void FillData(StuffModuleSetupRTD data) {
             var unit = data.TemperatureUnit;
-            var wws = data.Channels
+            var watches = data.Channels
                 .OrderBy(f => f.ChannelID)
                 .Select(f => {
                     var ret = new StuffChannelRTDWatch(unit);
@@ -220,7 +220,7 @@ namespace LanvoNix.View.A3500E.Module {
                 .ToList();
             // This replaces the list bound in InitializeBindings, so the grid is rebound below.
             // Rows follow ascending ChannelID whatever order the source has.
-            _configsRTD = new BindingList<StuffChannelRTDWatch>(wws);
+            _configsRTD = new BindingList<StuffChannelRTDWatch>(watches);
 
             _configsRTD.ToList().ForEach(f => {
                 // This gives each row a label such as "RTD Channel 3".

@@ -210,11 +210,11 @@ namespace LanvoNix.View.A3700.Module.Setup
                             }
                             else
                             {
-                                var uuu = item as Control;
-                                if (uuu == null)
+                                var ctrl = item as Control;
+                                if (ctrl == null)
                                     continue;
 
-                                under = uuu.Tag as Control;
+                                under = ctrl.Tag as Control;
                                 if (under != null)
                                     under.Text = info.ToString();
                             }
