@@ -99,7 +99,7 @@ namespace LanvoNix.View.Borderless
             WindowMessages wm = (WindowMessages)m.Msg;
             switch(wm)
             {
-                case (WindowMessages)0x00AE: // WM_NCUAHDRAWCAPTION
+                case WindowMessages.WM_NCUAHDRAWCAPTION:
                     return;
                 case WindowMessages.WM_NCCALCSIZE:
                     _MyBorderless.WmNCCalcSize(this, ref m);
