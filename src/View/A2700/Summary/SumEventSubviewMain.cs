@@ -8,6 +8,7 @@ namespace LanvoNix.View.A2700.Summary
     using LanvoNix.Modbus.A2700;
     using LanvoNix.Presentation;
     using LanvoNix.View.Parsers;
+    using LanvoNix.View.A2700.Main;
 
     [ToolboxItem(false)]
     public partial class SumEventSubviewMain : UserControl
@@ -27,8 +28,8 @@ namespace LanvoNix.View.A2700.Summary
             // 0xFFED7D31 is above int.MaxValue and wraps to a negative int.
             Color orange = Color.FromArgb(unchecked((int)0xFFED7D31));
             Color white = Color.White;
-            Color colorEnable = Color.FromArgb(unchecked((int)0xFF22293B));
-            Color colorDisable = Color.FromArgb(unchecked((int)0xFFA2ACB8));
+            Color colorEnable = _Constants.ColorEnabled;
+            Color colorDisable = _Constants.ColorDisabled;
 
             // Alarm and latched alarm share the enabled colour, so only Disable greys out the
             // name.
