@@ -1165,11 +1165,7 @@ namespace LanvoNix.Presentation
 
             // Floor rather than truncation keeps points above the track at negative indexes
             // instead of collapsing them onto row 0.
-            var index = (int)(Math.Floor(floatIndex));
-
-
-
-            return index;
+            return (int)(Math.Floor(floatIndex));
 
         }
 

@@ -80,7 +80,7 @@ namespace LanvoNix.Modbus.A2300
 
             // Each counter sits five registers after the previous one, starting at offset 2 from
             // 4900.
-            AnnotationGlobal data = new AnnotationGlobal()
+            return new AnnotationGlobal()
             {
                 NextNumber_PCW = datas[2],
                 NextNumber_CDA = datas[7],
@@ -88,9 +88,6 @@ namespace LanvoNix.Modbus.A2300
                 NextNumber_PN = datas[17],
                 NextNumber_GN = datas[22],
             };
-
-
-            return data;
         }
 
         public void SetAnnotationGlobal(AnnotationGlobal data)

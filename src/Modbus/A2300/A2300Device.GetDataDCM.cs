@@ -175,7 +175,7 @@ namespace LanvoNix.Modbus.A2300
             //Modbus에 3801번지부터 데이터가 읽혀 있고
             //이벤트의 시작이 32(0x20)에서 시작되므로 순번에 따른 오프셋을 구함
             int offset = index * 13 + 32;
-            LanvoNix.Modbus.A2300.Config.ConfigDCMEvent rtn = new LanvoNix.Modbus.A2300.Config.ConfigDCMEvent()
+            return new LanvoNix.Modbus.A2300.Config.ConfigDCMEvent()
             {
                 Category = type,
                 ChannelID = index + 1,
@@ -189,8 +189,6 @@ namespace LanvoNix.Modbus.A2300
                 TimeDelay = IDeviceEx.ToFloat(bufferSetup, offset + 8),
                 EnableEventDO = (EnableState)bufferSetup[offset + 10],
             };
-
-            return rtn;
         }
     }
 }

@@ -298,12 +298,11 @@ namespace LanvoNix.Modbus.A2700
         {
             var sl = GetUnitDListConnected();
             // Only connected D modules of type A2750DCH are returned; no extra registers are read.
-            var result = sl.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Select(f => new StuffUnitTypeSetupDCH
+            return sl.Where(f => f.ModuleTypeD == ModuleTypeD.A2750DCH).Select(f => new StuffUnitTypeSetupDCH
             {
                 SubunitID = f.SubunitID,
                 ModuleType = f.ModuleTypeDCH
             }).ToList();
-            return result;
         }
         public void SetUnitTypeSetupDCHList(List<StuffUnitTypeSetupDCH> sl)
         {

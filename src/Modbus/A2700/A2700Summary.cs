@@ -94,7 +94,7 @@ namespace LanvoNix.Modbus.A2700
             // values at offsets 4, 6, 8 and 10.
             var buff = _client.ReadExpanded(0, 3500, 12);
            
-            var ret = new StuffMainSupercapData()
+            return new StuffMainSupercapData()
             {
                 CapacitanceInit = buff[0],
                 CapacitanceLast = buff[1],
@@ -106,8 +106,6 @@ namespace LanvoNix.Modbus.A2700
                 DischargingTimeInit_Utc = buff.ToUInt32(8),
                 DischargingTimeLast_Utc = buff.ToUInt32(10),
             };
-
-            return ret;
         }
 
         private List<StuffUnitSupercapData> GetUnitMeasuredSupercapList(List<ushort> subunitIDs)
@@ -447,11 +445,10 @@ namespace LanvoNix.Modbus.A2700
                 .ToList();
             _client.ProcessGetter(bizs, REQUEST_PACKET_MAX_SIZE, RESPONSE_PACKET_MAX_SIZE);
 
-            var stuffs = bizs
+            return bizs
                 .Select(f => f.MakeStuff())
                 .Where(f => f.OperationStateP == OperationStateP.Operating)
                 .ToList();
-            return stuffs;
         }
 
         public void SetUnitInverterFreqControl(ushort unitID, ushort frequency, bool writeFlash)

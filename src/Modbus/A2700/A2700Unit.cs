@@ -156,11 +156,9 @@ namespace LanvoNix.Modbus.A2700
             IModbusEx.ProcessGetter<ushort[]>
                 (this._client, bizes, REQUEST_PACKET_MAX_SIZE, RESPONSE_PACKET_MAX_SIZE);
 
-            var stuffList = bizes
+            return bizes
                 .Select(f => InnerMethods.MakeUnitDC485Setup(f.ID, f.MakeStuff()))
                 .ToList();
-
-            return stuffList;
         }
 
         public void SetUnitDC485SetupList(List<A2700.Unit.StuffUnitDC485Setup> data)

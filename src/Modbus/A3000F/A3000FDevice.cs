@@ -93,12 +93,11 @@ namespace LanvoNix.Modbus.A3000F
             var buffer2 = new ushort[1];
             _client.ReadHoldingRegisters(10100, 1, buffer2);
 
-            var s = new StuffMainRemoteLockSetup
+            return new StuffMainRemoteLockSetup
             {
                 ControlLock = (LockType)buffer[0],
                 SetupLock = (LockType)buffer2[0],
             };
-            return s;
         }
 
         /// <summary>
@@ -110,7 +109,7 @@ namespace LanvoNix.Modbus.A3000F
             var buffer = new ushort[22];
             _client.ReadHoldingRegisters(10001, 19 + 3, buffer);
 
-            var model = new StuffMainInfo
+            return new StuffMainInfo
             {
                 ProductID = buffer[0],
                 SerialNumber = IDeviceEx.ToSerialNumber(buffer, 20, 1, 2),
@@ -124,7 +123,6 @@ namespace LanvoNix.Modbus.A3000F
                 CtType = (CtType)buffer[19],
                 PcbVersion = buffer[21],
             };
-            return model;
         }
 
         /// <summary>
@@ -137,7 +135,7 @@ namespace LanvoNix.Modbus.A3000F
 
             var buffer = IModbusEx.ReadHoldingRegisters(_client, index, 27);
 
-            var s = new StuffMainMeasSetup
+            return new StuffMainMeasSetup
             {
                 WiringMode = (WiringMode)buffer[1],
                 MinimumMeasuredVoltage = buffer[3],
@@ -155,7 +153,6 @@ namespace LanvoNix.Modbus.A3000F
                 PowerFactorInvalid = (PowerFactorInvalid)(ushort)(buffer[25] & 0xFF),
                 ReactivePowerSign = (ReactivePowerSign)buffer[26]
             };
-            return s;
         }
 
         /// <summary>
@@ -212,7 +209,7 @@ namespace LanvoNix.Modbus.A3000F
         public StuffMainUserInterfaceSetup GetUserInterfaceSetup()
         {
             var buffer = IModbusEx.ReadHoldingRegisters(_client, 10200, 14);
-            var s = new StuffMainUserInterfaceSetup
+            return new StuffMainUserInterfaceSetup
             {
                 SetupExitTimeout = buffer[5],
                 EnergyDisplayType = (EnergyDisplayType)buffer[6],
@@ -221,7 +218,6 @@ namespace LanvoNix.Modbus.A3000F
                 MaxMinMode = (OnOffState)buffer[12],
                 MaxMinTimeout = buffer[13],
             };
-            return s;
         }
 
         /// <summary>
@@ -305,7 +301,7 @@ namespace LanvoNix.Modbus.A3000F
             if (!validity)
                 throw new Exception();
 
-            StuffMeasData s = new StuffMeasData
+            return new StuffMeasData
             {
                 Validity = validity,
 
@@ -386,8 +382,6 @@ namespace LanvoNix.Modbus.A3000F
                 IFundAverage = IDeviceEx.ToFloat(buffer, 206),
                 Frequency = IDeviceEx.ToFloat(buffer, 280),
             };
-
-            return s;
         }
 
         /// <summary>
@@ -409,7 +403,7 @@ namespace LanvoNix.Modbus.A3000F
         /// </summary>
         StuffMeasNonVolatile MakeStuffMeasNonVolatile(ushort[] buffer)
         {
-            StuffMeasNonVolatile c = new StuffMeasNonVolatile
+            return new StuffMeasNonVolatile
             {
                 VLNA_Max = IDeviceEx.ToFloat(buffer, 0),
                 VLNB_Max = IDeviceEx.ToFloat(buffer, 2),
@@ -506,8 +500,6 @@ namespace LanvoNix.Modbus.A3000F
                 IFundC_Min = IDeviceEx.ToFloat(buffer, 238),
                 IFundAverage_Min = IDeviceEx.ToFloat(buffer, 240),
             };
-
-            return c;
         }
 
         /// <summary>
@@ -604,7 +596,7 @@ namespace LanvoNix.Modbus.A3000F
         {
             var buffer = IModbusEx.ReadHoldingRegisters(_client, 10400, 31);
 
-            var red = new StuffMainEnergyLevelSetup
+            return new StuffMainEnergyLevelSetup
             {
                 KWhRecA = IDeviceEx.ToInt32(buffer, 1),
                 KWhRecB = IDeviceEx.ToInt32(buffer, 3),
@@ -622,8 +614,6 @@ namespace LanvoNix.Modbus.A3000F
                 KVAhRecB = IDeviceEx.ToInt32(buffer, 27),
                 KVAhRecC = IDeviceEx.ToInt32(buffer, 29)
             };
-
-            return red;
         }
 
         /// <summary>
@@ -677,14 +667,13 @@ namespace LanvoNix.Modbus.A3000F
         {
             var buffer = IModbusEx.ReadHoldingRegisters(_client, 10250, 5);
 
-            var red = new StuffMainSerialSetup
+            return new StuffMainSerialSetup
             {
                 DeviceAddr = buffer[1],
                 BaudRate = (BaudRate)buffer[2],
                 Parity = (UserParity)buffer[3],
                 StopBits = (UserStopBits)buffer[4],
             };
-            return red;
         }
 
         /// <summary>

@@ -145,7 +145,7 @@ namespace LanvoNix.Modbus.A3700
             // word 1.
             _client.ReadHoldingRegisters ( 3001 , 31 , data );
 
-            StuffEnergyLevelSetup r = new StuffEnergyLevelSetup ( )
+            return new StuffEnergyLevelSetup ( )
             {
                 KWhRecA = IDeviceEx.ToUInt32 ( data , 1 ),
                 KWhRecB = IDeviceEx.ToUInt32 ( data , 3 ),
@@ -167,8 +167,6 @@ namespace LanvoNix.Modbus.A3700
                 KVAhRecB = IDeviceEx.ToUInt32 ( data , 27 ),
                 KVAhRecC = IDeviceEx.ToUInt32 ( data , 29 ),
             };
-
-            return r;
         }
 
         public void SetEnergyLevelSetup ( StuffEnergyLevelSetup r )
@@ -235,7 +233,7 @@ namespace LanvoNix.Modbus.A3700
             // slot IDs.
             _client.ReadHoldingRegisters ( AddrModuleIDSetup , 7 , data );
 
-            StuffModuleIDSetup r = new StuffModuleIDSetup ( )
+            return new StuffModuleIDSetup ( )
             {
                 Count = data [ 1 ] ,
 
@@ -245,8 +243,6 @@ namespace LanvoNix.Modbus.A3700
                 Fourth = data [ 5 ] ,
                 Fifth = data [ 6 ] ,
             };
-
-            return r;
         }
 
         public FaultRecord GetFaultRecordPrev ( )
@@ -413,13 +409,11 @@ namespace LanvoNix.Modbus.A3700
             ushort[] data = new ushort[2];
             _client.ReadHoldingRegisters(61000, 2, data);
 
-            StuffModbusMapSetup r = new StuffModbusMapSetup()
+            return new StuffModbusMapSetup()
             {
                 MapEthernet = ( ModbusMapType ) data[0],
                 MapSerialComm = ( ModbusMapType ) data[1],
             };
-
-            return r;
         }
 
         public void SetModbusMapSetup ( StuffModbusMapSetup r )

@@ -18,7 +18,7 @@ namespace LanvoNix.Modbus.A3700
 		private MeasuredDataDI MakeDataDI(ushort[] data)
 		{
 			// data = n.0; offset = 3
-			var measured = new MeasuredDataDI
+			return new MeasuredDataDI
 			{
 				Status_DI_Channel1 = data[+1 + 3],
 				Status_DI_Channel2 = data[+2 + 3],
@@ -89,8 +89,6 @@ namespace LanvoNix.Modbus.A3700
 				PulseCounter_DI_Channel11 = IDeviceEx.ToFloat(data, 42),
 				PulseCounter_DI_Channel12 = IDeviceEx.ToFloat(data, 44)
 			};
-
-			return measured;
 		}
 
 		/// <summary>
@@ -339,7 +337,7 @@ namespace LanvoNix.Modbus.A3700
 		private MeasuredDataELD MakeDataELD(ushort[] data, ushort[] timed)
 		{
 			// data = n.0; offset = 3
-			var measured = new MeasuredDataELD
+			return new MeasuredDataELD
 			{
 				Status_ELD_Leakage_Current_Overflag = data[+1 + 3],
 
@@ -361,8 +359,6 @@ namespace LanvoNix.Modbus.A3700
 				PulseCounter_DO_Channel1 = IDeviceEx.ToFloat(data, 34),
 				RemainTime_DO_Channel1 = timed[1],
 			};
-
-			return measured;
 		}
 
 		#endregion

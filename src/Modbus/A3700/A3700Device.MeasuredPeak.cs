@@ -257,7 +257,7 @@ namespace LanvoNix.Modbus.A3700
             // Channel n max is at 2 + 2*(n-1), min is 24 registers later, and each timestamp group
             // follows 24 registers after that. Example: channel 3 max is at 6, min at 30, max
             // timestamp at 54, and min timestamp at 78.
-            Measured.Peak.MeasuredPeakAI result = new Measured.Peak.MeasuredPeakAI()
+            return new Measured.Peak.MeasuredPeakAI()
             {
                 AI_Channel1_Max = IDeviceEx.ToFloat(data, 2),
                 AI_Channel2_Max = IDeviceEx.ToFloat(data, 4),
@@ -287,8 +287,6 @@ namespace LanvoNix.Modbus.A3700
                 AI_Channel5_Min_Timestamp = IDeviceEx.ToUInt32(data, 82),
                 AI_Channel6_Min_Timestamp = IDeviceEx.ToUInt32(data, 84),
             };
-
-            return result;
         }
 
         /// <summary>
@@ -300,7 +298,7 @@ namespace LanvoNix.Modbus.A3700
         {
             // Example: AO channel 1 max is at 14, which is AI channel 1's 2 plus 12, and its min
             // timestamp is at 86.
-            Measured.Peak.MeasuredPeakAO result = new Measured.Peak.MeasuredPeakAO()
+            return new Measured.Peak.MeasuredPeakAO()
             {
                 AO_Channel1_Max = IDeviceEx.ToFloat(data, 14),
                 AO_Channel2_Max = IDeviceEx.ToFloat(data, 16),
@@ -330,8 +328,6 @@ namespace LanvoNix.Modbus.A3700
                 AO_Channel5_Min_Timestamp = IDeviceEx.ToUInt32(data, 94),
                 AO_Channel6_Min_Timestamp = IDeviceEx.ToUInt32(data, 96),
             };
-
-            return result;
         }
 
         /// <summary>
@@ -342,7 +338,7 @@ namespace LanvoNix.Modbus.A3700
         {
             // Offsets must stay identical to the first four channels of MakePeakAO, so any change
             // to that layout has to be mirrored here.
-            Measured.Peak.MeasuredPeakA4D2 result = new Measured.Peak.MeasuredPeakA4D2()
+            return new Measured.Peak.MeasuredPeakA4D2()
             {
                 AO_Channel1_Max = IDeviceEx.ToFloat(data, 14),
                 AO_Channel2_Max = IDeviceEx.ToFloat(data, 16),
@@ -364,8 +360,6 @@ namespace LanvoNix.Modbus.A3700
                 AO_Channel3_Min_Timestamp = IDeviceEx.ToUInt32(data, 90),
                 AO_Channel4_Min_Timestamp = IDeviceEx.ToUInt32(data, 92),
             };
-
-            return result;
         }
 
         /// <summary>
@@ -373,7 +367,7 @@ namespace LanvoNix.Modbus.A3700
         /// </summary>
         private Measured.Peak.MeasuredPeakA2D4 MakePeakA2D4(ushort[] data)
         {
-            Measured.Peak.MeasuredPeakA2D4 result = new Measured.Peak.MeasuredPeakA2D4()
+            return new Measured.Peak.MeasuredPeakA2D4()
             {
                 AO_Channel1_Max = IDeviceEx.ToFloat(data, 14),
                 AO_Channel2_Max = IDeviceEx.ToFloat(data, 16),
@@ -387,8 +381,6 @@ namespace LanvoNix.Modbus.A3700
                 AO_Channel1_Min_Timestamp = IDeviceEx.ToUInt32(data, 86),
                 AO_Channel2_Min_Timestamp = IDeviceEx.ToUInt32(data, 88),
             };
-
-            return result;
         }
 
         /// <summary>
@@ -398,7 +390,7 @@ namespace LanvoNix.Modbus.A3700
         /// </summary>
         private Measured.Peak.MeasuredPeakDC MakePeakDC(ushort[] data)
         {
-            Measured.Peak.MeasuredPeakDC result = new Measured.Peak.MeasuredPeakDC()
+            return new Measured.Peak.MeasuredPeakDC()
             {
                 DC_Voltage_Max = IDeviceEx.ToFloat(data, 2),
                 DC_Current_Max = IDeviceEx.ToFloat(data, 4),
@@ -416,8 +408,6 @@ namespace LanvoNix.Modbus.A3700
                 DC_Current_Min_Timestamp = IDeviceEx.ToUInt32(data, 76),
                 Battery_Current_Min_Timestamp = IDeviceEx.ToUInt32(data, 78),
             };
-
-            return result;
         }
 
         /// <summary>

@@ -134,7 +134,7 @@ namespace LanvoNix.Modbus.A3700
             ushort[] data = new ushort[5];
             _client.ReadHoldingRegisters(2355, 5, data);
 
-            StuffLedSetup led_setup = new StuffLedSetup()
+            return new StuffLedSetup()
             {
                 EthernetLedPeriod = data[0],
                 EthernetLedOnTime = data[1],
@@ -142,8 +142,6 @@ namespace LanvoNix.Modbus.A3700
                 RS485LedOnTime = data[3],
                 EventLedBlink = (BlinkType)data[4]
             };
-
-            return led_setup;
         }
 
         public void SetLedSetup(StuffLedSetup r)
@@ -164,12 +162,10 @@ namespace LanvoNix.Modbus.A3700
             // register and is ignored; the PCB version is at 1996.
             _client.ReadHoldingRegisters(1995, 2, data);
 
-            StuffSystemSetup led_setup = new StuffSystemSetup()
+            return new StuffSystemSetup()
             {
                 PcbVersion = data[1]
             };
-
-            return led_setup;
         }
 
         public void SetSystemSetup(StuffSystemSetup r)
@@ -187,12 +183,10 @@ namespace LanvoNix.Modbus.A3700
             ushort[] data = new ushort[1];
             _client.ReadHoldingRegisters(2528, 1, data);
 
-            StuffEventSavedSetup event_save_setup = new StuffEventSavedSetup()
+            return new StuffEventSavedSetup()
             {
                 EventSavedEnable = (EventSavedState)data[0]
             };
-
-            return event_save_setup;
         }
 
         public void SetEventSavedSetup(StuffEventSavedSetup r)
@@ -454,7 +448,7 @@ namespace LanvoNix.Modbus.A3700
         /// </summary>
         private MeasuredDataMain MakeDataMain(ushort[] data)
         {
-            var output = new MeasuredDataMain()
+            return new MeasuredDataMain()
             {
                 Voltage_A = data.ToFloat(0),
                 Voltage_B = data.ToFloat(2),
@@ -583,8 +577,6 @@ namespace LanvoNix.Modbus.A3700
                 Temperature = data.ToFloat(314)
             };
 
-            return output;
-
 
         }
 
@@ -595,7 +587,7 @@ namespace LanvoNix.Modbus.A3700
         private MeasuredDataDIO MakeDataDIO(ushort[] data, ushort[] timed)
         {
             //1) 순시채널 모듈 DI DO 계측 데이터 : 42 개
-            var output = new MeasuredDataDIO()
+            return new MeasuredDataDIO()
             {
                 Status_DI_Channel1 = data[4],
                 Status_DI_Channel2 = data[5],
@@ -654,8 +646,6 @@ namespace LanvoNix.Modbus.A3700
                 RemainTime_DO_Channel1 = timed[1],
                 RemainTime_DO_Channel2 = timed[2]
             };
-
-            return output;
         }
     }
 }

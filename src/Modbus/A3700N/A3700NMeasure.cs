@@ -133,13 +133,11 @@ namespace LanvoNix.Modbus.A3700N
                             modTemp.TemperatureUnit = info.TemperatureUnit;
                         }
                     }
-                    StuffMeasWhole whole = new StuffMeasWhole()
+                    return new StuffMeasWhole()
                     {
                         Info = info,
                         Modules = ss
                     };
-
-                    return whole;
                 }
             }
         }
@@ -220,13 +218,11 @@ namespace LanvoNix.Modbus.A3700N
                             modTemp.TemperatureUnit = info.TemperatureUnit;
                         }
                     }
-                    StuffMeasWholePeak whole = new StuffMeasWholePeak()
+                    return new StuffMeasWholePeak()
                     {
                         Info = info,
                         Modules = ss
                     };
-
-                    return whole;
                 }
             }
         }

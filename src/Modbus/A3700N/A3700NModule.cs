@@ -95,12 +95,11 @@ namespace LanvoNix.Modbus.A3700N
         /// </summary>
         public List<ItemTsenInfo> GetTsenList(List<ushort> list)
         {
-            var result = _client.GetData(
+            return _client.GetData(
                 (ushort id) => new BizStuffTsenInfo(id), list).
                 SelectMany(
                    (f) => f.TsenInfo)
                    .ToList();
-            return result;
         }
 
         public List<StuffModuleIdSetup> GetModuleIdSetup()

@@ -426,7 +426,7 @@ namespace LanvoNix.Modbus.DaldatorRstp
 
             ushort[] buffer = blockRead.Buffer;
 
-            ReportBridgeState reportBridgeState = new ReportBridgeState()
+            return new ReportBridgeState()
             {
                 BridgeID = IDeviceEx.ToByteArray_LittleEndian(buffer, 0, 4),
                 RootPriority = new PriorityVector()
@@ -448,8 +448,6 @@ namespace LanvoNix.Modbus.DaldatorRstp
                 PortState1 = SetBufferToPortStateReport_LittleEndian(buffer, 22),
                 PortState2 = SetBufferToPortStateReport_LittleEndian(buffer, 50),
             };
-
-            return reportBridgeState;
         }
 
         private ReportRstpError GetRstpErrorReport_LittleEndian(ushort addr)
@@ -461,7 +459,7 @@ namespace LanvoNix.Modbus.DaldatorRstp
 
             ushort[] buffer = blockRead.Buffer;
 
-            ReportRstpError rstpErrorReport = new ReportRstpError()
+            return new ReportRstpError()
             {
                 MacChangeReportCount = IDeviceEx.ToUInt32_LittleEndian(buffer, 0),
                 RegisterInconsistencyCount = IDeviceEx.ToUInt32_LittleEndian(buffer, 2),
@@ -473,8 +471,6 @@ namespace LanvoNix.Modbus.DaldatorRstp
                 TxErrorCount1 = IDeviceEx.ToUInt32_LittleEndian(buffer, 11),
                 TxErrorCount2 = IDeviceEx.ToUInt32_LittleEndian(buffer, 13),
             };
-
-            return rstpErrorReport;
         }
 
         /// <summary>
@@ -483,7 +479,7 @@ namespace LanvoNix.Modbus.DaldatorRstp
         /// </summary>
         private ReportPortState SetBufferToPortStateReport_LittleEndian(ushort[] buffer, int startIndex)
         {
-            ReportPortState reportPortState = new ReportPortState()
+            return new ReportPortState()
             {
                 Connected = buffer[startIndex + 0] != 0,
                 Role = (PortRole)buffer[startIndex + 1],
@@ -513,8 +509,6 @@ namespace LanvoNix.Modbus.DaldatorRstp
                     MessageAge = buffer[startIndex + 26],
                 },
             };
-
-            return reportPortState;
         }
     }
 }

@@ -206,12 +206,10 @@ namespace LanvoNix.Presentation.A2700
 
             int index = IndexOf(area);
 
-            var k = this
+            return this
                 .Select((f, i) => new { Index = i, f.Ratio })
                 .TakeWhile(f => f.Index < index)
                 .Sum(f => f.Ratio);
-
-            return k;
         }
 
         /// <summary>

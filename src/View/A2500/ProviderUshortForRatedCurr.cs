@@ -56,9 +56,7 @@ namespace LanvoNix.View.A2500
                 if (list.All(f => f <= _result))
                     return list.Max();
 
-                var result = list.Where(f => f >= _result).Min();
-
-                return result;
+                return list.Where(f => f >= _result).Min();
             }
             else
             {

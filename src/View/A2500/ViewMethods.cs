@@ -124,8 +124,7 @@ namespace LanvoNix.View.A2500
             if ((list == null) || (!list.Any()))
                 return new List<int>();
 
-            var result =
-                list.Select((f, i) => new { Data = f, Index = i })
+            return list.Select((f, i) => new { Data = f, Index = i })
                 .GroupBy(f => new { IPAddress = f.Data.IPAddress, ModuleID = f.Data.ModuleID }, (f, g) => new { IPAddress = f.IPAddress, ModuleID = f.ModuleID, List = g.ToList() })
                 .Select((f, i) => new { IPAddress = f.IPAddress, ModuleID = f.ModuleID, List = f.List, Group = i })
                 .Where(f => f.Group % 2 == 1)
@@ -133,8 +132,6 @@ namespace LanvoNix.View.A2500
                 .OrderBy(f => f.Index)
                 .Select(f => f.Index)
                 .ToList();
-
-            return result;
         }
 
         /// <summary>

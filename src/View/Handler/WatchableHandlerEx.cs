@@ -125,12 +125,10 @@ namespace LanvoNix.View.Handler
 
             // Fail is computed as a set difference, so duplicate addresses appear once in Fail and
             // an address listed twice counts as successful if any of its threads succeeded.
-            var result = new XBatchResult {
+            return new XBatchResult {
                     Successful = successful.ToList(),
                     Fail = ipAddresses.Except(successful).ToList()
             };
-
-            return result;
         }
 
         public static IEnumerable<XChangesCore> GetChangesFrom<T>(this Watchable<T> it, IEnumerable<T> others, IEnumerable<IParseProvider> providers) {

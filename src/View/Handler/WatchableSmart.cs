@@ -19,13 +19,11 @@ namespace LanvoNix.View.Handler
         {
             // Only public instance properties whose name also exists on T and whose value is a
             // changed XObject count; each section appears once, in sorted order.
-            var filters = GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
+            return GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .Select(f => new { Property = f, XO = f.GetValue(this, null) as XObject, Primitive = typeof(T).GetProperty(f.Name) })
                 .Where(f => f.Primitive != null && f.XO != null && f.XO.State == XObjectState.Changed)
                 .SelectMany(f => GetSection(f.Primitive) ?? new List<TSection>())
                 .Distinct().OrderBy(f => f).ToList();
-
-            return filters;
         }
     }
 }

@@ -155,7 +155,7 @@ namespace LanvoNix.View.RstpRing
 
         private static StateBlock MakeBlock(StateRstp d, bool reverse)
         {
-            var blk = new StateBlock
+            return new StateBlock
             {
                 Reverse = reverse,
                 RoleLeft = d.Partner1.Role,
@@ -167,7 +167,6 @@ namespace LanvoNix.View.RstpRing
                 Model = d.Model ?? string.Empty,
                 State = d
             };
-            return blk;
         }
 
 

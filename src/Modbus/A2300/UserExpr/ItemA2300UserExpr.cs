@@ -969,7 +969,7 @@ namespace LanvoNix.Modbus.A2300.UserExpr
         {
             if (data == null) return null;
 
-            var result = new ItemA2300UserExpr()
+            return new ItemA2300UserExpr()
             {
                 IPAddress = data.IPAddress,
                 Index = data.Index,
@@ -988,7 +988,6 @@ namespace LanvoNix.Modbus.A2300.UserExpr
                 BytesFinalScale = data.BytesFinalScale?.ToArray(),
                 BytesExpression = data.BytesExpression?.ToArray()
             };
-            return result;
         }
         #endregion
     }

@@ -60,7 +60,7 @@ namespace LanvoNix.Modbus.A2500.Custom
                 case CustomExprResultType.Double64: result = Math.Round(IDeviceEx.ToDouble(buffer, 2), 6); break;
             }
 
-            var it = new StuffCustomExprResult
+            return new StuffCustomExprResult
             {
                 Validity = (UInt16)(buffer[0] >> 8),
                 ResultType = resultType,
@@ -68,8 +68,6 @@ namespace LanvoNix.Modbus.A2500.Custom
                 ErrorModuleID = (byte)(buffer[1] & 0xFF),
                 Result = result,
             };
-
-            return it;
         }
 
         public override string ToString()

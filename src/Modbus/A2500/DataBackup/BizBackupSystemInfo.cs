@@ -45,7 +45,7 @@ namespace LanvoNix.Modbus.A2500.DataBackup
 
         public StuffBackupSystemInfo MakeStuff()
         {
-            var ret = new StuffBackupSystemInfo
+            return new StuffBackupSystemInfo
             {
                 ModuleVoltage = (VoltageType)this._rwVoltageType.BlockRead.Buffer[0],
                 ApplicationVersion = this._rInfoM.Buffer.ToApplicationVersion(7),
@@ -54,8 +54,6 @@ namespace LanvoNix.Modbus.A2500.DataBackup
                 McuFirmwareVersion = this._rInfoMcu.Buffer[4],
                 McuBootloaderVersion = this._rInfoMcu.Buffer[5],
             };
-
-            return ret;
         }
     }
 

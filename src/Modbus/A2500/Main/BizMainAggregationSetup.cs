@@ -46,7 +46,7 @@ namespace LanvoNix.Modbus.A2500.Main
         /// </summary>
         public StuffMainAggregationSetup MakeStuff()
         {
-            var r = new StuffMainAggregationSetup
+            return new StuffMainAggregationSetup
             {
                 DefaultAggr = (AggregationType)_rwAggregation.BlockRead.Buffer[0],
                 Aggr11Enable = (EnableState)_rwAggregation.BlockRead.Buffer[ 1],
@@ -65,7 +65,6 @@ namespace LanvoNix.Modbus.A2500.Main
                 Aggr15Interval = _rwAggregation.BlockRead.Buffer.ToUInt32( 18),
                 Aggr15Offset = _rwAggregation.BlockRead.Buffer[ 20]
             };
-            return r;
         }
         #endregion - IBizGetter -
 

@@ -26,7 +26,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             // Each float takes two words. ScaledValue_n starts at 2·(n − 1), and Current_n starts
             // at 12 + 2·(n − 1), so Current_04 starts at 18. Word order is decided by
             // IDeviceEx.ToFloat.
-            StuffMeasIOAI1 stuff = new StuffMeasIOAI1 {
+            return new StuffMeasIOAI1 {
                 ScaledValue_01 = IDeviceEx.ToFloat(buffer, 0),
                 ScaledValue_02 = IDeviceEx.ToFloat(buffer, 2),
                 ScaledValue_03 = IDeviceEx.ToFloat(buffer, 4),
@@ -46,7 +46,6 @@ namespace LanvoNix.Modbus.A2500.Measure
                 RangeError_05 = buffer[28],
                 RangeError_06 = buffer[29],
             };
-            return stuff;
         }
 
         public float ScaledValue_01 { get; set; }

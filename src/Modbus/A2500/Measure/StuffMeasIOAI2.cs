@@ -70,7 +70,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             if (buffer == null || buffer.Length < 500)
                 return null;
 
-            var retVal = new StuffMeasIOAI2
+            return new StuffMeasIOAI2
             {
                 ScaledValue_01 = IDeviceEx.ToFloat(buffer, 0),
                 ScaledValue_02 = IDeviceEx.ToFloat(buffer, 2),
@@ -110,8 +110,6 @@ namespace LanvoNix.Modbus.A2500.Measure
                 RangeError_11 = buffer[128],
                 RangeError_12 = buffer[129],
             };
-
-            return retVal;
         }
     }
 }

@@ -54,7 +54,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             if (buffer == null || buffer.Length < 500)
                 return null;
 
-            var retVal = new StuffMeasIOAO1
+            return new StuffMeasIOAO1
             {
                 // 00
                 ScaledValue_01 = IDeviceEx.ToFloat(buffer, 0),
@@ -87,8 +87,6 @@ namespace LanvoNix.Modbus.A2500.Measure
                 OverState_05 = buffer[34],
                 OverState_06 = buffer[35],
             };
-
-            return retVal;
         }
     }
 }

@@ -85,7 +85,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             if (buffer == null || buffer.Length < 500)
                 return null;
 
-            var retVal = new StuffMeasIOAO2
+            return new StuffMeasIOAO2
             {
                 ScaledValue_01 = IDeviceEx.ToFloat(buffer, 0),
                 ScaledValue_02 = IDeviceEx.ToFloat(buffer, 2),
@@ -136,8 +136,6 @@ namespace LanvoNix.Modbus.A2500.Measure
                 OverState_11 = buffer[134],
                 OverState_12 = buffer[135],
             };
-
-            return retVal;
         }
     }
 }

@@ -30,7 +30,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             if (buffer == null || buffer.Length < 500) return null;
             // Group g (0 to 5) of channel n (1 to 11) is at index 11·g + (n − 1). For example,
             // PulseCount_05 is 22 + 4 = 26 and DualityError_11 is 55 + 10 = 65.
-            StuffMeasIODI1 stuff = new StuffMeasIODI1 {
+            return new StuffMeasIODI1 {
                 Logical_01 = buffer[0],
                 Logical_02 = buffer[1],
                 Logical_03 = buffer[2],
@@ -104,7 +104,6 @@ namespace LanvoNix.Modbus.A2500.Measure
                 DualityError_11 = buffer[65],
                 
             };
-            return stuff;
         }
 
         /// <summary>
@@ -276,7 +275,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             if (buffer == null || buffer.Length < 500) return null;
             // Words 0 to 65 are mapped exactly as in StuffMeasIODI1, so channels 1 to 11 are at
             // the same indexes in both classes.
-            StuffMeasIODI2 stuff = new StuffMeasIODI2 {
+            return new StuffMeasIODI2 {
                 Logical_01 = buffer[0],
                 Logical_02 = buffer[1],
                 Logical_03 = buffer[2],
@@ -422,7 +421,6 @@ namespace LanvoNix.Modbus.A2500.Measure
                 DualityError_22 = buffer[165],
                 
             };
-            return stuff;
         }
 
         public ushort Logical_01 { get; set; }

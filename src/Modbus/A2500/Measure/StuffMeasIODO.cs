@@ -25,7 +25,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             // Channel n (1 to 6) of group g is at index 6·g + (n − 1). Channel n (7 to 12) is at
             // 100 + 6·g + (n − 7). For example, PulseCount_09 is 100 + 12 + 2 = 114 and
             // RemainingTime_12 is 100 + 18 + 5 = 123.
-            StuffMeasIODO2 stuff = new StuffMeasIODO2 {
+            return new StuffMeasIODO2 {
                 Logical_01 = buffer[0],
                 Logical_02 = buffer[1],
                 Logical_03 = buffer[2],
@@ -78,7 +78,6 @@ namespace LanvoNix.Modbus.A2500.Measure
                 RemainingTime_11 = buffer[100 + 22],
                 RemainingTime_12 = buffer[100 + 23],
             };
-            return stuff;
         }
 
         public ushort Logical_01 { get; set; }
@@ -201,7 +200,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             if (buffer == null || buffer.Length < 500) return null;
             // Group g of channel n is at index 6·g + (n − 1). For example, PulseCount_01 is 12 and
             // RemainingTime_06 is 18 + 5 = 23.
-            StuffMeasIODO1 stuff = new StuffMeasIODO1 {
+            return new StuffMeasIODO1 {
                 Logical_01 = buffer[0],
                 Logical_02 = buffer[1],
                 Logical_03 = buffer[2],
@@ -227,7 +226,6 @@ namespace LanvoNix.Modbus.A2500.Measure
                 RemainingTime_05 = buffer[22],
                 RemainingTime_06 = buffer[23],
             };
-            return stuff;
         }
 
         public ushort Logical_01 { get; set; }

@@ -41,7 +41,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             var enable_3 = buffer[2] == 1;
             var enable_4 = buffer[3] == 1;
 
-            var retVal = new StuffMeasIORTD1
+            return new StuffMeasIORTD1
             {
                 Temperature_01 = (!enable_1) ? float.NaN : IDeviceEx.ToFloat(buffer, 4),
                 Temperature_02 = (!enable_2) ? float.NaN : IDeviceEx.ToFloat(buffer, 6),
@@ -55,8 +55,6 @@ namespace LanvoNix.Modbus.A2500.Measure
 
                 TempUnitMain = (TempUnit)buffer[20],
             };
-
-            return retVal;
         }
     }
 }

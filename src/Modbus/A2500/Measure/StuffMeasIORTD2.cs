@@ -56,7 +56,7 @@ namespace LanvoNix.Modbus.A2500.Measure
             var enable_7 = buffer[102] == 1;
             var enable_8 = buffer[103] == 1;
 
-            var retVal = new StuffMeasIORTD2
+            return new StuffMeasIORTD2
             {
                 Temperature_01 = (!enable_1) ? float.NaN : IDeviceEx.ToFloat(buffer, 4),
                 Temperature_02 = (!enable_2) ? float.NaN : IDeviceEx.ToFloat(buffer, 6),
@@ -81,8 +81,6 @@ namespace LanvoNix.Modbus.A2500.Measure
                 TempUnitMain = (TempUnit)buffer[20],
                 TempUnitSub = (TempUnit)buffer[120],
             };
-
-            return retVal;
         }
     }
 }

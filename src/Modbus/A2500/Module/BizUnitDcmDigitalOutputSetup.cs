@@ -71,7 +71,7 @@ namespace LanvoNix.Modbus.A2500.Module
 
 		public StuffUnitDcmDigitalOutputSetup MakeStuff ()
 		{
-			var stuff = new StuffUnitDcmDigitalOutputSetup()
+			return new StuffUnitDcmDigitalOutputSetup()
 			{
 				ModuleID = ModuleID,
 				Model = Model,
@@ -83,8 +83,6 @@ namespace LanvoNix.Modbus.A2500.Module
 				HoldMode = (ModuleDOHoldMode)_rwDigitalOutput.BlockRead.Buffer[5],
 				DOControl = ModuleDOOperate.None,
 			};
-
-			return stuff;
 		}
 
 		public void FillData(StuffUnitDcmDigitalOutputSetup data)

@@ -58,7 +58,7 @@ namespace LanvoNix.Modbus.A2500.Module
 		/// </summary>
 		public StuffUnitDcmEventSetup MakeStuff()
 		{
-			var r = new StuffUnitDcmEventSetup
+			return new StuffUnitDcmEventSetup
 			{
 				ModuleID = ModuleID,
 				RatingVoltage = RatingVoltage,
@@ -77,8 +77,6 @@ namespace LanvoNix.Modbus.A2500.Module
 				CurrentLowLimit = IDeviceEx.ToFloat(_rwEventCurr.BlockRead.Buffer, 6),
 				CurrentNotification = (EnableState)_rwEventCurr.BlockRead.Buffer[8]
 			};
-
-			return r;
 		}
 
 		public IEnumerable<IModbusBlock> GetBlocksWrite()

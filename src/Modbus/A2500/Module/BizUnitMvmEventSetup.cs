@@ -62,7 +62,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // Within each group, words 0 and 1 are trigger and delay, words 2 to 5 hold two
             // floats, words 6 to 9 are left unmapped, and words 10 and 11 are the notification
             // module and channel.
-            var value = new StuffUnitMvmEventSetup
+            return new StuffUnitMvmEventSetup
             {
                 ModuleID = ModuleID,
                 Model = Model,
@@ -90,7 +90,6 @@ namespace LanvoNix.Modbus.A2500.Module
                                         _rwEvent.BlockRead.Buffer.ElementAtOrDefault(34),
                                         _rwEvent.BlockRead.Buffer.ElementAtOrDefault(35)),
             };
-            return value;
         }
     
         public IEnumerable<IModbusBlock> GetBlocksWrite() => _rwEvent.GetWriteBlocks();

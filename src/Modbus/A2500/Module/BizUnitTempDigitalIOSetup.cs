@@ -97,7 +97,7 @@ namespace LanvoNix.Modbus.A2500.Module
 		/// </summary>
 		public StuffUnitTempDigitalIOSetup MakeStuff()
 		{
-			var r = new StuffUnitTempDigitalIOSetup
+			return new StuffUnitTempDigitalIOSetup
 			{
 				ModuleID = ModuleID,
 				DIPolarity = (ModulePolarity)_blkGetData.Buffer[0],
@@ -109,8 +109,6 @@ namespace LanvoNix.Modbus.A2500.Module
 				DOHoldMode = (ModuleDOHoldMode)_blkGetData.Buffer[6],
 				DOControl = ModuleDOOperate.None
 			};
-
-			return r;
 		}
 
 		public void FillData(StuffUnitTempDigitalIOSetup data)

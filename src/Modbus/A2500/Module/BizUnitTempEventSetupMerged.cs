@@ -121,7 +121,7 @@ namespace LanvoNix.Modbus.A2500.Module
 
 		private StuffUnitTempEventSetup GetEventThr (int offset, ModuleTempSelection selection, TempUnit unit)
 		{
-			var thr = new StuffUnitTempEventSetup()
+			return new StuffUnitTempEventSetup()
 			{
 				ModuleID = ModuleID,
 				ModuleSelection = selection,
@@ -131,13 +131,11 @@ namespace LanvoNix.Modbus.A2500.Module
 				TimeDelay = _blkGetEvents.Buffer[offset + 2],
 				DOTrigger = (EnableState)_blkGetEvents.Buffer[offset + 3],
 			};
-
-			return thr;
 		}
 
 		private StuffUnitTempEventSetup GetEventDiff (TempUnit unit)
 		{
-			var thr = new StuffUnitTempEventSetup()
+			return new StuffUnitTempEventSetup()
 			{
 				ModuleID = ModuleID,
 				ModuleSelection = ModuleTempSelection.MaxMin,
@@ -151,8 +149,6 @@ namespace LanvoNix.Modbus.A2500.Module
 				DiffSelectionA = (ModuleTempSelection)_blkGetEventDiff.Buffer[4],
 				DiffSelectionB = (ModuleTempSelection)_blkGetEventDiff.Buffer[5],
 			};
-
-			return thr;
 		}
 
 		private void SetEventThr (int offset, StuffUnitTempEventSetup thr)

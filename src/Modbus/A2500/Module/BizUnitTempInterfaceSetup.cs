@@ -70,7 +70,7 @@ namespace LanvoNix.Modbus.A2500.Module
 
 		public StuffUnitTempInterfaceSetup MakeStuff()
 		{
-			var setup = new StuffUnitTempInterfaceSetup()
+			return new StuffUnitTempInterfaceSetup()
 			{
 				ModuleID = ModuleID,
 				TrendInterval = _blkGetSystem.Buffer[0],
@@ -85,8 +85,6 @@ namespace LanvoNix.Modbus.A2500.Module
 				EventResetForDI = (ModuleEventReset)_blkGetEventReset.Buffer[0],
 				EventResetForButton = (ModuleEventReset)_blkGetEventReset.Buffer[1],
 			};
-
-			return setup;
 		}
 
 		public void FillData(StuffUnitTempInterfaceSetup data)

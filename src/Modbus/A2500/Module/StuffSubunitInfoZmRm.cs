@@ -53,7 +53,7 @@ namespace LanvoNix.Modbus.A2500.Module
         {
             // The model comes from the parent CM type, not from the subunit registers.
             string model = StuffUnitInfoCmEx.GetSubunitModel(cmType);
-            StuffSubunitInfoZmRm x = new StuffSubunitInfoZmRm()
+            return new StuffSubunitInfoZmRm()
             {
                 ModuleID = id
                 , Mounted = buffer[0]
@@ -64,7 +64,6 @@ namespace LanvoNix.Modbus.A2500.Module
                 , PcbVersion = buffer[8]
                 , Model = model
             };
-            return x;
         }
     }
 

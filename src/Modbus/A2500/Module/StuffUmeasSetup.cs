@@ -84,7 +84,7 @@ namespace LanvoNix.Modbus.A2500.Module
         /// </summary>
         public StuffUnitVolMeasurementSetup MakeStuff()
         {
-            var ret = new StuffUnitVolMeasurementSetup
+            return new StuffUnitVolMeasurementSetup
             {
                 ModuleID = ModuleID,
                 Model = Model,
@@ -108,7 +108,6 @@ namespace LanvoNix.Modbus.A2500.Module
                 AcThermalDemandRespIndex = _rwMeas.BlockRead.Buffer[18],
                 AcDemandSyncMode = (DemandSyncMode)_rwMeas.BlockRead.Buffer[19],
             };
-            return ret;
         }
 
         /// <summary>

@@ -308,7 +308,7 @@ namespace LanvoNix.Modbus.A2500.Module
         {
             var offset1 = 10 * order;
             var offset2 = 8 * order;
-            var ret = new StuffUnitCmEventSetup
+            return new StuffUnitCmEventSetup
             {
                 ModuleID = ModuleID,
                 ModuleType = ModuleType,
@@ -330,8 +330,6 @@ namespace LanvoNix.Modbus.A2500.Module
                 LeakageHysteresis = _rwLeak.BlockRead.Buffer.ToFloat(offset2 + 4),
                 LeakageCurrentType = (ModuleEventLeakage)_rwLeak.BlockRead.Buffer[offset2 + 6]
             };
-
-            return ret;
         }
 
         /// <summary>

@@ -140,7 +140,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // Capped at 40 slots, because the counts can add up to more than the buffers hold.
             // Slot n reads its descriptor from words 7n to 7n+2; for example, slot 2 uses words
             // 14, 15 and 16.
-            var stuffs = listPort.Take(40).Select((port, offset) => new StuffUnitIDSetup()
+            return listPort.Take(40).Select((port, offset) => new StuffUnitIDSetup()
             {
                 Port = port,
                 Order = (ushort)offset,
@@ -149,9 +149,6 @@ namespace LanvoNix.Modbus.A2500.Module
                 Property = (ModuleCmType)bufDesc[7 * offset + 2],
                 IDAssigning = bufAssign[offset]
             }).ToList();
-
-
-            return stuffs;
         }
         public void FillData(List<ushort> data)
         {

@@ -317,11 +317,10 @@ namespace LanvoNix.Modbus.A2500.ModuleChain
             // Index 2 - 1 is the second of the two registers read from 0x1069.
             VoltageType moduleVoltage = (VoltageType)block.Buffer[2 - 1];
 
-            var dataRequest = _client
+            return _client
                 .GetData(
                     ii => new BizUnitCmMeasSetupRevised(ii.ModuleID, ii.ModuleType, ii.ModuleTypeCm, moduleVoltage, ii.RatingCurrent, ii.Model),
                     useModules);
-            return dataRequest;
         }
     }
 }

@@ -81,7 +81,7 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
             // are left null.
             bool validity = buffer[0x0003] == 1;
 
-            var stuff = new StuffMeasStatus1P2F()
+            return new StuffMeasStatus1P2F()
             {
                 ZctValidity = validity,
                 Z1 = validity ? IDeviceEx.ToFloat(buffer, 0x0020) : null,
@@ -89,8 +89,6 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
                 MccbState1 = (MccbState)buffer[0x007D],
                 MccbState2 = (MccbState)buffer[0x0109],
             };
-
-            return stuff;
         }
     }
 
@@ -162,7 +160,7 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
 
             bool validity = buffer[0x0003] == 1;
 
-            var stuff = new StuffMeasStatus1P3F()
+            return new StuffMeasStatus1P3F()
             {
                 ZctValidity = validity,
                 Z1 = validity ? IDeviceEx.ToFloat(buffer, 0x0020) : null,
@@ -172,8 +170,6 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
                 MccbState2 = (MccbState)buffer[0x0109],
                 MccbState3 = (MccbState)buffer[0x0195],
             };
-
-            return stuff;
         }
     }
 
@@ -216,14 +212,12 @@ namespace LanvoNix.Modbus.A2500.ModuleStatus
 
             bool validity = buffer[0x006E] == 1;
 
-            var stuff = new StuffMeasStatus3P4W()
+            return new StuffMeasStatus3P4W()
             {
                 ZctValidity = validity,
                 Z = validity ? IDeviceEx.ToFloat(buffer, 0x0064) : null,
                 MccbState = (MccbState)buffer[0x006F],
             };
-
-            return stuff;
         }
     }
 }

@@ -40,14 +40,13 @@ namespace LanvoNix.Modbus.A2700.Hull
             _client.ReadHoldingRegisters(iAddr, iSize, buffer);
             // The 52 registers split into four records: LM at 0..11, partner LM at 12..23, LD at
             // 24..37 and partner LD at 38..51.
-            var info = new StuffLMainInfoWhole()
+            return new StuffLMainInfoWhole()
             {
                 LM = MakeMainInfoLM(buffer.Skip(0).Take(12).ToArray()),
                 LD = MakeMainInfoLD(buffer.Skip(24).Take(14).ToArray()),
                 LMPartner = MakeMainInfoLM(buffer.Skip(12).Take(12).ToArray()),
                 LDPartner = MakeMainInfoLD(buffer.Skip(38).Take(14).ToArray()),
             };
-            return info;
         }
 
         public List<StuffLUnitInfoLIO> GetUnitInfoLIOListConnected()
@@ -66,14 +65,13 @@ namespace LanvoNix.Modbus.A2700.Hull
         {
             var buffer = new ushort[5];
             _client.ReadHoldingRegisters(61857, 5, buffer);
-            var info = new StuffLMainModbusSerialSetup()
+            return new StuffLMainModbusSerialSetup()
             {
                 DeviceAddr = buffer[1],
                 BaudRate = (BaudRate)buffer[2],    //Modbus에서는 별도로 정리됨
                 Parity = (Parity)buffer[3],
                 StopBits = (StopBits)buffer[4],
             };
-            return info;
         }
 
         public void SetLMainModbusSerialSetup(StuffLMainModbusSerialSetup r)
@@ -95,7 +93,7 @@ namespace LanvoNix.Modbus.A2700.Hull
             var blockmodule = new ModbusBlockRead(0, 61842, 7);
             _client.ReadWriteExpandedMultiblockRegisters(new[] { blockdev, blockmodule });
 
-            var r = new StuffLMainUISetupWhole()
+            return new StuffLMainUISetupWhole()
             {
                 DeviceLedPeriodLM = blockdev.Buffer[1],
                 DeviceLedOnTimeLM = blockdev.Buffer[2],
@@ -108,8 +106,6 @@ namespace LanvoNix.Modbus.A2700.Hull
                 ModuleLedPeriodLD = blockmodule.Buffer[5],
                 ModuleLedOnTimeLD = blockmodule.Buffer[6]
             };
-
-            return r;
         }
 
         public void SetLMainUISetupWhole(StuffLMainUISetupWhole r)
@@ -129,7 +125,7 @@ namespace LanvoNix.Modbus.A2700.Hull
         {
             var buffer = new ushort[4];
             _client.ReadHoldingRegisters(61871, 4, buffer);
-            var r = new StuffLMainEventSetup()
+            return new StuffLMainEventSetup()
             {
                 EventEnable_Invalid = (EnableState)(buffer[1] & 0x0001),
                 EventEnable_DI = (EnableState)((buffer[1] >> 1) & 0x0001),
@@ -146,7 +142,6 @@ namespace LanvoNix.Modbus.A2700.Hull
                 EventDeadBandAI = buffer[2],
                 EventDeadBandAO = buffer[3]
             };
-            return r;
         }
 
         public void SetLMainEventSetup(StuffLMainEventSetup r)
@@ -178,14 +173,13 @@ namespace LanvoNix.Modbus.A2700.Hull
         {
             var buffer = new ushort[5];
             _client.ReadHoldingRegisters(64010, 5, buffer);
-            var info = new StuffLMainSystemSetup()
+            return new StuffLMainSystemSetup()
             {
                 OperationMode = (OperationModeLM)buffer[1],
                 DigitalOperator = (DigitalOperatorLM)buffer[2],
                 AnalogDeadBand = buffer[3],
                 AlarmThreshold = buffer[4]
             };
-            return info;
         }
 
         public void SetLMainSystemSetup(StuffLMainSystemSetup r)
@@ -238,7 +232,7 @@ namespace LanvoNix.Modbus.A2700.Hull
                 list = list.OrderBy(f => f.SubunitID).ToList();
             }
 
-            var summaryWhole = new StuffLSummaryWhole()
+            return new StuffLSummaryWhole()
             {
                 Main = new StuffLMainSummary()
                 {
@@ -248,7 +242,6 @@ namespace LanvoNix.Modbus.A2700.Hull
                 },
                 Units = list
             };
-            return summaryWhole;
         }
 
         public StuffLSummaryWhole GetLSummaryDIO()
@@ -273,7 +266,7 @@ namespace LanvoNix.Modbus.A2700.Hull
                     list.Add(q);
                 }
 
-            var summaryWhole = new StuffLSummaryWhole()
+            return new StuffLSummaryWhole()
             {
                 Main = new StuffLMainSummary()
                 {
@@ -283,7 +276,6 @@ namespace LanvoNix.Modbus.A2700.Hull
                 },
                 Units = list
             };
-            return summaryWhole;
         }
 
         private List<StuffLUnitSummaryAI2> GetLSummaryAI2(List<ushort> idList)
@@ -301,11 +293,10 @@ namespace LanvoNix.Modbus.A2700.Hull
 
             // Each result is kept only when the buffer has exactly 24 registers, as
             // MakeStuffUnitSummaryAI2 requires.
-            var list = (from f in linkList
+            return (from f in linkList
                         let res = MakeStuffUnitSummaryAI2(f.ID, f.Block?.Buffer)
                         where res != null
                         select res).ToList();
-            return list;
         }
 
         public void SetLMainControlDigitalOutput(ushort chnlID, bool enabled)
@@ -438,7 +429,7 @@ namespace LanvoNix.Modbus.A2700.Hull
         #region Make은 구조체 및 클래스의 포맷 변경 및 데이타 형식의 변경을 수행한다. 
         private static StuffLMainInfoLM MakeMainInfoLM(ushort[] buffer)
         {
-            var info = new StuffLMainInfoLM()
+            return new StuffLMainInfoLM()
             {
                 OperationState = (OperStateLM)buffer[0],
                 SerialNumber = buffer.ToSerialNumber(1, 2, 3),
@@ -447,12 +438,11 @@ namespace LanvoNix.Modbus.A2700.Hull
                 ApplicationVersion = buffer[9],
                 BootloaderVersion = buffer[10]
             };
-            return info;
         }
 
         private static StuffLMainInfoLD MakeMainInfoLD(ushort[] buffer)
         {
-            var info = new StuffLMainInfoLD()
+            return new StuffLMainInfoLD()
             {
                 OperationState = (OperStateLD)buffer[0],
                 SerialNumber = buffer.ToSerialNumber(1, 2, 3),
@@ -462,12 +452,11 @@ namespace LanvoNix.Modbus.A2700.Hull
                 BootloaderVersion = buffer[7],
                 PcbVersion = buffer[8]
             };
-            return info;
         }
 
         private static StuffLUnitInfoLIO MakeStuffUnitInfoLIO(ushort id, ushort[] buffer)
         {
-            var info = new StuffLUnitInfoLIO()
+            return new StuffLUnitInfoLIO()
             {
                 SubunitID = id,
                 OperationState = (OperStateLIO)buffer[0],
@@ -478,7 +467,6 @@ namespace LanvoNix.Modbus.A2700.Hull
                 HardwareRevision = buffer[7],
                 PcbVersion = buffer[8]
             };
-            return info;
         }
 
         public static LEventData MakeEventData(ushort[] data)
@@ -640,7 +628,7 @@ namespace LanvoNix.Modbus.A2700.Hull
             // registers each.
             if (buffer?.Length != 24) return null;
 
-            var info = new StuffLUnitSummaryAI2()
+            return new StuffLUnitSummaryAI2()
             {
                 SubunitID = id,
                 AIStatus01 = buffer.ToFloat(0),
@@ -656,7 +644,6 @@ namespace LanvoNix.Modbus.A2700.Hull
                 AIStatus11 = buffer.ToFloat(20),
                 AIStatus12 = buffer.ToFloat(22)
             };
-            return info;
         }
 
         internal static int PowerOfTwo(byte exponent)

@@ -32,15 +32,13 @@ namespace LanvoNix.Modbus.A2700.Unit
 
 		public StuffUnitInfoSimpleP MakeStuff()
 		{
-			var s = new StuffUnitInfoSimpleP
+			return new StuffUnitInfoSimpleP
 			{
 				SubunitID = _id,
 				ModuleTypeP = (ModuleTypeP) _rRating.Buffer[0],
 				RatingCurrentP = _rRating.Buffer[1],
 				OperationStateP = (OperationStateP) _rState.Buffer[0],
 			};
-
-			return s;
 		}
 	}
 }

@@ -144,7 +144,7 @@ namespace LanvoNix.Modbus.A3500E.Main
         /// </summary>
         public StuffMainNetworkSetup MakeStuff()
         {
-            var result = new StuffMainNetworkSetup()
+            return new StuffMainNetworkSetup()
             {
                 MacAddress = _rMacAddr.Buffer.ToByteArray(0, 3),
                 IPAddress = _rwEthernet.BlockRead.Buffer.ToByteArray(0, 2),
@@ -170,7 +170,6 @@ namespace LanvoNix.Modbus.A3500E.Main
 
                 CtrlLockMode = (LockFunctionMode)_rwCtrlLockMode.BlockRead.Buffer[0]
             };
-            return result;
         }
 
         /// <summary>

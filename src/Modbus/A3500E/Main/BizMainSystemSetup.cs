@@ -171,7 +171,7 @@ namespace LanvoNix.Modbus.A3500E.Main
             ushort year = _rwDescription.BlockRead.Buffer[30],
                 month = _rwDescription.BlockRead.Buffer[31],
                 day = _rwDescription.BlockRead.Buffer[32];
-            var result = new StuffMainSystemSetup()
+            return new StuffMainSystemSetup()
             {
                 SummerTimeEnable = (EnableState)_rwSummerTime.BlockRead.Buffer[0],
                 StartMonth = (SummerTimeMonth)_rwSummerTime.BlockRead.Buffer[1],
@@ -197,7 +197,6 @@ namespace LanvoNix.Modbus.A3500E.Main
                 Location = _rwDescription.BlockRead.Buffer.ToByteArray(15, 15),
                 Install = new UserDate(year, month, day)
             };
-            return result;
         }
 
         /// <summary>

@@ -62,13 +62,10 @@ namespace LanvoNix.Modbus.A3500E.Main
         {
             // The cast does not check range, so a register value outside EnableState becomes an
             // unnamed enum value, not an exception.
-            var r =
-                new StuffMainTelnetSetup()
+            return new StuffMainTelnetSetup()
                 {
                     TelnetEnable = (EnableState)_rwTelnet.BlockRead.Buffer[0],
                 };
-
-            return r;
         }
 
         #endregion

@@ -65,7 +65,7 @@ namespace LanvoNix.Modbus.A3500E.Module
         {
             // ModuleID comes from the constructor and Buffer[0] is not used. Index 7 is mapped to
             // bootloader and index 8 to hardware here, the reverse of BizStuffModuleIdSetup.
-            var info = new StuffModuleInfo()
+            return new StuffModuleInfo()
             {
                 ModuleID = _id,
                 ConnState = (ConnectionState)_rInfo.Buffer[1],
@@ -76,7 +76,6 @@ namespace LanvoNix.Modbus.A3500E.Module
                 BootloaderVersion = _rInfo.Buffer[7],
                 HardwareRevision = _rInfo.Buffer[8],
             };
-            return info;
         }
     }
 }

@@ -90,7 +90,7 @@ namespace LanvoNix.Modbus.A3500E.Module
         public StuffModuleIdSetup MakeStuff()
         {
             // Position comes from the constructor argument and not from the device.
-            var i = new StuffModuleIdSetup()
+            return new StuffModuleIdSetup()
             {
                 ModuleID = (ModuleID)this._rModuleID.Buffer[0],
                 Position = this._pos,
@@ -102,7 +102,6 @@ namespace LanvoNix.Modbus.A3500E.Module
                 HardwareRevision = this._rModuleID.Buffer[7],
                 BootloaderVersion = this._rModuleID.Buffer[8],
             };
-            return i;
         }
 
         /// <summary>

@@ -83,13 +83,12 @@ namespace LanvoNix.Modbus.A3700N.DataBackup
                 .ToList();
             foreach (var it in blocks)
                 it.Data = _client.Backup(it.MakeBiz()).ToList();
-            var backup = new BackupData()
+            return new BackupData()
             {
                 IPAddress = ((_client as TamperedModbus ))?.IPAddress, // 기본값 없음
                 Timestamp = DateTime.Now,
                 Blocks = blocks
             };
-            return backup;
         }
         public void SetBackupDataWhole(BackupData data, System.Collections.Generic.List<BackupCategory> listAllowed)
         {

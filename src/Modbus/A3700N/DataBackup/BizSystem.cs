@@ -27,15 +27,13 @@ namespace LanvoNix.Modbus.A3700N.DataBackup {
 		}
 
 		public StuffBackupSystemInfo MakeStuff() {
-			var st = new StuffBackupSystemInfo {
+			return new StuffBackupSystemInfo {
 				ApplicationVersion = _rInfoM.Buffer.ToApplicationVersion(7),
 				KernelVersion = _rInfoM.Buffer[11],
 				BootloaderVersion = _rInfoM.Buffer[12],
 				McuFirmwareVersion = _rInfoMcu.Buffer[3],
 				McuBootloaderVersion = _rInfoMcu.Buffer[4],
 			};
-
-			return st;
 		}
 	}
 }

@@ -564,7 +564,7 @@ namespace LanvoNix.Modbus.A3700N.Module
 
         private StuffChannelDI MakeDI(ushort[] buffer, int offset, int id)
         {
-            var stuff = new StuffChannelDI
+            return new StuffChannelDI
             {
                 ChannelID = id,
                 Polarity = (Polarity)buffer[(offset)],
@@ -572,11 +572,10 @@ namespace LanvoNix.Modbus.A3700N.Module
                 EventTrigger = (EventTriggerDI)buffer[(offset + 2)],
                 HoldTime = buffer[(offset + 3)]
             };
-            return stuff;
         }
         private StuffChannelDO MakeDO(ushort[] buffer, int offset, int id)
         {
-            var stuff = new StuffChannelDO
+            return new StuffChannelDO
             {
                 ChannelID = id,
                 Polarity = (Polarity)buffer[(offset)],
@@ -591,11 +590,10 @@ namespace LanvoNix.Modbus.A3700N.Module
                 HoldTime = buffer[(offset + 12)],
                 HoldMode = (HoldModeDO)buffer[(offset + 13)],
             };
-            return stuff;
         }
         private StuffChannelAI MakeAI(ushort[] buffer, int offset, int id)
         {
-            var stuff = new StuffChannelAI
+            return new StuffChannelAI
             {
                 ChannelID = id,
                 AnalogType = (AnalogType)buffer[(offset + 1)],
@@ -614,11 +612,10 @@ namespace LanvoNix.Modbus.A3700N.Module
                 Hysteresis2 = IDeviceEx.ToFloat(buffer, (offset + 30)),
                 LowLimit2 = IDeviceEx.ToFloat(buffer, (offset + 32))
             };
-            return stuff;
         }
         private StuffChannelAO MakeAO(ushort[] buffer, int offset, int id)
         {
-            var stuff = new StuffChannelAO
+            return new StuffChannelAO
             {
                 ChannelID = id,
                 MeasuredParam = (AnalogOutputParam)buffer[(offset)],
@@ -630,11 +627,10 @@ namespace LanvoNix.Modbus.A3700N.Module
                 DataOffset = buffer[(offset + 8)],
                 DataType = (AnalogOutputDataType)buffer[(offset + 9)]
             };
-            return stuff;
         }
         private StuffChannelDC MakeDC(ushort[] buffer, int offset, int id)
         {
-            var stuff = new StuffChannelDC
+            return new StuffChannelDC
             {
                 ChannelType = (DCType)(ushort)id,
                 Sign = (SignType2)buffer[(offset + 1)],
@@ -652,11 +648,10 @@ namespace LanvoNix.Modbus.A3700N.Module
                 Hysteresis2 = IDeviceEx.ToFloat(buffer, (offset + 32)),
                 LowLimit2 = IDeviceEx.ToFloat(buffer, (offset + 34))
             };
-            return stuff;
         }
         private StuffChannelELD MakeELD(ushort[] buffer, int offset, int id)
         {
-            var stuff = new StuffChannelELD
+            return new StuffChannelELD
             {
                 ChannelID = id,
                 Rms = (RmsType)buffer[(offset + 1)],
@@ -673,11 +668,10 @@ namespace LanvoNix.Modbus.A3700N.Module
                 Hysteresis2 = IDeviceEx.ToFloat(buffer, (offset + 28)),
                 LowLimit2 = IDeviceEx.ToFloat(buffer, (offset + 30)),
             };
-            return stuff;
         }
         private StuffChannelRTD MakeRTD(ushort[] buffer, int offset, int id)
         {
-            var stuff = new StuffChannelRTD
+            return new StuffChannelRTD
             {
                 ChannelID = id,
                 WireOpenEvent = (EnableState)(buffer[(offset + 0)]),
@@ -693,7 +687,6 @@ namespace LanvoNix.Modbus.A3700N.Module
                 Hysteresis2 = IDeviceEx.ToFloat(buffer, (offset + 24)),
                 LowLimit2 = IDeviceEx.ToFloat(buffer, (offset + 26))
             };
-            return stuff;
         }
 
         /// <summary>

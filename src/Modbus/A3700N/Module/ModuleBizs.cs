@@ -31,7 +31,7 @@ namespace LanvoNix.Modbus.A3700N.Module
 
         public StuffModuleInfo MakeStuff()
         {
-            var stuff = new StuffModuleInfo
+            return new StuffModuleInfo
             {
                 ModuleID = _id,
                 ConnState = (ConnectionState)_rInfo.Buffer[1],
@@ -42,7 +42,6 @@ namespace LanvoNix.Modbus.A3700N.Module
                 BootloaderVersion = _rInfo.Buffer[7],
                 HardwareRevision = _rInfo.Buffer[8],
             };
-            return stuff;
         }
     }
     #endregion

@@ -174,7 +174,7 @@ namespace LanvoNix.View.A2300.DataBackup
 
             StuffA2300SystemInfo sysInfo = device.GetSystemInfo();
 
-            StuffA2300DataBackupInfo data = new StuffA2300DataBackupInfo()
+            return new StuffA2300DataBackupInfo()
             {
                 HardwareVersion = sysInfo.HardwareRevision,
                 ApplicationVersion = sysInfo.ApplicationVersion,
@@ -182,8 +182,6 @@ namespace LanvoNix.View.A2300.DataBackup
                 KernelVersion = sysInfo.KernelVersion,
                 IPAddressBytes = IPEndPointEx.ToAddressBytes(d.IpEndpoint)
             };
-
-            return data;
         }
         #endregion
         #region UserButton Click Handler

@@ -344,12 +344,11 @@ namespace LanvoNix.View.A2300.Wide
         private List<ConfigCTInterimVer2> GetLambda(ModbusTcpClient d, CancellationToken token)
         {
             var client = (A2300Device)d;
-            var configs = client
+            return client
                 .GetConfigCTList()
                 .Select(e => ConfigCTInterimVer2.From(e))
                 .Where(e => e != null)
                 .ToList();
-            return configs;
         }
         private List<XChangesCore> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> providers)
         {

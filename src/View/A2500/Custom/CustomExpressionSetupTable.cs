@@ -393,9 +393,7 @@ namespace LanvoNix.View.A2500.Custom
         {
             var tampered = new TamperedModbus(Alias, d);
             var custom = (A2500Custom)tampered;
-            var listGet = custom.GetCustomExprSetup();
-
-            return listGet;
+            return custom.GetCustomExprSetup();
         }
 
         private void SetLambda(ModbusTcpClient d, WatchableDiffType diff)

@@ -105,7 +105,7 @@ namespace LanvoNix.View.A2500.Custom
             {
                 if (stuff == null) return null;
 
-                var ctrl = new UserButton
+                return new UserButton
                 {
                     BackColor      = Color.Empty,
                     BorderColor    = Color.FromArgb( 217, 217, 217 ),
@@ -121,8 +121,6 @@ namespace LanvoNix.View.A2500.Custom
                     ThemeBackColor = Color.White,
                     UseMnemonic    = false,
                 };
-
-                return ctrl;
             }
 
             // The current entry is matched by ID, not by reference. A line break follows a

@@ -141,7 +141,7 @@ namespace LanvoNix.View.A2500.Module
 		{
 			if (src == null) return null;
 
-			var result = new CacheUnitInfo()
+			return new CacheUnitInfo()
 			{
 				IPAddress = src.IPAddress,
 				ModuleIDComplex = string.Format("{0}", src.ModuleID),
@@ -155,8 +155,6 @@ namespace LanvoNix.View.A2500.Module
 				HardwareRevision = src.HardwareRevision,
 				PcbVersion = src.PcbVersion,
 			};
-
-			return result;
 		}
 	}
 }

@@ -421,11 +421,10 @@ namespace LanvoNix.View.A2500.Module
             var v1 = mod.GetUnitCmEventSetup();
             var vIO = mod.GetUnitInfoIO();
             _listIO.Add(c, mod.GetUnitInfoIO());
-            var ret = (from f in v1
+            return (from f in v1
                        from st in new[] { f.Single, f.Feeder1, f.Feeder2, f.Feeder3 }
                        where st != null
                        select st).ToList();
-            return ret;
         }
         /// <summary>
         /// Reads the device fresh, so changes are measured against the device's current values

@@ -260,11 +260,9 @@ namespace LanvoNix.View.A2500.Module
                 }
             }
 
-            var changes = warpList
+            return warpList
                 .SelectMany(f => f.Changes)
                 .ToList();
-
-            return changes;
         }
 
         #endregion
@@ -851,12 +849,10 @@ namespace LanvoNix.View.A2500.Module
             A2500Module Module = new TamperedModbus(Alias, d);
             _master = Module.GetUnitCmMeasuSetup_Alter();
 
-            var res = _master
+            return _master
                 .SelectMany(f => new[] { f.Single, f.Feeder1, f.Feeder2, f.Feeder3 })
                 .Where(f => f != null)
                 .ToList();
-
-            return res;
         }
 
         /// <summary>

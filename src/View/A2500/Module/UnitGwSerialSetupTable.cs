@@ -274,11 +274,9 @@ namespace LanvoNix.View.A2500.Module
                 }
             }
 
-            var changes = match
+            return match
                 .SelectMany(f => f.Changes)
                 .ToList();
-
-            return changes;
         }
 
         // Helper - Instance
@@ -416,11 +414,9 @@ namespace LanvoNix.View.A2500.Module
             // The ports of all modules are flattened, giving one grid row per port.
             var dev = new TamperedModbus(Alias, d);
             var host = (A2500Module)dev;
-            var data = host.GetUnitGwSerialSetup()
+            return host.GetUnitGwSerialSetup()
                 .SelectMany(f => f.SerialPorts)
                 .ToList();
-
-            return data;
         }
 
         private List<XChangesCore> GetChangesLambda(
@@ -432,10 +428,8 @@ namespace LanvoNix.View.A2500.Module
             // present values and not the last refresh.
             var data = GetLambda(d, CancellationToken.None);
             var ipAddr = d.IpEndpoint.ToAddressString();
-            var changes = GetChangesFrom(ipAddr, data,
+            return GetChangesFrom(ipAddr, data,
                 _configs.ToList(), provider, diff);
-
-            return changes;
         }
 
         private void SetLambda(

@@ -230,10 +230,9 @@ namespace LanvoNix.View.A2500.Module
             // Orders by module, then the module's own row (no ModuleIDSub) before its sub-units,
             // then sub-units by number. Rows with module IDs 3, 3/sub 2, 4, 3/sub 1 come out as 3,
             // 3/1, 3/2, 4.
-            var config = listUnitInfoCm
+            return listUnitInfoCm
                 .Concat(tsenSub).Concat(zmSub).Concat(rmSub)
                 .OrderBy(f => f.ModuleID).ThenBy(f => f.ModuleIDSub.HasValue).ThenBy(f => f.ModuleIDSub.GetValueOrDefault()).ToList();
-            return config;
         }
 
         /// <summary>

@@ -267,11 +267,9 @@ namespace LanvoNix.View.A2500.Module
                 }
             }
 
-            var diffs = diffList
+            return diffList
                 .SelectMany(f => f.Changes)
                 .ToList();
-
-            return diffs;
         }
 
         #endregion

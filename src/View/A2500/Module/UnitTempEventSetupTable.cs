@@ -248,9 +248,7 @@ namespace LanvoNix.View.A2500.Module
                 }
             }
 
-            var listChanges = listBinding.SelectMany(f => f.Changes).ToList();
-
-            return listChanges;
+            return listBinding.SelectMany(f => f.Changes).ToList();
         }
 
         #region Initializations

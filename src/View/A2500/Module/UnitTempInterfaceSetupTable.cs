@@ -177,11 +177,9 @@ namespace LanvoNix.View.A2500.Module {
                 }
             }
 
-			var ret = modChanges
+			return modChanges
 				.SelectMany(f => f.Changes)
 				.ToList();
-
-			return ret;
 		}
 
 

@@ -86,10 +86,9 @@ namespace LanvoNix.View.A2500.Module {
         handler.ApplyChanges(ipList, (d, provider) => {
           // Rows whose Action is false are left out. The rest are ordered by address and then
           // module ID, the same order FillSpread shows.
-          var changes = _configs.Where(f => f.Action != ModuleDcAdjustment.Noop).OrderBy(f => f.IPAddress, _comparer).ThenBy(f => f.ModuleID)
+          return _configs.Where(f => f.Action != ModuleDcAdjustment.Noop).OrderBy(f => f.IPAddress, _comparer).ThenBy(f => f.ModuleID)
                                 .Select(f => new XChangesCore(f.IPAddress, "DC Adjustment Control", null, f.Action) { ModuleID = f.ModuleID })
                                 .ToList();
-          return changes;
         }, SetLambda, changed, (ts, result, isChanged) => {
           // One counter numbers both apply and refresh runs.
           usBottom.Text = $"Apply | #{++_count} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";
@@ -201,14 +200,13 @@ namespace LanvoNix.View.A2500.Module {
       // Only modules with a nonzero OperState and of type CM3P, CM1P or DCM are kept. CM3P and
       // CM1P also need the device to report DC voltage. A null or empty type list from the menu
       // detail applies no type filter.
-      var data = ctrl.GetUnitInfo(out var moduleVoltage)
+      return ctrl.GetUnitInfo(out var moduleVoltage)
                      .Where(f => f.OperState != 0)
                      .Where(f => listModuleAllowed.Contains(f.ModuleType))
                      .Where(f => moduleVoltage == VoltageType.DC || !listModuleOnlyDc.Contains(f.ModuleType))
                      .Where(f => !(listModule != null && listModule.Any()) || listModule.Contains(f.ModuleType))
                      .Select(f => new StuffUnitTypicalAdjustmentControl() { ModuleID = f.ModuleID, Model = f.Model })
                      .ToList();
-      return data;
     }
 
     private void FillSpread(List<Wrapper<List<StuffUnitTypicalAdjustmentControl>>> data) {

@@ -721,7 +721,7 @@ namespace LanvoNix.View.A2500.ModuleSpecial
             var n7 = n1.GetAnnotationGlobal();
 
             //
-            var config = new InnerGwFlowSetup
+            return new InnerGwFlowSetup
             {
                 ListBase = n2,
                 ListChnl = n3,
@@ -730,7 +730,6 @@ namespace LanvoNix.View.A2500.ModuleSpecial
                 MeasuredExpr = n6,
                 AnnotationGlobal = n7,
             };
-            return config;
         }
 
         /// <summary>
@@ -747,12 +746,11 @@ namespace LanvoNix.View.A2500.ModuleSpecial
             }
 
             //
-            var config = new InnerGwFlowMeasure
+            return new InnerGwFlowMeasure
             {
                 MeasuredExpr = n6,
                 MeasuredData = n4,
             };
-            return config;
         }
 
         private void SetLambda(ModbusTcpClient d)

@@ -620,14 +620,12 @@ namespace LanvoNix.View.A2500.ModuleSpecial
             
             // 기존에 있는 신경쓰지 않는 다른 설정치들 역시 다시 갱신해야 합니다.
             // 그렇지 않으면 표에 보이지 않는 설정치들은 Default 로 날아가 버리기 때문입니다.
-            var ret = new InnerTempWholeSetup()
+            return new InnerTempWholeSetup()
             {
                 ListDigitalIO = setupIF,
                 ListInterface = setupEV,
                 ListEvent = setupDIO
             };
-            
-            return ret;
         }
 
         private List<XChangesCore> GetChanges(ModbusTcpClient d,

@@ -273,13 +273,11 @@ namespace LanvoNix.View.A2700.Summary
 		{
 			var agent = new A2700Summary(d);
 
-			var stuff = new SumEventStuff()
+			return new SumEventStuff()
 			{
 				Main = agent.GetMainSummaryEvent(),
 				Units = agent.GetUnitSummaryEventList()
 			};
-
-			return stuff;
 		}
 
 

@@ -276,8 +276,7 @@ namespace LanvoNix.View.A2700.Summary
 
         internal static object GetEnum_OperState(object value)
         {
-            var s = (value as UnitTotalState?).GetValueOrDefault();
-            return s;
+            return (value as UnitTotalState?).GetValueOrDefault();
         }
 
         /// <summary>

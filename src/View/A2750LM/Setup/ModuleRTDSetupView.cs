@@ -384,9 +384,7 @@ namespace LanvoNix.View.A2750LM.Setup
         private List<StuffRTDSetup> GetLambda(ModbusRtuClient d)
         {
             var rtu = new A2750LMDevice(d);
-            var list = rtu.GetModuleRTDSetup();
-
-            return list;
+            return rtu.GetModuleRTDSetup();
         }
 
         /// <summary>

@@ -211,9 +211,7 @@ namespace LanvoNix.View.A3300E.Basic
             // Every client in the list must be an A3300EDevice, or the cast throws.
             var device = (A3300EDevice)d;
 
-            var retVal = device.GetRemoteLockSetup();
-
-            return retVal;
+            return device.GetRemoteLockSetup();
         }
 
         void SetLambda(ModbusRtuClient d, StuffA3300ERemoteLockSetup r)

@@ -557,7 +557,7 @@ namespace LanvoNix.View.A3300E.DataBackup
             {
                 // The view is loaded with curr, then compared against prev.
                 view.Info.ApplyChanges(curr);
-                var diff = view.Info.GetChangesFrom(new[] { prev }, new List<IParseProvider>(), diffType)
+                return view.Info.GetChangesFrom(new[] { prev }, new List<IParseProvider>(), diffType)
                     .Select(f => new XChangesForBackup()
                     {
                         Address = f.Address,
@@ -569,8 +569,6 @@ namespace LanvoNix.View.A3300E.DataBackup
                         Title = title,
                     })
                     .ToList();
-
-                return diff;
             }
         }
         #endregion

@@ -320,7 +320,7 @@ namespace LanvoNix.View.A3300EN.DataBackup
 				view.Info.ApplyChanges(curr);
 				// Each row has Prev as the value read from the meter and Curr as the backed-up
 				// value, because the view is loaded with curr and then compared against prev.
-				var result = view.Info.GetChangesFrom(new U[] { prev }, new List<Parsers.IParseProvider>(), type)
+				return view.Info.GetChangesFrom(new U[] { prev }, new List<Parsers.IParseProvider>(), type)
 					.Select(f => new XChangesForBackup
 					{
 						Address = f.Address,
@@ -332,8 +332,6 @@ namespace LanvoNix.View.A3300EN.DataBackup
 						Title = title,
 					})
 					.ToList();
-
-				return result;
 			}
 		}
 

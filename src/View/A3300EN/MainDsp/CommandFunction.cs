@@ -49,9 +49,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
 
             // Example: address 100 and 12 words print ten words on the first line, a new line
             // starting "110 : " and then the last two words.
-            var ret = string.Format("{0} : \t", inputInfo.Address) + string.Join("", rResult.Data[0].Select((f,indx) => string.Format("{0:X4}{1}", f, GetReadIndex(rResult.Data[0].Length, indx, (int)inputInfo.Address)))) + "\r\n";
-
-            return ret;
+            return string.Format("{0} : \t", inputInfo.Address) + string.Join("", rResult.Data[0].Select((f,indx) => string.Format("{0:X4}{1}", f, GetReadIndex(rResult.Data[0].Length, indx, (int)inputInfo.Address)))) + "\r\n";
 
         }
 
@@ -108,9 +106,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
             // Any failed device makes the whole command report a write failure.
             if (wResult.Data.Fail.Count > 0) return CANT_WRITE_DATA;
 
-            var ret = SUCCESSCODE;
-
-            return ret;
+            return SUCCESSCODE;
         }
 
         /// <summary>

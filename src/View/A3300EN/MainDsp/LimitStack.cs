@@ -29,9 +29,7 @@ namespace LanvoNix.View.A3300EN.MainDsp
 
             // Moves toward older entries and stops at the oldest instead of wrapping.
             if (++_curIndex >= Count) _curIndex = Count - 1;
-            var ret = _data[_curIndex];
-
-            return ret;
+            return _data[_curIndex];
         }
 
         public T GetNext()

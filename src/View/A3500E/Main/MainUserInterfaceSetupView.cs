@@ -363,9 +363,7 @@ namespace LanvoNix.View.A3500E.Main
         private StuffMainUserInterfaceSetup GetLambda(ModbusTcpClient d)
         {
             A3500EMain s = new TamperedModbus(Alias, d);
-            var r = s.GetMainUserInterfaceSetup();
-
-            return r;
+            return s.GetMainUserInterfaceSetup();
         }
 
         /// <summary>

@@ -681,7 +681,7 @@ namespace LanvoNix.View.A3500E.Module
         /// </summary>
         StuffChannelDO MakeDO(ushort[] buffer, int offset, int id)
         {
-            var rr = new StuffChannelDO()
+            return new StuffChannelDO()
             {
                 ChannelID = id,
                 Polarity = (Polarity)buffer[offset],                 // 0 극성
@@ -697,7 +697,6 @@ namespace LanvoNix.View.A3500E.Module
                 HoldMode = (HoldModeDO)buffer[offset + 13],             // 13 HoldMode 
 
             };
-            return rr;
         }
         /// <summary>
         /// Word 0 of each AI channel is not read. The moving-average word goes through
@@ -706,7 +705,7 @@ namespace LanvoNix.View.A3500E.Module
         /// </summary>
         StuffChannelAI MakeAI(ushort[] buffer, int offset, int id)
         {
-            var rr = new StuffChannelAI()
+            return new StuffChannelAI()
             {
                 ChannelID = id,
                 AnalogType = (AnalogType)buffer[offset + 1],    // 1 Analog Type
@@ -715,11 +714,10 @@ namespace LanvoNix.View.A3500E.Module
                 AverageSize = EstimateMovingAverage(buffer[offset + 6]),    // 6 Moviing average size
                 Sign = (SignType2)buffer[offset + 7],      // 7 Sign
             };
-            return rr;
         }
         StuffChannelAO MakeAO(ushort[] buffer, int offset, int id)
         {
-            var rr = new StuffChannelAO()
+            return new StuffChannelAO()
             {
                 ChannelID = id,
                 MeasuredParam = (AnalogOutputParam)buffer[offset],            // 0 Measured Param
@@ -731,7 +729,6 @@ namespace LanvoNix.View.A3500E.Module
                 DataOffset = buffer[offset + 8],                    // 8 Data Offset
                 DataType = (AnalogOutputDataType)buffer[offset + 9],           // 9 Data Type
             };
-            return rr;
         }
         /// <summary>
         /// The channel type comes from the position index, not from a register. Word 0 of the DC
@@ -739,7 +736,7 @@ namespace LanvoNix.View.A3500E.Module
         /// </summary>
         StuffChannelDC MakeDC(ushort[] buffer, int offset, int id)
         {
-            var rr = new StuffChannelDC()
+            return new StuffChannelDC()
             {
                 ChannelType = (DCType)(ushort)id,  // IN+, ROD+, IN-
                 Sign = (SignType2)buffer[offset + 1],                           // 1 Sign
@@ -760,11 +757,10 @@ namespace LanvoNix.View.A3500E.Module
                 LowLimit2 = IDeviceEx.ToFloat(buffer, offset +34),
 
             };
-            return rr;
         }
         StuffChannelELD MakeELD(ushort[] buffer, int offset, int id)
         {
-            var rr = new StuffChannelELD()
+            return new StuffChannelELD()
             {
                 ChannelID = id,
                 Rms = (RmsType)buffer[offset + 1],        // 1 Rms Type
@@ -772,7 +768,6 @@ namespace LanvoNix.View.A3500E.Module
                 ZCT_InternalResistor = IDeviceEx.ToFloat(buffer, offset +4),  // 4-5 Internal Resistor
 
             };
-            return rr;
         }
 
         /// <summary>
@@ -780,13 +775,12 @@ namespace LanvoNix.View.A3500E.Module
         /// </summary>
         StuffChannelRTD MakeRTD(ushort[] buffer, int offset, int id)
         {
-            var rr = new StuffChannelRTD()
+            return new StuffChannelRTD()
             {
                 ChannelID = id,
                 WireOpenEvent = (EnableState)buffer[offset],
                 WireType = (WiringRTD)buffer[offset + 1]
             };
-            return rr;
         }
         /// <summary>
         /// The word mapping here must mirror MakeDI, including the DC-only word 4.

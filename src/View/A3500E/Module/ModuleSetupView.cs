@@ -342,9 +342,7 @@ namespace LanvoNix.View.A3500E.Module {
 
 					var prev = listPrev.FirstOrDefault(g => g.ModuleID == f.ModuleID);
 
-					var r = f.GetConfigFrom(prev, diff);
-
-					return r;
+					return f.GetConfigFrom(prev, diff);
 				}).Where(f => f != null)
 				.ToList();
 

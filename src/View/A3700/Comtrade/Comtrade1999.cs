@@ -1166,15 +1166,13 @@ namespace LanvoNix.View.A3700.Comtrade
                 statusValues.Add(statusData);
             }
 
-            SampleDataUnit smapleDataUnit = new SampleDataUnit()
+            return new SampleDataUnit()
             {
                 Index = sampleDataIndex,
                 TimeStamp = sampleDataTimestamp,
                 AnalogValues = analogValues,
                 StatusValues = statusValues
             };
-
-            return smapleDataUnit;
         }
 
         /// <summary>
@@ -1218,15 +1216,13 @@ namespace LanvoNix.View.A3700.Comtrade
                 index += 2;
             }
 
-            SampleDataUnit smapleDataUnit = new SampleDataUnit()
+            return new SampleDataUnit()
             {
                 Index = sampleDataIndex,
                 TimeStamp = sampleDataTimestamp,
                 AnalogValues = analogValues,
                 StatusValues = statusValues
             };
-
-            return smapleDataUnit;
         }
 
         /// <summary>

@@ -202,7 +202,7 @@ namespace LanvoNix.View.A3700.DataBackup
       var device = (A3700Device)d;
       var system = device.GetSystemInfo();
 
-      var result = new StuffDataBackupInfo
+      return new StuffDataBackupInfo
       {
         HardwareVersion = system.PcbVersion,
         ApplicationVersion = system.ApplicationVersion,
@@ -211,8 +211,6 @@ namespace LanvoNix.View.A3700.DataBackup
 
         IPAddressBytes = d.IpEndpoint.Address.GetAddressBytes()
       };
-
-      return result;
     }
 
     private void UsReset_Click(object sender, EventArgs e)
@@ -811,7 +809,7 @@ namespace LanvoNix.View.A3700.DataBackup
       {
         view.Info.ApplyChanges(curr);
 
-        var result = view.Info
+        return view.Info
           .GetChangesFrom(new[] { prev }
             , new List<IParseProvider>(), type)
           .Select(f => new XChangesForBackup
@@ -827,8 +825,6 @@ namespace LanvoNix.View.A3700.DataBackup
             Title = title
           })
           .ToList();
-
-        return result;
       }
     }
 

@@ -76,10 +76,8 @@ namespace LanvoNix.View.A3700.Filters
 
         public CheckBox GetControlFrom(string name)
         {
-            var ctrl = flpItems.Controls.OfType<CheckBox>()
+            return flpItems.Controls.OfType<CheckBox>()
                 .Where(f => f.Text == name).FirstOrDefault();
-
-            return ctrl;
         }
 
         private void usConfirm_Click(object sender, EventArgs e)

@@ -46,7 +46,7 @@ namespace LanvoNix.View.A3700.Filters
                 if (!string.IsNullOrWhiteSpace(_suffix))
                     text = string.Format("{0} {1}", text, _suffix.Trim());
 
-                var rb = new RadioButton()
+                return new RadioButton()
                 {
                     AutoSize = false,
                     Checked = itemChecked != null && itemChecked == item,
@@ -55,7 +55,6 @@ namespace LanvoNix.View.A3700.Filters
                     Text = text,
                     Tag = item,
                 };
-                return rb;
             }).ToArray();
 
             // Items must hold at least one entry, since Max over no buttons throws.
@@ -90,10 +89,8 @@ namespace LanvoNix.View.A3700.Filters
         /// </summary>
         public RadioButton GetControlFrom(string name)
         {
-            var ctrl = flpItems.Controls.OfType<RadioButton>()
+            return flpItems.Controls.OfType<RadioButton>()
                 .Where(f => (f.Tag as string) == name).FirstOrDefault();
-
-            return ctrl;
         }
 
         /// <summary>

@@ -148,7 +148,7 @@ namespace LanvoNix.Modbus.A2300.Measured.Rms
 
             // Trend1 carries voltage and Trend2 current, concatenated in argument order like the
             // RMS merge; Trend3 is left empty because DCM has no third series.
-            MeasuredDataIntegrated it = new MeasuredDataIntegrated
+            return new MeasuredDataIntegrated
             {
                 ListOfValidPoints = result
                     .Select(f => f.NumuberOfValidPoints)
@@ -165,8 +165,6 @@ namespace LanvoNix.Modbus.A2300.Measured.Rms
 
                 DetectMode = detectMode
             };
-
-            return it;
         }
     }
 

@@ -28,7 +28,7 @@ namespace LanvoNix.Modbus.A2500.Measure.Abbr
 
         public StuffAbbrMain MakeStuff()
         {
-            var stuff = new StuffAbbrMain()
+            return new StuffAbbrMain()
             {
                 // StateV
 
@@ -51,8 +51,6 @@ namespace LanvoNix.Modbus.A2500.Measure.Abbr
                 VLNAverage = IDeviceEx.ToFloat(_rData.Buffer, 14),
                 Frequency = IDeviceEx.ToFloat(_rData.Buffer, 16)
             };
-
-            return stuff;
         }
     }
 

@@ -62,7 +62,7 @@ namespace LanvoNix.Modbus.A2500.Measure.Abbr
 
         public StuffAbbrWhole MakeStuff()
         {
-            var whole = new StuffAbbrWhole()
+            return new StuffAbbrWhole()
             {
                 // 대상 이벤트 정보
                 Mode = (FaultTestMode)_rInfo.Buffer[0],
@@ -73,8 +73,6 @@ namespace LanvoNix.Modbus.A2500.Measure.Abbr
                 ModulesIO = _bizListIO.Select(f=>f.MakeStuff()).OfType<IStuffAbbr>().ToList(),
                 ModulesCmz = _bizListCmz.Select(f => f.MakeStuff()).OfType<IStuffAbbr>().ToList()
             };
-
-            return whole;
         }
     }
 }

@@ -66,7 +66,7 @@ namespace LanvoNix.Modbus.A2500.Measure.Abbr
         /// </summary>
         public StuffAbbrCmz MakeStuff()
         {
-            var stuff = new StuffAbbrCmz()
+            return new StuffAbbrCmz()
             {
                 ModuleID = ID,
                 ModuleType = Type,
@@ -84,8 +84,6 @@ namespace LanvoNix.Modbus.A2500.Measure.Abbr
                 QTotal = _rData.Buffer.ToFloat(0 + 16),
                 LeakageEventState = (AbbrOnOffType)_rData.Buffer[18],
             };
-
-            return stuff;
         }
         #endregion
 

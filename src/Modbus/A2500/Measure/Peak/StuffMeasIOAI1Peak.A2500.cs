@@ -99,7 +99,7 @@ namespace LanvoNix.Modbus.A2500.Measure.Peak
             // group: floats at 30 to 53 and timestamps at 180 to 203. Words 24 to 29 and 54 to 59
             // are never read. Keep any new field on an even offset, or it will overlap a
             // neighbour's second word.
-            var result = new StuffMeasIOAI1Peak()
+            return new StuffMeasIOAI1Peak()
             {
                 ScaledValue_01_Max      = buffer.ToFloat(  0 + 0),
                 ScaledValue_02_Max      = buffer.ToFloat(  0 + 2),
@@ -153,8 +153,6 @@ namespace LanvoNix.Modbus.A2500.Measure.Peak
                 Current_05_Min_Timestamp        = buffer.ToUInt32(  0 + 200),
                 Current_06_Min_Timestamp        = buffer.ToUInt32(  0 + 202)
             };
-
-            return result;
         }
     }
 }

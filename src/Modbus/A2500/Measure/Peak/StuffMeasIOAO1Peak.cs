@@ -123,7 +123,7 @@ namespace LanvoNix.Modbus.A2500.Measure.Peak
             // Each float and uint uses two words: values sit at 0-22 for max and 30-52 for min,
             // timestamps at 150-172 for max and 180-202 for min, leaving 6-word gaps between
             // groups.
-            StuffMeasIOAO1Peak sPeak = new StuffMeasIOAO1Peak
+            return new StuffMeasIOAO1Peak
             {
                 ScaledValue_01_Max = buffer.ToFloat(0),
                 ScaledValue_02_Max = buffer.ToFloat(2),
@@ -176,8 +176,6 @@ namespace LanvoNix.Modbus.A2500.Measure.Peak
                 Current_05_Min_Timestamp = buffer.ToUInt32(200),
                 Current_06_Min_Timestamp = buffer.ToUInt32(202)
             };
-
-            return sPeak;
         }
     }
 }

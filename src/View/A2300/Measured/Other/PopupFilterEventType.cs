@@ -93,11 +93,10 @@ namespace LanvoNix.View.A2300.Measured.Other
         public CheckBox GetControlFrom(string name)
         {
             // Returns the first box with that text, or null when none matches.
-            var item = flpItems.Controls
+            return flpItems.Controls
                 .OfType<CheckBox>()
                 .Where(f => f.Text == name)
                 .FirstOrDefault();
-            return item;
         }
 
 

@@ -522,9 +522,7 @@ namespace LanvoNix.View.A2300.Measured.Other
             // The aggregation selection is set before every read so the data read below uses the
             // first aggregation.
             od.SetAggregationSelection(AggregationSelection.Aggregation1);
-            var src = od.GetMeasuredData_ForPanelView(_lastMeasuredIndex);
-
-            return src;
+            return od.GetMeasuredData_ForPanelView(_lastMeasuredIndex);
         }
 
         private StuffA2300MeasurementControl GetLambdaOfControl(ModbusTcpClient d)

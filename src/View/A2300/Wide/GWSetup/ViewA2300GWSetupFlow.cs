@@ -624,7 +624,7 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
                     bases.Add(objBase);
             }
 
-            var res = new InnerConfigFlow()
+            return new InnerConfigFlow()
             {
                 ListExpr = exprAlter,
                 ListBase = bases,
@@ -635,21 +635,17 @@ namespace LanvoNix.View.A2300.Wide.GWSetup
 
                 AnnotationGlobal = annoGlobal,
             };
-
-            return res;
         }
 
         private InnerMeasureFlow GetLambdaMeasurement(ModbusTcpClient d)
         {
             var dev = (A2300Device)d;
 
-            var obj = new InnerMeasureFlow()
+            return new InnerMeasureFlow()
             {
                 MeasuredExpr = dev.GetMeasuredUserExprList(),
                 MeasuredChnl = dev.GetMeasuredDataGWChannels(),
             };
-
-            return obj;
         }
 
         private void SetLambda(ModbusTcpClient d)

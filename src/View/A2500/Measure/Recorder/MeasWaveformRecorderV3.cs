@@ -301,11 +301,9 @@ namespace LanvoNix.View.A2500.Measure.Recorder
                                             let info = new InnerModule { ModuleID = f.ModuleID, ModuleType = f.ModuleType, CMProperty = (f as StuffUnitInfoCm)?.CMProperty }
                                             select new ModuleDisplayValue<ushort, string, InnerModule>(id, display, info)).ToList();
 
-                            var result = (from f in listInfo
+                            return (from f in listInfo
                                           orderby f.ModuleID
                                           select CreateCheckBox(f.Value, f.Display, true, flpController.Width / 4)).ToList();
-
-                            return result;
                         }
                         catch { return null; }
                     }

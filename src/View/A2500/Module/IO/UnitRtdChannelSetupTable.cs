@@ -287,9 +287,7 @@ namespace LanvoNix.View.A2500.Module.IO
             // A snapshot, so FillSpread replacing _configs during this pass does not change what
             // is compared.
             if(_configs?.Any() == true) configs.AddRange(_configs);
-            var sources = GetChangesFrom(ipCurr, setups, configs, provider, diff);
-
-            return sources;
+            return GetChangesFrom(ipCurr, setups, configs, provider, diff);
         }
 
         private void SetLambda(ModbusTcpClient d, WatchableDiffType diff)

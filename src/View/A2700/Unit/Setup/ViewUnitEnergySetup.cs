@@ -171,9 +171,7 @@ namespace LanvoNix.View.A2700.Unit.Setup
         private List<StuffUnitEnergySetup> GetLambda(ModbusTcpClient d)
         {
             var unit = new A2700Unit(d);
-            var stuff = unit.GetUnitEnergySetupList();
-
-            return stuff;
+            return unit.GetUnitEnergySetupList();
         }
 
         #endregion

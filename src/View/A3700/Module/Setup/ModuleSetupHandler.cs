@@ -556,7 +556,7 @@ namespace LanvoNix.View.A3700.Module.Setup
         {
             if (arrayPropName == null || !arrayPropName.Any())
                 return new List<MarkingKey>();
-            var keys = arrayPropName
+            return arrayPropName
                 .Select(prop => new MarkingKey()
                 {
                     Order = new WatchableHelper.InnerOrder(chnlID),
@@ -564,8 +564,6 @@ namespace LanvoNix.View.A3700.Module.Setup
                     TypeName = type.Name,
                 })
                 .ToList();
-
-            return keys;
         }
         #endregion
 

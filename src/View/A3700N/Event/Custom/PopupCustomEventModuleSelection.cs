@@ -140,7 +140,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
             {
                 if (stuff == null) return null;
 
-                var btn = new UserButton()
+                return new UserButton()
                 {
                     BackColor = System.Drawing.Color.Empty,
                     BorderColor = System.Drawing.Color.FromArgb(217, 217, 217),
@@ -156,8 +156,6 @@ namespace LanvoNix.View.A3700N.Event.Custom
                     ThemeBackColor = System.Drawing.Color.White,
                     UseMnemonic = false,
                 };
-
-                return btn;
             }
         }
 

@@ -83,7 +83,7 @@ namespace LanvoNix.View.A3700N.Event.Custom
       {
         if (stuff == null) return null;
 
-        UserButton result = new UserButton
+        return new UserButton
         {
           BackColor = Color.Empty,
           BorderColor = Color.FromArgb(217, 217, 217),
@@ -99,8 +99,6 @@ namespace LanvoNix.View.A3700N.Event.Custom
           ThemeBackColor = Color.White,
           UseMnemonic = false
         };
-
-        return result;
       };
 
       // Two or fewer choices get wide 128-pixel buttons; longer lists use 72 so more fit per row.
