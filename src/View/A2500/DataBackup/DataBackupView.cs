@@ -259,7 +259,7 @@ namespace LanvoNix.View.A2500.DataBackup
                     // ModuleID 100 is labelled "Main" instead of showing its number.
                     if (li?.Any() == true)
                         lr.AddRange(li);
-                    else if (blk.ModuleID == Modbus.A2500._MyConstants.MCU_ID)
+                    else if (blk.ModuleID == _MyConstants.MCU_ID)
                         lr.Add(new XChangesForBackup(blk.Category.ToDisplayString(), "No Changes.", "Main", null, null) { Tag = (XIndex)(int)blk.Category, Forecolor = clrGray });
                     else
                         lr.Add(new XChangesForBackup(blk.Category.ToDisplayString(), "No Changes.", blk.ModuleID, null, null) { Tag = (XIndex)(int)blk.Category, Forecolor = clrGray });

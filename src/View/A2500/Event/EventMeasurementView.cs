@@ -33,7 +33,7 @@ namespace LanvoNix.View.A2500.Event
             => data.Select(f => new object[]
             {
                 f.Value.EventIndex,
-                f.Value.ModuleID == Modbus.A2500._MyConstants.MCU_ID ? "Main" : (object)f.Value.ModuleID,
+                f.Value.ModuleID == _MyConstants.MCU_ID ? "Main" : (object)f.Value.ModuleID,
                 f.Value.EventSource.ToDisplayString(),
                 f.Value.EventType,
                 f.Value.EventState,

@@ -401,7 +401,7 @@ namespace LanvoNix.View.A2500.Event
 						object[] items =
 						{
 						item.EventIndex,
-						item.ModuleID == Modbus.A2500._MyConstants.MCU_ID ? "Main" : (object)item.ModuleID,
+						item.ModuleID == _MyConstants.MCU_ID ? "Main" : (object)item.ModuleID,
 						item.EventSource.ToDisplayString(),
 						strType,
 						strState,

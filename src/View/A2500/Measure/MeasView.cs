@@ -217,7 +217,7 @@ namespace LanvoNix.View.A2500.Measure
                 // Panels are ordered with ModuleID 100 first, then by ascending ModuleID; the same
                 // index is applied to the panel and its checkbox so both lists stay in step. For
                 // IDs {3, 100, 1} the order becomes 100, 1, 3.
-                var reorder = listDone.OrderBy(f => !(f.Item1.ModuleID == Modbus.A2500._MyConstants.MCU_ID)).ThenBy(f => f.Item1.ModuleID)
+                var reorder = listDone.OrderBy(f => !(f.Item1.ModuleID == _MyConstants.MCU_ID)).ThenBy(f => f.Item1.ModuleID)
                     .Select((f, i) => new { Control = f.Item1 as Control, Link = f.Item2 as Control, Index = i });
                 foreach (var cb in reorder)
                 {

@@ -142,7 +142,7 @@ namespace LanvoNix.View.A2500.Measure
                 WatchableHandler.From(Alias).Refresh<List<InnerModuleItem>>(new List<string> { _ipSelected }, (d, token) =>
                 {
                     A2500Measure device = new TamperedModbus(Alias, d);
-                    var list = new List<InnerModuleItem> { new InnerModuleItem { ModuleID = Modbus.A2500._MyConstants.MCU_ID, ModuleType = ModuleType.MCU, Display = " \tA2500 Main" } };
+                    var list = new List<InnerModuleItem> { new InnerModuleItem { ModuleID = _MyConstants.MCU_ID, ModuleType = ModuleType.MCU, Display = " \tA2500 Main" } };
                     list.AddRange(device.GetUnitInfo()
                         .Where(f => f != null && f.OperState != ModuleOperState.Unidentified && IsShown(f.ModuleType))
                         .Select(f => new InnerModuleItem { ModuleID = f.ModuleID, ModuleType = f.ModuleType, Display = $"[{f.ModuleID:00}]\t{f.Model}" }));

@@ -328,8 +328,8 @@ namespace LanvoNix.View.A2500.Measure
 			var result = client.GetPhasorData
 			(
 				aggr: AggregationType.BaseAggregation,
-				id: _moduleSelected?.ModuleID ?? Modbus.A2500._MyConstants.MCU_ID,
-				idParent: _moduleSelected?.ModuleIDAlternative ?? Modbus.A2500._MyConstants.MCU_ID,
+				id: _moduleSelected?.ModuleID ?? _MyConstants.MCU_ID,
+				idParent: _moduleSelected?.ModuleIDAlternative ?? _MyConstants.MCU_ID,
 				indexLast: null
 			);
 
@@ -391,7 +391,7 @@ namespace LanvoNix.View.A2500.Measure
 							var tempMainModule =
 							new InnerModule
 							{
-								ModuleID = Modbus.A2500._MyConstants.MCU_ID,
+								ModuleID = _MyConstants.MCU_ID,
 								ModuleType = ModuleType.MCU,
 								CMProperty = null,
 								ModuleDescription = "Main",
@@ -400,7 +400,7 @@ namespace LanvoNix.View.A2500.Measure
 
 							// The leading space and tab line this entry up with the "[NN]\t"
 							// entries. ID 100 is also the fallback ID in GetLambda.
-							var tempMainUiNewItem = new { Display = " \tA2500 Main", Value = (object)tempMainModule, ModuleID = Modbus.A2500._MyConstants.MCU_ID };
+							var tempMainUiNewItem = new { Display = " \tA2500 Main", Value = (object)tempMainModule, ModuleID = _MyConstants.MCU_ID };
 							var tempMainUiNewItems = Enumerable.Repeat(tempMainUiNewItem, 1).ToArray();
 
 							var fromCm = list.ElementAtOrDefault(0);
@@ -423,7 +423,7 @@ namespace LanvoNix.View.A2500.Measure
 
 							// Only module IDs 0 to 39 are listed, in ascending order. With the D2
 							// format, ID 7 is shown as "[07]".
-							var uiNewItems = fromCm.Others.Concat(fromCm.Data).Where(f => 0 <= f.ModuleID && f.ModuleID <= 39).OrderBy(f => f.ModuleID != Modbus.A2500._MyConstants.MCU_ID).ThenBy(f => f.ModuleID) // sort by aggregated id
+							var uiNewItems = fromCm.Others.Concat(fromCm.Data).Where(f => 0 <= f.ModuleID && f.ModuleID <= 39).OrderBy(f => f.ModuleID != _MyConstants.MCU_ID).ThenBy(f => f.ModuleID) // sort by aggregated id
 								.Select(f => new { Data = f, Suffix = MeasDisplayOptionEx.GetSuffix(f, listZmRmMounted, listZctExtenal), Option = MeasDisplayOptionEx.MakeOption(f, null, listZmRmMounted, listZctExtenal), ModuleAlter = MeasDisplayOptionEx.GetAlternativeModuleID(f, listVolParent) }) // place of assign suffix
 								.Select(f => new { Display = $"[{f.Data.ModuleID:D2}]\tA2550{f.Data.Model}{f.Suffix}", Value = (object)new InnerModule { ModuleID = f.Data.ModuleID, ModuleIDAlternative = f.ModuleAlter, ModuleType = f.Data.ModuleType, CMProperty = (f.Data as StuffUnitInfoCm)?.CMProperty, ModuleDescription = f.Data.Model + f.Suffix, ModuleOption = f.Option }, ModuleID = f.Data.ModuleID })
 								.ToList();
@@ -437,7 +437,7 @@ namespace LanvoNix.View.A2500.Measure
 
 							// The main unit goes first because false sorts before true, and the
 							// rest follow by ID, e.g. 100, 3, 7, 12.
-							var dataSource = tempMainUiNewItems.Concat(uiNewItems).OrderBy(f => f.ModuleID != Modbus.A2500._MyConstants.MCU_ID).ThenBy(f => f.ModuleID).ToArray();
+							var dataSource = tempMainUiNewItems.Concat(uiNewItems).OrderBy(f => f.ModuleID != _MyConstants.MCU_ID).ThenBy(f => f.ModuleID).ToArray();
 							// Each rebuild creates new InnerModule objects, so the current
 							// selection is found again by ModuleID rather than by the object
 							// itself.

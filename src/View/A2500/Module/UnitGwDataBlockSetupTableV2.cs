@@ -395,7 +395,7 @@ namespace LanvoNix.View.A2500.Module
 
                         InnerModuleSimple rootValue = new InnerModuleSimple()
                         {
-                            ModuleID = Modbus.A2500._MyConstants.MCU_ID,
+                            ModuleID = _MyConstants.MCU_ID,
                             ModuleType = ModuleType.MCU,
                         };
 

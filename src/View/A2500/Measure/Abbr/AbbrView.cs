@@ -290,7 +290,7 @@ namespace LanvoNix.View.A2500.Measure.Abbr
                     // 1, 2, 3. Panels and checkboxes get the same index, so the two lists stay in
                     // matching order.
                     var swap = listDone
-                        .OrderBy(f => !(f.Item1.ModuleID == Modbus.A2500._MyConstants.MCU_ID))
+                        .OrderBy(f => !(f.Item1.ModuleID == _MyConstants.MCU_ID))
                         .ThenBy(f => !(f.Item1.ModuleType == ModuleType.IO))
                         .ThenBy(f => f.Item1.ModuleID)
                         .Select((f, i) => new { Control = f.Item1 as Control, Link = f.Item2 as Control, Index = i });

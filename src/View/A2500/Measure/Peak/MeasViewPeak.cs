@@ -270,7 +270,7 @@ namespace LanvoNix.View.A2500.Measure.Peak
                 // ModuleID. The same position is applied to a panel and its checkbox, so both
                 // lists match.
                 var reorder = listDone
-                    .OrderBy(f => !(f.Item1.ModuleID == Modbus.A2500._MyConstants.MCU_ID))
+                    .OrderBy(f => !(f.Item1.ModuleID == _MyConstants.MCU_ID))
                     .ThenBy(f => f.Item1.ModuleID)
                     .Select((f, i) => new { Control = f.Item1 as Control, Link = f.Item2 as Control, Index = i });
 
