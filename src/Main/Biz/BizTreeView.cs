@@ -316,8 +316,9 @@ namespace LanvoNix.Main.Biz {
                         Lv4 = others.ElementAtOrDefault(4)
                     };
                 })
-                .Where(f => f != null);
-            var selected = p.FirstOrDefault();
+                .Where(f => f != null)
+                .ToList();
+            var selected = append ? null : p.FirstOrDefault();
             foreach (var a in p)
                 _gridView.Rows.Add(false, a == selected ? SELECTED : NOT_SELECTED, a.Addr, a.Alias, a.Lv1, a.Lv2, a.Lv3, a.Lv4);
 

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LanvoNix.Main;
+using LanvoNix.Main.Biz;
 using LanvoNix.Modbus;
 using Xunit;
 
@@ -10,7 +11,7 @@ namespace AccuraSetup.Tests.Start
 {
     /// <summary>
     /// An address file dropped on a window's address list (TCP and serial), as the grid's DragDrop
-    /// handler takes it.
+    /// handler takes it, or opened into the A3700 window's list.
     /// </summary>
     public class AddressDropTests
     {
@@ -30,6 +31,26 @@ namespace AccuraSetup.Tests.Start
 
                         Assert.Equal(new[] { expected }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[2].Value));
                     }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void OpenedAddressFile_MarksItsFirstAddressSelected()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "AddressOpenTests.txt");
+            File.WriteAllLines(file, new[] { "127.0.10.6,Feeder", "127.0.10.5,Main" });
+            try
+            {
+                using (var area = new AddressAreaTree())
+                {
+                    var biz = (BizTreeView)area.GetType().GetField("_biz", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(area);
+                    biz.AddAddressFrom(file, false);
+                    Assert.Equal("127.0.10.6", area.GetSelectedAddress());
+                }
             }
             finally
             {
