@@ -8,7 +8,7 @@ namespace LanvoNix.Main
 
     /// <summary>
     /// The class name carries A3300EN while this file's name reads A3000FEN. Its saved file uses
-    /// the ".A3300E.xml" extension below.
+    /// the ".A3300EN.xml" extension below.
     /// </summary>
     [XmlRoot("SettingData")]
     public class SettingDataA3300EN
@@ -66,10 +66,9 @@ namespace LanvoNix.Main
     public class SettingsA3300EN
     {
         /// <summary>
-        /// The extension drops "N" from the class name. Changing it would orphan files already
-        /// saved under the current name.
+        /// The extension names the model, so the file stays apart from the A3300E settings file.
         /// </summary>
-        public static string SettingFileExtension { get; set; } = ".A3300E.xml";
+        public static string SettingFileExtension { get; set; } = ".A3300EN.xml";
 
         private static SettingDataA3300EN _data;
 
