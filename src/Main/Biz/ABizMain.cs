@@ -501,9 +501,7 @@ namespace LanvoNix.Main.Biz {
         }
 
         private void dvIPAddress_KeyDown(object sender, KeyEventArgs e) {
-            // The key tests are bitwise, so any key code that shares bits with V, C or Delete also
-            // matches this branch.
-            if ((e.KeyCode & Keys.V) == Keys.V && (Control.ModifierKeys & Keys.Control) == Keys.Control) {
+            if (e.KeyCode == Keys.V && (Control.ModifierKeys & Keys.Control) == Keys.Control) {
                 // Paste //
 
                 var text = Clipboard.GetData(DataFormats.Text) as string ?? string.Empty;
@@ -520,7 +518,7 @@ namespace LanvoNix.Main.Biz {
                 UpdateManager();
                 UpdateDataDelayed();
 
-            } else if ((e.KeyCode & Keys.C) == Keys.C && (Control.ModifierKeys & Keys.Control) == Keys.Control) {
+            } else if (e.KeyCode == Keys.C && (Control.ModifierKeys & Keys.Control) == Keys.Control) {
                 // Copy //
 
                 var collection = _gridView.SelectedRows.OfType<DataGridViewRow>()
@@ -532,7 +530,7 @@ namespace LanvoNix.Main.Biz {
 
                 Clipboard.SetData(DataFormats.Text, string.Join(Environment.NewLine, collection));
 
-            } else if ((e.KeyCode & Keys.Delete) == Keys.Delete) {
+            } else if (e.KeyCode == Keys.Delete) {
                 // Delete //
 
                 var list = _gridView.SelectedCells.OfType<DataGridViewCell>()
