@@ -506,11 +506,11 @@ namespace LanvoNix.Main.Biz {
 
                 var text = Clipboard.GetData(DataFormats.Text) as string ?? string.Empty;
                 // A CR LF pair produces an empty entry, and IsValid rejects it. Valid lines are
-                // added with their untrimmed text.
+                // added trimmed.
                 var arr = text.Split(new[] { '\r', '\n' });
                 foreach (var address in arr) {
                     if (this.IsValid(address.Trim(), out var parsed) != true) continue;
-                    _gridView.Rows.Add(new object[] { false, NOT_SELECTED, address });
+                    _gridView.Rows.Add(new object[] { false, NOT_SELECTED, address.Trim() });
                 }
 
                 CheckDuplication(_gridView);

@@ -615,7 +615,7 @@ namespace LanvoNix.Main.Biz
                     var strs = inputted.Split(new Char[] { '\r', '\n' });
                     foreach (var addr in strs)
                         if (RegexAddress.IsMatch(addr.Trim()))
-                            this._gridViewAddr.Rows.Add(false, NOT_SELECTED, addr);
+                            this._gridViewAddr.Rows.Add(false, NOT_SELECTED, addr.Trim());
 
                     CheckDuplication();
                     UpdateMinimapAddr();

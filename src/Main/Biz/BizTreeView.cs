@@ -1104,7 +1104,7 @@ namespace LanvoNix.Main.Biz {
                         continue;
 
                     // 행 추가
-                    _gridView.Rows.Add(false, NOT_SELECTED, ip);
+                    _gridView.Rows.Add(false, NOT_SELECTED, ip.Trim());
                 }
 
                 CheckDuplication();
