@@ -163,6 +163,17 @@ namespace AccuraSetup.Tests.A2500
             Assert.Equal(120f, setup.RefVoltage);
         }
 
+        // TEMP module interface setup: each setup block is written whole to the selected module.
+        [Fact]
+        public void TempInterfaceSetupWritesTheModuleWindow()
+        {
+            A2500Module module = _tampered;
+            module.SetUnitTempInterfaceSetup(new List<StuffUnitTempInterfaceSetup> { new StuffUnitTempInterfaceSetup { ModuleID = 2, SetupExitTimeout = 60, BuzzerOnTime = 3 } });
+            _client.WriteSingleRegister(4501, 2);
+            Assert.Equal((ushort)60, Register(4505));
+            Assert.Equal((ushort)3, Register(4527));
+        }
+
         // Validation: a custom event's phase is kept only where the module has that feeder.
         [Fact]
         public void CustomEventPhaseFitsTheFeederCount()

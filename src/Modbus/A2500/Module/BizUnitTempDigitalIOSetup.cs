@@ -37,7 +37,7 @@ namespace LanvoNix.Modbus.A2500.Module
 			// DOOnTime, DOHoldTime and DOHoldMode. MakeStuff and FillDataInner must keep this
 			// order.
 			_blkGetData = new ModbusBlockRead(0, 4509, 7);
-			_blkSetData = new ModbusBlockWrite(0, 4509, 7);
+			_blkSetData = new ModbusBlockWrite(0, 4509, 7u);
 			_blkSetIDForCtrl = new ModbusBlockWrite(0, 6641, new[] { id });
 			_blkSetCtrl = new ModbusBlockWrite(0, 6642, 1);
 		}

@@ -38,12 +38,12 @@ namespace LanvoNix.Modbus.A2500.Module
 			// 7 events times 4 registers (function, threshold, delay, DO) gives 28; event n starts
 			// at offset 4*n.
 			_blkGetEvents = new ModbusBlockRead(0, 4531, 28);
-			_blkSetEvents = new ModbusBlockWrite(0, 4531, 28);
+			_blkSetEvents = new ModbusBlockWrite(0, 4531, 28u);
 
 			// The difference event takes 6 registers: the same 4 fields plus sensor A and sensor
 			// B.
 			_blkGetEventDiff = new ModbusBlockRead(0, 4561, 6);
-			_blkSetEventDiff = new ModbusBlockWrite(0, 4561, 6);
+			_blkSetEventDiff = new ModbusBlockWrite(0, 4561, 6u);
 
 			_blkGetLocale = new ModbusBlockRead(0, 3021, 4);
 		}

@@ -34,14 +34,14 @@ namespace LanvoNix.Modbus.A2500.Module
 			// 4 registers: trend interval, a reserved register, setup exit timeout and summary
 			// type.
 			_blkGetSystem = new ModbusBlockRead(0, 4503, 4);
-			_blkSetSystem = new ModbusBlockWrite(0, 4503, 4);
+			_blkSetSystem = new ModbusBlockWrite(0, 4503, 4u);
 			_blkGetBacklight = new ModbusBlockRead(0, 4519, 3);
-			_blkSetBacklight = new ModbusBlockWrite(0, 4519, 3);
+			_blkSetBacklight = new ModbusBlockWrite(0, 4519, 3u);
 			_blkGetBuzzer = new ModbusBlockRead(0, 4525, 3);
-			_blkSetBuzzer = new ModbusBlockWrite(0, 4525, 3);
+			_blkSetBuzzer = new ModbusBlockWrite(0, 4525, 3u);
 			// 2 registers: the event reset source for DI, then for the button.
 			_blkGetEventReset = new ModbusBlockRead(0, 4570, 2);
-			_blkSetEventReset = new ModbusBlockWrite(0, 4570, 2);
+			_blkSetEventReset = new ModbusBlockWrite(0, 4570, 2u);
 		}
 
 		public IEnumerable<IModbusBlock> GetBlocksRead ()
