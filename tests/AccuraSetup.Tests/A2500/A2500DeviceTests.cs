@@ -12,6 +12,7 @@ using LanvoNix.Modbus.A2500.Main;
 using LanvoNix.Modbus.A2500.Measure;
 using LanvoNix.Modbus.A2500.Measure.Peak;
 using LanvoNix.Modbus.A2500.Module;
+using LanvoNix.Modbus.Common;
 using LanvoNix.Modbus.A3500E;
 using LanvoNix.Util;
 using LanvoNix.View.A2500.DataBackup;
@@ -172,6 +173,23 @@ namespace AccuraSetup.Tests.A2500
             _client.WriteSingleRegister(4501, 2);
             Assert.Equal((ushort)60, Register(4505));
             Assert.Equal((ushort)3, Register(4527));
+        }
+
+        // TEMP module DIO: a write with no sections selects the module (6641) before it sends the
+        // DO control command (6642), which the device keeps per selected module.
+        [Fact]
+        public void TempDigitalIOWriteSelectsTheModuleBeforeTheControl()
+        {
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, "[select 6641 1 2]\n");
+            _device.LoadImage(path);
+            File.Delete(path);
+            _client.WriteSingleRegister(6641, 1);
+
+            A2500Module module = _tampered;
+            module.SetUnitTempDigitalIOSetup(new List<Applicable<StuffUnitTempDigitalIOSetup>> { Applicable.From(new StuffUnitTempDigitalIOSetup { ModuleID = 2, DOControl = ModuleDOOperate.Operate }, null) });
+            _client.WriteSingleRegister(6641, 2);
+            Assert.Equal((ushort)ModuleDOOperate.Operate, Register(6642));
         }
 
         // Validation: a custom event's phase is kept only where the module has that feeder.

@@ -54,10 +54,8 @@ namespace LanvoNix.Modbus.A2500.Module
 			yield return _blkSetIDForData;
 			yield return _blkSetData;
 			yield return _blkApply;
-			yield return _blkSetCtrl;
-			// The control ID block is yielded after _blkSetCtrl here, while the smart write sends
-			// it before.
 			yield return _blkSetIDForCtrl;
+			yield return _blkSetCtrl;
 		}
 
 		/// <summary>
