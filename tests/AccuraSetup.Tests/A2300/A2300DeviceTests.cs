@@ -10,6 +10,7 @@ using LanvoNix.Modbus.A2300.Calib;
 using LanvoNix.Modbus.A2300.Config;
 using LanvoNix.Modbus.A2300.Event;
 using LanvoNix.Modbus.A2300.Measured;
+using LanvoNix.Modbus.A2300.Measured.Rms;
 using LanvoNix.Util;
 using LanvoNix.View.A2300.DataBackup;
 using LanvoNix.View.A2300.Wide;
@@ -225,6 +226,16 @@ namespace AccuraSetup.Tests.A2300
             {
                 File.Delete(path);
             }
+        }
+
+        // Event Measure: DCM trend records merge into a DCM trend, voltage first, then current.
+        [Fact]
+        public void DcmTrendRecordsMergeAsADcmTrend()
+        {
+            var record = new MeasuredTrendDcm { DetectMode = EventDetectModeDCM.V_10ms, NumuberOfValidPoints = 1, DataVolt = new[] { 1f }, DataCurr = new[] { 2f } };
+            var merged = MeasuredDataIntegrated.Merge(record, record);
+            Assert.Equal(EventTrendType.DcmTrend, merged.TrendType);
+            Assert.Equal(new[] { 2f, 2f }, merged.Trend2);
         }
 
         // Register decoding: the subunit type code's bit fields (CT3P and TEMPV2 come from the

@@ -162,6 +162,7 @@ namespace LanvoNix.Modbus.A2300.Measured.Rms
                     .SelectMany(f => f.DataCurr)
                     .ToArray(),
                 Trend3 = new float[0],
+                TrendType = EventTrendType.DcmTrend,
 
                 DetectMode = detectMode
             };
