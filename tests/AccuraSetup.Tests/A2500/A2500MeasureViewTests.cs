@@ -87,5 +87,45 @@ namespace AccuraSetup.Tests.A2500
                 Assert.True(view.Height < withLeakage, $"{view.Height} < {withLeakage}");
             }
         }
+
+        // Measure screen: an IO-AO1 module's detail column shows each channel's AO parameter and
+        // over state.
+        [Fact]
+        public void AnalogOutputDetailShowsParameterAndOverState()
+        {
+            var shown = OnForm(() => new MeasIOAO1Subview(), new StuffMeasIOAO1 { ScaledValue_01 = 2.5f, Current_01 = 12f, AOParam_01 = 7, OverState_01 = 1 }, "ulDetail01");
+            Assert.Equal(new[] { "7", "1" }, shown);
+        }
+
+        private static string[] OnForm(Func<Control> make, StuffMeas data, params string[] labels)
+        {
+            Exception error = null;
+            var shown = new List<string>();
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    using (var form = new Form())
+                    {
+                        var view = make();
+                        form.Controls.Add(view);
+                        form.Show();
+                        ((IMeasSubview)view).Apply(data);
+                        foreach (var name in labels)
+                        {
+                            var label = (LanvoNix.Presentation.UserLabelQuintuple)view.GetType().GetField(name, Flags).GetValue(view);
+                            shown.Add(label.Text1);
+                            shown.Add(label.Text2);
+                        }
+                    }
+                }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(20)));
+            Assert.True(error == null, error?.ToString());
+            return shown.ToArray();
+        }
     }
 }

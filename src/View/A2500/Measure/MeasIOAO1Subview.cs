@@ -748,12 +748,12 @@ namespace LanvoNix.View.A2500.Measure
             _MethodsMeas.Bind(ulA05, _watch.ScaledValue_05, _watch.Current_05, null, null, null);
             _MethodsMeas.Bind(ulA06, _watch.ScaledValue_06, _watch.Current_06, null, null, null);
 
-            _MethodsMeas.Bind(ulDetail01, _watch.ScaledValue_01, _watch.Current_01, null, null, null);
-            _MethodsMeas.Bind(ulDetail02, _watch.ScaledValue_02, _watch.Current_02, null, null, null);
-            _MethodsMeas.Bind(ulDetail03, _watch.ScaledValue_03, _watch.Current_03, null, null, null);
-            _MethodsMeas.Bind(ulDetail04, _watch.ScaledValue_04, _watch.Current_04, null, null, null);
-            _MethodsMeas.Bind(ulDetail05, _watch.ScaledValue_05, _watch.Current_05, null, null, null);
-            _MethodsMeas.Bind(ulDetail06, _watch.ScaledValue_06, _watch.Current_06, null, null, null);
+            _MethodsMeas.Bind(ulDetail01, _watch.AOParam_01, _watch.OverState_01, null, null, null);
+            _MethodsMeas.Bind(ulDetail02, _watch.AOParam_02, _watch.OverState_02, null, null, null);
+            _MethodsMeas.Bind(ulDetail03, _watch.AOParam_03, _watch.OverState_03, null, null, null);
+            _MethodsMeas.Bind(ulDetail04, _watch.AOParam_04, _watch.OverState_04, null, null, null);
+            _MethodsMeas.Bind(ulDetail05, _watch.AOParam_05, _watch.OverState_05, null, null, null);
+            _MethodsMeas.Bind(ulDetail06, _watch.AOParam_06, _watch.OverState_06, null, null, null);
         }
 
         public void Apply(Modbus.A2500.Measure.StuffMeas data)
