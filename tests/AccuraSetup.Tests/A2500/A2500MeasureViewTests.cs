@@ -89,12 +89,20 @@ namespace AccuraSetup.Tests.A2500
         }
 
         // Measure screen: an IO-AO1 module's detail column shows each channel's AO parameter and
-        // over state.
+        // over state; a 1P2W main unit shows its phasor X and Y with the prefix of the larger.
         [Fact]
         public void AnalogOutputDetailShowsParameterAndOverState()
         {
             var shown = OnForm(() => new MeasIOAO1Subview(), new StuffMeasIOAO1 { ScaledValue_01 = 2.5f, Current_01 = 12f, AOParam_01 = 7, OverState_01 = 1 }, "ulDetail01");
             Assert.Equal(new[] { "7", "1" }, shown);
+        }
+
+        [Fact]
+        public void SinglePhaseTwoWirePhasorSharesOnePrefix()
+        {
+            var x = OnForm(() => new MeasMcuAcSubview1P2W(), new StuffMeasMcuAc { VFundPhasorLNAX = 230000f, VFundPhasorLNAY = 5f }, "ulVLNPhasorX", "ulVLNPhasorY");
+            Assert.EndsWith("k", x[0]);
+            Assert.EndsWith("k", x[2]);
         }
 
         private static string[] OnForm(Func<Control> make, StuffMeas data, params string[] labels)

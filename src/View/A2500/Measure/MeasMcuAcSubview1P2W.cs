@@ -134,6 +134,7 @@ namespace LanvoNix.View.A2500.Measure
             usTopMin.Text = _ConstantsMeas.GetTitle(data, false);
             usTopMax.Text = _ConstantsMeas.GetTitle(data, false);
             _watch.ResetFormat();
+            _watch.SetFormat(stuffMcu);
             _watch.ApplyChanges(stuffMcu);
         }
 
