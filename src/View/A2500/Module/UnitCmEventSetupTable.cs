@@ -10,6 +10,7 @@ using LanvoNix.View.Borderless;
 using LanvoNix.View.Handler;
 using LanvoNix.View.Parsers;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -35,7 +36,7 @@ namespace LanvoNix.View.A2500.Module
         /// Address to IO info from the last refresh. It is cleared on AssignMany and at the start
         /// of each refresh.
         /// </summary>
-        private readonly SortedDictionary<string, List<StuffUnitInfoIO>> _listIO = new SortedDictionary<string, List<StuffUnitInfoIO>>();
+        private readonly ConcurrentDictionary<string, List<StuffUnitInfoIO>> _listIO = new ConcurrentDictionary<string, List<StuffUnitInfoIO>>();
         /// <summary>
         /// Only used as the loading indicator's spoke count.
         /// </summary>
@@ -420,7 +421,7 @@ namespace LanvoNix.View.A2500.Module
 
             var v1 = mod.GetUnitCmEventSetup();
             var vIO = mod.GetUnitInfoIO();
-            _listIO.Add(c, mod.GetUnitInfoIO());
+            _listIO[c] = mod.GetUnitInfoIO();
             return (from f in v1
                        from st in new[] { f.Single, f.Feeder1, f.Feeder2, f.Feeder3 }
                        where st != null

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -53,7 +54,7 @@ namespace LanvoNix.View.A2500.Module
 
         private readonly ProviderSingleStdPrefix _iRating = new ProviderSingleStdPrefix();
 
-        private readonly SortedDictionary<string, List<StuffUnitInfoIO>> _listIO = new SortedDictionary<string, List<StuffUnitInfoIO>>();
+        private readonly ConcurrentDictionary<string, List<StuffUnitInfoIO>> _listIO = new ConcurrentDictionary<string, List<StuffUnitInfoIO>>();
 
         private List<int> _alternatingRows;
 
@@ -466,7 +467,7 @@ namespace LanvoNix.View.A2500.Module
             A2500Module modbus = new TamperedModbus(Alias, d);
             var resultMvm = modbus.GetUnitMvmEventSetup();
             var resultIO = modbus.GetUnitInfoIO();
-            _listIO.Add(ipStr, modbus.GetUnitInfoIO());
+            _listIO[ipStr] = modbus.GetUnitInfoIO();
 
             return resultMvm;
         }
