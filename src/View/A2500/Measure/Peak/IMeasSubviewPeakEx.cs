@@ -110,8 +110,9 @@ namespace LanvoNix.View.A2500.Measure.Peak
                         }
                         else
                         {
-                            // Only the general MCU panel carries the wiring value, so IsEquivalent
-                            // can tell a rebuild is needed when the wiring changes.
+                            // The general MCU panel is given the wiring value (the 1P2W and 1P3W
+                            // panels report their own), so IsEquivalent can tell a rebuild is
+                            // needed when the wiring changes.
                             MeasMcuAcSubviewPeak McuControl = new MeasMcuAcSubviewPeak() { ModuleWiringValue = wiring };
                             McuControl.Apply(data as StuffMeasMcuAcPeak);
                             return McuControl;
@@ -217,8 +218,8 @@ namespace LanvoNix.View.A2500.Measure.Peak
 
             IMeasWiring wire = stuff as IMeasWiring;
             IMeasWiring viewWire = view as IMeasWiring;
-            // Wiring is compared only when both sides expose it, so a panel without wiring, such
-            // as the 1P2W or 1P3W MCU panels, never fails on wiring alone.
+            // Wiring is compared only when both sides expose it. The 1P2W and 1P3W MCU panels
+            // report their fixed 2 and 3, so a change of wiring rebuilds them too.
             if ((wire != null) && (viewWire != null) && (viewWire.ModuleWiringValue != wire.ModuleWiringValue)) return false;
 
             return true;
