@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -89,7 +90,8 @@ namespace AccuraSetup.Tests.A2500
         }
 
         // Measure screen: an IO-AO1 module's detail column shows each channel's AO parameter and
-        // over state; a 1P2W main unit shows its phasor X and Y with the prefix of the larger.
+        // over state; a 1P2W main unit and a VOL module show a group of voltages with the prefix
+        // of the largest.
         [Fact]
         public void AnalogOutputDetailShowsParameterAndOverState()
         {
@@ -98,11 +100,13 @@ namespace AccuraSetup.Tests.A2500
         }
 
         [Fact]
-        public void SinglePhaseTwoWirePhasorSharesOnePrefix()
+        public void VoltageGroupsShareOnePrefix()
         {
             var x = OnForm(() => new MeasMcuAcSubview1P2W(), new StuffMeasMcuAc { VFundPhasorLNAX = 230000f, VFundPhasorLNAY = 5f }, "ulVLNPhasorX", "ulVLNPhasorY");
             Assert.EndsWith("k", x[0]);
             Assert.EndsWith("k", x[2]);
+            var v = OnForm(() => new MeasVolAcSubview(), new StuffMeasVolAc { VLNA = 230000f, VLNB = 5f }, "Voltage L-N [V]");
+            Assert.EndsWith("k", v[1]);
         }
 
         private static string[] OnForm(Func<Control> make, StuffMeas data, params string[] labels)
@@ -121,7 +125,8 @@ namespace AccuraSetup.Tests.A2500
                         ((IMeasSubview)view).Apply(data);
                         foreach (var name in labels)
                         {
-                            var label = (LanvoNix.Presentation.UserLabelQuintuple)view.GetType().GetField(name, Flags).GetValue(view);
+                            var label = (LanvoNix.Presentation.UserLabelQuintuple)(view.GetType().GetField(name, Flags)?.GetValue(view)
+                                ?? view.Controls[0].Controls.Cast<Control>().First(c => c.Text == name));
                             shown.Add(label.Text1);
                             shown.Add(label.Text2);
                         }

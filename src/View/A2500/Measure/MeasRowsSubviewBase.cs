@@ -203,6 +203,7 @@ namespace LanvoNix.View.A2500.Measure
             var stuff = data as StuffMeasVolAc;
             ModuleID = stuff?.ModuleID ?? ushort.MaxValue;
             SetTitle(data);
+            _watch.SetFormat(stuff);
             _watch.ApplyChanges(stuff);
         }
     }
