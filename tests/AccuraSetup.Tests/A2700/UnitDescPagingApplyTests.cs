@@ -15,8 +15,8 @@ using Xunit;
 namespace AccuraSetup.Tests.A2700
 {
     /// <summary>
-    /// Motor > Description in paging mode (5 units a page): an edit of unit 1 on the first page is
-    /// written by Apply (SetLambda) after the user turned to the second page.
+    /// Motor > Description and System Setup in paging mode (5 units a page): an edit of unit 1 on
+    /// the first page is written by Apply (SetLambda) after the user turned to the second page.
     /// </summary>
     public class UnitDescPagingApplyTests : IDisposable
     {
@@ -82,6 +82,42 @@ namespace AccuraSetup.Tests.A2700
                 SynchronizationContext.SetSynchronizationContext(context);
             }
             Assert.Equal("FAN-7", written?.TrimEnd('\0', ' '));
+        }
+
+        [Fact]
+        public void SystemSetupApplyWritesTheEditOfAPageNoLongerShown()
+        {
+            var address = "127.0.0.1:" + _server.Endpoint.Port;
+            ushort written;
+            var context = SynchronizationContext.Current;
+            try
+            {
+                using (var form = new Form())
+                {
+                    var view = new UnitSystemView();
+                    form.Controls.Add(view);
+                    form.Show();
+                    SynchronizationContext.SetSynchronizationContext(new UiQueue());
+                    view.AssignMany(address, new List<string> { address });
+                    var read = new List<List<StuffUnitSystemSetup>> { new A2700Unit(_client).GetUnitSystemSetupList() };
+                    Call(view, "RefreshManyOnComplete", TimeSpan.Zero, read);
+                    var panel = (FlowLayoutPanel)Field(view, "flpSubunits");
+                    panel.Controls.OfType<UnitSystemSubview>().Single(f => f.Visible && f.SubunitID == 1).ViewSource.EepromSaveEnableTime.Parameter = (ushort)45;
+
+                    ((FlowLayoutPanel)Field(view, "flpMinimized")).Controls.OfType<UserRadioButton>().Single(f => Equals(f.Tag, 1)).Checked = true;
+                    Call(view, "RefreshManyOnComplete", TimeSpan.Zero, read);
+                    Assert.Equal(new ushort[] { 6 }, panel.Controls.OfType<UnitSystemSubview>().Where(f => f.Visible).Select(f => f.SubunitID));
+
+                    Call(view, "UpdateReservedConfigs");
+                    Call(view, "SetLambda", _client);
+                    written = new A2700Unit(_client).GetUnitSystemSetupList().Single(f => f.SubunitID == 1).EepromSaveEnableTime;
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+            Assert.Equal(45, written);
         }
     }
 }

@@ -267,8 +267,9 @@ namespace LanvoNix.View.A2700.Unit.Setup
         }
 
         /// <summary>
-        /// This reads the device's current list and overlays the edits of the visible subviews,
-        /// then writes it back. Both unlocks are issued before the write.
+        /// This reads the device's current list and overlays the edits of the visible subviews and,
+        /// in paging mode, the stored edits of other pages, then writes it back. Both unlocks are
+        /// issued before the write.
         /// </summary>
         private void SetLambda(ModbusTcpClient d)
         {
@@ -290,6 +291,10 @@ namespace LanvoNix.View.A2700.Unit.Setup
                                            })
                                            .Where(f => f != null)
                                            .ToList();
+            // Paging mode also writes the stored alterations of pages that are not shown.
+            if (!urSingle.Checked)
+                list.AddRange(listPrev.Where(h => !list.Contains(h)
+                    && _alterations.Any(g => g.ListSubunits.Contains(h.SubunitID))).Select(h => h.Update(_alterations)));
 
             handler.UnlockControl();
             handler.UnlockSetup();
