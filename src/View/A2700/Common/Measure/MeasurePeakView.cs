@@ -67,15 +67,14 @@ namespace LanvoNix.View.A2700.Common.Measure
                 flpSubunits.Controls[0].Dispose();
             while (flpController.Controls.Count > 0)
                 flpController.Controls[0].Dispose();
+            flpSubunits.Controls.Clear();
+            flpController.Controls.Clear();
 
             if (!UseSingleToggle)
             {
                 var tgAll = _facade.CreateToggleAll(flpController.Width);
                 flpController.Controls.Add(tgAll);
             }
-
-            flpSubunits.Controls.Clear();
-            flpController.Controls.Clear();
 
             // After a reassignment only the main unit is selected.
             _listChecked = new List<ushort> { 0 };
