@@ -289,19 +289,23 @@ namespace LanvoNix.View.A3700.Wide
         /// <summary>
         /// Runs on a worker thread. The device call receives _isFirst and _lastIndex by reference,
         /// so it can move the index forward between polls. The new items go to the front of
-        /// _lastEvents, which keeps the newest first, and the same growing list is returned on
-        /// every call.
+        /// _lastEvents, which keeps the newest first, and a copy of the growing list is returned
+        /// on every call.
         /// </summary>
         public List<SystemEventData> GetLambda(ModbusTcpClient d, CancellationToken token)
         {
             A3700Device device = (A3700Device)d;
 
             // _lastIndex is passed by ref, so the device call's update persists into the next
-            // poll. AssignMany and a failed refresh put it back to uint.MaxValue.
-            List<SystemEventData> items = device.GetSystemEventList(_isFirst, ref _lastIndex, token);
-            _lastEvents.InsertRange(0, items);
+            // poll. AssignMany and a failed refresh put it back to uint.MaxValue. A poll that
+            // starts while an earlier one is still out waits here until that one is done.
+            lock (_lastEvents)
+            {
+                List<SystemEventData> items = device.GetSystemEventList(_isFirst, ref _lastIndex, token);
+                _lastEvents.InsertRange(0, items);
 
-            return _lastEvents;
+                return _lastEvents.ToList();
+            }
         }
         #endregion
 
