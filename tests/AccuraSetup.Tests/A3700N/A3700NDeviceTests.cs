@@ -15,7 +15,10 @@ using LanvoNix.Modbus.A3700N.Measure;
 using LanvoNix.Modbus.A3700N.Measure.Abbr;
 using LanvoNix.Modbus.A3700N.Module;
 using LanvoNix.Modbus.Common;
+using LanvoNix.Main.Meas;
+using LanvoNix.View.A2500;
 using LanvoNix.View.A3700N.Main;
+using LanvoNix.View.A3700N.Measure.Recorder;
 using LanvoNix.View.A3700N.Measure.Abbr;
 using LanvoNix.View.Parsers;
 using Xunit;
@@ -75,6 +78,26 @@ namespace AccuraSetup.Tests.A3700N
             Assert.Equal(12.0f, Assert.IsType<StuffMeasAI>(data.Modules[2]).InputValue1, 3);
 
             Assert.Null(measure.GetMeasuredData(AggregationType.BaseAggregation, data.Info.FetchedIndex, IndexUpdateType.Newest, CancellationToken.None));
+        }
+
+        // Recorder: the first category load after a meter is assigned, with the grids still
+        // empty, ticks the categories the view started with (from the settings or the defaults).
+        [Fact]
+        public void RecorderFirstCategoryLoadTicksTheStartingCategories()
+        {
+            A3700NMeasure measure = _tampered;
+            var types = measure.GetMeasuredData(AggregationType.BaseAggregation, null, IndexUpdateType.Newest, CancellationToken.None)
+                .Modules.Where(f => f.ModuleType == ModuleType.Main).Select(f => f.GetType()).ToArray();
+            using (var view = new MeasRecorder { Alias = AccuraType.A3700N })
+            {
+                Func<string, object> field = name => typeof(MeasRecorder).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+                var starting = (List<Domain>)field("_listCate");
+                typeof(MeasRecorder).GetMethod("RefreshCategoryInner", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { types });
+
+                var ticked = new[] { 1, 2, 3 }.SelectMany(i => ((CategoryInitializer<Domain, DomainGroup>)field("_menu" + i)).GetItemsChecked((DataGridView)field("dvMenu" + i))).ToList();
+                Assert.NotEmpty(ticked);
+                Assert.Empty(ticked.Except(starting));
+            }
         }
 
         // Setup: a smart write sends the listed section only; what was written reads back.
