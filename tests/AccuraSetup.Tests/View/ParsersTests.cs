@@ -29,6 +29,16 @@ namespace AccuraSetup.Tests.View
             Assert.Equal(expected, conv.FormatHandler(seconds));
         }
 
+        // An SAL current group in milliamperes where one reading is too large for the prefix.
+        [Fact]
+        public void GroupPrefixIgnoresAValueShownAsExponent()
+        {
+            var conv = new ProviderSingleMetricPrefix { Macro = MetricPrefix.Milli, Micro = MetricPrefix.Milli };
+            conv.SetFormat(0.5f, 5000f);
+
+            Assert.Equal(500.0.ToString("F1") + "\u2009m", conv.FormatHandler(0.5f));
+        }
+
         [Fact]
         public void MetricRoundingToTenKeepsNoPrefix()
         {

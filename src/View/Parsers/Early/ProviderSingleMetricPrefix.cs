@@ -36,10 +36,11 @@ namespace LanvoNix.View.Parsers.Early
 
         public void SetFormat(params object[] values)
         {
-            // Picks the smallest prefix among the given floats; with none, FirstOrDefault gives
-            // the enum's default, not null.
+            // Picks the smallest prefix among the given floats, leaving out values shown as an
+            // exponent; with none, FirstOrDefault gives the enum's default, not null.
             _metric = values.OfType<float>()
                 .Select(f => MetricPrefixEx.Format(f, Macro, Micro))
+                .Where(f => f.Metric != MetricPrefix.Exponent)
                 .OrderBy(f => (int)f.Metric)
                 .Select(f => f.Metric)
                 .FirstOrDefault();
