@@ -29,10 +29,10 @@ namespace LanvoNix.View.Parsers {
 			// reads the value as whole seconds.
 			var host = DisplayPeak ? TimeSpan.FromSeconds(i) : TimeSpan.FromMilliseconds(i + MSEC_ROUNDING);
 			if (StartUtc == null) {
-				// The h component holds only hours within a day, so spans of 24 hours or more drop
-				// the days.
+				// The hours are counted from the whole span, so spans of 24 hours or more keep the
+				// days.
 				if (host.TotalHours >= 1.0)
-					return host.ToString(@"h':'mm':'ss'.'f");
+					return (int)host.TotalHours + host.ToString(@"':'mm':'ss'.'f");
 				if (host.TotalMinutes >= 1.0)
 					return host.ToString(@"m':'ss'.'f");
 				return host.ToString(@"s'.'f");

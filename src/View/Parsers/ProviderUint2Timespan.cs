@@ -19,7 +19,7 @@ namespace LanvoNix.View.Parsers
             // displayed as "2.0" rather than "1.9".
             var tvalue = TimeSpan.FromMilliseconds((((value is uint) ? (uint)value : 0) + MSEC_ROUNDING));
             // Picks h:mm:ss.f from one hour, m:ss.f from one minute, and s.f otherwise.
-            return (tvalue.TotalHours >= 1) ? tvalue.ToString(@"h\:mm\:ss\.f") : ((tvalue.TotalMinutes >= 1) ? tvalue.ToString(@"m\:ss\.f") : tvalue.ToString(@"s\.f"));
+            return (tvalue.TotalHours >= 1) ? (int)tvalue.TotalHours + tvalue.ToString(@"\:mm\:ss\.f") : ((tvalue.TotalMinutes >= 1) ? tvalue.ToString(@"m\:ss\.f") : tvalue.ToString(@"s\.f"));
         }
     }
 }

@@ -49,7 +49,7 @@ namespace LanvoNix.View.Parsers
             {
                 // Для времени начала пробоя.
                 if (time.TotalHours >= 1)
-                    return time.ToString("h':'mm':'ss'.'f");
+                    return (int)time.TotalHours + time.ToString("':'mm':'ss'.'f");
                 else if (time.TotalMinutes >= 1)
                     return time.ToString("m':'ss'.'f");
                 return time.ToString("s'.'f");

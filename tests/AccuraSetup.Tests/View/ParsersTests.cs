@@ -29,6 +29,16 @@ namespace AccuraSetup.Tests.View
             Assert.Equal(expected, conv.FormatHandler(seconds));
         }
 
+        // An event of 25 hours, as seconds in peak mode and as milliseconds otherwise.
+        [Fact]
+        public void DurationOfADayOrMoreKeepsTheDays()
+        {
+            Assert.Equal("25:00:00.0", new ProviderInt2TimespanAlter { DisplayPeak = true }.FormatHandler(90000));
+            Assert.Equal("25:00:00.0", new ProviderUint2TimespanAlter { DisplayPeak = true }.FormatHandler(90000u));
+            Assert.Equal("25:00:00.0", new ProviderUint2Timespan().FormatHandler(90000000u));
+            Assert.Equal("25:00:00.0", new ProviderUint2TimespanForA2300().FormatHandler(90000000u));
+        }
+
         // An SAL current group in milliamperes where one reading is too large for the prefix.
         [Fact]
         public void GroupPrefixIgnoresAValueShownAsExponent()
