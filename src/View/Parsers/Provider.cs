@@ -53,10 +53,10 @@ namespace LanvoNix.View.Parsers
             (this.ForceDefault ? this.DefaultDisplay : value);
 
         /// <summary>
-        /// With ForceDefault and no FitToRange delegate, calling the null delegate throws.
+        /// With ForceDefault and no FitToRange delegate, DefaultValue is returned as it is.
         /// </summary>
         public object FitToRangeHandler(object value) => value is TValue && FitToRange != null ? FitToRange((TValue)value) :
-            (this.ForceDefault ? FitToRange(this.DefaultValue) : value);
+            (this.ForceDefault ? (FitToRange != null ? FitToRange(this.DefaultValue) : this.DefaultValue) : value);
 
         /// <summary>
         /// A generic provider exposes no range text, so GetTextRange returns null unless parameters

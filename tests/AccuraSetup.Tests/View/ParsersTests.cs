@@ -39,6 +39,14 @@ namespace AccuraSetup.Tests.View
             Assert.Equal("25:00:00.0", new ProviderUint2TimespanForA2300().FormatHandler(90000000u));
         }
 
+        [Fact]
+        public void ForcedDefaultFitsWithoutARangeDelegate()
+        {
+            var conv = new Provider<int, string>(f => f.ToString()) { ForceDefault = true, DefaultValue = 5 };
+
+            Assert.Equal(5, conv.FitToRangeHandler("x"));
+        }
+
         // An SAL current group in milliamperes where one reading is too large for the prefix.
         [Fact]
         public void GroupPrefixIgnoresAValueShownAsExponent()
