@@ -192,6 +192,15 @@ namespace AccuraSetup.Tests.A2500
             Assert.Equal((ushort)ModuleDOOperate.Operate, Register(6642));
         }
 
+        // GW module data blocks: a channel's setup is written to its own slot of the block.
+        [Fact]
+        public void GwDataBlockWriteFillsTheChannelSlot()
+        {
+            A2500Module module = _tampered;
+            module.SetUnitGwDataBlockSetup(new List<StuffUnitGwDataBlockSetupMerged> { new StuffUnitGwDataBlockSetupMerged { ModuleID = 2, DataBlocks = { new StuffUnitGwDataBlockSetup { ChannelID = 2, RequestAddress = 77 } } } });
+            Assert.Equal((ushort)77, Register(4509 + 5 + 2 + 2));
+        }
+
         // Validation: a custom event's phase is kept only where the module has that feeder.
         [Fact]
         public void CustomEventPhaseFitsTheFeederCount()

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -232,6 +233,15 @@ namespace AccuraSetup.Tests.A2700
             {
                 File.Delete(path);
             }
+        }
+
+        // Control logic: each of the ten slots is written to its own two registers.
+        [Fact]
+        public void ControlLogicApplyWritesEverySlot()
+        {
+            var param = new ItemMainLogicParam { Order = 9, Enable = EnableState.Enable, DataType = MainLogicDataType.UInt32 };
+            ((A2700Main)_client).SetMainControlLogic(new StuffMainControlLogic { ListParameter = new List<ItemMainLogicParam> { param }, Value9 = 70000u });
+            Assert.Equal(MainLogicDataType.UInt32.GetBuffer(70000u), Registers(52621 + 2 * 9, 2));
         }
 
         // Validation: the control logic parameter cell clamps to the row's range by its data

@@ -42,7 +42,7 @@ namespace LanvoNix.Modbus.A2500.Module
             // One validity word plus 60 channels of 5 words each, then one more word: 60 * 5 + 2 =
             // 302 registers starting at 4509.
             _rDataBlock = new ModbusBlockRead(0, 4509, 60 * 5 + 2);
-            _wDataBlock = new ModbusBlockWrite(0, 4509, 60 * 5 + 2);
+            _wDataBlock = new ModbusBlockWrite(0, 4509, length: 60 * 5 + 2);
             // Writing the module type to 4502 comes last in the write sequence, after every data
             // block has been sent.
             _wApply = new ModbusBlockWrite(0, 4502, new ushort[] { (ushort)this.ModuleType });
@@ -207,7 +207,7 @@ namespace LanvoNix.Modbus.A2500.Module
             {
                 // Address = 4506 + ChannelID * 5. Channel 1 gives 4511, which equals 4509 + 0 * 5
                 // + 2 and lines up with the full-range layout.
-                var block = new ModbusBlockWrite(0, 4506u + item.ChannelID * 5u, 5);
+                var block = new ModbusBlockWrite(0, 4506u + item.ChannelID * 5u, 5u);
 
                 block.Buffer[0] = (ushort)(((ushort)item.ModulePort << 12) | ((ushort)item.Enable << 8) | (item.DeviceAddress << 0));
                 block.Buffer[1] = (ushort)item.FuncCode;

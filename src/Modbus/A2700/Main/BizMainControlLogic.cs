@@ -19,7 +19,7 @@ namespace LanvoNix.Modbus.A2700.Main
             // 20 registers hold ten 2-register values, one per Order 0 to 9 (MAX_ORDER). Read and
             // write share this range.
             _getterValues = new ModbusBlockRead(0, 52621, 20);
-            _setterValues = new ModbusBlockWrite(0, 52621, 20);
+            _setterValues = new ModbusBlockWrite(0, 52621, 20u);
         }
         public IEnumerable<IModbusBlock> GetBlocksRead()
         {
