@@ -3,12 +3,16 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DeviceStandIn;
 using LanvoNix.Modbus;
 using LanvoNix.Modbus.A3000F;
+using LanvoNix.Main.Meas;
 using LanvoNix.Modbus.A3000F.DataBackup;
 using LanvoNix.Util;
+using LanvoNix.View.A2500;
 using LanvoNix.View.A3000F.DataBackup;
+using LanvoNix.View.A3000F.Measure.Recorder;
 using LanvoNix.View.Handler;
 using Xunit;
 
@@ -172,6 +176,23 @@ namespace AccuraSetup.Tests.A3000F
                 var result = handler.SetData(new[] { "1" }, d => restore.Invoke(view, new object[] { d, backup, categories }));
 
                 Assert.Equal(new[] { "1" }, result.Fail);
+            }
+        }
+
+        // Recorder: the first category load after a meter is assigned, with the grids still
+        // empty, ticks the categories the view started with (from the settings or the defaults).
+        [Fact]
+        public void RecorderFirstCategoryLoadTicksTheStartingCategories()
+        {
+            using (var view = new MeasRecorder())
+            {
+                Func<string, object> field = name => typeof(MeasRecorder).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+                var starting = (List<Domain>)field("_listCate");
+                typeof(MeasRecorder).GetMethod("RefreshCategoryInner", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new[] { typeof(StuffMeasData) } });
+
+                var ticked = new[] { 1, 2 }.SelectMany(i => ((CategoryInitializer<Domain, DomainGroup>)field("_menu" + i)).GetItemsChecked((DataGridView)field("dvMenu" + i))).ToList();
+                Assert.NotEmpty(ticked);
+                Assert.Empty(ticked.Except(starting));
             }
         }
     }

@@ -550,11 +550,12 @@ namespace LanvoNix.View.A3000F.Measure.Recorder
             }
 
             //====================================================================================
-            // Saving checked items for refreshing it.
+            // Saving checked items for refreshing it. Empty grids keep the current list.
 
-            _listCate = _menu1.GetItemsChecked(dvMenu1)
-                .Concat(_menu2.GetItemsChecked(dvMenu2))
-                .Distinct().OrderBy(f => f).ToList();
+            if (dvMenu1.Rows.Count + dvMenu2.Rows.Count > 0)
+                _listCate = _menu1.GetItemsChecked(dvMenu1)
+                    .Concat(_menu2.GetItemsChecked(dvMenu2))
+                    .Distinct().OrderBy(f => f).ToList();
 
             //====================================================================================
             // UI re-initialize.
