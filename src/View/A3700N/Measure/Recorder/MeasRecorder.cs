@@ -532,7 +532,7 @@ namespace LanvoNix.View.A3700N.Measure.Recorder
                     new { Alias = f, List = g.Select(h => h.Domain).Distinct().OrderBy(h => h).ToList() })
                 .OrderBy(f => f.Alias)
                 .ToList();
-            // empty grids (first load after an address is assigned) keep the current list
+            // Empty grids (the first load after an address is assigned) keep the current list.
             if (dvMenu1.Rows.Count + dvMenu2.Rows.Count + dvMenu3.Rows.Count > 0)
                 _listCate = new[] { _menu1.GetItemsChecked(dvMenu1), _menu2.GetItemsChecked(dvMenu2), _menu3.GetItemsChecked(dvMenu3) }
                     .SelectMany(f => f)
