@@ -45,8 +45,8 @@ namespace LanvoNix.View.Parsers
                     return (short)_ExtensionsParsers.FitToRangeAlter(Minimum, decimalOut, Maximum);
             }
 
-            // Reached only when the input is not a string or neither parse succeeds. DefaultValue
-            // and ExpectError both fall back to Default, or to Minimum when no default is set.
+            // Reached only when the input is not a string or neither parse succeeds. UseDefault and
+            // Digits_UseDefault both fall back to Default, or to Minimum when no default is set.
             switch (ParseMode)
             {
                 case ProviderParseType.UseDefault:

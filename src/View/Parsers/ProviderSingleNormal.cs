@@ -36,8 +36,8 @@ namespace LanvoNix.View.Parsers
                     return (float)_ExtensionsParsers.FitToRange<double>(Minimum, dOut, Maximum);
             }
 
-            // Reached when input is not a string or cannot be parsed. Default and ExpectError
-            // return Default, or Minimum when it is unset.
+            // Reached when input is not a string or cannot be parsed. UseDefault and
+            // Digits_UseDefault return Default, or Minimum when it is unset.
             switch (ParseMode)
             {
                 case ProviderParseType.UseDefault:
