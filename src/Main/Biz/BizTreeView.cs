@@ -1028,7 +1028,7 @@ namespace LanvoNix.Main.Biz {
 
             foreach (var path in textFiles) {
                 var t = File.ReadAllLines(path)
-                    .Select(f => f.Trim().Split(new[] { ",", "\t" }, StringSplitOptions.RemoveEmptyEntries).Select(h => h.Trim()).ToList())
+                    .Select(f => f.Trim().Split(new[] { ",", "\t" }, StringSplitOptions.None).Select(h => h.Trim()).ToList())
                     .Select(f => {
                         var addrIp = f.Where(g => RegexIPAddress.IsMatch(g)).FirstOrDefault();
                         if (addrIp == null)
