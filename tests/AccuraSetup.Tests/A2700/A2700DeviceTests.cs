@@ -65,6 +65,17 @@ namespace AccuraSetup.Tests.A2700
             Assert.Equal(120, info.LCG1st.FirmwareVersion);
         }
 
+        // Information: a D board that reports state 0 shows as Disconnected and its values as not valid.
+        [Fact]
+        public void InformationShowsADisconnectedDisplayBoard()
+        {
+            _client.WriteSingleRegister(61, 0);
+            var watch = new LanvoNix.View.A2700.Main.Info.MainInfoWatchD();
+            watch.ApplyChanges(((A2700Main)_client).GetMainInfoWhole().D);
+            Assert.Equal("Disconnected", watch.OperationState.ToString());
+            Assert.False((bool)watch.IsValid.Parameter);
+        }
+
         // Incoming unit setup: Apply writes from the wiring word on; Refresh reads it back.
         [Fact]
         public void MeasurementSetupWritesAndReadsBack()

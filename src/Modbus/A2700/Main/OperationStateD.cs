@@ -8,9 +8,5 @@ namespace LanvoNix.Modbus.A2700.Main
         Disconnected = 0,
         Unidentified = 1,
         Operating = 2,
-        /// <summary>
-        /// The info reader's name for a module that gives no state yet.
-        /// </summary>
-        NotReady = Disconnected,
     }
 }

@@ -28,8 +28,8 @@ namespace LanvoNix.Modbus.A2700.Main
         public ushort HwRevisionNumber { get; set; }
 
         /// <summary>
-        /// Any state other than NotReady counts as valid.
+        /// Any state other than Disconnected counts as valid.
         /// </summary>
-        public bool IsValid { get { return OperationState != OperationStateD.NotReady; } }
+        public bool IsValid { get { return OperationState != OperationStateD.Disconnected; } }
     }
 }
