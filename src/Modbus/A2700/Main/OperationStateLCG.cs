@@ -9,9 +9,5 @@ namespace LanvoNix.Modbus.A2700.Main
         Unidentified = 1,
         Bootloader = 2,
         Operating = 3,
-        /// <summary>
-        /// The info reader's name for a module that gives no state yet.
-        /// </summary>
-        NotReady = Disconnected,
     }
 }

@@ -46,9 +46,9 @@ namespace LanvoNix.Modbus.A2700.Main
         public ushort PcbVersion { get; set; }
 
         /// <summary>
-        /// Valid whenever the state is anything but NotReady, the same rule that StuffMainInfoD
-        /// uses.
+        /// Valid whenever the state is anything but Disconnected, the same rule that
+        /// StuffMainInfoD uses.
         /// </summary>
-        public bool IsValid { get { return OperationState != OperationStateLCG.NotReady; } }
+        public bool IsValid { get { return OperationState != OperationStateLCG.Disconnected; } }
     }
 }
