@@ -46,7 +46,7 @@ namespace LanvoNix.View.A3700.Wide
         private string _ipSelected;
 
         /// <summary>
-        /// uint.MaxValue is the start value. AssignMany and a failed refresh both restore it.
+        /// uint.MaxValue is the start value. AssignMany and a failed or outdated refresh restore it.
         /// </summary>
         private uint _lastIndex = uint.MaxValue;
         private readonly List<SystemEventData> _lastEvents = new List<SystemEventData>();
@@ -189,8 +189,8 @@ namespace LanvoNix.View.A3700.Wide
             usReset.Enabled = false;
             userLoading.Visible = true;
 
-            // The address is copied before the await, so the fetch and the wrapper use the same
-            // device even if AssignMany changes _ipSelected meanwhile.
+            // The address is copied before the await, so the fetch uses one device even if
+            // AssignMany changes _ipSelected meanwhile; the result is then not shown.
             String ip = _ipSelected;
             Stopwatch sw = Stopwatch.StartNew();
             List<SystemEventData> data = await Task.Factory.StartNew
@@ -215,9 +215,10 @@ namespace LanvoNix.View.A3700.Wide
             if (this.IsDisposed == true)
                 return;
 
-            // A null result means the fetch threw. The cached index, events and rows are reset,
-            // and _isFirst is set again, so the next poll starts the log from scratch.
-            if (data == null)
+            // A null result means the fetch threw; a result for a device no longer selected would
+            // mix its events into the new one's. Either way the cached index, events and rows are
+            // reset, and _isFirst is set again, so the next poll starts the log from scratch.
+            if (data == null || ip != _ipSelected)
             {
                 _lastIndex = uint.MaxValue;
                 _lastEvents.Clear();
@@ -297,8 +298,8 @@ namespace LanvoNix.View.A3700.Wide
             A3700Device device = (A3700Device)d;
 
             // _lastIndex is passed by ref, so the device call's update persists into the next
-            // poll. AssignMany and a failed refresh put it back to uint.MaxValue. A poll that
-            // starts while an earlier one is still out waits here until that one is done.
+            // poll. AssignMany and a failed or outdated refresh put it back to uint.MaxValue. A
+            // poll that starts while an earlier one is still out waits here until that one is done.
             lock (_lastEvents)
             {
                 List<SystemEventData> items = device.GetSystemEventList(_isFirst, ref _lastIndex, token);
